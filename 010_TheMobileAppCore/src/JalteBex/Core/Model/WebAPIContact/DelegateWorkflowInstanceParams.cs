@@ -1,0 +1,55 @@
+namespace JalteBex.Core.Model.WebAPIContact {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DelegateWorkflowInstanceParams", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public class DelegateWorkflowInstanceParams : object {
+        
+        private string DomainNameField;
+        
+        private int InstanceNoField;
+        
+        private int TokenNoField;
+        
+        private string UserNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string DomainName {
+            get {
+                return DomainNameField;
+            }
+            set {
+                DomainNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int InstanceNo {
+            get {
+                return InstanceNoField;
+            }
+            set {
+                InstanceNoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int TokenNo {
+            get {
+                return TokenNoField;
+            }
+            set {
+                TokenNoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string UserName {
+            get {
+                return UserNameField;
+            }
+            set {
+                UserNameField = value;
+            }
+        }
+    }
+}

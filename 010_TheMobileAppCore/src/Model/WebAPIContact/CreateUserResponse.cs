@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace TheMobileApp.Core.Model.WebAPIContact
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name = "CreateUserResponse", Namespace = "http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public class CreateUserResponse
+    {
+    }
+}

@@ -1,0 +1,35 @@
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace TheMobileApp.Core.Model.WebAPIContact {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name = "ExecuteAsyncSingleQueryParams", Namespace = "http://schemas.therefore.net/webservices/interop/v0001/types")]
+    [DebuggerStepThroughAttribute()]
+    public class ExecuteAsyncSingleQueryParams {
+        
+        private string FullTextField;
+        
+        private QueryObject QueryField;
+
+        [DataMember()]
+        public string FullText {
+            get {
+                return this.FullTextField;
+            }
+            set {
+                this.FullTextField = value;
+            }
+        }
+        
+        [DataMember(IsRequired=true)]
+        public QueryObject Query {
+            get {
+                return this.QueryField;
+            }
+            set {
+                this.QueryField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+
+namespace TheMobileApp.Core.Model.WebAPIContact
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name = "ExecuteUsersQueryResponse", Namespace = "http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public class ExecuteUsersQueryResponse
+    {
+
+        private WSUser[] UsersField;
+
+        [DataMember]
+        public WSUser[] Users
+        {
+            get
+            {
+                return this.UsersField;
+            }
+            set
+            {
+                this.UsersField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace TheMobileApp.Core.Model.WebAPIContact {
+    using System.Runtime.Serialization;
+
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetFieldsSearchUsageOrderResponse", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public class GetFieldsSearchUsageOrderResponse
+    {
+        
+        private int[] FieldNoSearchOrderField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int[] FieldNoSearchOrder
+        {
+            get
+            {
+                return FieldNoSearchOrderField;
+            }
+            set
+            {
+                FieldNoSearchOrderField = value;
+            }
+        }
+    }
+}

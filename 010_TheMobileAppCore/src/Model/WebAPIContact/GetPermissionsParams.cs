@@ -1,0 +1,82 @@
+namespace TheMobileApp.Core.Model.WebAPIContact {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetPermissionsParams", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public partial class GetPermissionsParams {
+        
+        private int ObjectNoField;
+        
+        private TheMobileApp.Core.Model.WebAPIContact.WSObjectType ObjectTypeField;
+        
+        private int SubObjNoField;
+        
+        private string UserNameField;
+        
+        private TheMobileApp.Core.Model.WebAPIContact.WSUserQueryFlags UserTypeField;
+        
+        private TheMobileApp.Core.Model.WebAPIContact.DomainNameList DomainsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int ObjectNo {
+            get {
+                return this.ObjectNoField;
+            }
+            set {
+                this.ObjectNoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public TheMobileApp.Core.Model.WebAPIContact.WSObjectType ObjectType {
+            get {
+                return this.ObjectTypeField;
+            }
+            set {
+                this.ObjectTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int SubObjNo {
+            get {
+                return this.SubObjNoField;
+            }
+            set {
+                this.SubObjNoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName {
+            get {
+                return this.UserNameField;
+            }
+            set {
+                this.UserNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public TheMobileApp.Core.Model.WebAPIContact.WSUserQueryFlags UserType {
+            get {
+                return this.UserTypeField;
+            }
+            set {
+                this.UserTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public TheMobileApp.Core.Model.WebAPIContact.DomainNameList Domains {
+            get {
+                return this.DomainsField;
+            }
+            set {
+                this.DomainsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace TheMobileApp.Core.Model.WebAPIContact {
+    using System.Runtime.Serialization;
+
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetSavedQueryParams", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public class GetSavedQueryParams
+    {
+        
+        private int QueryNoField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int QueryNo
+        {
+            get
+            {
+                return QueryNoField;
+            }
+            set
+            {
+                QueryNoField = value;
+            }
+        }
+    }
+}

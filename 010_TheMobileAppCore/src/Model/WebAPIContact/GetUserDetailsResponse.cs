@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+
+namespace TheMobileApp.Core.Model.WebAPIContact
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name = "GetUserDetailsResponse", Namespace = "http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public class GetUserDetailsResponse
+    {
+
+        private WSUser UserDetailsField;
+
+        [DataMember]
+        public WSUser UserDetails
+        {
+            get
+            {
+                return this.UserDetailsField;
+            }
+            set
+            {
+                this.UserDetailsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace TheMobileApp.Core.Model.WebAPIContact
+{
+    using System.Runtime.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetWebAPIServerVersionParams", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public class GetWebAPIServerVersionParams : object
+    {
+    }
+}

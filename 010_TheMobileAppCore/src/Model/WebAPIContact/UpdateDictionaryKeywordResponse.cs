@@ -1,0 +1,7 @@
+namespace TheMobileApp.Core.Model.WebAPIContact {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateDictionaryKeywordResponse", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class UpdateDictionaryKeywordResponse {
+    }
+}

@@ -1,0 +1,18 @@
+namespace TheMobileApp.Core.Model.WebAPIContact {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UpdateTaskParams", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class UpdateTaskParams {
+        private WSTask TaskField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public WSTask Task {
+            get {
+                return this.TaskField;
+            }
+            set {
+                this.TaskField = value;
+            }
+        }
+    }
+}

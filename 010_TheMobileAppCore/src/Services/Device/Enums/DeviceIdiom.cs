@@ -1,0 +1,12 @@
+namespace TheMobileApp.Core.Services.Device.Enums
+{
+	/// <summary>
+	/// Unknow is the default value (0).
+	/// </summary>
+	public enum DeviceIdiom
+	{
+		Unknow,
+		Phone,
+		Tablet
+	}
+}

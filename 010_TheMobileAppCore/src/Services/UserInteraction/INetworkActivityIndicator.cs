@@ -1,0 +1,10 @@
+namespace TheMobileApp.Core.Services.UserInteraction
+{
+    /// <summary>
+    /// Shows or hides the platform busy indicator.
+    /// </summary>
+    public interface INetworkActivityIndicator
+    {
+        void SetNetworkBusyState(bool isBusy);
+    }
+}

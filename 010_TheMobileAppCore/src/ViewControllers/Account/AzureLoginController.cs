@@ -1,0 +1,393 @@
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading.Tasks;
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.Certificates;
+using TheMobileApp.Core.Services.Context.Login;
+using TheMobileApp.Core.Services.Credentials;
+using TheMobileApp.Core.Services.Device;
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Services.UserInteraction;
+using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Services.WebAPI.Exceptions;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewControllers.Classes;
+using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces.Account;
+
+
+namespace TheMobileApp.Core.ViewControllers.Account
+{
+    public class AzureLoginController : BaseLoginController<IAzureLoginView>
+    {
+        public AzureLoginController(IWebApiClient webApiClient, IMessagingService messagingService, ICredentialManager credentialsManager, IApplicationSettings applicationSettings, 
+            IDeviceInfo deviceInfo, ICertificateManager certificateManager, ILoginContext loginContext,
+            IUserInteractionCoordinator uiCoordinator, IServerCompatibilityManager serverCompatibilityManager)
+            : base(uiCoordinator, messagingService, webApiClient, credentialsManager, deviceInfo, applicationSettings, certificateManager, loginContext, serverCompatibilityManager)
+        {
+            // After a logout or an expired token the provider is made to prompt for credentials
+            // again, so a cached provider session cannot sign the user back in silently.
+            if (_loginContext.ReasonForLogin == Coordination.Enums.LoginReason.Logout || _loginContext.ReasonForLogin == Coordination.Enums.LoginReason.TokenExpired)
+            {
+                EnforceExternalLogin();
+            }
+            else
+            {
+                ForcedPromptForAuthentication = false;
+            }
+
+            // The same rule applies to later login requests: only logout and token expiry force
+            // the prompt.
+            MessagingService.Subscribe<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, (object sender, Coordination.Enums.LoginReason args) =>
+            {
+                if (args == Coordination.Enums.LoginReason.Logout || args == Coordination.Enums.LoginReason.TokenExpired)
+                {
+                    EnforceExternalLogin();
+                }
+            });
+
+            MessagingService.Subscribe<Coordination.RuntimeCoordinator>(this, MessageKeys.TokenExpired, (sender) =>
+            {
+                EnforceExternalLogin();
+            });
+
+            // After a successful login the forced prompt is switched off, so the next sign-in can
+            // reuse the provider session.
+            MessagingService.Subscribe<AzureLoginController, bool>(this, MessageKeys.LoginSucceeded, (sender, args) =>
+            {
+                ForcedPromptForAuthentication = false;
+            });
+        }
+
+        private void EnforceExternalLogin()
+        {
+            ForcedPromptForAuthentication = true;
+            MessagingService.Send(this, MessageKeys.EnforceExternalLoginPromptRequired);
+        }
+
+        protected override void OnAttachView()
+        {
+            base.OnAttachView();
+
+            View.OnLoginReturnedFormMicrosoft += View_OnLoginReturnedFormMicrosoft;
+            View.OnExternalLoginCancelled += View_OnExternalLoginCancelled;
+        }
+
+        private async void View_OnLoginReturnedFormMicrosoft(object sender, MSLoginReturnedEventArgs e)
+        {
+            await DoLoginAction(e);
+        }
+
+        private void View_OnExternalLoginCancelled(object sender, EventArgs e)
+        {
+            LoginCancelled();
+        }
+
+        /// <summary>
+        /// Cancelling forces the credentials prompt next time and tells listeners to reset the
+        /// login flow.
+        /// </summary>
+        private void LoginCancelled()
+        {
+            EnforceExternalLogin();
+            OnResetController();
+            MessagingService.Send(this, MessageKeys.ResetLogin);
+        }
+
+        protected override void OnDetachView()
+        {
+            base.OnDetachView();
+
+            View.OnLoginReturnedFormMicrosoft -= View_OnLoginReturnedFormMicrosoft;
+            View.OnExternalLoginCancelled -= View_OnExternalLoginCancelled;
+        }
+
+
+        public override UserInteractionType GetUserInteractionType()
+        {
+            return UserInteractionType.Undefined;
+        }
+
+        protected override TheMobileApp.Core.ViewControllers.Enums.FeatureType GetFeatureType()
+        {
+            return TheMobileApp.Core.ViewControllers.Enums.FeatureType.Account;
+        }
+
+        /// <summary>
+        /// A fresh state and nonce are made for every page load; the view gets them back with the
+        /// reply so the reply can be checked against them.
+        /// </summary>
+        protected override Task OnLoadDataAndUpdateUI()
+        {
+            return Task.Run(() =>
+            {
+                var state = GenerateRandomString();
+                var nance = GenerateRandomString();
+
+                WSClientConnectionSettings connectionSettings = _loginContext.SelectedExternalProvider.Provider;
+
+                View.DisplayLoginPage(Resolver.Resolve<AuthenticationHelper>().GetAuthRequestUrl(connectionSettings, state, nance, ForcedPromptForAuthentication),
+                    Resolver.Resolve<AuthenticationHelper>().GetRedirectUrl(connectionSettings.FederationProvider),
+                    state, nance, connectionSettings.FederationProvider);
+            });
+        }
+
+        protected override void OnResetController()
+        {
+        }
+
+        private async Task DoLoginAction(MSLoginReturnedEventArgs loginReturned)
+        {
+            try
+            {
+                if (loginReturned != null)
+                {
+                    string azureToken = null;
+                    string error = null, errorDescription = null;
+                    Resolver.Resolve<AuthenticationHelper>().ExtractDataFromUri(loginReturned.Url, loginReturned.RequestState, loginReturned.RequestNonce,
+                        out azureToken, out error, out errorDescription);
+
+                    if (azureToken == null || error != null)
+                    {
+                        // something went wrong...
+                        Resolver.Resolve<ILogger>().WriteLog(LogLevel.ERROR, this.GetLogTag(), "Error returned by external provider.");
+
+                        // A description of "cancel" is taken to mean the user backed out, so no
+                        // error alert is shown; the login is still cancelled.
+                        if (errorDescription != "cancel")
+                        {
+                            await View.ShowAlertAndWaitForResult(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE,
+                                Resources.AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE));
+                        }
+                        LoginCancelled();
+                    }
+                    else
+                    {
+                        // move forward...
+                        BackgroundTaskDescriptor backgroundTaskDescriptor = null;
+
+                        try
+                        {
+                            backgroundTaskDescriptor = BackgroundTaskStarted(GetFeatureType(), BackgroundTaskType.Other);
+                            // The background task and the busy state are released in the finally
+                            // block, so the UI is unblocked on every path, including exceptions.
+                            SetControllerBusyState(true);
+
+                            _applicationSettings.IsAutomaticLoginOn = false;
+
+                            Resolver.Resolve<ILogger>().WriteLog(LogLevel.TRACE, this.GetLogTag(), "The method View_OnLoginReturnedFormMicrosoft was called. GetDeviceOS() returned: " + _deviceInfo.GetDeviceOS().ToString());
+
+                            // The server compatibility check runs with the provider token before
+                            // the token exchange; an incompatible server ends the login with an
+                            // alert.
+                            var compatibilityState = await _serverCompatibilityManager.UpdateCompatibilityStatus(new BearerTokenBasedCredentials(azureToken));
+                            if (compatibilityState.IsCompatible)
+                            {
+                                await ExchangeToken(azureToken);
+                            }
+                            else
+                            {
+                                AlertParameters alertModel = new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, Resources.AppResources.LOGIN_ERROR_INCOMPATIBLE_SERVER_MESSAGE);
+                                await ShowAlertAndCancelLogin(alertModel);
+                            }
+                        }
+                        finally
+                        {
+                            SetControllerBusyState(false);
+                            BackgroundTaskFinished(backgroundTaskDescriptor);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // A 404 can arrive as HttpStatusCodeException or as a WebException inside
+                // HttpRequestException; both get the same not-found alert.
+                if ((ex is HttpStatusCodeException && ((HttpStatusCodeException)ex).StatusCode == 404) || IsAnotherNotFoundException(ex))
+                {
+                    AlertParameters alertModel = new AlertParameters(Resources.AppResources.LOGIN_ERROR_COMMUNICATION_TITLE, Resources.AppResources.LOGIN_ERROR_404);
+                    await ShowAlertAndCancelLogin(alertModel);
+                }
+                else
+                {
+                    bool retry = await View.ShowRetryAlert(new AlertParameters(ex));
+                    if (retry)
+                    {
+                        // Retrying calls this method again with the same reply, so each failure
+                        // followed by a retry adds one more level of recursion.
+                        await DoLoginAction(loginReturned);
+                    }
+                    else
+                    {
+                        LoginCancelled();
+                    }
+                }
+            }
+        }
+
+        private async Task ShowAlertAndCancelLogin(AlertParameters alertParams)
+        {
+            await View.ShowAlertAndWaitForResult(alertParams);
+            LoginCancelled();
+        }
+
+        private bool IsAnotherNotFoundException(Exception exception)
+        {
+            if (exception is System.Net.Http.HttpRequestException && (exception as System.Net.Http.HttpRequestException).InnerException is System.Net.WebException)
+            {
+                var webException = (exception as System.Net.Http.HttpRequestException).InnerException as System.Net.WebException;
+                if (webException.Response != null && webException.Response is System.Net.HttpWebResponse)
+                {
+                    return (webException.Response as System.Net.HttpWebResponse).StatusCode == System.Net.HttpStatusCode.NotFound;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Exchanges the azure token to a JWT token.
+        /// </summary>
+        /// <param name="azureToken">The azure token.</param>
+        private async Task ExchangeToken(string azureToken = null)
+        {
+            try
+            {
+                try
+                {
+                    SetControllerBusyState(true);
+                    // The previous user name is captured before the credentials are replaced, so
+                    // LoginSucceeded can report whether the user changed.
+                    string lastUserName = _credentialsManager.Credentials?.UserName ?? string.Empty;
+                    bool multiLicenseMoveApprovedByUser = _loginContext.LicenseMoveApprovedByUser;
+                    // The approval is read once and then cleared, so it applies only to this
+                    // exchange.
+                    _loginContext.LicenseMoveApprovedByUser = false;//alwyas reset for new login
+                    // This method is passed as a callback, and the web API client may call it
+                    // again without a token.
+                    GetJWTTokenResponse tokenResponse = await _webApiClient.ExchangeToken(azureToken, ExchangeToken, multiLicenseMoveApprovedByUser);
+                    string userName = string.Empty;
+                    if (tokenResponse != null && !string.IsNullOrEmpty(tokenResponse.JWTToken))
+                    {
+                        userName = await _webApiClient.GetUserNameOnBearerToken(tokenResponse.JWTToken);
+                        _credentialsManager.SetCredentials(new BearerTokenBasedCredentials(userName, tokenResponse.JWTToken, tokenResponse.ExpiresAt));
+                        _applicationSettings.LastUsedConnectionSettingsHash = _applicationSettings.GetConnectionSettingsHash();
+                        MessagingService.Send(this, MessageKeys.LoginSucceeded, IsUserChanged(userName, lastUserName));
+                    }
+                    else
+                    {
+                        HandleExchangeTokenFailed(Resources.AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // WebAPIException instances already marked as handled are not alerted again.
+                    if (!(ex is WebAPIException webApiException && webApiException.IsHandled))
+                    {
+                        HandleExchangeTokenFailed(ex.Message);
+                    }
+                }
+                finally
+                {
+                    SetControllerBusyState(false);
+                }
+            }
+            catch (System.Net.WebException ex)
+            {
+                CoordinateException(ex);
+            }
+            catch (WebAPIException waex)
+            {
+                if (waex.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && waex.ErrorCode == -1073741797)
+                {
+                    View.ShowAlert(new AlertParameters(waex));
+                    return;
+                }
+
+                if (waex.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && waex.ErrorCode == -1073741793)
+                {
+                    View.ShowAlert(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, Resources.AppResources.LOGIN_USER_MUST_CHANGE_PWD));
+                    return;
+                }
+
+                CoordinateException(waex);
+            }
+            catch (Exception ex)
+            {
+                CoordinateException(ex);
+            }
+        }
+
+        /// <summary>
+        /// This is async void, so callers continue before the alert closes and the login is
+        /// cancelled.
+        /// </summary>
+        private async void HandleExchangeTokenFailed(string errMessage)
+        {
+            AlertParameters alertParams = new AlertParameters(Resources.AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE, Resources.AppResources.INTERNAL_ERROR, errMessage);
+            await ShowAlertAndCancelLogin(alertParams);
+        }
+
+        private bool ForcedPromptForAuthentication
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Builds 32 random characters plus a GUID, then Base64-encodes them with URL-safe
+        /// substitutions and no padding, so the value can go in a query string. 32 characters and a
+        /// 36-character GUID make 68 bytes, which gives 91 characters after the padding is removed.
+        /// </summary>
+        private string GenerateRandomString()
+        {
+            int size = 32;
+            const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+-";
+            var randomBytes = new byte[size];
+            using (var rng = RandomNumberGenerator.Create())
+            {
+                rng.GetBytes(randomBytes);
+            }
+            // The alphabet has 64 characters and 256 is divisible by 64, so the modulo picks each
+            // character with equal chance.
+            string result = new string(randomBytes.Select(b => chars[b % chars.Length]).ToArray());
+            result += Guid.NewGuid().ToString();
+            result = Convert.ToBase64String(Encoding.UTF8.GetBytes(result));
+            result = result.Replace("+", "-");
+            result = result.Replace("/", "_");
+            result = result.Replace("=", "");
+            return result;
+        }
+
+        public class MSLoginReturnedEventArgs : EventArgs
+        {
+            public Uri Url
+            {
+                get;
+            }
+
+            public string RequestState
+            {
+                get;
+            }
+
+            public string RequestNonce
+            {
+                get;
+            }
+
+            public MSLoginReturnedEventArgs(Uri url, string requestState, string requestNonce)
+            {
+                this.Url = url;
+                this.RequestState = requestState;
+                this.RequestNonce = requestNonce;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace TheMobileApp.Core.ViewControllers.Enums
+{
+    /// <summary>
+    /// User's choice when leaving a view with unsaved changes; Cancel keeps the user on the view.
+    /// </summary>
+    public enum BackNavigationDialogResult
+    {
+        SaveChangesAndContinue,
+        DiscardChangesAndContinue,
+        Cancel
+    }
+}

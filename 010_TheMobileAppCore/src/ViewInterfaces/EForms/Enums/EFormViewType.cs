@@ -1,0 +1,11 @@
+namespace TheMobileApp.Core.ViewInterfaces.EForms.Enums
+{
+    /// <summary>
+    /// Views of the forms frame; Undefined is 0.
+    /// </summary>
+    public enum EFormViewType
+    {
+        Undefined = 0,
+        EFormTreeView = 1
+    }
+}

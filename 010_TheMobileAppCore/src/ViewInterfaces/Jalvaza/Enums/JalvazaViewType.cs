@@ -1,0 +1,14 @@
+namespace TheMobileApp.Core.ViewInterfaces.Jalvaza.Enums
+{
+    /// <summary>
+    /// Kinds of linked view. 0 means not set.
+    /// </summary>
+    public enum JalvazaViewType
+    {
+        Undefined = 0,
+        Document = 1,
+        WorkflowDocument=2,
+        Case=3,
+        WorkflowCase=4
+    }
+}

@@ -1,0 +1,12 @@
+namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
+{
+    /// <summary>
+    /// Login variants. 0 means not set.
+    /// </summary>
+    public enum LoginViewType
+    {
+        Undefined = 0,
+        Therefore = 1,
+        External = 2
+    }
+}

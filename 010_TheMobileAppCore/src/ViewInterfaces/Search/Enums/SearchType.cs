@@ -1,0 +1,12 @@
+namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
+{
+    /// <summary>
+    /// Kind of search. None (0) means no search is selected.
+    /// </summary>
+    public enum SearchType
+    {
+        None = 0,
+        IndexData = 1,
+        Fulltext = 2
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
+{
+    /// <summary>
+    /// Combinable flags. DocViewWf | IndexDataViewWf is 3.
+    /// </summary>
+    [Flags]
+    public enum EnabledDocViewsWorkflow
+    {
+        None = 0,
+        DocViewWf = 1 << 0,
+        IndexDataViewWf = 1 << 1,
+        WfActionsViewWf = 1 << 2,
+        DocActionsViewWf = 1 << 3
+    }
+}

@@ -1,0 +1,14 @@
+namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
+{
+    /// <summary>
+    /// Workflow document child views. 0 means not set.
+    /// </summary>
+    public enum WorkflowDocumentViewType
+    {
+        Undefined = 0,
+        DocumentView = 1,
+        IndexDataView = 2,
+        WfActionsView = 3,
+        DocActionsView = 4,
+    }
+}

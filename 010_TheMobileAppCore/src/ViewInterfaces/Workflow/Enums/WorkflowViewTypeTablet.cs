@@ -1,0 +1,15 @@
+namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
+{
+    public enum WorkflowViewTypeTablet
+    {
+        Undefined = 0,
+        /// <summary>
+        /// Default equals WorkflowInstanceList (1) on a tablet, which has no process list page.
+        /// </summary>
+        Default = 1,
+        WorkflowInstanceList = 1,
+        WorkflowDocument = 2,
+        WorkflowCase = 3,
+        WorkflowCaseDocument = 4
+    }
+}

@@ -1,0 +1,65 @@
+using Android.Views;
+using Android.Widget;
+using AndroidX.Lifecycle;
+using Java.Util;
+using System.Collections.Generic;
+using System.Linq;
+using TheMobileApp.Core.Controls.HitList;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Droid.Ui.GeneralStructure;
+
+namespace TheMobileApp.Droid.Ui.Adapters
+{
+    internal class HitListAdapterIndexSearch : ParentArrayAdapter
+    {
+        //Gets called by the Ui thread
+        public HitListAdapterIndexSearch(Android.Content.Context context, List<BaseHitListRowIndexSearch> values) : base(context, 2131492988, values.ToList<object>())
+        {
+        }
+
+        //Gets called by the Ui thread
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            // Recycled rows keep the visibility of their last use, so both branches below set the
+            // date and icon visibility.
+            View view = convertView;
+
+            // Create view if convertView is null
+            if(view == null)
+                view = ((LayoutInflater)Context.GetSystemService(Android.Content.Context.LayoutInflaterService)).Inflate(2131492988, null);
+
+            BaseHitListRowIndexSearch row = ((BaseHitListRowIndexSearch)base.GetItem(position));
+            
+            TextView titleTextView = (TextView)view.FindViewById<TextView>(2131296674);
+            titleTextView.SetText(row.Title, TextView.BufferType.Normal);
+            titleTextView.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxTitleLinesInHitList);
+
+            TextView dateModifiedTextView = (TextView)view.FindViewById<TextView>(2131296671);
+            ImageView caseImage = (ImageView)view.FindViewById<ImageView>(2131296673);
+
+            //Case and document need to be distinguished here, because we need to fill in either/or ContainerDateModified and ContainerCaseIcon ImageView
+            if (row is HitListRowDocument)
+            {
+                dateModifiedTextView.SetText(((HitListRowDocument)row).DateModified, TextView.BufferType.Normal);
+                dateModifiedTextView.Visibility = ViewStates.Visible;
+                caseImage.Visibility = ViewStates.Gone;
+            }
+            else if(row is HitListRowCase)
+            {
+                // Throws KeyNotFoundException if the "case" alias is missing from AliasToResId.
+                caseImage.SetImageResource(UiConstants.AliasToResId["case"]);
+                caseImage.Visibility = ViewStates.Visible;
+                dateModifiedTextView.Visibility = ViewStates.Gone;
+            }
+
+            TextView descriptionTextView = (TextView)view.FindViewById<TextView>(2131296672);
+            descriptionTextView.SetText(row.Description, TextView.BufferType.Normal);
+            descriptionTextView.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxDescriptionLinesInHitList);
+
+            return view;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using Android.OS;
+using AndroidX.Core.Util;
+using TheMobileApp.Core.Services.Authentication;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.ViewInterfaces.Jalvaza;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
+
+namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza
+{
+    /// <summary>
+    /// Shares the same ids as IndexDataFragmentEditForWorkflow. Keep these values in step.
+    /// </summary>
+    public abstract class IndexDataFragmentEditForJalvazaParent : IndexDataEditFragmentWithContextButtonParent
+    {
+        protected override int GetLayoutId()
+        {
+            return 2131492992;
+        }
+
+        protected override int GetScrollViewId()
+        {
+            return 2131296824;
+        }
+
+        protected override int GetIndexDataLayoutId()
+        {
+            return 2131296817;
+        }
+
+        protected override int GetProcessDataButtonId()
+        {
+            return 2131296812;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Android.OS;
+using Android.Views;
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Ui.Presenters.Search;
+using TheMobileApp.Core.ViewInterfaces.Search;
+using TheMobileApp.Core.ViewInterfaces.Search.Enums;
+using TheMobileApp.Droid.Ui.InteractionServices.Search;
+using TheMobileApp.Droid.Ui.Routers.Search;
+using static TheMobileApp.Core.StaticHelpers.LogHelper;
+
+namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
+{
+  // ReSharper disable once SuggestBaseTypeForParameter
+  public class DocFragmentWithViewpagerSearchTablet : DocFragmentWithViewpagerSearchTabletPhoneParent, ICombinedDocumentTabletView
+  {
+    /// <summary>
+    /// Used as the tag when logging from this class.
+    /// </summary>
+    public static string LogTag = typeof(DocFragmentWithViewpagerSearchTablet).FullName;
+
+    public event System.EventHandler<SearchTabletViewAppearedArgs> OnSearchViewAppeared;
+
+    /// <summary>
+    /// Reports this view as the tablet combined document screen; nothing is raised when no handler
+    /// is subscribed, because of the null-conditional call.
+    /// </summary>
+    protected override void NotifyViewAppeared() => OnSearchViewAppeared?.Invoke(this, new SearchTabletViewAppearedArgs(SearchViewTypeTablet.CombinedDocTablet, ViewID));
+  }
+}

@@ -1,0 +1,42 @@
+using Android.OS;
+using TheMobileApp.Core.Services.Authentication;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewInterfaces.Workflow;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
+using TheMobileApp.Droid.Ui.GeneralStructure.Utils;
+
+namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
+{
+    /// <summary>
+    /// Case header editing inside a workflow. The four ids returned below are the same values used
+    /// by IndexDataFragmentEditForWorkflow and the Jalvaza parents, so keep all of them in step.
+    /// </summary>
+    public class CaseHeaderFragmentWorkflow : CaseHeaderEditFragmentParent, IWorkflowCaseHeaderView
+    {
+
+        private static string LogTag = typeof(CaseHeaderFragmentWorkflow).FullName;
+
+        protected override int GetLayoutId()
+        {
+
+            return 2131492992;
+        }
+
+        protected override int GetScrollViewId()
+        {
+            return 2131296824;
+        }
+
+        protected override int GetIndexDataLayoutId()
+        {
+            return 2131296817;
+        }
+
+        protected override int GetProcessDataButtonId()
+        {
+            return 2131296812;
+        }
+    }
+}
