@@ -1,4 +1,4 @@
-namespace JalteBex.Core.Model.WebAPIContact {
+namespace TheMobileApp.Core.Model.WebAPIContact {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CreateLinkFileResponse", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
