@@ -17,7 +17,6 @@ using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.Util.Resource;
 using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Core.ViewControllers

@@ -7,18 +7,13 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.Rest;
 using TheMobileApp.Core.Services.QueueFactory;
-using TheMobileApp.Core;
-using TheMobileApp.Core.Services.StreamsFactory;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
-using TheMobileApp.Core.Services.IndexData.Serializing;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.Services.Settings;
 using TheMobileApp.Core.Services.Context;
 
 namespace TheMobileApp.Core.ViewControllers

@@ -8,7 +8,6 @@ using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.Rest;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;

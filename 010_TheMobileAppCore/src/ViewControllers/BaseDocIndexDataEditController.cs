@@ -1,7 +1,6 @@
 using System;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.FileSystem.Shared;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.Services.ServerCompatibility;

@@ -8,7 +8,6 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Core.Controls.LinkedDocuments;
 using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.Services.ThereforeCommands.Impl;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;

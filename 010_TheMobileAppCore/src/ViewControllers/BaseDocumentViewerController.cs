@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,14 +1,11 @@
 using System;
 using System.Threading.Tasks;
 using System.Diagnostics;
-using TheMobileApp.Core.HelperClasses;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.ProgressDialog;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
@@ -18,7 +15,6 @@ using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
-using TheMobileApp.Core.Coordination.Account;
 using TheMobileApp.Core.Coordination.Enums;
 using TheMobileApp.Core.Coordination;
 

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.UserInteraction;

@@ -25,9 +25,7 @@ using TheMobileApp.Core.ViewControllers.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Account.Classes;
-using TheMobileApp.Core.ViewInterfaces.Enums;
 using TheMobileApp.Core.Services.ClientDiscovery;
-using TheMobileApp.Core.Services.ClientDiscovery.Classes;
 
 namespace TheMobileApp.Core.ViewControllers.Account
 {

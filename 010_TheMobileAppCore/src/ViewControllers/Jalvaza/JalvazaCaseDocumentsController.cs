@@ -1,7 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Controls;
-using TheMobileApp.Core.Controls.HitList.Common;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.Model;
@@ -12,7 +10,6 @@ using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.Device;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.HitList.Builders;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;

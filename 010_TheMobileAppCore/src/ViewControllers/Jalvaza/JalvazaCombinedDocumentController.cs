@@ -1,9 +1,5 @@
-using TheMobileApp.Core.Controls;
-using TheMobileApp.Core.Controls.Preview;
-using TheMobileApp.Core.IndexFields;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Context.OpenDocumentForm;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

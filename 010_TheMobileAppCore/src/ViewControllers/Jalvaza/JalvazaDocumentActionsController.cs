@@ -1,7 +1,6 @@
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.Services.Context.Session;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.EventAggregator;

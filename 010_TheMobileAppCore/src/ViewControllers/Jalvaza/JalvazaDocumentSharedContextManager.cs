@@ -1,5 +1,3 @@
-using TheMobileApp.Core.Services.Context.Document;
-using TheMobileApp.Core.Services.Context.Session;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,14 +1,8 @@
 using System.Threading.Tasks;
-using TheMobileApp.Core.Controls.Preview;
-using TheMobileApp.Core.Controls.Viewer.Backend;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
-using TheMobileApp.Core.Model.DocumentRelated;
-using TheMobileApp.Core.Model.Documents;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.AppSettings;
-using TheMobileApp.Core.Services.Context.OpenDocumentForm;
-using TheMobileApp.Core.Services.Context.Session;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

@@ -1,10 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;
-using TheMobileApp.Core.IndexFields.Model.Indexes;
-using TheMobileApp.Core.IndexFields.Model.MetadataMappings;
-using TheMobileApp.Core.Model.DocumentRelated;
-using TheMobileApp.Core.Model.Documents;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

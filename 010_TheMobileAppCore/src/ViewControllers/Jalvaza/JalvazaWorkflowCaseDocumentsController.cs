@@ -1,6 +1,5 @@
 using System;
 
-using TheMobileApp.Core.Controls.HitList.IndexSearchHitList.Model;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.Context.Jalvaza;

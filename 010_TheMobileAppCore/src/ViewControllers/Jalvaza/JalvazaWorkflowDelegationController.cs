@@ -1,6 +1,3 @@
-using TheMobileApp.Core.Model.Jalvaza.Enums.JalvazaDomainWorkflowInstanceContext;
-using TheMobileApp.Core.Model.JalvazaDomain.WorkflowInstanceContext;
-using TheMobileApp.Core.Model.WebAPIContact.DataContracts.Delegation;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;

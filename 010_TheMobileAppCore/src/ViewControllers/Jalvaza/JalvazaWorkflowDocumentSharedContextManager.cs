@@ -1,22 +1,10 @@
 using System;
-using TheMobileApp.Core.Controls.HitList.Pagination.Model;
-using TheMobileApp.Core.Model.Context;
-using TheMobileApp.Core.Model.DTO;
-using TheMobileApp.Core.Model.Enums;
-using TheMobileApp.Core.Model.Errors.APIExceptions;
-using TheMobileApp.Core.Model.JalvazaDomain.WorkflowInstanceContext;
-using TheMobileApp.Core.Model.WebAPIContact.DataContracts.Document.Signature;
-using TheMobileApp.Core.Model.WebAPIContact.DataContracts.User.ActionsParams;
-using TheMobileApp.Core.PdfPopupService.Interfaces;
-using TheMobileApp.Core.ReadIndexDataOfDocService.Interfaces;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.Caching.Interface;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.SystemKeyService;
 using TheMobileApp.Core.Util.Document;
 
 namespace TheMobileApp.Core.ViewControllers.Jalvaza

@@ -1,16 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.Controls.HitList.Pagination.Model;
-using TheMobileApp.Core.IndexFields.Factories.Controls;
-using TheMobileApp.Core.Model.Context;
-using TheMobileApp.Core.Model.Enums;
-using TheMobileApp.Core.Model.Errors.UserInteractionExceptions;
-using TheMobileApp.Core.Model.WebAPIContact.DataContracts.User.ActionsParams;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.ContextCheck.Interface;
-using TheMobileApp.Core.Services.Context.DocContextProvider;
-using TheMobileApp.Core.Services.Context.Document;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

@@ -1,5 +1,4 @@
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.DocumentService.Interface;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

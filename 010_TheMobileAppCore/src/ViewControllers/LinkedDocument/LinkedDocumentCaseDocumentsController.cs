@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.Model.Enums;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context.LinkedDocument;

@@ -10,7 +10,6 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Core.ViewControllers.Controllers;
 using TheMobileApp.Core.ViewControllers.Enums;
 
 namespace TheMobileApp.Core.ViewControllers.LinkedDocument

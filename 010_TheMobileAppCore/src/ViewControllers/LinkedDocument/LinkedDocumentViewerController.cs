@@ -8,7 +8,6 @@ using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Core.ViewControllers.Controllers;
 using TheMobileApp.Core.ViewControllers.Enums;
 
 namespace TheMobileApp.Core.ViewControllers.LinkedDocument

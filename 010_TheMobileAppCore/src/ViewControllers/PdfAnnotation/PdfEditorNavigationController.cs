@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Controls.DocumentPreview.Model;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Model.Enums;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Save;

@@ -5,7 +5,6 @@ using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Device;
 using TheMobileApp.Core.Services.Device.Enums;
-using TheMobileApp.Core.Services.Device.Impl;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

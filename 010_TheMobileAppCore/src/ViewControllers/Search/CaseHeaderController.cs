@@ -1,8 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;
-using TheMobileApp.Core.Model.Enums;
-using TheMobileApp.Core.Model.Errors.UserInteractionExceptions;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
@@ -11,7 +9,6 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
-using TheMobileApp.Core.ViewModels.Search;
 
 namespace TheMobileApp.Core.ViewControllers.Search
 {

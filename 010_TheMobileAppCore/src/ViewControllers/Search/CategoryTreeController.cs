@@ -1,6 +1,4 @@
 using TheMobileApp.Core.Controls.TreeView.Model;
-using TheMobileApp.Core.Model.WebAPIContact.WSParams;
-using TheMobileApp.Core.Services.DocumentService.Interface;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
@@ -9,9 +7,7 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.Services.Device;
-using TheMobileApp.Core.Services.Device.Impl;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.Model.WebAPIContact.DataContracts.Search;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.ServerCompatibility;
 

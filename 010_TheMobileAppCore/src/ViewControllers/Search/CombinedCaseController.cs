@@ -1,6 +1,4 @@
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.Model.WebAPIContact.DataContracts.Document.Checkout;
-using TheMobileApp.Core.Model.WebAPIContact.DataContracts.Search;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,15 +1,10 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;
-using TheMobileApp.Core.Controls.HitList.Pagination.Model;
-using TheMobileApp.Core.Model.Context;
-using TheMobileApp.Core.Model.Enums;
-using TheMobileApp.Core.Model.Search.Enums;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Context.Jalvaza;
-using TheMobileApp.Core.Services.DocumentService.Interface;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;

@@ -1,6 +1,5 @@
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
-using TheMobileApp.Core.Services.Context.Document;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;

@@ -17,7 +17,6 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.ViewControllers.Common;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces.Search;

@@ -3,7 +3,6 @@ using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.ViewControllers.Common;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
 
 namespace TheMobileApp.Core.ViewControllers.Search

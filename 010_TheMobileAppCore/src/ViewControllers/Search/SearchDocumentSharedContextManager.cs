@@ -7,7 +7,6 @@ using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util.Document;
-using TheMobileApp.Core.ViewControllers.Common;
 
 namespace TheMobileApp.Core.ViewControllers.Search
 {

@@ -6,7 +6,6 @@ using TheMobileApp.Core.Services.Device;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.ViewControllers.Common;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using System.Threading.Tasks;

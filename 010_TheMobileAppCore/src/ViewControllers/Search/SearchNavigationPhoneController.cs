@@ -19,9 +19,6 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.Util.Exception.Exceptions.UserException;
-using TheMobileApp.Core.ViewControllers.ExceptionCoordinator;
-using TheMobileApp.Core.ViewControllers.Search.ExceptionHandlerStrategy;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 

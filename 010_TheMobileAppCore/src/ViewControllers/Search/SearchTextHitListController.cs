@@ -9,15 +9,12 @@ using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.Navigation;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
-using TheMobileApp.Core.Services.UserSettings;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.ViewParameters;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
 

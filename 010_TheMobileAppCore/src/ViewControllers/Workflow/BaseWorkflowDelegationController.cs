@@ -1,10 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.Workflow.Model;
-using TheMobileApp.Core.Controls.Dataset.DatasetUpdater;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.EventAggregator.Args;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewControllers.Enums;

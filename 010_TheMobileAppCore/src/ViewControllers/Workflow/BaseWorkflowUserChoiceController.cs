@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.Workflow.Model;
-using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

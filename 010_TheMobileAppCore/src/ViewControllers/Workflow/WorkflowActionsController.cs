@@ -1,21 +1,11 @@
 using Newtonsoft.Json.Linq;
-using TheMobileApp.Core.Database;
-using TheMobileApp.Core.Database.Model;
-using TheMobileApp.Core.Services.Context.Base;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.EventAggregator.Args;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Util.DataObjects;
 using TheMobileApp.Core.Util.Document;
-using TheMobileApp.Core.Model.DataBaseDefinitions;
-using TheMobileApp.Core.Model.DBContract;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.Util.Logging;
-using TheMobileApp.Core.Util.Transfer;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.Services.Context.Workflow;
-using TheMobileApp.Core.Services.Mapping;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Services.ServerCompatibility;
 

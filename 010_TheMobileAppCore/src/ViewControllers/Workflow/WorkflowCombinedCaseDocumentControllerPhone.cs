@@ -4,7 +4,6 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewControllers.Base.Workflow;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 

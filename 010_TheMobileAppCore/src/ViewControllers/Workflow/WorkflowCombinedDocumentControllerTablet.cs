@@ -1,5 +1,4 @@
 using TheMobileApp.Core.Services.AppSettings;
-using TheMobileApp.Core.Services.Context.Document;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
@@ -7,7 +6,6 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Document;
-using TheMobileApp.Core.ViewControllers.Base.Workflow;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 

@@ -7,8 +7,6 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Document;
-using TheMobileApp.Core.ViewControllers.Base.Document;
-using TheMobileApp.Core.ViewControllers.Instances;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow
 {

@@ -6,16 +6,13 @@ using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
-using TheMobileApp.Core.Services.Context.Document;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Services.WebAPI.DataContracts.Response;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Document;
-using TheMobileApp.Core.ViewControllers.Base.Workflow;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 

@@ -3,18 +3,13 @@ using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model;
-using TheMobileApp.Core.IndexFields.Model.Custom;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
-using TheMobileApp.Core.IndexFields.WebAPI.Json;
-using TheMobileApp.Core.Services;
-using TheMobileApp.Core.Services.Context.Document;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewControllers.Base.Workflow;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 

@@ -12,7 +12,6 @@ using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
-using TheMobileApp.Core.Services.ContextCheck;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Core.Controls.TreeView;
 

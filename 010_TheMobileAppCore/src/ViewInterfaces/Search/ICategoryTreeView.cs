@@ -1,6 +1,5 @@
 using System;
 using TheMobileApp.Core.Controls.TreeView.Model;
-using TheMobileApp.Core.ViewInterfaces.Search.CategoryTree;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {

@@ -1,5 +1,4 @@
 using System;
-using TheMobileApp.Core.Services.EventAggregator.Interpackage;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 
