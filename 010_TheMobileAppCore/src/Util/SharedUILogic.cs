@@ -1,7 +1,6 @@
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewInterfaces.Account.Enums;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Context.Settings;
 

@@ -213,7 +213,7 @@ namespace TheMobileApp.Core.Services.WebAPI
           // APIErrorCode. An unknown code fails the parse and is rethrown unmarked.
           if (Enum.TryParse(webAPIException.ErrorCode.ToString(), true, out APIErrorCode apiErrorCode) && apiErrorCode == APIErrorCode.OtherSession)
           {
-            Resolver.Resolve<ILogger>().WriteLog(Services.Logging.Enums.LogLevel.Debug, this.GetLogTag(), "Other session error");
+            Resolver.Resolve<ILogger>().WriteLog(Services.Logging.LogLevel.Debug, this.GetLogTag(), "Other session error");
 
             _messagingService.Send(this, MessageKeys.UserActionRequiredOtherSession, new UserActionRequiredOtherSessionArgs(webAPIException.Message, retryInfo));
 
@@ -545,12 +545,12 @@ namespace TheMobileApp.Core.Services.WebAPI
             // failed renewal.
             if (((IRuntimeCoordinatorOwner)Resolver.Resolve<MainController>()).RenewJWTInAutomaticLoginIfNeeded() == true)
             {
-              Resolver.Resolve<ILogger>().WriteLog(Services.Logging.Enums.LogLevel.Information, "WebApiClient", "Renewed JWT token in WebApiClient for automatic mode as session checker didn't renew it. ");
+              Resolver.Resolve<ILogger>().WriteLog(Services.Logging.LogLevel.Information, "WebApiClient", "Renewed JWT token in WebApiClient for automatic mode as session checker didn't renew it. ");
               return  false;
             }
             else //renewal failed, show login screen
             {
-              Resolver.Resolve<ILogger>().WriteLog(Services.Logging.Enums.LogLevel.Information, "WebApiClient", "Couldn't renew JWT token in WebApiClient for automatic mode as session checker didn't renew it. ");
+              Resolver.Resolve<ILogger>().WriteLog(Services.Logging.LogLevel.Information, "WebApiClient", "Couldn't renew JWT token in WebApiClient for automatic mode as session checker didn't renew it. ");
               return true;
             }
           });

@@ -1,0 +1,16 @@
+namespace TheMobileApp.Core.Model.WebAPIContact {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MoveUserLicenseRequest", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public partial class MoveUserLicenseRequest {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MoveUserLicenseResponse", Namespace="http://schemas.therefore.net/webservices/interop/v0001/types")]
+    public partial class MoveUserLicenseResponse {
+    }
+}
