@@ -38,10 +38,10 @@ namespace TheMobileApp.Core.Coordination
         /// Both values are fixed at construction; the setters are private so handlers cannot change
         /// them.
         /// </summary>
-        public LoginSucceededArgs(FeatureType requiredFeatureType, bool userChanged)
+        public LoginSucceededArgs(FeatureType requiredFeatureType, bool isUserChanged = false)
         {
             this.RequiredFeatureType = requiredFeatureType;
-            this.UserChanged = userChanged;
+            this.UserChanged = isUserChanged;
         }
 
         #endregion

@@ -10,13 +10,13 @@ namespace TheMobileApp.Core.Exceptions
 
     #endregion
 
-    internal class ExceptionExtension
+    internal static class ExceptionExtension
     {
         /// <summary>
         /// Returns true for faults a retry may get past: certain web exception statuses, an
         /// IOException as the direct inner exception, or any HttpRequestException.
         /// </summary>
-        public static bool IsTransient(Exception ex)
+        public static bool IsTransient(this Exception ex)
         {
             var webException = ex as WebException;
             // A WebException is decided by its status alone, so the inner exception check below

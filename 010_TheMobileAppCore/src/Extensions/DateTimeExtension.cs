@@ -15,7 +15,7 @@ namespace TheMobileApp.Core.Extensions
 	    /// </summary>
 	    private static readonly string ISO8601DateFormat = "o";
 
-		public static string ConvertDateOnlyToISO8601(DateTime? date)
+		public static string ConvertDateOnlyToISO8601(this DateTime? date)
 		{
 			if (!date.HasValue)
 			{
@@ -25,7 +25,7 @@ namespace TheMobileApp.Core.Extensions
 			return date.Value.ToString(ISO8601DateOnlyFormat, CultureInfo.InvariantCulture);
 		}
 
-		public static string ConvertDateTimeToISO8601UTC(DateTime? date)
+		public static string ConvertDateTimeToISO8601UTC(this DateTime? date)
 		{
 			if (!date.HasValue)
 			{
@@ -47,7 +47,7 @@ namespace TheMobileApp.Core.Extensions
 		/// Null or empty input gives null. Any string the invariant culture can parse is accepted,
 		/// not just ISO 8601. Unparsable input throws.
 		/// </summary>
-		public static DateTime? ConvertFromISO8601(string date)
+		public static DateTime? ConvertFromISO8601(this string date)
 		{
 			if (String.IsNullOrEmpty(date))
 			{

@@ -14,7 +14,7 @@ namespace TheMobileApp.Core.Util
 
 			// This is true if any bit of the permission is set. For example, a mask of 0b0110 with
 			// permission 0b0100 gives true.
-			if ((accessMask.Value & (int)permissionType) != 0)
+			if ((accessMask.Value & (ulong)permissionType) != 0)
 			{
 				return true;
 			}

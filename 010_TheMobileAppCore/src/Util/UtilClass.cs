@@ -6,8 +6,6 @@ using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Device.Enums;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.RestModels.EventArgs;
-using TheMobileApp.Core.Services.RestModels.Responses;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
@@ -15,7 +13,6 @@ using System.IO;
 using System.Linq;
 using TheMobileApp.Core.Services.AppSettings.Enums;
 using static TheMobileApp.Core.Services.EventAggregator.FileInfo;
-using TheMobileApp.Core.Services.Context.Enums;
 using FileInfo = TheMobileApp.Core.Services.EventAggregator.FileInfo;
 
 namespace TheMobileApp.Core.Util
@@ -112,7 +109,7 @@ namespace TheMobileApp.Core.Util
         /// </summary>
         public static PhotoSize CalculateNewResolution(PhotoSize oldSize, PhotoResolution desiredResolution)
         {
-            if (desiredResolution == PhotoResolution.No)
+            if (desiredResolution == PhotoResolution.Original)
             {
                 return oldSize;
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using TheMobileApp.Core.Services.AppSettings.DiscoveryInfo;
 using TheMobileApp.Core.Services.AppSettings.Enums;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.General;
 
 namespace TheMobileApp.Core.Services.AppSettings
 {

@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Services.Database;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Util;
 

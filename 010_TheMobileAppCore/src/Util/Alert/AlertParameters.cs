@@ -1,6 +1,5 @@
 using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.Context.Enums;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.ViewControllers.Account.Classes;
 using Therefore.WebAPI.Service.Contract;
@@ -102,7 +101,7 @@ namespace TheMobileApp.Core.Util.Alert
             else if (exception is LoginException loginException)
             {
                 // Any other login result leaves Title, Message and TechMessage null.
-                if (loginException.Code == LoginResult.FailedUnknown)
+                if (loginException.Code == LoginException.LoginStatusCode.ExtLoginStatusMismatch)
                 {
                     Title = AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE;
                     Message = AppResources.LOGIN_FAILED_MESSAGE;
