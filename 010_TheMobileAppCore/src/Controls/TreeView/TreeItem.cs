@@ -1,4 +1,3 @@
-using TheMobileApp.Core.ExtensionMethods;
 using TheMobileApp.Core.Model.WebAPIContact;
 
 namespace TheMobileApp.Core.Controls.TreeView

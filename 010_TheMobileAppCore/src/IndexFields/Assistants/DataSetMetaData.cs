@@ -23,8 +23,8 @@ namespace TheMobileApp.Core.IndexFields.Assistants
         }
 
         public DataSetMetaData(List<WSCategoryField> categoryFields, DatasetInteractionMode interactionMode,
-            UDatasetOwnerType indexDataOwnerType, int ownerNo, WSAccessMask ctgryPermissions,
-            bool? newVersionOnIndexDataChangeField, WSCheckInCommentsMode? checkInCommentMode)
+            UDatasetOwnerType indexDataOwnerType, int ownerNo, WSAccessMask ctgryPermissions = null,
+            bool? newVersionOnIndexDataChangeField = null, WSCheckInCommentsMode? checkInCommentMode = null)
         {
             // The list is kept by reference, so later changes the caller makes to it show here.
             this.CategoryFields = categoryFields;

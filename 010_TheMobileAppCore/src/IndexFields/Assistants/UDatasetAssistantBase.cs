@@ -127,7 +127,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
                 FillDependentFields = true,
                 IndexData = new WSIndexDataToPut()
                 {
-                    IndexDataItems = dataset.GetWSIndexDataArrayUsingPermissions(regenerateIndexDataTables: false)
+                    IndexDataItems = dataset.GetWSIndexDataArrayUsingPermissions(excludeDeletedTableRows: false)
                 }
             };
 
@@ -263,7 +263,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
         {
             if (indexData != null)
             {
-                dataSet.WriteWSIndexDataToDataset(indexData.IndexDataItems, doUpdatePermissions: updatePermissions);
+                dataSet.WriteWSIndexDataToDataset(indexData.IndexDataItems, updatePermissions: updatePermissions);
                 dataSet.LastChangeTime = indexData.LastChangeTime;
             }
         }

@@ -441,20 +441,20 @@ namespace TheMobileApp.Core.IndexFields.Assistants
         /// <summary>
         /// This sends all index data with its history to the server, with calculation switched on.
         /// The server's values are written back into the dataset, and each calculated field's
-        /// status is recorded. The category number is sent only for document owners, and the case
+        /// status is recorded. The category number is sent only for category (document) owners, and the case
         /// definition number only for case definition owners. The returned field and row pairs tell
         /// the caller what to refresh.
         /// </summary>
         public async override Task<List<FieldID>> ReCalculateAllFields(UDataset dataset)
         {
             PreprocessIndexDataParams parameters = new PreprocessIndexDataParams();
-            parameters.CategoryNo = dataset.IndexDataOwnerType == UDatasetOwnerType.Document ? dataset.IndexDataOwnerNo : null;
+            parameters.CategoryNo = dataset.IndexDataOwnerType == UDatasetOwnerType.Category ? dataset.IndexDataOwnerNo : null;
             parameters.CaseDefinitionNo = dataset.IndexDataOwnerType == UDatasetOwnerType.CaseDefinition ? dataset.IndexDataOwnerNo : null;
             parameters.DoCalculateFields = true;
 
             // Convert UDataSet and append it to parameters
             var wsIndexData = new WSIndexDataToPut();
-            wsIndexData.IndexDataItems = dataset.GetWSIndexDataArrayForReCalculation(withHistory: true);
+            wsIndexData.IndexDataItems = dataset.GetWSIndexDataArrayForReCalculation(excludeDeletedTableRows: false);
             parameters.IndexData = wsIndexData;
             var response = await _webApiClient.SendRequest<PreprocessIndexDataParams, PreprocessIndexDataResponse>(parameters);
             if (response != null)
@@ -607,7 +607,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
             {
                 // Only these two dependency modes tie a dependent field back to its primary field.
                 // In the other modes the dependent value is committed on its own.
-                if (field.FieldDescription.DependencyMode == WSDependencyMode.Disabled ||
+                if (field.FieldDescription.DependencyMode == WSDependencyMode.Referenced ||
                                         field.FieldDescription.DependencyMode == WSDependencyMode.SynchronizedRedundant)
                 {
                     // Cleanup primary field and all dependent fields
@@ -617,7 +617,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
             }
             else
             {
-                if (field.FieldDescription.DependencyMode == WSDependencyMode.Disabled ||
+                if (field.FieldDescription.DependencyMode == WSDependencyMode.Referenced ||
                     field.FieldDescription.DependencyMode == WSDependencyMode.SynchronizedRedundant)
                 {
                     var primaryFieldDescription = dataset.FindPrimaryField(field.FieldDescription.FieldNo);

@@ -42,9 +42,9 @@ namespace TheMobileApp.Core.IndexFields.Assistants
         }
 
         #region dataset operations wrappers
-        public bool WriteBufferedValue(UDataset dataSet, int fieldNo, object value, int? rowNo = null, bool skipWriteForMissingRow = false)
+        public bool WriteBufferedValue(UDataset dataSet, int fieldNo, object value, int? rowNo = null, bool silentUpdate = false)
         {
-            return dataSet.WriteBufferedValue(fieldNo, value, rowNo, skipWriteForMissingRow);
+            return dataSet.WriteBufferedValue(fieldNo, value, rowNo, silentUpdate);
         }
         #endregion
         #region commit buffered values
@@ -97,7 +97,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
         {
             // Fails early when the field has no primary field, before any dependent value is
             // fetched.
-            UFieldID primaryField = dataset.FindPrimaryField(fieldNo);
+            UFieldBase primaryField = dataset.FindPrimaryField(fieldNo);
             if (primaryField == null)
             {
                 throw new Exception(string.Format("Primary field cannot be found for given field number: {0}", fieldNo));
@@ -142,7 +142,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
         protected static void CleanupPrimaryField(UDataset dataset, int fieldNo, int? rowNo = null)
         {
             // Assumes a primary field exists; a null result here throws on the next line.
-            UFieldID primaryField = dataset.FindPrimaryField(fieldNo);
+            UFieldBase primaryField = dataset.FindPrimaryField(fieldNo);
             int primaryFieldNo = primaryField.FieldDescription.FieldNo;
             dataset.WriteBufferedValue(primaryFieldNo, null, rowNo);
             dataset.CommitBufferedValue(primaryFieldNo, rowNo);
@@ -263,7 +263,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
                     // Only documents take check-in comments; CheckInCommentMode and
                     // NewVersionOnIndexDataChange must have values here, since Value is read
                     // directly.
-                    if (idxDataProvider.ChangedIndexdata.IndexDataOwnerType == ProcessType.Document)
+                    if (idxDataProvider.ChangedIndexdata.IndexDataOwnerType == UDatasetOwnerType.Category)
                     {
                         checkInCommentNeeded = initiator.IsCheckInCommentNeeded(idxDataProvider.ChangedIndexdata.CheckInCommentMode.Value, idxDataProvider.ChangedIndexdata.NewVersionOnIndexDataChange.Value, fileStreams);
                         checkInCommentMode = idxDataProvider.ChangedIndexdata.CheckInCommentMode.Value;

@@ -59,7 +59,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
 
             if (json.IndexData.DocNo > 0)
             {
-                this.UpdateDataSetWithFieldValues(dataSet, json.IndexData, isEditDataset: false);
+                this.UpdateDataSetWithFieldValues(dataSet, json.IndexData, updatePermissions: false);
                 return json.IndexData.DocNo;
             }
             else

@@ -139,7 +139,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
                 return new CommitResult(fieldToCommit.LastValidationResult);
 
             //commit, if String Tree has the dependants - populate them
-            List<int> relatedFieldsNos = dataset.FindAllRelatedFields(fieldNo, rowNo, in_selfOnly: false).Select(f => f.FieldDescription.FieldNo).ToList();
+            List<int> relatedFieldsNos = dataset.FindAllRelatedFields(fieldNo, rowNo, excludePrimaryField: false).Select(f => f.FieldDescription.FieldNo).ToList();
 
 
             if (fieldToCommit.FieldDescription.IsSingleKeyword)

@@ -645,7 +645,7 @@ namespace TheMobileApp.Core.IndexFields.Model
         {
             // Top-level fields are checked first, then the columns of each table, which the table
             // checks itself.
-            if(Fields.Where(f => f.FieldDescription.CounterMode != WSOcrTemplateFieldCounterMode.None).Count() > 0)
+            if(Fields.Where(f => f.FieldDescription.CounterMode != WSCounterMode.Undefined).Count() > 0)
             {
                 return true;
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.IndexFields.Model.Fields;
-using TheMobileApp.Core.Model.Dataset.Hierarchy;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;

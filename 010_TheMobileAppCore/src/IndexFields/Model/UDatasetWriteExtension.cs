@@ -71,7 +71,7 @@ namespace TheMobileApp.Core.IndexFields.Model
         /// sourceRowNo is what gets recorded as the row's therefore row number when
         /// applyThereforeRowNo is set.
         /// </summary>
-        public static void WriteWSIndexDataToTableRow(UDataset dataSet, bool updatePermissions, UFieldTable tableField, WSTableFieldDataRow row, int destinationRowNo, int sourceRowNo, bool applyThereforeRowNo = true)
+        public static void WriteWSIndexDataToTableRow(this UDataset dataSet, bool updatePermissions, UFieldTable tableField, WSTableFieldDataRow row, int destinationRowNo, int sourceRowNo, bool applyThereforeRowNo = true)
         {
             foreach (var indexField in row.DataRowItems)
             {

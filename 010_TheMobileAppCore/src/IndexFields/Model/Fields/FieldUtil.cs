@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.Helpers;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 
@@ -135,7 +134,7 @@ namespace TheMobileApp.Core.IndexFields.Model.Fields
         /// <returns></returns>
         internal static UFieldSingleValue CreateSingleValueField(DatasetInteractionMode mode,
                                                                 UFieldType fieldType,                                                                
-                                                                IUFieldObserver observer,
+                                                                IUFieldObserver observer = null,
                                                                 UFieldDescriptor fieldDescription = null,
                                                                 TableCellInfo cellinfo = null)
         {
@@ -212,7 +211,7 @@ namespace TheMobileApp.Core.IndexFields.Model.Fields
         /// <returns></returns>
         public static UFieldTable CreateTableField(DatasetInteractionMode mode,
                                                     List<UFieldBase> fields, 
-                                                    IUFieldObserver observer,
+                                                    IUFieldObserver observer = null,
                                                     UFieldDescriptor fieldDescription = null,
                                                     TableCellInfo cellinfo = null)
         {    
