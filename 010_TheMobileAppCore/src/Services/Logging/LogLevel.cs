@@ -91,8 +91,72 @@ namespace TheMobileApp.Core.Services.Logging
 		public const int Error = LogLevel.Error;
 	}
 
+	public static class LogPriority
+	{
+		public const int TRACE = LogLevel.Verbose;
+		public const int VERBOSE = LogLevel.Verbose;
+		public const int Verbose = LogLevel.Verbose;
+		public const int DEBUG = LogLevel.Debug;
+		public const int Debug = LogLevel.Debug;
+		public const int Info = LogLevel.Info;
+		public const int WARN = LogLevel.Warning;
+		public const int ERROR = LogLevel.Error;
+		public const int Error = LogLevel.Error;
+	}
+
+	public static class EventLevel
+	{
+		public const int Verbose = LogLevel.Verbose;
+		public const int Debug = LogLevel.Debug;
+		public const int Warning = LogLevel.Warning;
+		public const int Error = LogLevel.Error;
+	}
+
+	public static class LogClass
+	{
+		public const int Debug = LogLevel.Debug;
+		public const int Warning = LogLevel.Warning;
+		public const int Error = LogLevel.Error;
+	}
+
+	public static class Priority
+	{
+		public const int VERBOSE = LogLevel.Verbose;
+		public const int DEBG = LogLevel.Debug;
+		public const int WARNING = LogLevel.Warning;
+		public const int ERROR = LogLevel.Error;
+	}
+
+	public static class LogLevelEnum
+	{
+		public const int Info = LogLevel.Info;
+	}
+
+	public static class ELogSeverity
+	{
+		public const int Debug = LogLevel.Debug;
+		public const int Warn = LogLevel.Warning;
+		public const int Error = LogLevel.Error;
+	}
+
+	public static class ELogLevel
+	{
+		public const int Error = LogLevel.Error;
+	}
+
 	public enum DebugLevelFlags
 	{
 		Debug = LogLevel.Debug
+	}
+
+	/// <summary>
+	/// Gives the line number of the calling code, for log calls that pass it on explicitly.
+	/// </summary>
+	public class LogCodeLocator
+	{
+		public int GetCurrentCodeLineNumber([System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = 0)
+		{
+			return lineNumber;
+		}
 	}
 }
