@@ -127,6 +127,13 @@ namespace TheMobileApp.Core.Services.Logging
 		public const int ERROR = LogLevel.Error;
 	}
 
+	public static class EventType
+	{
+		public const int Info = LogLevel.Info;
+		public const int Warning = LogLevel.Warning;
+		public const int Error = LogLevel.Error;
+	}
+
 	public static class LogLevelEnum
 	{
 		public const int Info = LogLevel.Info;
