@@ -62,6 +62,16 @@ namespace TheMobileApp.Core.IndexFields.Model.Fields
         public WSFieldFilter[] Filter { get; set; }
 
         /// <summary>
+        /// A field that belongs to a primary (referenced table) field.
+        /// </summary>
+        public bool IsDependingOnForeignDataType => BelongsToPrimaryFieldNo != 0;
+
+        /// <summary>
+        /// A text field laid out at least two lines of its font high.
+        /// </summary>
+        public bool IsMultilineTextField => FieldType == UFieldType.String && DisplayProperties_FontSize > 0 && Height >= 2 * DisplayProperties_FontSize;
+
+        /// <summary>
         /// Server-side formula; a field with a formula is calculated by the server.
         /// </summary>
         public string Formula { get; private set; }
