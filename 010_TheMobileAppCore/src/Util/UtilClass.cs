@@ -59,7 +59,7 @@ namespace TheMobileApp.Core.Util
         /// Returns true when the file can be processed; any message set means false. techmessage is
         /// set only for unsupported schemas.
         /// </summary>
-        public static bool CheckIncomingFiles(FileInfo fileInformation, out string message, out string techmessage)
+        public static bool CheckIncomingFiles(this FileInfo fileInformation, out string message, out string techmessage)
         {
             message = null;
             techmessage = null;

@@ -11,7 +11,7 @@ namespace TheMobileApp.Core.Services.FileHolder
         public int DocumentNo { get; private set; }
         public int? StreamNo { get; private set; }
 
-        public TempFileHolderId(int documentNo, int? streamNo)
+        public TempFileHolderId(int documentNo, int? streamNo = null)
         {
             this.DocumentNo = documentNo;
             this.StreamNo = streamNo;

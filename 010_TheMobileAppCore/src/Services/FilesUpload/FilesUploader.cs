@@ -33,7 +33,7 @@ namespace TheMobileApp.Core.Services.FilesUpload
         /// list if any file's upload is cancelled, so a caller cannot mistake a cancelled batch for
         /// a completed one.
         /// </summary>
-        public async Task<List<WSStreamInfoUploadSessionData>> UploadFiles(CancellationToken cancellationToken)
+        public async Task<List<WSStreamInfoUploadSessionData>> UploadFiles(CancellationToken cancellationToken = default)
         {
             List<WSStreamInfoUploadSessionData> uploadedFiles = new List<WSStreamInfoUploadSessionData>();
 
