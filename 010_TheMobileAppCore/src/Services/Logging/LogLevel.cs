@@ -127,6 +127,11 @@ namespace TheMobileApp.Core.Services.Logging
 		public const int ERROR = LogLevel.Error;
 	}
 
+	public static class Category
+	{
+		public const int Warning = LogLevel.Warning;
+	}
+
 	public static class EventType
 	{
 		public const int Info = LogLevel.Info;
