@@ -54,7 +54,7 @@ namespace TheMobileApp.Core.Controls.LinkedDocuments
                 // Field values must be copied into the dataset before the header is built, or the
                 // header shows the definition without values.
                 this._assistant.UpdateDataSetWithFieldValues(uDataSet, idxDataWithValues, true);
-                var text = uDataSet.CreateHitListHeader(idxDataWithValues.CtgryName, false);
+                var text = UtilClass.CreateHitListHeader(uDataSet, idxDataWithValues.CtgryName, false);
                 res.Add(new LinkedDocInfo(doc.LinkedObjectId, doc.LinkedObjectType, text));
             }
             return res;

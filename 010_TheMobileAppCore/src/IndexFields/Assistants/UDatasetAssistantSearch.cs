@@ -37,10 +37,10 @@ namespace TheMobileApp.Core.IndexFields.Assistants
 
             result.Query.CaseDefinitionNo = dataSet.IndexDataOwnerType == UDatasetOwnerType.CaseDefinition ? dataSet.IndexDataOwnerNo : null;
             result.Query.CategoryNo = dataSet.IndexDataOwnerType == UDatasetOwnerType.Category ? dataSet.IndexDataOwnerNo : null;
-            // Category owners use full-text search. Every other owner type, case definitions
-            // included, searches case data.
+            // Category owners use a normal (index data) query. Every other owner type, case
+            // definitions included, searches case data.
             result.Query.Mode = dataSet.IndexDataOwnerType == UDatasetOwnerType.Category
-                                    ? WSQueryMode.FULL_TEXT : WSQueryMode.CaseData;
+                                    ? WSQueryMode.NormalQuery : WSQueryMode.CaseQuery;
 
             //search conditions
             List<WSCondition> conditions = new List<WSCondition>();

@@ -417,7 +417,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Assistants
         {
             ExecuteUsersQueryParams param = new ExecuteUsersQueryParams();
             param.DomainNames = new DomainNameList() { domain };
-            param.Flags = WSUserQueryFlags.Users | WSUserQueryFlags.Active;
+            param.Flags = WSUserQueryFlags.FindAllUsers;
             param.Query = filter;
             List<KeyValuePair<char, List<UserItem>>> userList = new List<KeyValuePair<char, List<UserItem>>>();
 

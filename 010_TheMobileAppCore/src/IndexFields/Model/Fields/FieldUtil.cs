@@ -348,7 +348,7 @@ namespace TheMobileApp.Core.IndexFields.Model.Fields
                 if (field is UFieldNumericCounter || field is UFieldFormattedCounter)
                 {
                     // A counter in any other mode is treated like an ordinary missing value.
-                    return !(field.FieldDescription.CounterMode.Equals(Model.WebAPIContact.WSCounterMode.ServerCounter));
+                    return !(field.FieldDescription.CounterMode.Equals(Core.Model.WebAPIContact.WSCounterMode.ServerCounter));
                 }
                 else
                 {

@@ -100,8 +100,8 @@ namespace TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model
         public string GetHeader(string customPrefix = null)
         {
             return this.deviceIdiom == Services.Device.Enums.DeviceIdiom.Tablet 
-                ? ParentItemName.CreateHitListHeader(Title, this.Description, customPrefix)
-                : string.Empty.CreateHitListHeader(Title, this.Description, customPrefix);
+                ? UtilClass.CreateHitListHeader(ParentItemName, Title, this.Description, customPrefix)
+                : UtilClass.CreateHitListHeader(string.Empty, Title, this.Description, customPrefix);
         }
 
         /// <summary>
@@ -122,12 +122,12 @@ namespace TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model
 
         private static string GetTitle(List<string> indexDataDisplayValues, bool isLastField_ModifiedDateField)
         {
-            return indexDataDisplayValues.CreateHitListEntryTitle(isLastField_ModifiedDateField);
+            return UtilClass.CreateHitListEntryTitle(indexDataDisplayValues, isLastField_ModifiedDateField);
         }
 
         private static string GetDescription(List<string> indexDataDisplayValues, bool isLastField_ModifiedDateField)
         {
-            return indexDataDisplayValues.CreateHitListEntryDescription(isLastField_ModifiedDateField);
+            return UtilClass.CreateHitListEntryDescription(indexDataDisplayValues, isLastField_ModifiedDateField);
         }
     }
 }
