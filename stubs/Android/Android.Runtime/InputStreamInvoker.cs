@@ -1,0 +1,18 @@
+// Stand-in for Android.Runtime.InputStreamInvoker: a java.io.InputStream received across JNI, seen as a .NET stream; the handle names the managed stream.
+using System;
+using System.IO;
+using Java.Interop;
+
+namespace Android.Runtime
+{
+	public static class InputStreamInvoker
+	{
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var value = JniHandles.Get (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+			return value as Stream;
+		}
+	}
+}

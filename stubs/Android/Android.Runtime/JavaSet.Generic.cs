@@ -1,0 +1,26 @@
+// Stand-in for Android.Runtime.JavaSet<T>: a java.util.HashSet handed across JNI as a .NET ICollection<T>; the handle names the managed ICollection.
+using System;
+using System.Collections.Generic;
+using Java.Interop;
+
+namespace Android.Runtime
+{
+	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
+	public partial class JavaSet<T> : JavaSet
+	{
+		public JavaSet (IntPtr handle, JniHandleOwnership transfer)
+			: base (handle, transfer)
+		{
+		}
+
+		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var value = JniHandles.Get (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+			return value as ICollection<T>;
+		}
+
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JniHandles.ToHandle (items);
+	}
+}

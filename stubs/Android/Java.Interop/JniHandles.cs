@@ -1,0 +1,63 @@
+// The stand-in's own table of JNI handles, in place of the Java VM's references: a handle names a managed
+// peer (held weakly, until it is disposed) or a plain value handed across (string, array, collection, stream).
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace Java.Interop
+{
+	internal static class JniHandles
+	{
+		static readonly Dictionary<IntPtr, object> table = new Dictionary<IntPtr, object> ();
+		static long next;
+
+		static IntPtr Next () => new IntPtr (Interlocked.Increment (ref next));
+
+		// A new handle for a peer; the peer stays reachable through it while something else holds it.
+		public static IntPtr RegisterPeer (object peer)
+		{
+			var handle = Next ();
+			lock (table)
+				table [handle] = new WeakReference (peer);
+			return handle;
+		}
+
+		// A handle for a value handed to Java: a peer gives its own handle, null gives zero.
+		public static IntPtr ToHandle (object value)
+		{
+			if (value == null)
+				return IntPtr.Zero;
+			if (value is Android.Runtime.IJavaObject peer && peer.Handle != IntPtr.Zero)
+				return peer.Handle;
+			var handle = Next ();
+			lock (table)
+				table [handle] = value;
+			return handle;
+		}
+
+		public static object Get (IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			object value;
+			lock (table)
+				table.TryGetValue (handle, out value);
+			return value is WeakReference weak ? weak.Target : value;
+		}
+
+		// Frees a value handle; a peer's handle lives until the peer is disposed.
+		public static void Delete (IntPtr handle)
+		{
+			lock (table) {
+				if (table.TryGetValue (handle, out var value) && !(value is WeakReference))
+					table.Remove (handle);
+			}
+		}
+
+		public static void UnregisterPeer (IntPtr handle)
+		{
+			lock (table)
+				table.Remove (handle);
+		}
+	}
+}

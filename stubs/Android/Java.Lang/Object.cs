@@ -1,0 +1,78 @@
+// Stand-in for Java.Lang.Object (java.lang.Object): the base of every bound Java class. Each peer gets its own
+// handle in the stand-in's handle table, so that GetObject finds it again by its handle.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
+	public partial class Object : IJavaObject, IDisposable, IJavaPeerable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+
+		IntPtr handle;
+
+		public Object ()
+		{
+			handle = JniHandles.RegisterPeer (this);
+		}
+
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			SetHandle (handle, transfer);
+		}
+
+		public IntPtr Handle => handle;
+
+		public virtual JniPeerMembers JniPeerMembers => _members;
+
+		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+		public Class Class => Class.FromType (GetType ());
+
+		// A zero handle (no Java object could be made) gives the peer a handle of its own.
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			if (value != IntPtr.Zero)
+				handle = value;
+			else if (handle == IntPtr.Zero)
+				handle = JniHandles.RegisterPeer (this);
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			if (handle != IntPtr.Zero && JniHandles.Get (handle) == this)
+				JniHandles.UnregisterPeer (handle);
+			handle = IntPtr.Zero;
+		}
+
+		// The peer that a handle names, if it is a T; a Java string handed across becomes a Java.Lang.String.
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
+			where T : class, IJavaObject
+		{
+			var value = JniHandles.Get (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JniHandles.Delete (handle);
+			if (value is string text)
+				value = new String (text);
+			return value as T;
+		}
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
+			where T : class, IJavaObject
+		{
+			return GetObject<T> (handle, transfer);
+		}
+	}
+}
