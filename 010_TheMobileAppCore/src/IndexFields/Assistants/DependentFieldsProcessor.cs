@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using TheMobileApp.Core.IndexFields.Data.Extensions;
+using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Model.WebAPIContact;

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Model.WebAPIContact;
 
-namespace TheMobileApp.Core.IndexFields.Data.Extensions
+namespace TheMobileApp.Core.Extensions
 {
     /// <summary>
     /// The server response about dependent fields to the query.
