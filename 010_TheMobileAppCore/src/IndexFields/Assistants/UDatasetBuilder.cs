@@ -385,8 +385,9 @@ namespace TheMobileApp.Core.IndexFields.Assistants
                 var table = FieldUtil.CreateTableField(mode, metaData, observer);
                 this.PopulateFieldProperties(table, wsField, mode, parentTabItemEmptyOrVisible);
 
-                // In editing mode the table starts with one empty row for input.
-                if (mode == DatasetInteractionMode.Editing)
+                // In editing mode the table starts with one empty row for input; a search table
+                // holds its one row of criteria (see UDatasetAssistantSearch).
+                if (mode == DatasetInteractionMode.Editing || mode == DatasetInteractionMode.Searching)
                 {
                     table.InsertNewRow();
                 }
