@@ -57,7 +57,6 @@ namespace Com.Evviria.Sdk
 		}
 
 
-		static Delegate cb_getZoomMode;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Register attribute on ZoomMode names this method by string. Renaming it breaks
@@ -88,7 +87,6 @@ namespace Com.Evviria.Sdk
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setZoomMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetZoomMode_IHandler()
 		{
@@ -144,7 +142,6 @@ namespace Com.Evviria.Sdk
 		/// One static delegate exists per bound method. Its name encodes the Java name and
 		/// signature, which keeps overloads apart.
 		/// </summary>
-		static Delegate cb_addImagePage_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetAddImagePage_ILjava_lang_String_Handler()
 		{
@@ -193,7 +190,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_addNodePage_I;
 #pragma warning disable 0169
 		static Delegate GetAddNodePage_IHandler()
 		{
@@ -227,7 +223,6 @@ namespace Com.Evviria.Sdk
 		/// <summary>
 		/// The cached callback for addTask. It lets Java calls reach a managed override of AddTask.
 		/// </summary>
-		static Delegate cb_addTask_Lcom_evviria_sdk_Task_;
 #pragma warning disable 0169
 		static Delegate GetAddTask_Lcom_evviria_sdk_Task_Handler()
 		{
@@ -267,7 +262,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_appendPageView_Landroid_view_View_;
 #pragma warning disable 0169
 		static Delegate GetAppendPageView_Landroid_view_View_Handler()
 		{
@@ -302,7 +296,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_cancelAllTask;
 #pragma warning disable 0169
 		static Delegate GetCancelAllTaskHandler()
 		{
@@ -334,7 +327,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_capturePageViewOnTouch_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
 		static Delegate GetCapturePageViewOnTouch_Landroid_view_MotionEvent_Handler()
 		{
@@ -372,7 +364,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_checkMemoryValid;
 #pragma warning disable 0169
 		static Delegate GetCheckMemoryValidHandler()
 		{
@@ -405,7 +396,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_clearAllCacheFiles;
 #pragma warning disable 0169
 		static Delegate GetClearAllCacheFilesHandler()
 		{
@@ -434,7 +424,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_clearCacheFile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetClearCacheFile_Ljava_lang_String_Handler()
 		{
@@ -470,7 +459,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_clearJumpViewNodes;
 #pragma warning disable 0169
 		static Delegate GetClearJumpViewNodesHandler()
 		{
@@ -503,7 +491,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_closeDoc;
 #pragma warning disable 0169
 		static Delegate GetCloseDocHandler()
 		{
@@ -532,7 +519,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_convertDisplayViewPtToPageViewPt_Landroid_graphics_PointF_Landroid_graphics_PointF_I;
 #pragma warning disable 0169
 		static Delegate GetConvertDisplayViewPtToPageViewPt_Landroid_graphics_PointF_Landroid_graphics_PointF_IHandler()
 		{
@@ -579,7 +565,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_convertDisplayViewRectToPageViewRect_Landroid_graphics_RectF_Landroid_graphics_RectF_I;
 #pragma warning disable 0169
 		static Delegate GetConvertDisplayViewRectToPageViewRect_Landroid_graphics_RectF_Landroid_graphics_RectF_IHandler()
 		{
@@ -625,7 +610,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_convertPageViewPtToDisplayViewPt_Landroid_graphics_PointF_Landroid_graphics_PointF_I;
 #pragma warning disable 0169
 		static Delegate GetConvertPageViewPtToDisplayViewPt_Landroid_graphics_PointF_Landroid_graphics_PointF_IHandler()
 		{
@@ -663,7 +647,6 @@ namespace Com.Evviria.Sdk
 			}
 		}
 
-		static Delegate cb_convertPageViewPtToPdfPt_Landroid_graphics_PointF_Landroid_graphics_PointF_I;
 #pragma warning disable 0169
 		static Delegate GetConvertPageViewPtToPdfPt_Landroid_graphics_PointF_Landroid_graphics_PointF_IHandler()
 		{
@@ -709,7 +692,6 @@ namespace Com.Evviria.Sdk
 		/// The cached callback for the rectangle conversion from page view to display view. It is
 		/// created on first request and then reused.
 		/// </summary>
-		static Delegate cb_convertPageViewRectToDisplayViewRect_Landroid_graphics_RectF_Landroid_graphics_RectF_I;
 #pragma warning disable 0169
 		static Delegate GetConvertPageViewRectToDisplayViewRect_Landroid_graphics_RectF_Landroid_graphics_RectF_IHandler()
 		{

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Evviria.Sdk {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk']/class[@name='PDFViewCtrl']"
-	[global::Android.Runtime.Register ("com/evviria/sdk/PDFViewCtrl", DoNotGenerateAcw=true)]
 	public partial class PDFViewCtrl : global::Android.Views.ViewGroup, global::Android.Views.GestureDetector.IOnDoubleTapListener, global::Android.Views.GestureDetector.IOnGestureListener, global::Android.Views.ScaleGestureDetector.IOnScaleGestureListener {
 		/// <summary>
 		/// One peer-member table for the class. It resolves the Java class and each method ID on
@@ -40,7 +39,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_setZoom_Landroid_graphics_Point_F;
 #pragma warning disable 0169
 		/// <summary>
 		/// Java reaches this method through the handler name in the Register attribute, looked up
@@ -85,7 +83,6 @@ namespace Com.Evviria.Sdk {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate cb_slideToNextScreen;
 #pragma warning disable 0169
 		static Delegate GetSlideToNextScreenHandler ()
 		{
@@ -113,7 +110,6 @@ namespace Com.Evviria.Sdk {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate cb_slideToPreviousScreen;
 #pragma warning disable 0169
 		static Delegate GetSlideToPreviousScreenHandler ()
 		{
@@ -160,7 +156,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterActivityResultListener_Lcom_evviria_sdk_PDFViewCtrl_IActivityResultListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterActivityResultListener_Lcom_evviria_sdk_PDFViewCtrl_IActivityResultListener_Handler ()
 		{
@@ -199,7 +194,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterDocEventListener_Lcom_evviria_sdk_PDFViewCtrl_IDocEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterDocEventListener_Lcom_evviria_sdk_PDFViewCtrl_IDocEventListener_Handler ()
 		{
@@ -233,7 +227,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterDoubleTapEventListener_Lcom_evviria_sdk_PDFViewCtrl_IDoubleTapEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterDoubleTapEventListener_Lcom_evviria_sdk_PDFViewCtrl_IDoubleTapEventListener_Handler ()
 		{
@@ -267,7 +260,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterDrawEventListener_Lcom_evviria_sdk_PDFViewCtrl_IDrawEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterDrawEventListener_Lcom_evviria_sdk_PDFViewCtrl_IDrawEventListener_Handler ()
 		{
@@ -300,7 +292,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterGestureEventListener_Lcom_evviria_sdk_PDFViewCtrl_IGestureEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterGestureEventListener_Lcom_evviria_sdk_PDFViewCtrl_IGestureEventListener_Handler ()
 		{
@@ -333,7 +324,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterLayoutEventListener_Lcom_evviria_sdk_PDFViewCtrl_ILayoutEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterLayoutEventListener_Lcom_evviria_sdk_PDFViewCtrl_ILayoutEventListener_Handler ()
 		{
@@ -365,7 +355,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterPageEventListener_Lcom_evviria_sdk_PDFViewCtrl_IPageEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterPageEventListener_Lcom_evviria_sdk_PDFViewCtrl_IPageEventListener_Handler ()
 		{
@@ -398,7 +387,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterRecoveryEventListener_Lcom_evviria_sdk_PDFViewCtrl_IRecoveryEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterRecoveryEventListener_Lcom_evviria_sdk_PDFViewCtrl_IRecoveryEventListener_Handler ()
 		{
@@ -430,7 +418,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterScaleGestureEventListener_Lcom_evviria_sdk_PDFViewCtrl_IScaleGestureEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterScaleGestureEventListener_Lcom_evviria_sdk_PDFViewCtrl_IScaleGestureEventListener_Handler ()
 		{
@@ -463,7 +450,6 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
-		static Delegate cb_unregisterTouchEventListener_Lcom_evviria_sdk_PDFViewCtrl_ITouchEventListener_;
 #pragma warning disable 0169
 		static Delegate GetUnregisterTouchEventListener_Lcom_evviria_sdk_PDFViewCtrl_ITouchEventListener_Handler ()
 		{
@@ -490,7 +476,6 @@ namespace Com.Evviria.Sdk {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate cb_updatePagesLayout;
 #pragma warning disable 0169
 		static Delegate GetUpdatePagesLayoutHandler ()
 		{

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Pdf {
 
 public partial class PDFModuleJNI : Java.Lang.Object {
-  private static readonly JniPeerMembers _members;
 
   [Register("Rendition_setMonitorSpecifier", "(JLcom/evviria/sdk/pdf/Rendition;II)V", "")]
   public static unsafe void Rendition_setMonitorSpecifier(long p0, Rendition p1, int p2, int p3) {

@@ -10,7 +10,6 @@ public partial class PDFModuleJNI : global::Java.Lang.Object {
 	/// __id. That string must match the Register attribute and the Java declaration character for
 	/// character. A mismatch is only found at call time, as a missing-method error.
 	/// </summary>
-	static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.JniPeerMembers ("com/evviria/sdk/pdf/PDFModuleJNI", typeof (PDFModuleJNI));
 	[Register ("TextSearch_setStartPage", "(JLcom/evviria/sdk/pdf/TextSearch;I)Z", "")]public static unsafe bool TextSearch_setStartPage (long p0, global::Com.Evviria.Sdk.Pdf.TextSearch p1, int p2)
 		{
 				const global::System.String __id = "TextSearch_setStartPage.(JLcom/evviria/sdk/pdf/TextSearch;I)Z";

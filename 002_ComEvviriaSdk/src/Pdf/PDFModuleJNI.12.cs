@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Evviria.Sdk.Pdf {
 
-	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/PDFModuleJNI", DoNotGenerateAcw=true)]
 	public partial class PDFModuleJNI : global::Java.Lang.Object {
 
 		/// <summary>
@@ -12,7 +11,6 @@ namespace Com.Evviria.Sdk.Pdf {
 		/// "name.signature"; that string must match the Register attribute and the Java class
 		/// exactly, or the lookup fails at call time rather than at build time.
 		/// </summary>
-		static readonly JniPeerMembers _members = new JniPeerMembers ("com/evviria/sdk/pdf/PDFModuleJNI", typeof (PDFModuleJNI));
 
 		/// <summary>
 		/// Builds a text-links object from an existing text page; the returned long is an engine

@@ -3,7 +3,6 @@ using Java.Interop;
 
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFModuleJNI']"
-	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/PDFModuleJNI", DoNotGenerateAcw=true)]
 	public partial class PDFModuleJNI : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFModuleJNI']/method[@name='Attachments_addFromFilePath' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='com.evviria.sdk.pdf.Attachments'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
 		[Register ("Attachments_addFromFilePath", "(JLcom/evviria/sdk/pdf/Attachments;Ljava/lang/String;Ljava/lang/String;)Z", "")]

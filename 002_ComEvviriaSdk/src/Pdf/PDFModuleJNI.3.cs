@@ -10,7 +10,6 @@ namespace Com.Evviria.Sdk.Pdf {
 		/// use; the name and each signature string below must match the Java class exactly, or the
 		/// lookup fails at run time.
 		/// </summary>
-		internal new static readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/sdk/pdf/PDFModuleJNI", typeof (PDFModuleJNI));
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFModuleJNI']/method[@name='GraphicsObjects_getNextGraphicsObjectPosition' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='com.evviria.sdk.pdf.GraphicsObjects'] and parameter[3][@type='long'] and parameter[4][@type='int']]"
 		[global::Android.Runtime.Register ("GraphicsObjects_getNextGraphicsObjectPosition", "(JLcom/evviria/sdk/pdf/GraphicsObjects;JI)J", "")]
 		public static unsafe long GraphicsObjects_getNextGraphicsObjectPosition (long p0, global::Com.Evviria.Sdk.Pdf.GraphicsObjects? p1, long p2, int p3)

@@ -10,7 +10,6 @@ namespace Com.Evviria.Sdk.Pdf {
 		/// path "com/evviria/sdk/pdf/PDFModuleJNI". Renaming or moving the Java class breaks all
 		/// of these methods at once.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/sdk/pdf/PDFModuleJNI", typeof (PDFModuleJNI));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFModuleJNI']/method[@name='PDFDoc_exportAnnotToFDF' and count(parameter)=6 and parameter[1][@type='long'] and parameter[2][@type='com.evviria.sdk.pdf.PDFDoc'] and parameter[3][@type='long'] and parameter[4][@type='com.evviria.sdk.pdf.annots.Annot'] and parameter[5][@type='long'] and parameter[6][@type='com.evviria.sdk.fdf.FDFDoc']]"
 		[global::Android.Runtime.Register ("PDFDoc_exportAnnotToFDF", "(JLcom/evviria/sdk/pdf/PDFDoc;JLcom/evviria/sdk/pdf/annots/Annot;JLcom/evviria/sdk/fdf/FDFDoc;)Z", "")]

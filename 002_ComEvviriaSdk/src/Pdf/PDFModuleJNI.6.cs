@@ -14,7 +14,6 @@ namespace Com.Evviria.Sdk.Pdf
         /// "name.signature" key. Each key must match the Java method exactly, or the lookup fails
         /// at run time.
         /// </summary>
-        private static readonly JniPeerMembers _members;
 
         /// <summary>
         /// The JNI signature reads as follows: J is a Java long, the PDFPage class comes next, and

@@ -9,7 +9,6 @@ namespace Com.Evviria.Sdk.Pdf {
         /// <summary>
         /// Used by every method to look up and call the static Java methods by name and signature.
         /// </summary>
-        private static readonly JniPeerMembers _members;
 
         [Register ("PageNumberRange_filter_set", "(JLcom/evviria/sdk/pdf/PageNumberRange;I)V", "")]
         public static unsafe void PageNumberRange_filter_set (long p0, PageNumberRange p1, int p2)

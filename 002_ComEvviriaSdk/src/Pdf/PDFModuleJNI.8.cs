@@ -8,7 +8,6 @@ namespace Com.Evviria.Sdk.Pdf
 		/// class. Each descriptor string must match the Java declaration exactly, or the lookup
 		/// fails when the method is first called.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new JniPeerMembers ("com/evviria/sdk/pdf/PDFModuleJNI", typeof (PDFModuleJNI));
 
 		/// <summary>
 		/// <para>(from com/evviria/sdk/pdf/PDFModuleJNI.java)</para>

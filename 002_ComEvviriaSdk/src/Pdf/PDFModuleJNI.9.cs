@@ -10,7 +10,6 @@ namespace Com.Evviria.Sdk.Pdf
         /// "com/evviria/sdk/pdf/PDFModuleJNI". Renaming or moving that Java class breaks every
         /// call here at run time, not at compile time.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("com/evviria/sdk/pdf/PDFModuleJNI", typeof(PDFModuleJNI));
 
         /// <summary>
         /// Signature "(JL...Rendition;)String": p0 is a long and p1 is the Rendition wrapper. Every

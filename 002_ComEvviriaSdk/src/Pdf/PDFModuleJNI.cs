@@ -8,7 +8,7 @@ namespace Com.Evviria.Sdk.Pdf {
 		/// Cached lookups for the Java class registered above; every constructor and static call in
 		/// this class resolves its method through it.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members;
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/evviria/sdk/pdf/PDFModuleJNI", typeof (PDFModuleJNI));
 
 		/// <summary>
 		/// Raw JNI class handle; it belongs to _members, so callers must not delete it.
