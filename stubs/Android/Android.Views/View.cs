@@ -1,0 +1,23 @@
+// Stand-in for Android.Views.View (android.view.View): a rectangle of the screen that draws itself and takes input.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public partial class View : Java.Lang.Object
+	{
+		public View (Context context)
+		{
+			Context = context;
+		}
+
+		protected View (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		public Context Context { get; }
+	}
+}
