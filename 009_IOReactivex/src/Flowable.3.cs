@@ -10,7 +10,6 @@ using Android.Runtime;
 using IO.Reactivex.Disposables;
 using IO.Reactivex;
 using Java.Lang;
-using Java.Util.Stream;
 
 namespace IO.Reactivex
 {

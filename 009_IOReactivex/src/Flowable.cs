@@ -8,6 +8,32 @@ namespace IO.Reactivex
 {
     public abstract partial class Flowable : global::Java.Lang.Object, global::Org.Reactivestreams.IPublisher, global::Android.Runtime.IJavaObject, System.IDisposable
     {
+        internal static readonly JniPeerMembers _members = new XAPeerMembers("io/reactivex/Flowable", typeof(Flowable));
+
+        static Delegate cb_subscribeActual_Lorg_reactivestreams_Subscriber_;
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        protected override IntPtr ThresholdClass
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        protected override global::System.Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected Flowable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        [Register("subscribeActual", "(Lorg/reactivestreams/Subscriber;)V", "GetSubscribeActual_Lorg_reactivestreams_Subscriber_Handler")]
+        protected abstract void SubscribeActual(global::Org.Reactivestreams.ISubscriber p0);
+
         /// <summary>
         /// This overload binds the Java buffer method that takes a time span, a TimeUnit and an
         /// int. It returns a new Flowable wrapper and leaves this instance unchanged.

@@ -1,9 +1,6 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
 using Java.Interop;
 
 namespace Xcrash {
