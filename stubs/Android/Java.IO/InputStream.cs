@@ -11,5 +11,8 @@ namespace Java.IO
 			: base (handle, transfer)
 		{
 		}
+
+		[Register ("read", "()I", "GetReadHandler")]
+		public abstract int Read ();
 	}
 }

@@ -11,5 +11,12 @@ namespace Java.Util
 			: base (handle, transfer)
 		{
 		}
+
+		// No Java collection stands behind the stand-in: nothing is removed.
+		[Register ("remove", "(Ljava/lang/Object;)Z", "GetRemove_Ljava_lang_Object_Handler")]
+		public virtual bool Remove (global::Java.Lang.Object o)
+		{
+			return false;
+		}
 	}
 }
