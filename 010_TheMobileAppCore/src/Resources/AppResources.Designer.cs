@@ -598,6 +598,12 @@ namespace TheMobileApp.Core.Resources {
             }
         }
         
+        public static string DOC_EXPORT_SUCCESS {
+            get {
+                return ResourceManager.GetString("DOC_EXPORT_SUCCESS", resourceCulture);
+            }
+        }
+        
         public static string DOC_VIEWER_COULD_NOT_BE_INITIALIZED {
             get {
                 return ResourceManager.GetString("DOC_VIEWER_COULD_NOT_BE_INITIALIZED", resourceCulture);

@@ -86,8 +86,8 @@ namespace TheMobileApp.Core.ViewControllers
                             // reset so the next check finds nothing pending.
                             if (ContextManager.IsDocumentCheckedOutByCurrentUser())
                             {
-                                await ContextManager.UndoCheckOut(this, GetFeatureType(),
-                                    tidyUpViewFile: (toTidyUp) =>
+                                await ContextManager.UndoCheckOut(this, GetFeatureType(), BackgroundTaskType.Other, true,
+                                    (toTidyUp) =>
                                     {
                                         return View?.TidyUpFile(toTidyUp, Enums.PhotoAction.AskUser);
                                     });

@@ -25,6 +25,10 @@ namespace TheMobileApp.Core.ViewControllers
     public abstract class BaseCombinedDocumentController<TView> : BaseCombinedControllerWithConfirmableBackNavigation<TView> where TView : class, IBaseCombinedDocumentView
     {
         protected IDocContextProvider DocContextProvider { get; private set; }
+        /// <summary>
+        /// The shared context manager of a document screen is always a document context manager.
+        /// </summary>
+        protected new BaseDocumentSharedContextManager ContextManager => (BaseDocumentSharedContextManager)base.ContextManager;
         private UDatasetAssistantInteractionBase _assistant;
         private IWebApiClient _webApiClient;
 
@@ -112,7 +116,7 @@ namespace TheMobileApp.Core.ViewControllers
                 GetFeatureType(),
                 checkInComment => ((BaseDocumentSharedContextManager)ContextManager).TryUpdateDocument(checkInComment: checkInComment,
                                                          tidyUpDelegate: tidyUpDelegate,
-                                                         suppressDocUpdatedNotification: suppressUpdateNotification,
+                                                         suppressUpdateNotification: suppressUpdateNotification,
                                                          preventDocumentReloading: preventDocumentReloading),
                  () => onSuccessCallbackDelegate(), this, DocContextProvider.DocContext.FileStreams, LoadCategoryInfo);
         }

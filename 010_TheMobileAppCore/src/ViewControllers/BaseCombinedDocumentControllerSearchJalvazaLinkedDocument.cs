@@ -62,7 +62,7 @@ namespace TheMobileApp.Core.ViewControllers
          }
          else
          {
-            Resolver.Resolve<ILogger>().WriteLog(Logging.Enums.LogLevel.Debug, this.GetLogTag(), "DocContext or DocContext.DocProperties is null", "SetDefaultState");
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Debug, this.GetLogTag(), "DocContext or DocContext.DocProperties is null", "SetDefaultState");
             _state.SelectedViewType = SearchJalvazaLinkedDocumentViewType.DocumentView;
          }
       }

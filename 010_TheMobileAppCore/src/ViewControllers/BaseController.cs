@@ -151,7 +151,7 @@ namespace TheMobileApp.Core.ViewControllers
          var baseException = exception.GetBaseException();
          if (baseException is WebAPIException)
          {            
-            Resolver.Resolve<ILogger>().WriteLog(Logging.Enums.LogLevel.Verbose, this.GetLogTag(), "CoordinateException: exception is web api exception", "CoordinateException");            
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, this.GetLogTag(), "CoordinateException: exception is web api exception", "CoordinateException");            
             var webApiException = (WebAPIException)baseException;
             // The main controller gets first chance; the generic alert is shown only if it did not
             // handle the error.

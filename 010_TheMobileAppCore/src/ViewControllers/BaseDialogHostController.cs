@@ -37,7 +37,7 @@ namespace TheMobileApp.Core.ViewControllers
         private IncrementStateCounter _busyStateCounter = new IncrementStateCounter();
 
         #region Constructors
-        public BaseDialogHostController(IUserInteractionCoordinator uiCoordinator, IMessagingService messagingService)
+        public BaseDialogHostController(IUserInteractionCoordinator uiCoordinator, IMessagingService messagingService) : base(messagingService)
         {
             UICoordinator = uiCoordinator;
             MessagingService = messagingService;
@@ -84,16 +84,46 @@ namespace TheMobileApp.Core.ViewControllers
 
         public BackgroundTaskDescriptor BackgroundTaskStarted(Enums.FeatureType featureType, BackgroundTaskType taskType = BackgroundTaskType.Other)
         {
-            return UICoordinator.BackgroundTaskStarted(featureType, taskType);
+            return StartBackgroundTask(featureType, taskType);
         }
 
         public void BackgroundTaskFinished(BackgroundTaskDescriptor taskDescriptor)
+        {
+            FinishBackgroundTask(taskDescriptor);
+        }
+
+        /// <summary>
+        /// The returned descriptor must be passed to FinishBackgroundTask, or the coordinator keeps
+        /// counting the task as running.
+        /// </summary>
+        public BackgroundTaskDescriptor StartBackgroundTask(Enums.FeatureType featureType, BackgroundTaskType taskType = BackgroundTaskType.Other)
+        {
+            return UICoordinator.StartBackgroundTask(featureType, taskType);
+        }
+
+        public void FinishBackgroundTask(BackgroundTaskDescriptor taskDescriptor)
         {
             // A null descriptor is ignored, so callers can pass a descriptor whose start call
             // threw before assignment.
             if (taskDescriptor != null)
             {
-                UICoordinator.BackgroundTaskFinished(taskDescriptor);
+                UICoordinator.FinishBackgroundTask(taskDescriptor);
+            }
+        }
+
+        public void SuspendBackgroundTask(BackgroundTaskDescriptor taskDescriptor)
+        {
+            if (taskDescriptor != null)
+            {
+                UICoordinator.SuspendBackgroundTask(taskDescriptor);
+            }
+        }
+
+        public void ResumeBackgroundTask(BackgroundTaskDescriptor taskDescriptor)
+        {
+            if (taskDescriptor != null)
+            {
+                UICoordinator.ResumeBackgroundTask(taskDescriptor);
             }
         }
 

@@ -14,6 +14,7 @@ using System.Threading.Tasks;
 using System.Threading;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.ViewInterfaces.Search.Classes;
+using TheMobileApp.Core.Util;
 
 namespace TheMobileApp.Core.ViewControllers
 {
@@ -82,19 +83,18 @@ namespace TheMobileApp.Core.ViewControllers
 
         private async void View_OnSendDocumentExternallyPressed(object sender, EventArgs e)
         {
-            // If View is null the awaited expression is null and throws NullReferenceException
-            // inside this async void handler.
-            await View?.TransitionToSendDocumentView(_contextManager.CreateExportView());
+            // Failures end in an alert or in CoordinateException, inside the shared export helper.
+            await SharedExportUtil.SendDocumentExternallyOnAndroid(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
 
         private async void View_OnViewDocumentExternallyPressed(object sender, EventArgs e)
         {
-            await View?.TransitionToViewDocumentView(_contextManager.CreateExportView());
+            await SharedExportUtil.ViewDocumentExternallyOnAndroid(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
 
         private async void View_OnExportPressed(object sender, EventArgs e)
         {
-            await View?.TransitionToExportDocumentView(_contextManager.CreateExportView());
+            await SharedExportUtil.ExportDocumentOniOS(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
 
         protected override void OnDetachView()

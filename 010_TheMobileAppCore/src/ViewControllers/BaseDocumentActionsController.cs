@@ -19,6 +19,7 @@ using TheMobileApp.Core.Services.QueueFactory;
 using System.Threading;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.Util;
 
 namespace TheMobileApp.Core.ViewControllers
 {
@@ -197,20 +198,20 @@ namespace TheMobileApp.Core.ViewControllers
             _messagingService.Send(this, MessageKeys.LinkedDocumentSelected, new LinkedDocumentArgs(e.DocNo, e.Title, e.LinkedDocType));
         }
         /// <summary>
-        /// async void because it is an event handler; an exception from ExportAndExecute is not
-        /// caught here.
+        /// async void because it is an event handler; the shared export helper turns failures into
+        /// an alert or CoordinateException.
         /// </summary>
         async void View_OnSendDocumentExternallyPressed(object sender, EventArgs e)
         {
-            await ExportAndExecute(View?.SendDocumentExternally);
+            await SharedExportUtil.SendDocumentExternallyOnAndroid(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
         async void View_OnViewDocumentExternallyPressed(object sender, EventArgs e)
         {
-            await ExportAndExecute(View?.ViewDocumentExternally);
+            await SharedExportUtil.ViewDocumentExternallyOnAndroid(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
         async void View_OnExportPressed(object sender, EventArgs e)
         {
-            await ExportAndExecute(View?.OnContentExportRequest);
+            await SharedExportUtil.ExportDocumentOniOS(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
         protected override void OnDetachView()
         {
@@ -320,7 +321,7 @@ namespace TheMobileApp.Core.ViewControllers
 				BaseRecordSharedContextManager.TidyUpDelegate tidyUpDelegate = toTidyUp => ((IBaseTidyUpView)View)?.TidyUpFile(toTidyUp, PhotoAction.AskUser);
 				// Any exception from the undo is shown as an internal error alert rather than
 				// escaping the async void handler.
-				await _contextManager.UndoCheckOut(this, GetFeatureType(), BackgroundTaskType.Other, isIndexDataEditingForNonCreatorFarbidden: true, tidyUpDelegate: tidyUpDelegate);
+				await _contextManager.UndoCheckOut(this, GetFeatureType(), BackgroundTaskType.Other, switchOffBusyIndicationForTidyUp: true, tidyUpDelegate: tidyUpDelegate);
 			}
 			catch (Exception ex)
 			{

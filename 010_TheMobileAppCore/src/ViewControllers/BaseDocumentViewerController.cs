@@ -313,12 +313,12 @@ namespace TheMobileApp.Core.ViewControllers
 
         private async void View_OnSendDocumentExternallyPressed(object sender, EventArgs e)
         {
-            await _contextManager.TrySendDocumentExternally();
+            await SharedExportUtil.SendDocumentExternallyOnAndroid(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
 
         private async void View_OnViewDocumentExternallyPressed(object sender, EventArgs e)
         {
-            await _contextManager.TryViewDocumentExternally(GetFeatureType(), BackgroundTaskType.Other);
+            await SharedExportUtil.ViewDocumentExternallyOnAndroid(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
 
         private async void View_OnExportPressed(object sender, EventArgs e)
@@ -326,7 +326,7 @@ namespace TheMobileApp.Core.ViewControllers
             // The success notification is shown before the export is awaited, so it appears
             // whatever the export outcome is.
             View?.ShowNotification(new NotificationParameters(AppResources.DOC_EXPORT_SUCCESS));
-            await _contextManager.TryExportDocument(GetFeatureType(), BackgroundTaskType.Other, this);
+            await SharedExportUtil.ExportDocumentOniOS(View, _contextManager.CurrentDocContext, _contextManager.GetFileHolderForExportViewSend, ShowAlert, CoordinateException);
         }
 
         protected override void OnDetachView()
@@ -407,20 +407,20 @@ namespace TheMobileApp.Core.ViewControllers
                     // then updates the document, and the finished callback shows the success
                     // notification.
                     _assistant.ValidateIndexDataFileStreamsAndExecuteCallbacks(
-                        committer: this,
-                        indexDataProvider: _contextManager.IndexDataProvider,
+                        initiator: this,
+                        idxDataProvider: _contextManager.IndexDataProvider,
                         featureType: GetFeatureType(),
-                        onDocumentCommitCallback: (string checkInComment) =>
+                        onIndexDataReadyCallbackDelegate: (string checkInComment) =>
                         {
                             return _contextManager.TryUpdateDocument(checkInComment, tidyUpDelegate, false, false);
                         },
-                        onCommitIndexDataFinishedCallback: () =>
+                        onSuccessCalbackDelegate: () =>
                         {
                             OnCommitIndexDataFinishedSuccessfully();
                         },
                         this,
-                        fileStreamProvider: _docContextProvider.DocContext.FileStreams,
-                        categoryInfoLoadingCallback: loadCategoryInfo);
+                        fileStreams: _docContextProvider.DocContext.FileStreams,
+                        categoryInfoLoader: loadCategoryInfo);
                 }));
         }
         private async void View_OnUndoRequest(object sender, EventArgs e)

@@ -28,7 +28,7 @@ namespace TheMobileApp.Core.ViewControllers
         /// </summary>
         public virtual bool IsCheckInCommentNeeded(WSCheckInCommentsMode checkInCommentMode, bool newVersionOnIndexDataChange, FileStreams fileStreams = null)
         {
-            return (newVersionOnIndexDataChange || fileStreams?.HasChanges == true) &&  checkInCommentMode != WSCheckInCommentsMode.Disabled;
+            return (newVersionOnIndexDataChange || fileStreams?.HasChanges == true) &&  checkInCommentMode != WSCheckInCommentsMode.CommentsDisabled;
         }
 
         /// <summary>

@@ -89,7 +89,7 @@ namespace TheMobileApp.Core.ViewControllers
 
             _changedFields.Clear();
 
-            UpdateView(forceUpdate: true);
+            UpdateView(withAnimation: true);
         }
 
         protected override void OnAttachView()

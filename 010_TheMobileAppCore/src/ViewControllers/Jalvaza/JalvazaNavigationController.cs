@@ -281,7 +281,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 											 linkedDocument = response.LinkedDocuments.Length > 0 ? response.LinkedDocuments[0] : null;
 											 if (linkedDocument != null && linkedDocument.DocNo != 0)
 											 {
-												 var record = new HitListRowDocument(linkedDocument.DocNo, linkedDocument.CategoryNo, "");
+												 var record = new HitListRowDocument(linkedDocument.DocNo, linkedDocument.CategoryNo, "", linkedDocument.IndexDataString);
 												 _jalvazaContext.SelectedWorkflowInstance.WorkflowDocumentRecord = new ContextContainer<HitListRowDocument>(record);
 											 }
 											 else

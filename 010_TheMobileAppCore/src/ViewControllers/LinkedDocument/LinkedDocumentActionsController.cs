@@ -10,7 +10,6 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using static TheMobileApp.Core.Model.WebAPIContact.GetDocumentWithAccessMaskResponse;
 
 namespace TheMobileApp.Core.ViewControllers.LinkedDocument
 {

@@ -105,7 +105,7 @@ namespace TheMobileApp.Core.ViewControllers.PdfAnnotation
                     this.View.Reset();
 				}
 			}
-			catch (WebAPIException wexcp) when (wexcp.Message.Contains("Access denied") || (wexcp.ErrorCode.HasValue && wexcp.ErrorCode.Value == -1073741800L))
+			catch (WebAPIException wexcp) when (wexcp.Message.Contains("Access denied") || wexcp.ErrorCode == -1073741800)
 			{
                 this.View.ShowAlert (new AlertParameters(AppResources.COMMON_INFO_DIALOG_TITLE, AppResources.DOC_VIEW_ACCESS_DENIED_MESSAGE));
                 this.View.Reset();

@@ -93,7 +93,7 @@ namespace TheMobileApp.Core.ViewControllers.PdfAnnotation
 							{
 								// Wait blocks the queued task until the undo finishes, so the icon
 								// flag is reset only after the undo has completed.
-								_annotationContext.ContextManager.UndoCheckOut(this, GetFeatureType(), BackgroundTaskType.Other, suppressingUserErrorMessages: false, tidyingUpStrategy: toTidyUp => 
+								_annotationContext.ContextManager.UndoCheckOut(this, GetFeatureType(), BackgroundTaskType.Other, switchOffBusyIndicationForTidyUp: false, tidyUpDelegate: toTidyUp => 
 									{
 										if (this.View == null)
 										{

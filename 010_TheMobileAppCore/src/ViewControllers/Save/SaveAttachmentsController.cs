@@ -286,7 +286,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
         {
             if (_saveContext.AAMode != null && _saveContext.AAMode != WSAutoAppendMode.Disabled)
             {
-                return checkInCommentMode != WSCheckInCommentsMode.Undefined;
+                return checkInCommentMode != WSCheckInCommentsMode.CommentsDisabled;
             }
             else
             {

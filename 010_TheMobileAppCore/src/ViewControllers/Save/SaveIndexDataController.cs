@@ -309,7 +309,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
         {
             // A check-in comment is needed only when appending to an existing document, and then
             // only if the mode does not turn comments off. A plain new document never needs one.
-            return (_saveContext.AAMode != null && _saveContext.AAMode != WSAutoAppendMode.Disabled) ? checkInCommentMode != WSCheckInCommentsMode.None : false;
+            return (_saveContext.AAMode != null && _saveContext.AAMode != WSAutoAppendMode.Disabled) ? checkInCommentMode != WSCheckInCommentsMode.CommentsDisabled : false;
         }
 
         protected override void View_OnSavePressed(object sender, EventArgs e)

@@ -94,7 +94,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
 			//update title when going back to category selection
 			_messagingService.Subscribe<SaveCategoryTreeViewController>(this, MessageKeys.SelectedCategoryTreeItemChangedSave, (SaveCategoryTreeViewController sender) =>
 				{
-					this.View?.SetTitle(_saveContext.SelectedCategoryTreeViewItem.BuildCategoryTitle(DeviceIdiom.Phone));
+					this.View?.SetTitle(UtilClass.BuildCategoryTitle(_saveContext.SelectedCategoryTreeViewItem, DeviceIdiom.Phone));
 				});
 		}
 

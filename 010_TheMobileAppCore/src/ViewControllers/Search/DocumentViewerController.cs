@@ -23,6 +23,8 @@ namespace TheMobileApp.Core.ViewControllers.Search
     /// </summary>
     public class DocumentViewerController : BaseDocumentViewerController<IDocumentViewerView>, ISearchController
     {
+        private ISearchContext _searchContext;
+
         #region  | Constructor |
 
         public DocumentViewerController(ISearchContext searchContext, IWebApiClient webApiClient,

@@ -169,20 +169,20 @@ namespace TheMobileApp.Core.ViewControllers.Search
                 UInt16 SearchScopeComp = (ushort)((_searchInDocumentContent && _searchInIndexData)
                     ? 2
                     : (_searchInDocumentContent ? 1 : ((_searchInIndexData) ? 0 : 2)));
-                var searchScopePar = WSSearchScope.ssAll;
+                var searchScopePar = WSSearchScope.All;
 
                 switch (SearchScopeComp)
                 {
                     case 0:
-                        searchScopePar = WSSearchScope.ssIndexedData;
+                        searchScopePar = WSSearchScope.IndexData;
                         break;
 
                     case 1:
-                        searchScopePar = WSSearchScope.ssDocument;
+                        searchScopePar = WSSearchScope.Content;
                         break;
 
                     case 2:
-                        searchScopePar = WSSearchScope.ssAll;
+                        searchScopePar = WSSearchScope.All;
                         break;
                 }
 

@@ -19,6 +19,8 @@ namespace TheMobileApp.Core.ViewControllers.Search
     /// </summary>
     public class IndexDataEditController : BaseDocIndexDataEditController<IIndexDataEditView>, ISearchController
     {
+        private ISearchContext _searchContext;
+
         #region  | Constructor |
 
         public IndexDataEditController(IWebApiClient webApiClient, ISearchContext searchContext,

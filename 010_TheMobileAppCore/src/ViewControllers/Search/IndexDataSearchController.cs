@@ -191,7 +191,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
 
 			// Runs after the finally block, so the busy state is already off when the view
 			// refreshes. It is skipped when loading throws.
-			UpdateView(acceptStringRepresentation: true);
+			UpdateView(withAnimation: true);
 		}
 
 		#region View callbacks
@@ -444,8 +444,9 @@ namespace TheMobileApp.Core.ViewControllers.Search
 				}
 
 				List<int> pagingModes = new List<int>();
-				// Index data not owned by the server sends an empty list of paging modes.
-				if (_indexData.IndexDataOwnerType == IndexDataOwnerType.Server)
+				// Only a category query asks for fresh paging information; a case query sends an
+				// empty list.
+				if (_indexData.IndexDataOwnerType == UDatasetOwnerType.Category)
 				{
 					//Force that the paging information is being updated
 					pagingModes.Add((int)WSCacheMode.DoNotUseCache);

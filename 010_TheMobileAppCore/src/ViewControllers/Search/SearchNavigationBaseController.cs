@@ -140,7 +140,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
                     SearchContext.HitListTextSearch = HitListRowConverterFtSearch.Convert(response, parentCategoryName, _serverCompatibilityManager);
                     lock (_viewLock)
                     {
-                        View?.NavigateToFullTextHitList();
+                        View?.NavigateToFullTextHitList(null);
                     }
                 }
                 catch (Exception ex)
@@ -200,7 +200,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
 
                     lock (_viewLock)
                     {
-                        View?.NavigateToIndexDataHitList();
+                        View?.NavigateToIndexDataHitList(null);
                     }
                 }
                 catch (Exception ex)

@@ -69,7 +69,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
 
             _messagingService.Subscribe<CategoryTreeController>(this, MessageKeys.NavigateToSearchPressed, sender =>
             {
-                View.NavigateToSearch();
+                View.NavigateToSearch(null);
             });
 
             // Selecting a tree item opens the search only for categories; other item types leave
@@ -78,7 +78,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
             {
                 if (SearchContext.SelectedCategoryTreeViewItem.ItemType == WSCategoryTreeItemType.Category)
                 {
-                    View.NavigateToSearch();
+                    View.NavigateToSearch(null);
                 }
             });
 
@@ -113,7 +113,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
                 {
                     SearchContext.SelectedCaseHitListItem = new ContextContainer<HitListRowCase>(args.DocumentInfo as HitListRowCase);
 
-                    View.NavigateToCaseDocuments();
+                    View.NavigateToCaseDocuments(null);
                 }
             });
 

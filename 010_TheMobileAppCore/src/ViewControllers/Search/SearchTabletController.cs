@@ -57,7 +57,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
                     {
                         // The full category title depends on the device idiom; the hit lists use
                         // only ItemName.
-                        View.SetTitle(_searchContext.SelectedCategoryTreeViewItem.BuildCategoryTitle(_deviceInfo.GetDeviceIdidom()));
+                        View.SetTitle(UtilClass.BuildCategoryTitle(_searchContext.SelectedCategoryTreeViewItem, _deviceInfo.GetDeviceIdidom()));
                     }
                 }
             });
@@ -98,7 +98,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
             switch (args.ViewType)
             {
                 case TheMobileApp.Core.ViewInterfaces.Search.Enums.SearchViewTypeTablet.CategorySearch:
-                    View?.SetTitle(_searchContext.SelectedCategoryTreeViewItem.BuildCategoryTitle(_deviceInfo.GetDeviceIdidom()));
+                    View?.SetTitle(UtilClass.BuildCategoryTitle(_searchContext.SelectedCategoryTreeViewItem, _deviceInfo.GetDeviceIdidom()));
                     break;
 
                 case TheMobileApp.Core.ViewInterfaces.Search.Enums.SearchViewTypeTablet.IndexDataHitList:

@@ -363,7 +363,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
 						// against an uncommitted document.
 						Resolver.Resolve<IQueueFactory>().QueueTask(GetFeatureType(), new Task(() =>
 						{
-							BaseRecordSharedContextManager.TidyUpDelegate tidyUpDelegate = (toTidyUp) => ((IBaseTidyUpView)View)?.TidyUpFile(toTidyUp, Enums.PhotoAction.Delete);
+							BaseRecordSharedContextManager.TidyUpDelegate tidyUpDelegate = (toTidyUp) => ((IBaseTidyUpView)View)?.TidyUpFile(toTidyUp, ViewControllers.Enums.PhotoAction.Delete);
 							_assistant.ValidateIndexDataFileStreamsAndExecuteCallbacks(this, _contextManager.IndexDataProvider, GetFeatureType(), (checkInComment) =>
 								{
 									return _contextManager.TryUpdateDocument(checkInComment, tidyUpDelegate);

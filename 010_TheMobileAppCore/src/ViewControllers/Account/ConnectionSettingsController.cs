@@ -1,0 +1,7 @@
+namespace TheMobileApp.Core.ViewControllers.Account
+{
+    public class ConnectionSettingsController
+    {
+        public enum UIMode { A }
+    }
+}

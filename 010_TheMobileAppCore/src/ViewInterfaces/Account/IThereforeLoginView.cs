@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces.Account
+{
+    /// <summary>
+    /// Login view for user name and password.
+    /// </summary>
+    public interface IThereforeLoginView : IBaseInteractionView
+    {
+    }
+}

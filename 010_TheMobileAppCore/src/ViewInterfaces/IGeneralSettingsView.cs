@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces
+{
+    /// <summary>
+    /// General settings screen.
+    /// </summary>
+    public interface IGeneralSettingsView : IBaseInteractionView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces.LinkedDoc
+{
+    /// <summary>
+    /// Index data of a linked document.
+    /// </summary>
+    public interface ILinkedDocumentIndexDataView : IBaseDocIndexDataEditView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces.Search
+{
+    /// <summary>
+    /// Index data of a document found by search.
+    /// </summary>
+    public interface IIndexDataEditView : IBaseDocIndexDataEditView
+    {
+    }
+}

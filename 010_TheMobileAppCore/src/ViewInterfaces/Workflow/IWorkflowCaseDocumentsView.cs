@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces.Workflow
+{
+    /// <summary>
+    /// Documents of a workflow case.
+    /// </summary>
+    public interface IWorkflowCaseDocumentsView : IBaseCaseDocumentsView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces.Workflow
+{
+    /// <summary>
+    /// Frame of a workflow case.
+    /// </summary>
+    public interface IWorkflowCombinedCaseView : IBaseWorkflowJalvazaCombinedCaseView
+    {
+    }
+}

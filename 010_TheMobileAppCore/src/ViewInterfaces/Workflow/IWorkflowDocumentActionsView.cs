@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces.Workflow
+{
+    /// <summary>
+    /// Actions of a workflow document.
+    /// </summary>
+    public interface IWorkflowDocumentActionsView : IBaseDocumentActionsView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TheMobileApp.Core.ViewInterfaces.Workflow
+{
+    /// <summary>
+    /// Viewer of a workflow document.
+    /// </summary>
+    public interface IWorkflowDocumentViewerView : IBaseDocumentViewerView
+    {
+    }
+}
