@@ -25,6 +25,7 @@ namespace Android.Runtime
 		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr NewArray (Array array) => JniHandles.ToHandle (array);
+		public static IntPtr NewArray<T> (T[] array) => NewArray ((Array) array);
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
@@ -44,6 +45,8 @@ namespace Android.Runtime
 			if (JniHandles.Get (src) is Array array && dest != null && array != dest)
 				Array.Copy (array, dest, Math.Min (array.Length, dest.Length));
 		}
+
+		public static void CopyArray<T> (IntPtr src, T[] dest) => CopyArray (src, (Array) dest);
 
 		public static void CopyArray (Array src, IntPtr dest)
 		{
