@@ -31,7 +31,7 @@ namespace Com.Microsoft.Aad.Adal {
 
 		IntPtr class_ref;
 
-		public static IDispatcher? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IDispatcher GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IDispatcher> (handle, transfer);
 		}

@@ -9,19 +9,19 @@ namespace Com.Microsoft.Aad.Adal {
 	public partial interface ITokenCacheStore : global::Java.IO.ISerializable, IJavaObject, IDisposable, IJavaPeerable {
 
 		[Register ("contains", "(Ljava/lang/String;)Z", "GetContains_Ljava_lang_String_Handler:Com.Microsoft.Aad.Adal.ITokenCacheStoreInvoker, Microsoft_Aad_Adal")]
-		bool Contains (string? p0);
+		bool Contains (string p0);
 
 		[Register ("getItem", "(Ljava/lang/String;)Lcom/microsoft/aad/adal/TokenCacheItem;", "GetGetItem_Ljava_lang_String_Handler:Com.Microsoft.Aad.Adal.ITokenCacheStoreInvoker, Microsoft_Aad_Adal")]
-		global::Com.Microsoft.Aad.Adal.TokenCacheItem? GetItem (string? p0);
+		global::Com.Microsoft.Aad.Adal.TokenCacheItem GetItem (string p0);
 
 		[Register ("removeAll", "()V", "GetRemoveAllHandler:Com.Microsoft.Aad.Adal.ITokenCacheStoreInvoker, Microsoft_Aad_Adal")]
 		void RemoveAll ();
 
 		[Register ("removeItem", "(Ljava/lang/String;)V", "GetRemoveItem_Ljava_lang_String_Handler:Com.Microsoft.Aad.Adal.ITokenCacheStoreInvoker, Microsoft_Aad_Adal")]
-		void RemoveItem (string? p0);
+		void RemoveItem (string p0);
 
 		[Register ("setItem", "(Ljava/lang/String;Lcom/microsoft/aad/adal/TokenCacheItem;)V", "GetSetItem_Ljava_lang_String_Lcom_microsoft_aad_adal_TokenCacheItem_Handler:Com.Microsoft.Aad.Adal.ITokenCacheStoreInvoker, Microsoft_Aad_Adal")]
-		void SetItem (string? p0, global::Com.Microsoft.Aad.Adal.TokenCacheItem? p1);
+		void SetItem (string p0, global::Com.Microsoft.Aad.Adal.TokenCacheItem p1);
 	}
 
 	[global::Android.Runtime.Register ("com/microsoft/aad/adal/ITokenCacheStore", DoNotGenerateAcw=true)]
@@ -46,7 +46,7 @@ namespace Com.Microsoft.Aad.Adal {
 
 		IntPtr class_ref;
 
-		public static ITokenCacheStore? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static ITokenCacheStore GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<ITokenCacheStore> (handle, transfer);
 		}
@@ -85,14 +85,14 @@ namespace Com.Microsoft.Aad.Adal {
 
 		static bool n_Contains_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.Contains (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_contains_Ljava_lang_String_;
-		public unsafe bool Contains (string? p0)
+		public unsafe bool Contains (string p0)
 		{
 			if (id_contains_Ljava_lang_String_ == IntPtr.Zero)
 				id_contains_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "contains", "(Ljava/lang/String;)Z");
@@ -113,19 +113,19 @@ namespace Com.Microsoft.Aad.Adal {
 
 		static IntPtr n_GetItem_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetItem (p0));
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getItem_Ljava_lang_String_;
-		public unsafe global::Com.Microsoft.Aad.Adal.TokenCacheItem? GetItem (string? p0)
+		public unsafe global::Com.Microsoft.Aad.Adal.TokenCacheItem GetItem (string p0)
 		{
 			if (id_getItem_Ljava_lang_String_ == IntPtr.Zero)
 				id_getItem_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getItem", "(Ljava/lang/String;)Lcom/microsoft/aad/adal/TokenCacheItem;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Com.Microsoft.Aad.Adal.TokenCacheItem? __ret = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.TokenCacheItem> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getItem_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			global::Com.Microsoft.Aad.Adal.TokenCacheItem __ret = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.TokenCacheItem> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getItem_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -141,7 +141,7 @@ namespace Com.Microsoft.Aad.Adal {
 
 		static void n_RemoveAll (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveAll ();
 		}
 #pragma warning restore 0169
@@ -165,14 +165,14 @@ namespace Com.Microsoft.Aad.Adal {
 
 		static void n_RemoveItem_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveItem (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_removeItem_Ljava_lang_String_;
-		public unsafe void RemoveItem (string? p0)
+		public unsafe void RemoveItem (string p0)
 		{
 			if (id_removeItem_Ljava_lang_String_ == IntPtr.Zero)
 				id_removeItem_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "removeItem", "(Ljava/lang/String;)V");
@@ -192,15 +192,15 @@ namespace Com.Microsoft.Aad.Adal {
 
 		static void n_SetItem_Ljava_lang_String_Lcom_microsoft_aad_adal_TokenCacheItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Microsoft.Aad.Adal.TokenCacheItem? p1 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.TokenCacheItem> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Aad.Adal.ITokenCacheStore __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.ITokenCacheStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Aad.Adal.TokenCacheItem p1 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Aad.Adal.TokenCacheItem> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetItem (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setItem_Ljava_lang_String_Lcom_microsoft_aad_adal_TokenCacheItem_;
-		public unsafe void SetItem (string? p0, global::Com.Microsoft.Aad.Adal.TokenCacheItem? p1)
+		public unsafe void SetItem (string p0, global::Com.Microsoft.Aad.Adal.TokenCacheItem p1)
 		{
 			if (id_setItem_Ljava_lang_String_Lcom_microsoft_aad_adal_TokenCacheItem_ == IntPtr.Zero)
 				id_setItem_Ljava_lang_String_Lcom_microsoft_aad_adal_TokenCacheItem_ = JNIEnv.GetMethodID (class_ref, "setItem", "(Ljava/lang/String;Lcom/microsoft/aad/adal/TokenCacheItem;)V");

@@ -9,7 +9,7 @@ namespace Com.Microsoft.Aad.Adal {
 	public class TokenCacheItem : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/microsoft/aad/adal/TokenCacheItem", typeof (TokenCacheItem));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -9,7 +9,7 @@ namespace IO.Reactivex {
 	public abstract partial class Completable : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/Completable", typeof (Completable));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -31,7 +31,7 @@ namespace IO.Reactivex {
 
 		IntPtr class_ref;
 
-		public static IFlowableSubscriber? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IFlowableSubscriber GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IFlowableSubscriber> (handle, transfer);
 		}

@@ -9,7 +9,7 @@ namespace IO.Reactivex {
 	public abstract partial class Scheduler : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/Scheduler", typeof (Scheduler));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -36,7 +36,7 @@ namespace IO.Reactivex {
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.reactivex']/class[@name='Scheduler.Worker']"
 		[global::Android.Runtime.Register ("io/reactivex/Scheduler$Worker", DoNotGenerateAcw=true)]
 		public abstract partial class Worker : global::Java.Lang.Object {
-			internal static new readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/Scheduler$Worker", typeof (Worker));
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/Scheduler$Worker", typeof (Worker));
 
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 				get { return _members; }

@@ -10,7 +10,7 @@ namespace IO.Reactivex {
 	public abstract partial class Single : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/Single", typeof (Single));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

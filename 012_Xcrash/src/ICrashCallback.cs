@@ -31,7 +31,7 @@ namespace Xcrash {
 
 		IntPtr class_ref;
 
-		public static ICrashCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static ICrashCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<ICrashCallback> (handle, transfer);
 		}

@@ -31,7 +31,7 @@ namespace Xcrash {
 
 		IntPtr class_ref;
 
-		public static ILibLoader? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static ILibLoader GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<ILibLoader> (handle, transfer);
 		}

@@ -31,7 +31,7 @@ namespace Xcrash {
 
 		IntPtr class_ref;
 
-		public static ILogger? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static ILogger GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<ILogger> (handle, transfer);
 		}

@@ -11,7 +11,7 @@ namespace Com.Microsoft.Identity.Common.Exception {
 	public class BaseException : global::Java.Lang.Exception {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/microsoft/identity/common/exception/BaseException", typeof (BaseException));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

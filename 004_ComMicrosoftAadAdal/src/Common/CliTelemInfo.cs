@@ -11,7 +11,7 @@ namespace Com.Microsoft.Identity.Common.Internal.Telemetry {
 	public class CliTelemInfo : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/microsoft/identity/common/internal/telemetry/CliTelemInfo", typeof (CliTelemInfo));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -11,7 +11,7 @@ namespace Com.Microsoft.Identity.Common.Adal.Internal.Net {
 	public sealed class HttpWebResponse : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/microsoft/identity/common/adal/internal/net/HttpWebResponse", typeof (HttpWebResponse));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -11,7 +11,7 @@ namespace Com.Microsoft.Identity.Common.Adal.Internal.Cache {
 	public class StorageHelper : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/microsoft/identity/common/adal/internal/cache/StorageHelper", typeof (StorageHelper));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

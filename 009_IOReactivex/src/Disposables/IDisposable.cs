@@ -31,7 +31,7 @@ namespace IO.Reactivex.Disposables {
 
 		IntPtr class_ref;
 
-		public static IDisposable? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IDisposable GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IDisposable> (handle, transfer);
 		}

@@ -31,7 +31,7 @@ namespace IO.Reactivex.Functions {
 
 		IntPtr class_ref;
 
-		public static IAction? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IAction GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IAction> (handle, transfer);
 		}

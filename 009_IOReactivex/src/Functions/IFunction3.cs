@@ -31,7 +31,7 @@ namespace IO.Reactivex.Functions {
 
 		IntPtr class_ref;
 
-		public static IFunction3? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IFunction3 GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IFunction3> (handle, transfer);
 		}

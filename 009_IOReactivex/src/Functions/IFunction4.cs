@@ -31,7 +31,7 @@ namespace IO.Reactivex.Functions {
 
 		IntPtr class_ref;
 
-		public static IFunction4? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IFunction4 GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IFunction4> (handle, transfer);
 		}

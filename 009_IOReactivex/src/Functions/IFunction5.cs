@@ -31,7 +31,7 @@ namespace IO.Reactivex.Functions {
 
 		IntPtr class_ref;
 
-		public static IFunction5? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IFunction5 GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IFunction5> (handle, transfer);
 		}

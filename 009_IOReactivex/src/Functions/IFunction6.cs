@@ -31,7 +31,7 @@ namespace IO.Reactivex.Functions {
 
 		IntPtr class_ref;
 
-		public static IFunction6? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IFunction6 GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IFunction6> (handle, transfer);
 		}

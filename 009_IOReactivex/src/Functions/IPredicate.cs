@@ -31,7 +31,7 @@ namespace IO.Reactivex.Functions {
 
 		IntPtr class_ref;
 
-		public static IPredicate? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IPredicate GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IPredicate> (handle, transfer);
 		}

@@ -10,7 +10,7 @@ namespace IO.Reactivex.Parallel {
 	public abstract partial class ParallelFlowable : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/parallel/ParallelFlowable", typeof (ParallelFlowable));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -10,7 +10,7 @@ namespace IO.Reactivex.Processors {
 	public abstract partial class FlowableProcessor : global::IO.Reactivex.Flowable, global::IO.Reactivex.IFlowableSubscriber {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("io/reactivex/processors/FlowableProcessor", typeof (FlowableProcessor));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -31,7 +31,7 @@ namespace Org.Reactivestreams {
 
 		IntPtr class_ref;
 
-		public static ISubscriber? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static ISubscriber GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<ISubscriber> (handle, transfer);
 		}
