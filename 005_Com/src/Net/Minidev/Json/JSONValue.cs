@@ -24,8 +24,8 @@ namespace Net.Minidev.Json
 				// The reference returned here is a fresh local reference. GetObject takes
 				// ownership of it through TransferLocalRef, so it must not be deleted here as
 				// well.
-				JniObjectReference field = _members.StaticFields.GetObjectValue ("COMPRESSION.Lnet/minidev/json/JSONStyle;");
-				return GetObject<JSONStyle> (field.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference @field = _members.StaticFields.GetObjectValue ("COMPRESSION.Lnet/minidev/json/JSONStyle;");
+				return GetObject<JSONStyle> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The Java field keeps its own reference to the object. The temporary local
@@ -44,8 +44,8 @@ namespace Net.Minidev.Json
 		public static Net.Minidev.Json.Writer.JsonReader DefaultReader {
 			get {
 				// There is no setter because only reading this field is exposed here.
-				JniObjectReference field = _members.StaticFields.GetObjectValue ("defaultReader.Lnet/minidev/json/writer/JsonReader;");
-				return GetObject<Net.Minidev.Json.Writer.JsonReader> (field.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference @field = _members.StaticFields.GetObjectValue ("defaultReader.Lnet/minidev/json/writer/JsonReader;");
+				return GetObject<Net.Minidev.Json.Writer.JsonReader> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

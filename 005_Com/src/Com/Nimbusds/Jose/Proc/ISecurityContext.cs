@@ -92,7 +92,7 @@ namespace Com.Nimbusds.Jose.Proc {
 	}
 
 	[global::Android.Runtime.Register ("com/nimbusds/jose/proc/SecurityContext", DoNotGenerateAcw=true)]
-	public interface ISecurityContext : global::Java.Lang.IObject {
+	public interface ISecurityContext : global::Android.Runtime.IJavaObject {
 	}
 
 }

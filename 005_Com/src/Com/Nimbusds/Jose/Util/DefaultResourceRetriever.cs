@@ -46,7 +46,7 @@ namespace Com.Nimbusds.Jose.Util
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nimbusds.jose.util']/class[@name='DefaultResourceRetriever']/constructor[@name='DefaultResourceRetriever' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DefaultResourceRetriever () : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
+		public unsafe DefaultResourceRetriever () : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java object already exists, for example when Java
 			// created it and the runtime built this wrapper. In that case a second Java object

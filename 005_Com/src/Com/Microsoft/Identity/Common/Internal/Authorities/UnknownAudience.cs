@@ -27,7 +27,7 @@ namespace Com.Microsoft.Identity.Common.Internal.Authorities
 		protected UnknownAudience (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public UnknownAudience () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe UnknownAudience () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set during base construction means the Java object exists, so
 			// creating another would bind two objects.

@@ -67,14 +67,14 @@ namespace Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.Activedirec
 					// is set before FinishCreateInstance so that callbacks made during Java
 					// construction find this instance.
 					SetHandle (
-							_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+							_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 							JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 					return;
 				}
 
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {

@@ -51,14 +51,14 @@ namespace Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.Activedirec
 
 				if (GetType () != typeof (ActiveDirectoryFederationServicesIdToken)) {
 					SetHandle (
-							_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args),
+							_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args).Handle,
 							JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
 					return;
 				}
 
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args),
+						_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args).Handle,
 						JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
 			} finally {

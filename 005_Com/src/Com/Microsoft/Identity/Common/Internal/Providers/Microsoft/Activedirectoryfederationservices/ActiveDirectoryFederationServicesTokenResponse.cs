@@ -50,14 +50,14 @@ namespace Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.Activedirec
 				// type to instantiate.
 				if (GetType () != typeof (ActiveDirectoryFederationServicesTokenResponse)) {
 					SetHandle (
-							_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+							_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 							JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 					return;
 				}
 
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.Azureactivedirectory {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.microsoft.identity.common.internal.providers.microsoft.azureactivedirectory']/class[@name='AzureActiveDirectoryAccount']"
 	[global::Android.Runtime.Register ("com/microsoft/identity/common/internal/providers/microsoft/azureactivedirectory/AzureActiveDirectoryAccount", DoNotGenerateAcw=true)]
-	public class AzureActiveDirectoryAccount : global::Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.Azureactivedirectory.MicrosoftAccount {
+	public class AzureActiveDirectoryAccount : global::Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.MicrosoftAccount {
 		/// <summary>
 		/// Handle of the registered Java account class, also used as ThresholdClass.
 		/// </summary>

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.Azureactivedirectory {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.microsoft.identity.common.internal.providers.microsoft.azureactivedirectory']/class[@name='AzureActiveDirectoryAuthorizationErrorResponse']"
 	[global::Android.Runtime.Register ("com/microsoft/identity/common/internal/providers/microsoft/azureactivedirectory/AzureActiveDirectoryAuthorizationErrorResponse", DoNotGenerateAcw=true)]
-	public class AzureActiveDirectoryAuthorizationErrorResponse : global::Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.Azureactivedirectory.MicrosoftAuthorizationErrorResponse {
+	public class AzureActiveDirectoryAuthorizationErrorResponse : global::Com.Microsoft.Identity.Common.Internal.Providers.Microsoft.MicrosoftAuthorizationErrorResponse {
 		/// <summary>
 		/// Handle of the registered Java error-response class, matching ThresholdClass.
 		/// </summary>

@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Nimbusds.Jwt {
+	[global::Android.Runtime.Register ("com/nimbusds/jwt/JWTClaimsSet", DoNotGenerateAcw=true)]
+	public sealed class JWTClaimsSet : global::Java.Lang.Object, global::Java.IO.ISerializable {
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal JWTClaimsSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/nimbusds/jwt/JWTClaimsSet", typeof (JWTClaimsSet));
+	}
+}
