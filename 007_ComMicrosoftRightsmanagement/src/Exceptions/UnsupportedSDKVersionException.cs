@@ -77,7 +77,7 @@ namespace Com.Microsoft.Rightsmanagement.Exceptions
 				__args [0] = new JniArgumentValue (native_applicationName);
 				// A missing cause becomes a null Java reference; otherwise the cause's existing
 				// handle is passed without copying.
-				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this.GetType (), __args);
 				// The wrapper must take ownership of the new object before the Java constructor
 				// runs, so callbacks during construction resolve to this instance.

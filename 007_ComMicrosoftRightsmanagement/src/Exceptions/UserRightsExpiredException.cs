@@ -78,7 +78,7 @@ namespace Com.Microsoft.Rightsmanagement.Exceptions
 				__args [0] = new JniArgumentValue (isURIEmailAddress);
 				__args [1] = new JniArgumentValue (native_uri);
 				// A null cause becomes a null Java reference.
-				__args [2] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [2] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(ZLjava/lang/String;Ljava/lang/Throwable;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(ZLjava/lang/String;Ljava/lang/Throwable;)V", this, __args);

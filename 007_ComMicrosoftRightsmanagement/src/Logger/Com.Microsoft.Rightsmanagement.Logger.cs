@@ -137,7 +137,7 @@ namespace Com.Microsoft.Rightsmanagement.Logger
 				__args [0] = new JniArgumentValue (native_tag);
 				// A null exception becomes IntPtr.Zero, so Java receives null. The cast to object
 				// makes the null test a plain reference comparison.
-				__args [1] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				__args [2] = new JniArgumentValue (native_messageObjects);
 				// The int result of the Java method is returned unchanged to the caller.
 				return _members.StaticMethods.InvokeInt32Method ("rmsError.(Ljava/lang/String;Ljava/lang/Exception;[Ljava/lang/Object;)I", __args);
@@ -233,7 +233,7 @@ namespace Com.Microsoft.Rightsmanagement.Logger
 				__args [0] = new JniArgumentValue (native_tag);
 				// throwbale and level are optional. Each null one reaches Java as a null
 				// reference.
-				__args [1] = new JniArgumentValue ((object) throwbale == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwbale).Handle);
+				__args [1] = new JniArgumentValue ((object) throwbale == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwbale).Handle);
 				__args [2] = new JniArgumentValue ((object) level == null ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
 				__args [3] = new JniArgumentValue (native_messageObject);
 				return _members.StaticMethods.InvokeInt32Method ("rmsLog.(Ljava/lang/String;Ljava/lang/Throwable;Lcom/microsoft/rightsmanagement/logger/interfaces/DebugLevel;[Ljava/lang/Object;)I", __args);
@@ -260,7 +260,7 @@ namespace Com.Microsoft.Rightsmanagement.Logger
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_tag);
-				__args [1] = new JniArgumentValue ((object) throwbale == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwbale).Handle);
+				__args [1] = new JniArgumentValue ((object) throwbale == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwbale).Handle);
 				__args [2] = new JniArgumentValue ((object) level == null ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
 				__args [3] = new JniArgumentValue (native_message);
 				return _members.StaticMethods.InvokeInt32Method ("rmsLog.(Ljava/lang/String;Ljava/lang/Throwable;Lcom/microsoft/rightsmanagement/logger/interfaces/DebugLevel;Ljava/lang/String;)I", __args);

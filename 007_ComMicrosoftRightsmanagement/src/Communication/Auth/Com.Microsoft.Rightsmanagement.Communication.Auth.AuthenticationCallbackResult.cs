@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Android.OS;
-using Android.Graphics.Drawables;
 using Java.Interop;
 
 

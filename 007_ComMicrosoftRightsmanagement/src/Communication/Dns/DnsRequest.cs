@@ -64,7 +64,7 @@ namespace Com.Microsoft.Rightsmanagement.Communication.Dns
         /// passed to StartCreateInstance and FinishCreateInstance.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public DnsRequest() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DnsRequest() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // This is skipped when the runtime is activating a peer for a Java-created object
             // whose handle is already set.

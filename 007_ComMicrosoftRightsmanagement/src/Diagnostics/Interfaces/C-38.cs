@@ -231,7 +231,7 @@ namespace Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces
 		static void n_SendMessageToServer_Lcom_microsoft_rightsmanagement_diagnostics_DiagnosticsMessage_Lcom_microsoft_rightsmanagement_utils_AccessToken_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, bool p3)
 		{
 			global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.IDiagnosticsManager __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.IDiagnosticsManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.DiagnosticsMessage p0 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.DiagnosticsMessage> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Rightsmanagement.Diagnostics.DiagnosticsMessage p0 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.DiagnosticsMessage> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Microsoft.Rightsmanagement.Utils.AccessToken p1 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Utils.AccessToken> (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.SendMessageToServer (p0, p1, p2, p3);
@@ -239,7 +239,7 @@ namespace Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces
 #pragma warning restore 0169
 
 		IntPtr id_sendMessageToServer_Lcom_microsoft_rightsmanagement_diagnostics_DiagnosticsMessage_Lcom_microsoft_rightsmanagement_utils_AccessToken_Ljava_lang_String_Z;
-		public unsafe void SendMessageToServer (global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.DiagnosticsMessage p0, global::Com.Microsoft.Rightsmanagement.Utils.AccessToken p1, string p2, bool p3)
+		public unsafe void SendMessageToServer (global::Com.Microsoft.Rightsmanagement.Diagnostics.DiagnosticsMessage p0, global::Com.Microsoft.Rightsmanagement.Utils.AccessToken p1, string p2, bool p3)
 		{
 			if (id_sendMessageToServer_Lcom_microsoft_rightsmanagement_diagnostics_DiagnosticsMessage_Lcom_microsoft_rightsmanagement_utils_AccessToken_Ljava_lang_String_Z == IntPtr.Zero)
 				id_sendMessageToServer_Lcom_microsoft_rightsmanagement_diagnostics_DiagnosticsMessage_Lcom_microsoft_rightsmanagement_utils_AccessToken_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "sendMessageToServer", "(Lcom/microsoft/rightsmanagement/diagnostics/DiagnosticsMessage;Lcom/microsoft/rightsmanagement/utils/AccessToken;Ljava/lang/String;Z)V");
@@ -362,7 +362,7 @@ namespace Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces
 			global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.IPerfConciousEntity __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.IPerfConciousEntity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The scenario argument stays owned by the Java caller, so it is wrapped with
 			// DoNotTransfer.
-			global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.PerfScenario p0 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.PerfScenario> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Rightsmanagement.Diagnostics.PerfScenario p0 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.PerfScenario> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The managed result is turned into a new local reference for the Java caller. JNI
 			// releases it when the native frame returns.
 			return JNIEnv.ToLocalJniHandle (__this.CreatePerfScenario (p0));
@@ -370,7 +370,7 @@ namespace Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces
 #pragma warning restore 0169
 
 		IntPtr id_createPerfScenario_Lcom_microsoft_rightsmanagement_diagnostics_PerfScenario_;
-		public unsafe global::Com.Microsoft.Rightsmanagement.Diagnostics.Scenarios.BasePerfScenario CreatePerfScenario (global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.PerfScenario p0)
+		public unsafe global::Com.Microsoft.Rightsmanagement.Diagnostics.Scenarios.BasePerfScenario CreatePerfScenario (global::Com.Microsoft.Rightsmanagement.Diagnostics.PerfScenario p0)
 		{
 			if (id_createPerfScenario_Lcom_microsoft_rightsmanagement_diagnostics_PerfScenario_ == IntPtr.Zero)
 				id_createPerfScenario_Lcom_microsoft_rightsmanagement_diagnostics_PerfScenario_ = JNIEnv.GetMethodID (class_ref, "createPerfScenario", "(Lcom/microsoft/rightsmanagement/diagnostics/PerfScenario;)Lcom/microsoft/rightsmanagement/diagnostics/scenarios/BasePerfScenario;");
@@ -396,13 +396,13 @@ namespace Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces
 			global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.IPerfConciousEntity __this = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.IPerfConciousEntity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The container reference belongs to the Java caller for this call only, hence
 			// DoNotTransfer.
-			global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.PerfScenariosContainer p0 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.PerfScenariosContainer> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Microsoft.Rightsmanagement.Diagnostics.PerfScenariosContainer p0 = global::Java.Lang.Object.GetObject<global::Com.Microsoft.Rightsmanagement.Diagnostics.PerfScenariosContainer> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetPerfScenariosContainer (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setPerfScenariosContainer_Lcom_microsoft_rightsmanagement_diagnostics_PerfScenariosContainer_;
-		public unsafe void SetPerfScenariosContainer (global::Com.Microsoft.Rightsmanagement.Diagnostics.Interfaces.PerfScenariosContainer p0)
+		public unsafe void SetPerfScenariosContainer (global::Com.Microsoft.Rightsmanagement.Diagnostics.PerfScenariosContainer p0)
 		{
 			if (id_setPerfScenariosContainer_Lcom_microsoft_rightsmanagement_diagnostics_PerfScenariosContainer_ == IntPtr.Zero)
 				id_setPerfScenariosContainer_Lcom_microsoft_rightsmanagement_diagnostics_PerfScenariosContainer_ = JNIEnv.GetMethodID (class_ref, "setPerfScenariosContainer", "(Lcom/microsoft/rightsmanagement/diagnostics/PerfScenariosContainer;)V");

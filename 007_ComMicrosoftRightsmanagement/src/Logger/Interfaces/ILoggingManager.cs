@@ -6,6 +6,20 @@ using Android.Runtime;
 namespace Com.Microsoft.Rightsmanagement.Logger.Interfaces
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.microsoft.rightsmanagement.logger.interfaces']/interface[@name='ILoggingManager']"
+	[Register ("com/microsoft/rightsmanagement/logger/interfaces/ILoggingManager", "", "Com.Microsoft.Rightsmanagement.Logger.Interfaces.ILoggingManagerInvoker")]
+	public partial interface ILoggingManager : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+		string? LogEntries {
+			[Register ("getLogEntries", "()Ljava/lang/String;", "GetGetLogEntriesHandler:Com.Microsoft.Rightsmanagement.Logger.Interfaces.ILoggingManagerInvoker, RMSSDK")] get;
+		}
+
+		[Register ("addLogEntry", "(Lcom/microsoft/rightsmanagement/logger/interfaces/DebugLevel;Ljava/lang/String;)V", "GetAddLogEntry_Lcom_microsoft_rightsmanagement_logger_interfaces_DebugLevel_Ljava_lang_String_Handler:Com.Microsoft.Rightsmanagement.Logger.Interfaces.ILoggingManagerInvoker, RMSSDK")]
+		void AddLogEntry (global::Com.Microsoft.Rightsmanagement.Logger.Interfaces.DebugLevel? p0, string? p1);
+
+		[Register ("getLogEntries", "(I)Ljava/lang/String;", "GetGetLogEntries_IHandler:Com.Microsoft.Rightsmanagement.Logger.Interfaces.ILoggingManagerInvoker, RMSSDK")]
+		string? GetLogEntries (int p0);
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.microsoft.rightsmanagement.logger.interfaces']/interface[@name='ILoggingManager']"
 	[global::Android.Runtime.Register ("com/microsoft/rightsmanagement/logger/interfaces/ILoggingManager", DoNotGenerateAcw=true)]
 	internal class ILoggingManagerInvoker : global::Java.Lang.Object, global::Com.Microsoft.Rightsmanagement.Logger.Interfaces.ILoggingManager {
 	

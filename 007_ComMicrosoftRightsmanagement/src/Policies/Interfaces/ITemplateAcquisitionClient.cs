@@ -6,6 +6,14 @@ using Com.Microsoft.Rightsmanagement.Utils;
 
 namespace Com.Microsoft.Rightsmanagement.Policies.Interfaces
 {
+    // Stands for the Java interface com.microsoft.rightsmanagement.policies.interfaces.ITemplateAcquisitionClient: acquires the templates from the server.
+    [Register ("com/microsoft/rightsmanagement/policies/interfaces/ITemplateAcquisitionClient", "", "Com.Microsoft.Rightsmanagement.Policies.Interfaces.ITemplateAcquisitionClientInvoker")]
+    public partial interface ITemplateAcquisitionClient : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
+    {
+        [Register ("acquire", "(Ljava/lang/String;Lcom/microsoft/rightsmanagement/utils/AccessToken;Ljava/lang/String;)Lcom/microsoft/rightsmanagement/policies/TemplatesMap;", "GetAcquire_Ljava_lang_String_Lcom_microsoft_rightsmanagement_utils_AccessToken_Ljava_lang_String_Handler:Com.Microsoft.Rightsmanagement.Policies.Interfaces.ITemplateAcquisitionClientInvoker, RMSSDK")]
+        global::Com.Microsoft.Rightsmanagement.Policies.TemplatesMap Acquire (string? p0, global::Com.Microsoft.Rightsmanagement.Utils.AccessToken? p1, string? p2);
+    }
+
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.microsoft.rightsmanagement.policies.interfaces']/interface[@name='ITemplateAcquisitionClient']"
     [global::Android.Runtime.Register("com/microsoft/rightsmanagement/policies/interfaces/ITemplateAcquisitionClient", DoNotGenerateAcw=true)]
     internal class ITemplateAcquisitionClientInvoker : global::Java.Lang.Object, ITemplateAcquisitionClient
