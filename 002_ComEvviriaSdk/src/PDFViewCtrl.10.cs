@@ -144,6 +144,215 @@ namespace Com.Evviria.Sdk {
 			}
 		}
 
+		public class PageChangedEventArgs : global::System.EventArgs {
+
+			public PageChangedEventArgs (int p0, int p1)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+			}
+
+			int p0;
+			public int P0 {
+				get { return p0; }
+			}
+
+			int p1;
+			public int P1 {
+				get { return p1; }
+			}
+		}
+
+		public class PageInvisibleEventArgs : global::System.EventArgs {
+
+			public PageInvisibleEventArgs (int p0)
+			{
+				this.p0 = p0;
+			}
+
+			int p0;
+			public int P0 {
+				get { return p0; }
+			}
+		}
+
+		public class PageMovedEventArgs : global::System.EventArgs {
+
+			public PageMovedEventArgs (bool p0, int p1, int p2)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+				this.p2 = p2;
+			}
+
+			bool p0;
+			public bool P0 {
+				get { return p0; }
+			}
+
+			int p1;
+			public int P1 {
+				get { return p1; }
+			}
+
+			int p2;
+			public int P2 {
+				get { return p2; }
+			}
+		}
+
+		public class PageVisibleEventArgs : global::System.EventArgs {
+
+			public PageVisibleEventArgs (int p0)
+			{
+				this.p0 = p0;
+			}
+
+			int p0;
+			public int P0 {
+				get { return p0; }
+			}
+		}
+
+		public class PageWillMoveEventArgs : global::System.EventArgs {
+
+			public PageWillMoveEventArgs (int p0, int p1)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+			}
+
+			int p0;
+			public int P0 {
+				get { return p0; }
+			}
+
+			int p1;
+			public int P1 {
+				get { return p1; }
+			}
+		}
+
+		public class PagesInsertedEventArgs : global::System.EventArgs {
+
+			public PagesInsertedEventArgs (bool p0, int p1, int[] p2)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+				this.p2 = p2;
+			}
+
+			bool p0;
+			public bool P0 {
+				get { return p0; }
+			}
+
+			int p1;
+			public int P1 {
+				get { return p1; }
+			}
+
+			int[] p2;
+			public int[] P2 {
+				get { return p2; }
+			}
+		}
+
+		public class PagesRemovedEventArgs : global::System.EventArgs {
+
+			public PagesRemovedEventArgs (bool p0, int[] p1)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+			}
+
+			bool p0;
+			public bool P0 {
+				get { return p0; }
+			}
+
+			int[] p1;
+			public int[] P1 {
+				get { return p1; }
+			}
+		}
+
+		public class PagesRotatedEventArgs : global::System.EventArgs {
+
+			public PagesRotatedEventArgs (bool p0, int[] p1, int p2)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+				this.p2 = p2;
+			}
+
+			bool p0;
+			public bool P0 {
+				get { return p0; }
+			}
+
+			int[] p1;
+			public int[] P1 {
+				get { return p1; }
+			}
+
+			int p2;
+			public int P2 {
+				get { return p2; }
+			}
+		}
+
+		public class PagesWillInsertEventArgs : global::System.EventArgs {
+
+			public PagesWillInsertEventArgs (int p0, int[] p1)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+			}
+
+			int p0;
+			public int P0 {
+				get { return p0; }
+			}
+
+			int[] p1;
+			public int[] P1 {
+				get { return p1; }
+			}
+		}
+
+		public class PagesWillRemoveEventArgs : global::System.EventArgs {
+
+			public PagesWillRemoveEventArgs (int[] p0)
+			{
+				this.p0 = p0;
+			}
+
+			int[] p0;
+			public int[] P0 {
+				get { return p0; }
+			}
+		}
+
+		public class PagesWillRotateEventArgs : global::System.EventArgs {
+
+			public PagesWillRotateEventArgs (int[] p0, int p1)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+			}
+
+			int[] p0;
+			public int[] P0 {
+				get { return p0; }
+			}
+
+			int p1;
+			public int P1 {
+				get { return p1; }
+			}
+		}
+
 		/// <summary>
 		/// Managed wrapper around an existing Java object that implements the recovery listener. It
 		/// lets managed code call into Java. DoNotGenerateAcw stops a Java wrapper class being

@@ -4,7 +4,6 @@ using Android.Runtime;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Graphics;
-using Android.Text;
 using Android.Views;
 using Java.Interop;
 using Java.IO;
@@ -315,7 +314,7 @@ namespace Com.Evviria.Sdk
 		/// This takes no arguments, so no argument buffer is needed and null is passed instead.
 		/// </summary>
 		[Register("cancelAllTask", "()V", "GetCancelAllTaskHandler")]
-		public virtual void CancelAllTask()
+		public virtual unsafe void CancelAllTask()
 		{
 			const string __id = "cancelAllTask.()V";
 			try
@@ -384,7 +383,7 @@ namespace Com.Evviria.Sdk
 		/// reach a managed override.
 		/// </summary>
 		[Register("checkMemoryValid", "()V", "GetCheckMemoryValidHandler")]
-		protected virtual void CheckMemoryValid()
+		protected virtual unsafe void CheckMemoryValid()
 		{
 			const string __id = "checkMemoryValid.()V";
 			try
@@ -412,7 +411,7 @@ namespace Com.Evviria.Sdk
 #pragma warning restore 0169
 
 		[Register("clearAllCacheFiles", "()V", "GetClearAllCacheFilesHandler")]
-		public virtual void ClearAllCacheFiles()
+		public virtual unsafe void ClearAllCacheFiles()
 		{
 			const string __id = "clearAllCacheFiles.()V";
 			try
@@ -479,7 +478,7 @@ namespace Com.Evviria.Sdk
 		/// GetClearJumpViewNodesHandler.
 		/// </summary>
 		[Register("clearJumpViewNodes", "()V", "GetClearJumpViewNodesHandler")]
-		protected virtual void ClearJumpViewNodes()
+		protected virtual unsafe void ClearJumpViewNodes()
 		{
 			const string __id = "clearJumpViewNodes.()V";
 			try
@@ -507,7 +506,7 @@ namespace Com.Evviria.Sdk
 #pragma warning restore 0169
 
 		[Register("closeDoc", "()V", "GetCloseDocHandler")]
-		public virtual void CloseDoc()
+		public virtual unsafe void CloseDoc()
 		{
 			const string __id = "closeDoc.()V";
 			try

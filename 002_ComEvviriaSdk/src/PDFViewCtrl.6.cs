@@ -529,5 +529,270 @@ namespace Com.Evviria.Sdk {
 			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.OnDoubleTapEvent (p0);
 		}
+		[Register ("onDoubleTapEvent", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnDoubleTapEvent (global::Android.Views.MotionEvent p0)
+		{
+			try {
+				const string __id = "onDoubleTapEvent.(Landroid/view/MotionEvent;)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnDown_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onDown_Landroid_view_MotionEvent_ == null)
+				cb_onDown_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnDown_Landroid_view_MotionEvent_);
+			return cb_onDown_Landroid_view_MotionEvent_;
+		}
+		static bool n_OnDown_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnDown (p0);
+		}
+		/// <summary>
+		/// The bool tells the gesture detector whether the view takes the rest of the gesture.
+		/// </summary>
+		[Register ("onDown", "(Landroid/view/MotionEvent;)Z", "GetOnDown_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnDown (global::Android.Views.MotionEvent p0)
+		{
+			try {
+				const string __id = "onDown.(Landroid/view/MotionEvent;)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler ()
+		{
+			if (cb_onFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF == null)
+				cb_onFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLFF_Z) n_OnFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF);
+			return cb_onFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF;
+		}
+		static bool n_OnFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float p2, float p3)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p1 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p1, JniHandleOwnership.DoNotTransfer);
+			return __this.OnFling (p0, p1, p2, p3);
+		}
+		[Register ("onFling", "(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", "GetOnFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler")]
+		public virtual unsafe bool OnFling (global::Android.Views.MotionEvent p0, global::Android.Views.MotionEvent p1, float p2, float p3)
+		{
+			try {
+				const string __id = "onFling.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+		static Delegate GetOnLongPress_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onLongPress_Landroid_view_MotionEvent_ == null)
+				cb_onLongPress_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnLongPress_Landroid_view_MotionEvent_);
+			return cb_onLongPress_Landroid_view_MotionEvent_;
+		}
+		static void n_OnLongPress_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnLongPress (p0);
+		}
+		[Register ("onLongPress", "(Landroid/view/MotionEvent;)V", "GetOnLongPress_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe void OnLongPress (global::Android.Views.MotionEvent p0)
+		{
+			try {
+				const string __id = "onLongPress.(Landroid/view/MotionEvent;)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnScale_Landroid_view_ScaleGestureDetector_Handler ()
+		{
+			if (cb_onScale_Landroid_view_ScaleGestureDetector_ == null)
+				cb_onScale_Landroid_view_ScaleGestureDetector_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnScale_Landroid_view_ScaleGestureDetector_);
+			return cb_onScale_Landroid_view_ScaleGestureDetector_;
+		}
+		static bool n_OnScale_Landroid_view_ScaleGestureDetector_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.ScaleGestureDetector p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ScaleGestureDetector> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnScale (p0);
+		}
+		[Register ("onScale", "(Landroid/view/ScaleGestureDetector;)Z", "GetOnScale_Landroid_view_ScaleGestureDetector_Handler")]
+		public virtual unsafe bool OnScale (global::Android.Views.ScaleGestureDetector p0)
+		{
+			try {
+				const string __id = "onScale.(Landroid/view/ScaleGestureDetector;)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnScaleBegin_Landroid_view_ScaleGestureDetector_Handler ()
+		{
+			if (cb_onScaleBegin_Landroid_view_ScaleGestureDetector_ == null)
+				cb_onScaleBegin_Landroid_view_ScaleGestureDetector_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnScaleBegin_Landroid_view_ScaleGestureDetector_);
+			return cb_onScaleBegin_Landroid_view_ScaleGestureDetector_;
+		}
+		static bool n_OnScaleBegin_Landroid_view_ScaleGestureDetector_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.ScaleGestureDetector p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ScaleGestureDetector> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnScaleBegin (p0);
+		}
+		[Register ("onScaleBegin", "(Landroid/view/ScaleGestureDetector;)Z", "GetOnScaleBegin_Landroid_view_ScaleGestureDetector_Handler")]
+		public virtual unsafe bool OnScaleBegin (global::Android.Views.ScaleGestureDetector p0)
+		{
+			try {
+				const string __id = "onScaleBegin.(Landroid/view/ScaleGestureDetector;)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnScaleEnd_Landroid_view_ScaleGestureDetector_Handler ()
+		{
+			if (cb_onScaleEnd_Landroid_view_ScaleGestureDetector_ == null)
+				cb_onScaleEnd_Landroid_view_ScaleGestureDetector_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnScaleEnd_Landroid_view_ScaleGestureDetector_);
+			return cb_onScaleEnd_Landroid_view_ScaleGestureDetector_;
+		}
+		static void n_OnScaleEnd_Landroid_view_ScaleGestureDetector_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.ScaleGestureDetector p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ScaleGestureDetector> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnScaleEnd (p0);
+		}
+		[Register ("onScaleEnd", "(Landroid/view/ScaleGestureDetector;)V", "GetOnScaleEnd_Landroid_view_ScaleGestureDetector_Handler")]
+		public virtual unsafe void OnScaleEnd (global::Android.Views.ScaleGestureDetector p0)
+		{
+			try {
+				const string __id = "onScaleEnd.(Landroid/view/ScaleGestureDetector;)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler ()
+		{
+			if (cb_onScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF == null)
+				cb_onScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLFF_Z) n_OnScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF);
+			return cb_onScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF;
+		}
+		static bool n_OnScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float p2, float p3)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p1 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p1, JniHandleOwnership.DoNotTransfer);
+			return __this.OnScroll (p0, p1, p2, p3);
+		}
+		[Register ("onScroll", "(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", "GetOnScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler")]
+		public virtual unsafe bool OnScroll (global::Android.Views.MotionEvent p0, global::Android.Views.MotionEvent p1, float p2, float p3)
+		{
+			try {
+				const string __id = "onScroll.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+		static Delegate GetOnShowPress_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onShowPress_Landroid_view_MotionEvent_ == null)
+				cb_onShowPress_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnShowPress_Landroid_view_MotionEvent_);
+			return cb_onShowPress_Landroid_view_MotionEvent_;
+		}
+		static void n_OnShowPress_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnShowPress (p0);
+		}
+		[Register ("onShowPress", "(Landroid/view/MotionEvent;)V", "GetOnShowPress_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe void OnShowPress (global::Android.Views.MotionEvent p0)
+		{
+			try {
+				const string __id = "onShowPress.(Landroid/view/MotionEvent;)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onSingleTapConfirmed_Landroid_view_MotionEvent_ == null)
+				cb_onSingleTapConfirmed_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnSingleTapConfirmed_Landroid_view_MotionEvent_);
+			return cb_onSingleTapConfirmed_Landroid_view_MotionEvent_;
+		}
+		static bool n_OnSingleTapConfirmed_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnSingleTapConfirmed (p0);
+		}
+		[Register ("onSingleTapConfirmed", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnSingleTapConfirmed (global::Android.Views.MotionEvent p0)
+		{
+			try {
+				const string __id = "onSingleTapConfirmed.(Landroid/view/MotionEvent;)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+		static Delegate GetOnSingleTapUp_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onSingleTapUp_Landroid_view_MotionEvent_ == null)
+				cb_onSingleTapUp_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnSingleTapUp_Landroid_view_MotionEvent_);
+			return cb_onSingleTapUp_Landroid_view_MotionEvent_;
+		}
+		static bool n_OnSingleTapUp_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			Com.Evviria.Sdk.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<Com.Evviria.Sdk.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.MotionEvent p0 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnSingleTapUp (p0);
+		}
+		[Register ("onSingleTapUp", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapUp_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnSingleTapUp (global::Android.Views.MotionEvent p0)
+		{
+			try {
+				const string __id = "onSingleTapUp.(Landroid/view/MotionEvent;)Z";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
 	}
 }

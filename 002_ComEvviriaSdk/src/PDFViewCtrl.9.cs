@@ -498,6 +498,8 @@ namespace Com.Evviria.Sdk {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk']/class[@name='PDFViewCtrl.CacheOption']"
 		[global::Android.Runtime.Register ("com/evviria/sdk/PDFViewCtrl$CacheOption", DoNotGenerateAcw=true)]
 		public partial class CacheOption : global::Java.Lang.Object {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/sdk/PDFViewCtrl$CacheOption", typeof (CacheOption));
+
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;
@@ -568,6 +570,54 @@ namespace Com.Evviria.Sdk {
 					cb_getCacheFile = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCacheFile);
 				return cb_getCacheFile;
 			}
+
+			static IntPtr n_GetCacheFile (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Evviria.Sdk.PDFViewCtrl.CacheOption __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Sdk.PDFViewCtrl.CacheOption> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.CacheFile);
+			}
+
+			public virtual unsafe string CacheFile {
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk']/class[@name='PDFViewCtrl.CacheOption']/method[@name='getCacheFile' and count(parameter)=0]"
+				[Register ("getCacheFile", "()Ljava/lang/String;", "GetGetCacheFileHandler")]
+				get {
+					const string __id = "getCacheFile.()Ljava/lang/String;";
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk']/class[@name='PDFViewCtrl.HttpRequestProperties']"
+		[global::Android.Runtime.Register ("com/evviria/sdk/PDFViewCtrl$HttpRequestProperties", DoNotGenerateAcw=true)]
+		public partial class HttpRequestProperties : global::Java.Lang.Object {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/sdk/PDFViewCtrl$HttpRequestProperties", typeof (HttpRequestProperties));
+
+			internal static new IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected HttpRequestProperties (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
 	}
 }

@@ -8,6 +8,8 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Common
 {
 	public partial class CommonModuleJNI : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/sdk/common/CommonModuleJNI", typeof (CommonModuleJNI));
+
 
 		/// <summary>
 		/// Every wrapper in this class follows one pattern: pack the arguments into a stack buffer
@@ -90,7 +92,7 @@ namespace Com.Evviria.Sdk.Common
 				JniObjectReference __rm = CommonModuleJNI._members.StaticMethods.InvokeObjectMethod ("ColorSpace_getComponentNames.(JLcom/evviria/sdk/common/ColorSpace;)Ljava/util/ArrayList;", __args);
 				// TransferLocalRef gives ownership of the local reference to the JavaList, which
 				// deletes it. Deleting __rm here as well would release the same reference twice.
-				global::Android.Runtime.JavaList<string> __ret = global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				IList<string> __ret = global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				// The returned list is backed by the Java ArrayList, so each read or write on it
 				// crosses JNI.
 				return __ret;

@@ -54,7 +54,7 @@ namespace Com.Evviria.Sdk.Pdf {
 /// Creates a new Java instance through the no-argument Java constructor.
 /// </summary>
 [global::Android.Runtime.Register (".ctor", "()V", "")]
-public LTVVerifierModuleJNI ()
+public unsafe LTVVerifierModuleJNI ()
 	: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 {
 	// A derived type may already have set the handle through its own creation path. Creating again

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.Interop; 
 
 namespace Com.Evviria.Sdk.Pdf

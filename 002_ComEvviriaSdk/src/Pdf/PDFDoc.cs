@@ -465,7 +465,7 @@ namespace Com.Evviria.Sdk.Pdf
             return JNIEnv.ToLocalJniHandle(__this.StdEncryptData);
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.EmbeddedFontData EmbeddedFontData {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.EmbeddedFontData EmbeddedFontData {
             // The three Register arguments are the Java method name, its JNI signature and the
             // name of the static handler method above. All three must match those exactly, because
             // the runtime joins the Java method to this property by these strings; renaming
@@ -486,7 +486,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary EncryptDict {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary EncryptDict {
             [Register ("getEncryptDict", "()Lcom/evviria/sdk/pdf/objects/PDFDictionary;", "GetGetEncryptDictHandler")]
             get {
                 const string __id = "getEncryptDict.()Lcom/evviria/sdk/pdf/objects/PDFDictionary;";
@@ -496,7 +496,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual int EncryptionType {
+        public virtual unsafe int EncryptionType {
             [Register ("getEncryptionType", "()I", "GetGetEncryptionTypeHandler")]
             get {
                 const string __id = "getEncryptionType.()I";
@@ -510,7 +510,7 @@ namespace Com.Evviria.Sdk.Pdf
         /// FileSize crosses JNI as a 32-bit signed int, so the largest size it can carry is
         /// 2,147,483,647.
         /// </summary>
-        public virtual int FileSize {
+        public virtual unsafe int FileSize {
             [Register ("getFileSize", "()I", "GetGetFileSizeHandler")]
             get {
                 const string __id = "getFileSize.()I";
@@ -547,7 +547,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual int FirstAvailPageIndex {
+        public virtual unsafe int FirstAvailPageIndex {
             [Register ("getFirstAvailPageIndex", "()I", "GetGetFirstAvailPageIndexHandler")]
             get {
                 const string __id = "getFirstAvailPageIndex.()I";
@@ -557,7 +557,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual int FontCount {
+        public virtual unsafe int FontCount {
             [Register ("getFontCount", "()I", "GetGetFontCountHandler")]
             get {
                 const string __id = "getFontCount.()I";
@@ -567,7 +567,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool HasForm {
+        public virtual unsafe bool HasForm {
             // Z in the signature is a JNI boolean, read back as a C# bool.
             [Register ("hasForm", "()Z", "GetHasFormHandler")]
             get {
@@ -578,7 +578,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool HasHeaderFooter {
+        public virtual unsafe bool HasHeaderFooter {
             [Register ("hasHeaderFooter", "()Z", "GetHasHeaderFooterHandler")]
             get {
                 const string __id = "hasHeaderFooter.()Z";
@@ -588,7 +588,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool HasLayer {
+        public virtual unsafe bool HasLayer {
             [Register ("hasLayer", "()Z", "GetHasLayerHandler")]
             get {
                 const string __id = "hasLayer.()Z";
@@ -598,7 +598,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual string Header {
+        public virtual unsafe string Header {
             [Register ("getHeader", "()Ljava/lang/String;", "GetGetHeaderHandler")]
             get {
                 const string __id = "getHeader.()Ljava/lang/String;";
@@ -610,7 +610,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary Info {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary Info {
             [Register ("getInfo", "()Lcom/evviria/sdk/pdf/objects/PDFDictionary;", "GetGetInfoHandler")]
             get {
                 const string __id = "getInfo.()Lcom/evviria/sdk/pdf/objects/PDFDictionary;";
@@ -620,7 +620,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool IsEmpty {
+        public virtual unsafe bool IsEmpty {
             [Register ("isEmpty", "()Z", "GetIsEmptyHandler")]
             get {
                 const string __id = "isEmpty.()Z";
@@ -630,7 +630,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool IsEncrypted {
+        public virtual unsafe bool IsEncrypted {
             [Register ("isEncrypted", "()Z", "GetIsEncryptedHandler")]
             get {
                 const string __id = "isEncrypted.()Z";
@@ -640,7 +640,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool IsLinearized {
+        public virtual unsafe bool IsLinearized {
             [Register ("isLinearized", "()Z", "GetIsLinearizedHandler")]
             get {
                 const string __id = "isLinearized.()Z";
@@ -650,7 +650,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool IsPortfolio {
+        public virtual unsafe bool IsPortfolio {
             [Register ("isPortfolio", "()Z", "GetIsPortfolioHandler")]
             get {
                 const string __id = "isPortfolio.()Z";
@@ -660,7 +660,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool IsTaggedPDF {
+        public virtual unsafe bool IsTaggedPDF {
             [Register ("isTaggedPDF", "()Z", "GetIsTaggedPDFHandler")]
             get {
                 const string __id = "isTaggedPDF.()Z";
@@ -670,7 +670,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool IsWrapper {
+        public virtual unsafe bool IsWrapper {
             [Register ("isWrapper", "()Z", "GetIsWrapperHandler")]
             get {
                 const string __id = "isWrapper.()Z";
@@ -680,7 +680,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual bool IsXFA {
+        public virtual unsafe bool IsXFA {
             [Register ("isXFA", "()Z", "GetIsXFAHandler")]
             get {
                 const string __id = "isXFA.()Z";
@@ -694,7 +694,7 @@ namespace Com.Evviria.Sdk.Pdf
         /// The full name is required here: inside this namespace, with using System in scope, a
         /// bare Action would resolve to System.Action rather than this Java-bound action type.
         /// </summary>
-        public virtual global::Com.Evviria.Sdk.Pdf.Actions.Action OpenAction {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.Actions.Action OpenAction {
             [Register ("getOpenAction", "()Lcom/evviria/sdk/pdf/actions/Action;", "GetGetOpenActionHandler")]
             get {
                 const string __id = "getOpenAction.()Lcom/evviria/sdk/pdf/actions/Action;";
@@ -704,7 +704,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual int PageCount {
+        public virtual unsafe int PageCount {
             [Register ("getPageCount", "()I", "GetGetPageCountHandler")]
             get {
                 const string __id = "getPageCount.()I";
@@ -714,7 +714,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary PagesDict {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary PagesDict {
             [Register ("getPagesDict", "()Lcom/evviria/sdk/pdf/objects/PDFDictionary;", "GetGetPagesDictHandler")]
             get {
                 const string __id = "getPagesDict.()Lcom/evviria/sdk/pdf/objects/PDFDictionary;";
@@ -726,7 +726,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual int PasswordType {
+        public virtual unsafe int PasswordType {
             [Register ("getPasswordType", "()I", "GetGetPasswordTypeHandler")]
             get {
                 const string __id = "getPasswordType.()I";
@@ -736,7 +736,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.PayLoadData PayLoadData {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.PayLoadData PayLoadData {
             [Register ("getPayLoadData", "()Lcom/evviria/sdk/pdf/PayLoadData;", "GetGetPayLoadDataHandler")]
             get {
                 const string __id = "getPayLoadData.()Lcom/evviria/sdk/pdf/PayLoadData;";
@@ -746,7 +746,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.RMSEncryptData RMSEncryptData {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.RMSEncryptData RMSEncryptData {
             [Register ("getRMSEncryptData", "()Lcom/evviria/sdk/pdf/RMSEncryptData;", "GetGetRMSEncryptDataHandler")]
             get {
                 const string __id = "getRMSEncryptData.()Lcom/evviria/sdk/pdf/RMSEncryptData;";
@@ -758,7 +758,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual int ReadingBookmarkCount {
+        public virtual unsafe int ReadingBookmarkCount {
             [Register ("getReadingBookmarkCount", "()I", "GetGetReadingBookmarkCountHandler")]
             get {
                 const string __id = "getReadingBookmarkCount.()I";
@@ -768,7 +768,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.Bookmark RootBookmark {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.Bookmark RootBookmark {
             [Register ("getRootBookmark", "()Lcom/evviria/sdk/pdf/Bookmark;", "GetGetRootBookmarkHandler")]
             get {
                 const string __id = "getRootBookmark.()Lcom/evviria/sdk/pdf/Bookmark;";
@@ -778,7 +778,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.SecurityHandler SecurityHandler {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.SecurityHandler SecurityHandler {
             [Register ("getSecurityHandler", "()Lcom/evviria/sdk/pdf/SecurityHandler;", "GetGetSecurityHandlerHandler")]
             get {
                 const string __id = "getSecurityHandler.()Lcom/evviria/sdk/pdf/SecurityHandler;";
@@ -788,7 +788,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual int SignatureCount {
+        public virtual unsafe int SignatureCount {
             [Register ("getSignatureCount", "()I", "GetGetSignatureCountHandler")]
             get {
                 const string __id = "getSignatureCount.()I";
@@ -798,7 +798,7 @@ namespace Com.Evviria.Sdk.Pdf
             }
         }
 
-        public virtual global::Com.Evviria.Sdk.Pdf.StdEncryptData StdEncryptData {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.StdEncryptData StdEncryptData {
             [Register ("getStdEncryptData", "()Lcom/evviria/sdk/pdf/StdEncryptData;", "GetGetStdEncryptDataHandler")]
             get {
                 const string __id = "getStdEncryptData.()Lcom/evviria/sdk/pdf/StdEncryptData;";

@@ -2,10 +2,8 @@ using System;
 using System.Text;
 using Android.App;
 using Android.Content;
-using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.IO;
 
 namespace Com.Evviria.Sdk.Pdf

@@ -6,6 +6,8 @@ namespace Com.Evviria.Sdk.Pdf
 {
     public partial class SecurityModuleJNI : Java.Lang.Object
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/evviria/sdk/pdf/SecurityModuleJNI", typeof(SecurityModuleJNI));
+
         /// <summary>
         /// Hands two byte buffers to the Java side and copies both back after the call. Whatever
         /// the callee writes into either Java copy ends up in p5 and p6, and the Java boolean

@@ -631,7 +631,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         /// <summary>
         /// Read-only here: the Java class exposes getDict only, with no setter.
         /// </summary>
-        public virtual global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary Dict {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary Dict {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='getDict' and count(parameter)=0]"
             [Register ("getDict", "()Lcom/evviria/sdk/pdf/objects/PDFDictionary;", "GetGetDictHandler")]
             get {
@@ -709,7 +709,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         }
 #pragma warning restore 0169
 
-        public virtual int Index {
+        public virtual unsafe int Index {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='getIndex' and count(parameter)=0]"
             [Register ("getIndex", "()I", "GetGetIndexHandler")]
             get {
@@ -736,7 +736,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         /// <summary>
         /// Comes straight from Java isEmpty. It is not computed from other properties.
         /// </summary>
-        public virtual bool IsEmpty {
+        public virtual unsafe bool IsEmpty {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='isEmpty' and count(parameter)=0]"
             [Register ("isEmpty", "()Z", "GetIsEmptyHandler")]
             get {
@@ -760,7 +760,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         }
 #pragma warning restore 0169
 
-        public virtual bool IsMarkup {
+        public virtual unsafe bool IsMarkup {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='isMarkup' and count(parameter)=0]"
             [Register ("isMarkup", "()Z", "GetIsMarkupHandler")]
             get {
@@ -845,7 +845,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         /// <summary>
         /// Read-only; only getOptionalContent is bound. A Java null comes back as a managed null.
         /// </summary>
-        public virtual global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary OptionalContent {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.Objects.PDFDictionary OptionalContent {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='getOptionalContent' and count(parameter)=0]"
             [Register ("getOptionalContent", "()Lcom/evviria/sdk/pdf/objects/PDFDictionary;", "GetGetOptionalContentHandler")]
             get {
@@ -869,7 +869,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         }
 #pragma warning restore 0169
 
-        public virtual global::Com.Evviria.Sdk.Pdf.PDFPage Page {
+        public virtual unsafe global::Com.Evviria.Sdk.Pdf.PDFPage Page {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='getPage' and count(parameter)=0]"
             [Register ("getPage", "()Lcom/evviria/sdk/pdf/PDFPage;", "GetGetPageHandler")]
             get {
@@ -896,7 +896,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         /// <summary>
         /// Returns RectF (float coordinates). GetDeviceRect returns an integer RectI.
         /// </summary>
-        public virtual global::Com.Evviria.Sdk.Common.Fxcrt.RectF Rect {
+        public virtual unsafe global::Com.Evviria.Sdk.Common.Fxcrt.RectF Rect {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='getRect' and count(parameter)=0]"
             [Register ("getRect", "()Lcom/evviria/sdk/common/fxcrt/RectF;", "GetGetRectHandler")]
             get {
@@ -925,7 +925,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
         /// The appearance, highlighting and MK groups reuse the same small numbers, so an int from
         /// one group does not mean the same thing in another.
         /// </summary>
-        public virtual int Type {
+        public virtual unsafe int Type {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Annot']/method[@name='getType' and count(parameter)=0]"
             [Register ("getType", "()I", "GetGetTypeHandler")]
             get {

@@ -9,6 +9,8 @@ namespace Com.Evviria.Sdk.Pdf.Interform
     [Register("com/evviria/sdk/pdf/interform/InterFormModuleJNI", DoNotGenerateAcw = true)]
     public partial class InterFormModuleJNI : Java.Lang.Object
     {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/evviria/sdk/pdf/interform/InterFormModuleJNI", typeof(InterFormModuleJNI));
+
         /// <summary>
         /// Raw JNI class handle for code that calls JNIEnv directly. It stays valid as long as
         /// _members is alive.
@@ -41,7 +43,7 @@ namespace Com.Evviria.Sdk.Pdf.Interform
         }
 
         [Register(".ctor", "()V", "")]
-        public InterFormModuleJNI() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe InterFormModuleJNI() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When the runtime builds this peer for an existing Java object, the handle is already
             // set. Returning early avoids creating a second Java instance.

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using text = Android.Text;
 using System.Collections.Generic;
 
 namespace Com.Evviria.Sdk.Pdf.Objects {
