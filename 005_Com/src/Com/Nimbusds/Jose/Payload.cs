@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Nimbusds.Jose {
 	[global::Android.Runtime.Register ("com/nimbusds/jose/Payload", DoNotGenerateAcw=true)]
-	public class Payload : global::Java.Lang.Object, global::Java.IO.ISerializable {
+	public class Payload : global::Java.Lang.Object {
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}

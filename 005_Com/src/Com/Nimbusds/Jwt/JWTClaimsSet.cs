@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Nimbusds.Jwt {
 	[global::Android.Runtime.Register ("com/nimbusds/jwt/JWTClaimsSet", DoNotGenerateAcw=true)]
-	public sealed class JWTClaimsSet : global::Java.Lang.Object, global::Java.IO.ISerializable {
+	public sealed class JWTClaimsSet : global::Java.Lang.Object {
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}

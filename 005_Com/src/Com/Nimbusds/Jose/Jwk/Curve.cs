@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Nimbusds.Jose.Jwk {
 	[global::Android.Runtime.Register ("com/nimbusds/jose/jwk/Curve", DoNotGenerateAcw=true)]
-	public class Curve : global::Java.Lang.Object, global::Java.IO.ISerializable {
+	public class Curve : global::Java.Lang.Object {
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Microsoft.Identity.Common.Internal.Broker {
 	[global::Android.Runtime.Register ("com/microsoft/identity/common/internal/broker/BrokerRequest", DoNotGenerateAcw=true)]
-	public class BrokerRequest : global::Java.Lang.Object, global::Java.IO.ISerializable {
+	public class BrokerRequest : global::Java.Lang.Object {
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
