@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Android.Views;
+using Android.Widget;
 using Android.OS;
 using Java.Interop;
 
