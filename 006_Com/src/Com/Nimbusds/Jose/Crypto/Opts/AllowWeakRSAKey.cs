@@ -2,7 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Java.Lang.Annotation;
-using Java.Util.Function;
 using System;
 
 namespace Com.Nimbusds.Jose.Crypto.Opts {

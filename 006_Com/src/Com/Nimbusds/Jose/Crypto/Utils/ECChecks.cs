@@ -5,7 +5,6 @@ using Java.Lang.Annotation;
 using Java.Math;
 using Java.Security.Interfaces;
 using Java.Security.Spec;
-using Java.Util.Function;
 using System;
 
 namespace Com.Nimbusds.Jose.Crypto.Utils {

@@ -77,7 +77,7 @@ namespace Com.Nimbusds.Jose.Jwk.Source
         /// starts the object's life.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public DefaultJWKSetCache() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DefaultJWKSetCache() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When Java constructs a managed subclass, the wrapper is already bound before this
             // body runs. Creating a second Java object here would orphan the first, so the body

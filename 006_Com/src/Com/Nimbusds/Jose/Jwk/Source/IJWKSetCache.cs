@@ -11,7 +11,7 @@ namespace Com.Nimbusds.Jose.Jwk.Source
     /// </para>
     /// </summary>
     [global::Android.Runtime.Register("com/nimbusds/jose/jwk/source/JWKSetCache", DoNotGenerateAcw = true)]
-    internal interface IJWKSetCache : global::Android.Runtime.IJavaObject
+    public partial interface IJWKSetCache : global::Android.Runtime.IJavaObject
     {
         /// <summary>
         /// <para>Returns <c>true</c> if this cache is due for refresh.

@@ -10,7 +10,7 @@ namespace Com.Nimbusds.Jose.Jwk.Source
     /// </para>
     /// </summary>
     [global::Android.Runtime.Register("com/nimbusds/jose/jwk/source/JWKSource", DoNotGenerateAcw = true)]
-    internal interface IJWKSource : global::Android.Runtime.IJavaObject
+    public partial interface IJWKSource : global::Android.Runtime.IJavaObject
     {
         /// <summary>
         /// <para>Returns JSON Web Key (JWK) matches for the specified JWK

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Nimbusds.Jose.Shaded.Json
 {

@@ -827,6 +827,23 @@ namespace Com.Microsoft.Identity.Common.Internal.Providers.Microsoft
 		}
 
 		/// <summary>
+		/// The extra query parameters of IHasExtraParameters, held by the Java request as an
+		/// Iterable of name/value pairs.
+		/// </summary>
+		public virtual unsafe global::Java.Lang.IIterable? ExtraParameters {
+			[Register ("getExtraParameters", "()Ljava/lang/Iterable;", "GetGetExtraParametersHandler")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getExtraParameters.()Ljava/lang/Iterable;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setExtraParameters", "(Ljava/lang/Iterable;)V", "GetSetExtraParameters_Ljava_lang_Iterable_Handler")]
+			set {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setExtraParameters.(Ljava/lang/Iterable;)V", this, __args);
+			}
+		}
+
+		/// <summary>
 		/// Handler for the SetMamversion method, with the same unlocked lazy caching as the
 		/// property handlers.
 		/// </summary>

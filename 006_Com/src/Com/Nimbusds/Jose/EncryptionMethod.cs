@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Nimbusds.Jose {
+	[global::Android.Runtime.Register ("com/nimbusds/jose/EncryptionMethod", DoNotGenerateAcw=true)]
+	public class EncryptionMethod : global::Java.Lang.Object {
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected EncryptionMethod (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/nimbusds/jose/EncryptionMethod", typeof (EncryptionMethod));
+	}
+}

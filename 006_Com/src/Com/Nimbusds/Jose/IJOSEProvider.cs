@@ -1,0 +1,7 @@
+using Android.Runtime;
+
+namespace Com.Nimbusds.Jose {
+	[global::Android.Runtime.Register ("com/nimbusds/jose/JOSEProvider", "", "Com.Nimbusds.Jose.IJOSEProviderInvoker")]
+	public partial interface IJOSEProvider : global::Android.Runtime.IJavaObject {
+	}
+}

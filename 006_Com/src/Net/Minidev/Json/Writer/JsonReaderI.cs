@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Net.Minidev.Json.Writer {
+	[global::Android.Runtime.Register ("net/minidev/json/writer/JsonReaderI", DoNotGenerateAcw=true)]
+	public class JsonReaderI : global::Java.Lang.Object {
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected JsonReaderI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("net/minidev/json/writer/JsonReaderI", typeof (JsonReaderI));
+	}
+}
