@@ -163,7 +163,7 @@ namespace TheMobileApp.Core.ViewControllers
          else if (AuthenticationHelper.IsConnectedUserUnauthorized(exception))
          {
             // An unauthorized user is sent to login instead of seeing an error message.
-            _messagingService.Send(this, MessageKeys.UserActionRequiredLogin, LoginReason.TokenExpired);
+            _messagingService.Send<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, LoginReason.TokenExpired);
          }
          else if (exception is CredentialsRemovedInAutomaticModeException) { /*ignore*/ }
          else

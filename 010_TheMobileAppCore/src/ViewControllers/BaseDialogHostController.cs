@@ -182,7 +182,7 @@ namespace TheMobileApp.Core.ViewControllers
                 // requested instead of showing an alert.
                 if (IsConnectedUserUnauthorized(exception))
                 {
-                    MessagingService.Send(this, MessageKeys.UserActionRequiredLogin, Coordination.Enums.LoginReason.TokenExpired);
+                    MessagingService.Send<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, Coordination.Enums.LoginReason.TokenExpired);
                 }
                 else
                 {
@@ -241,12 +241,12 @@ namespace TheMobileApp.Core.ViewControllers
             }
             if (shouldEndActionTrigger && IsConnectedUserUnauthorized(ex))
             {
-                MessagingService.Send(this, MessageKeys.UserActionRequiredLogin, Coordination.Enums.LoginReason.TokenExpired);
+                MessagingService.Send<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, Coordination.Enums.LoginReason.TokenExpired);
                 shouldEndActionTrigger = false;
             }
             if (shouldEndActionTrigger && ex is UriFormatException)
             {
-                MessagingService.Send(this, MessageKeys.NavigateToConnectionSettings, new NavigateToConnectionSettingsArgs() { Reason = NavigateToConnectionSettingsReason.InvalidConnectionSettings });
+                MessagingService.Send<object, NavigateToConnectionSettingsArgs>(this, MessageKeys.NavigateToConnectionSettings, new NavigateToConnectionSettingsArgs() { Reason = NavigateToConnectionSettingsReason.InvalidConnectionSettings });
                 shouldEndActionTrigger = false;
             }
             if (shouldEndActionTrigger)
@@ -276,7 +276,7 @@ namespace TheMobileApp.Core.ViewControllers
                 // which would otherwise send itself back to sign-in.
                 if (!(typeof(TView) == typeof(ViewInterfaces.Account.IThereforeLoginView)))
                 {
-                    MessagingService.Send(this, MessageKeys.UserActionRequiredLogin, Coordination.Enums.LoginReason.ContentCouldNotBeLoaded);
+                    MessagingService.Send<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, Coordination.Enums.LoginReason.ContentCouldNotBeLoaded);
                 }
             }
         }

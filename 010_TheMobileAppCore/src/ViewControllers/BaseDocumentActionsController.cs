@@ -173,7 +173,7 @@ namespace TheMobileApp.Core.ViewControllers
         private void View_OnPdfDocumentSelected(object sender, PdfDocumentSelectedArgs args)
         {
             if (_contextManager.HasUserAllRequiredPermissionsToAnnotateDocument())
-                _messagingService.Send(this, MessageKeys.PdfDocumentSelected, new PdfDocumentArgs(_contextManager, args.ThereforeStreamId, args.ChangeRequesId));
+                _messagingService.Send<object, PdfDocumentArgs>(this, MessageKeys.PdfDocumentSelected, new PdfDocumentArgs(_contextManager, args.ThereforeStreamId, args.ChangeRequesId));
             else
                 View.ShowAlert(new AlertParameters(Resources.AppResources.COMMON_INFO_DIALOG_TITLE, Resources.AppResources.DOC_VIEWING_PDF_CANNOT_BE_ANNOTATED_PERMISSION));
         }
@@ -195,7 +195,7 @@ namespace TheMobileApp.Core.ViewControllers
         /// </summary>
         protected virtual void HandleLinkedDocumentSelected(LinkedDocumentSelectedArgs e)
         {
-            _messagingService.Send(this, MessageKeys.LinkedDocumentSelected, new LinkedDocumentArgs(e.DocNo, e.Title, e.LinkedDocType));
+            _messagingService.Send<object, LinkedDocumentArgs>(this, MessageKeys.LinkedDocumentSelected, new LinkedDocumentArgs(e.DocNo, e.Title, e.LinkedDocType));
         }
         /// <summary>
         /// async void because it is an event handler; the shared export helper turns failures into

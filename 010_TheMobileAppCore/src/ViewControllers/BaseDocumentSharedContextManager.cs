@@ -115,7 +115,7 @@ namespace TheMobileApp.Core.ViewControllers
                 if (_isCheckOutIndicationVisible != value)
                 {
                     _isCheckOutIndicationVisible = value;
-                    _messagingService.Send(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
+                    _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
                 }
             }
 
@@ -236,22 +236,22 @@ namespace TheMobileApp.Core.ViewControllers
 
         public void SendIndexDataEditStateChangedMessage()
         {
-            _messagingService.Send(this, MessageKeys.DocumentContentChanged_IndexData, new DocumentContentChangedArgs());
+            _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_IndexData, new DocumentContentChangedArgs());
         }
 
         public void SendFileContentChangedMessage()
         {
-            _messagingService.Send(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
+            _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
         }
 
         public void SendPreviewFileHolderUpdatedMessage()
         {
-            _messagingService.Send(this, MessageKeys.PreviewFileHolderUpdated);
+            _messagingService.Send<object>(this, MessageKeys.PreviewFileHolderUpdated);
         }
 
         public void SendCheckOutStatusChangedMessage()
         {
-            _messagingService.Send(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
+            _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace TheMobileApp.Core.ViewControllers
             await LoadDocStreams(docNo);
             WSDocumentProperties docProperties = await WebAPIStreamliner.DoGetDocProperties(_webApiClient, docNo);
             DocContextProvider.DocContext.DocProperties = new ContextContainer<DocumentProperties>(new DocumentProperties(docProperties));
-            _messagingService.Send(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
+            _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace TheMobileApp.Core.ViewControllers
                     }
                     DocContextProvider.DocContext.ChangeRequestId = args.fileInfo.RequestId;
                     DocContextProvider.DocContext.FileStreams.AddRange(args.fileInfo.Streams);
-                    _messagingService.Send(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
+                    _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
 
                     return new DocumentSharedContextManagerResult
                     {
@@ -402,7 +402,7 @@ namespace TheMobileApp.Core.ViewControllers
 
                             if (!suppressUpdateNotification)
                             {
-                                _messagingService.Send(this, MessageKeys.DocumentContentChanged_IndexData, new DocumentContentChangedArgs());
+                                _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_IndexData, new DocumentContentChangedArgs());
                             }
 
                             return new DocumentSharedContextManagerResult
@@ -507,7 +507,7 @@ namespace TheMobileApp.Core.ViewControllers
                                 ActualizeDataWhenDocumentIsSaved(dataset, updateResponse.LastChangeTime);
                                 if (!suppressUpdateNotification)
                                 {
-                                    _messagingService.Send(this, MessageKeys.DocumentContentChanged_IndexData, new DocumentContentChangedArgs());
+                                    _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_IndexData, new DocumentContentChangedArgs());
                                 }
                             }
 
@@ -531,8 +531,8 @@ namespace TheMobileApp.Core.ViewControllers
 
                             if (!suppressUpdateNotification && !preventDocumentReloading)
                             {
-                                _messagingService.Send(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
-                                _messagingService.Send(this, MessageKeys.DocumentContentChanged_SavedActualized, new DocumentContentChangedArgs());
+                                _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
+                                _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_SavedActualized, new DocumentContentChangedArgs());
                             }
 
                             return new DocumentSharedContextManagerResult
@@ -647,8 +647,8 @@ namespace TheMobileApp.Core.ViewControllers
                 }
 
                 await ReloadDocStreamsAndProperties(docProp.DocNo);
-                _messagingService.Send(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
-                _messagingService.Send(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
+                _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_Files, new DocumentContentChangedArgs());
+                _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_CheckOutStatus, new DocumentContentChangedArgs());
 
                 // HasChanges can only be true here if the reloaded streams still report changes.
                 // In that case the holders are dropped and a SavedActualized message tells
@@ -656,7 +656,7 @@ namespace TheMobileApp.Core.ViewControllers
                 if (DocContextProvider.DocContext?.FileStreams?.HasChanges == true)
                 {
                     ClearTempFileHolders();
-                    _messagingService.Send(this, MessageKeys.DocumentContentChanged_SavedActualized, new DocumentContentChangedArgs());
+                    _messagingService.Send<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_SavedActualized, new DocumentContentChangedArgs());
                 }
             }
             finally

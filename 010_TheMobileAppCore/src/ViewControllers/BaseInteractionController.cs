@@ -169,13 +169,13 @@ namespace TheMobileApp.Core.ViewControllers
 
             if (AuthenticationHelper.IsConnectedUserUnauthorized(ex))
             {
-                _messagingService.Send(this, MessageKeys.UserActionRequiredLogin, TheMobileApp.Core.Coordination.Enums.LoginReason.TokenExpired);
+                _messagingService.Send<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, TheMobileApp.Core.Coordination.Enums.LoginReason.TokenExpired);
                 return;
             }
 
             if (ex is UriFormatException)
             {
-                _messagingService.Send(this, MessageKeys.NavigateToConnectionSettings, new NavigateToConnectionSettingsArgs { Reason = NavigateToConnectionSettingsReason.InvalidConnectionSettings });
+                _messagingService.Send<object, NavigateToConnectionSettingsArgs>(this, MessageKeys.NavigateToConnectionSettings, new NavigateToConnectionSettingsArgs { Reason = NavigateToConnectionSettingsReason.InvalidConnectionSettings });
                 return;
             }
 
@@ -199,7 +199,7 @@ namespace TheMobileApp.Core.ViewControllers
             // drives the login view itself, which would only loop back.
             if (typeof(TView) != typeof(IDefaultLoginView))
             {
-                _messagingService.Send(this, MessageKeys.UserActionRequiredLogin, TheMobileApp.Core.Coordination.Enums.LoginReason.ContentCouldNotBeLoaded);
+                _messagingService.Send<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, TheMobileApp.Core.Coordination.Enums.LoginReason.ContentCouldNotBeLoaded);
             }
         }
 

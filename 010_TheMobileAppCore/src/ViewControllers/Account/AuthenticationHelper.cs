@@ -219,7 +219,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
                     break;
                 case WSFederationProvider.None:
                 default:
-                    Resolver.Resolve<ILogger>().WriteLog(LogLevel.Debug, this.GetLogTag());
+                    Resolver.Resolve<ILogger>().WriteLog(LogLevel.Debug, this.GetLogTag(), "No redirect URL for federation provider " + providerType);
                     break;
             }
 

@@ -21,6 +21,8 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Account;
+using TheMobileApp.Core.ViewControllers.Account.Classes;
+using TheMobileApp.Core.Services.ClientDiscovery;
 
 
 namespace TheMobileApp.Core.ViewControllers.Account
@@ -29,8 +31,9 @@ namespace TheMobileApp.Core.ViewControllers.Account
     {
         public AzureLoginController(IWebApiClient webApiClient, IMessagingService messagingService, ICredentialManager credentialsManager, IApplicationSettings applicationSettings, 
             IDeviceInfo deviceInfo, ICertificateManager certificateManager, ILoginContext loginContext,
-            IUserInteractionCoordinator uiCoordinator, IServerCompatibilityManager serverCompatibilityManager)
-            : base(uiCoordinator, messagingService, webApiClient, credentialsManager, deviceInfo, applicationSettings, certificateManager, loginContext, serverCompatibilityManager)
+            IUserInteractionCoordinator uiCoordinator, IServerCompatibilityManager serverCompatibilityManager,
+            AuthenticationHelper authHelper, IClientDiscoveryService clientDiscoveryService)
+            : base(uiCoordinator, messagingService, webApiClient, credentialsManager, deviceInfo, applicationSettings, certificateManager, loginContext, serverCompatibilityManager, authHelper, clientDiscoveryService)
         {
             // After a logout or an expired token the provider is made to prompt for credentials
             // again, so a cached provider session cannot sign the user back in silently.
@@ -45,7 +48,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
 
             // The same rule applies to later login requests: only logout and token expiry force
             // the prompt.
-            MessagingService.Subscribe<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, (object sender, Coordination.Enums.LoginReason args) =>
+            _messagingService.Subscribe<object, Coordination.Enums.LoginReason>(this, MessageKeys.UserActionRequiredLogin, (object sender, Coordination.Enums.LoginReason args) =>
             {
                 if (args == Coordination.Enums.LoginReason.Logout || args == Coordination.Enums.LoginReason.TokenExpired)
                 {
@@ -53,14 +56,14 @@ namespace TheMobileApp.Core.ViewControllers.Account
                 }
             });
 
-            MessagingService.Subscribe<Coordination.RuntimeCoordinator>(this, MessageKeys.TokenExpired, (sender) =>
+            _messagingService.Subscribe<Coordination.RuntimeCoordinator>(this, MessageKeys.TokenExpired, (sender) =>
             {
                 EnforceExternalLogin();
             });
 
             // After a successful login the forced prompt is switched off, so the next sign-in can
             // reuse the provider session.
-            MessagingService.Subscribe<AzureLoginController, bool>(this, MessageKeys.LoginSucceeded, (sender, args) =>
+            _messagingService.Subscribe<AzureLoginController, bool>(this, MessageKeys.ExternalLoginSucceeded, (sender, args) =>
             {
                 ForcedPromptForAuthentication = false;
             });
@@ -69,7 +72,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
         private void EnforceExternalLogin()
         {
             ForcedPromptForAuthentication = true;
-            MessagingService.Send(this, MessageKeys.EnforceExternalLoginPromptRequired);
+            _messagingService.Send<object>(this, MessageKeys.EnforceExternalLoginPromptRequired);
         }
 
         protected override void OnAttachView()
@@ -98,7 +101,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
         {
             EnforceExternalLogin();
             OnResetController();
-            MessagingService.Send(this, MessageKeys.ResetLogin);
+            _messagingService.Send<object>(this, MessageKeys.ResetLogin);
         }
 
         protected override void OnDetachView()
@@ -131,11 +134,11 @@ namespace TheMobileApp.Core.ViewControllers.Account
                 var state = GenerateRandomString();
                 var nance = GenerateRandomString();
 
-                WSClientConnectionSettings connectionSettings = _loginContext.SelectedExternalProvider.Provider;
+                WSClientConnectionSettings connectionSettings = _clientDiscoveryService.GetClientSettingsOnName(_loginContext.SelectedExternalProviderID);
+                AuthParams authParams = _authHelper.CreateAuthParams(connectionSettings, ForcedPromptForAuthentication);
 
-                View.DisplayLoginPage(Resolver.Resolve<AuthenticationHelper>().GetAuthRequestUrl(connectionSettings, state, nance, ForcedPromptForAuthentication),
-                    Resolver.Resolve<AuthenticationHelper>().GetRedirectUrl(connectionSettings.FederationProvider),
-                    state, nance, connectionSettings.FederationProvider);
+                View.DisplayLoginPage(authParams.LoginUrl, authParams.RedirectUrl,
+                    authParams.State, authParams.Nonce, connectionSettings.FederationProvider);
             });
         }
 
@@ -175,7 +178,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
 
                         try
                         {
-                            backgroundTaskDescriptor = BackgroundTaskStarted(GetFeatureType(), BackgroundTaskType.Other);
+                            backgroundTaskDescriptor = StartBackgroundTask(GetFeatureType(), BackgroundTaskType.Other);
                             // The background task and the busy state are released in the finally
                             // block, so the UI is unblocked on every path, including exceptions.
                             SetControllerBusyState(true);
@@ -187,7 +190,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
                             // The server compatibility check runs with the provider token before
                             // the token exchange; an incompatible server ends the login with an
                             // alert.
-                            var compatibilityState = await _serverCompatibilityManager.UpdateCompatibilityStatus(new BearerTokenBasedCredentials(azureToken));
+                            var compatibilityState = await _serverCompatibilityManager.UpdateCompatibilityStatus();
                             if (compatibilityState.IsCompatible)
                             {
                                 await ExchangeToken(azureToken);
@@ -201,7 +204,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
                         finally
                         {
                             SetControllerBusyState(false);
-                            BackgroundTaskFinished(backgroundTaskDescriptor);
+                            FinishBackgroundTask(backgroundTaskDescriptor);
                         }
                     }
                 }
@@ -271,14 +274,14 @@ namespace TheMobileApp.Core.ViewControllers.Account
                     _loginContext.LicenseMoveApprovedByUser = false;//alwyas reset for new login
                     // This method is passed as a callback, and the web API client may call it
                     // again without a token.
-                    GetJWTTokenResponse tokenResponse = await _webApiClient.ExchangeToken(azureToken, ExchangeToken, multiLicenseMoveApprovedByUser);
+                    GetJWTTokenResponse tokenResponse = await _webApiClient.ExchangeToken(new BearerTokenBasedCredentials(azureToken, true), new RetryExchangeTokenInfo(new BearerTokenBasedCredentials(azureToken, true), ExchangeToken), multiLicenseMoveApprovedByUser);
                     string userName = string.Empty;
                     if (tokenResponse != null && !string.IsNullOrEmpty(tokenResponse.JWTToken))
                     {
                         userName = await _webApiClient.GetUserNameOnBearerToken(tokenResponse.JWTToken);
-                        _credentialsManager.SetCredentials(new BearerTokenBasedCredentials(userName, tokenResponse.JWTToken, tokenResponse.ExpiresAt));
+                        _credentialsManager.SetCredentials(new BearerTokenBasedCredentials(userName, tokenResponse.JWTToken, tokenResponse.ExpiresAt, DateTime.Now, true), false);
                         _applicationSettings.LastUsedConnectionSettingsHash = _applicationSettings.GetConnectionSettingsHash();
-                        MessagingService.Send(this, MessageKeys.LoginSucceeded, IsUserChanged(userName, lastUserName));
+                        _messagingService.Send(this, MessageKeys.ExternalLoginSucceeded, IsUserChanged(userName, lastUserName));
                     }
                     else
                     {

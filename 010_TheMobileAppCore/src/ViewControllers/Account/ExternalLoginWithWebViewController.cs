@@ -66,7 +66,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
             base.LoginCancelled();
 
             OnResetController();
-            _messagingService.Send(this, MessageKeys.ResetLogin);
+            _messagingService.Send<object>(this, MessageKeys.ResetLogin);
         }
 
         protected override void OnDetachView()

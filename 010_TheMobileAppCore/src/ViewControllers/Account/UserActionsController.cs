@@ -72,7 +72,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
 		/// </summary>
 		void View_OnMainViewContentAppeared(object sender, MainViewContentAppearedArgs args)
 		{
-			this._messagingService.Send(this, Services.EventAggregator.MessageKeys.MainViewContentAppeared, args);
+			this._messagingService.Send<object, MainViewContentAppearedArgs>(this, Services.EventAggregator.MessageKeys.MainViewContentAppeared, args);
 		}
 
 		protected override FeatureType GetFeatureType()

@@ -63,7 +63,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 				MessageKeys.WorkflowTaskSuccessfullyProcessed, (sender) =>
 			{
 				//the workflow task has been successfully processed, the jalvaza doc viewer should be closed
-				Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send(this, MessageKeys.JalvazaCancelledOrFinished);
+				Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send<object>(this, MessageKeys.JalvazaCancelledOrFinished);
 			});
 
 			//messages for when the user has chosen yes or no to the users choice question
@@ -71,7 +71,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 				MessageKeys.WorkflowTaskSuccessfullyProcessed, (sender) =>
 				{
 					//the workflow task has been successfully processed, the jalvaza doc viewer should be closed
-					Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send(this, MessageKeys.JalvazaCancelledOrFinished);
+					Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send<object>(this, MessageKeys.JalvazaCancelledOrFinished);
 				});
 
 			// sub messages for when a list row is selected  
@@ -96,7 +96,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 				sender) =>
 				{
 					//the workflow task has been successfully processed, the jalvaza doc viewer should be closed
-					Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send(this, MessageKeys.JalvazaCancelledOrFinished);
+					Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send<object>(this, MessageKeys.JalvazaCancelledOrFinished);
 				});
 
 			_messagingService.Subscribe<BaseWorkflowDelegationController<IJalvazaWorkflowDelegationView>>(this,
@@ -104,7 +104,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 				sender) =>
 				{
 					//the workflow task has been successfully processed, the jalvaza doc viewer should be closed
-					Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send(this, MessageKeys.JalvazaCancelledOrFinished);
+					Services.IOC.Resolver.Resolve<Services.EventAggregator.Impl.MessagingService>().Send<object>(this, MessageKeys.JalvazaCancelledOrFinished);
 				});
 		}
 
@@ -202,7 +202,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 
 		void View_OnMainViewContentAppeared(object sender, MainViewContentAppearedArgs args)
 		{
-			_messagingService.Send(this, MessageKeys.MainViewContentAppeared, args);
+			_messagingService.Send<object, MainViewContentAppearedArgs>(this, MessageKeys.MainViewContentAppeared, args);
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 				}
 
 				//notify the parent jalvaza parent
-				_messagingService.Send(this, MessageKeys.JalvazaWorkflowCaseDocumentInListSelected, new WorkflowCaseDocumentInListSelectedArgs()
+				_messagingService.Send<object, WorkflowCaseDocumentInListSelectedArgs>(this, MessageKeys.JalvazaWorkflowCaseDocumentInListSelected, new WorkflowCaseDocumentInListSelectedArgs()
 				{
 					DocumentInfo = selectedItem
 				});

@@ -42,7 +42,7 @@ namespace TheMobileApp.Core.ViewControllers.LinkedDocument
 
 		protected override void HandleLinkedDocumentSelected(LinkedDocumentSelectedArgs e)
 		{
-			_messagingService.Send(this, MessageKeys.ChainedLinkedDocumentSelected, new LinkedDocumentArgs(e.DocNo, e.Title, e.LinkedDocType));
+			_messagingService.Send<object, LinkedDocumentArgs>(this, MessageKeys.ChainedLinkedDocumentSelected, new LinkedDocumentArgs(e.DocNo, e.Title, e.LinkedDocType));
 		}
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace TheMobileApp.Core.ViewControllers.LinkedDocument
 
 		protected virtual void OnCaseDocumentInListSelected(HitListRowDocument selectedItem)
 		{
-			this._messagingService.Send(this, MessageKeys.LinkedDocumentCaseDocumentInListSelected, new CaseDocumentInListSelectedArgs() { DocumentInfo = selectedItem });
+			this._messagingService.Send<object, CaseDocumentInListSelectedArgs>(this, MessageKeys.LinkedDocumentCaseDocumentInListSelected, new CaseDocumentInListSelectedArgs() { DocumentInfo = selectedItem });
 		}
 
         protected override void OnResetController()

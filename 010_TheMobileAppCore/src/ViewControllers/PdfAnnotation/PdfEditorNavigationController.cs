@@ -120,7 +120,7 @@ namespace TheMobileApp.Core.ViewControllers.PdfAnnotation
 			// out after earlier queued work.
 			Resolver.Resolve<IQueueFactory> ().QueueTask (GetFeatureType(), new Task (() => 
 				{
-					_messagingService.Send(this, MessageKeys.PdfEditorClosing);
+					_messagingService.Send<object>(this, MessageKeys.PdfEditorClosing);
 				})); //Let document preview do its thing before transitioning back.
 		
 		} 

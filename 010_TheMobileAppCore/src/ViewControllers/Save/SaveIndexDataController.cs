@@ -92,7 +92,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
         {
             Resolver.Resolve<IQueueFactory>().QueueTask(GetFeatureType(), new Task(() =>
             {
-                _messagingService.Send(this, MessageKeys.SaveCancelled);
+                _messagingService.Send<object>(this, MessageKeys.SaveCancelled);
             }));
         }
 
@@ -340,7 +340,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
             View?.ShowNotification(new NotificationParameters(AppResources.SAVE_DOCUMENT_SUCCESS));
             Resolver.Resolve<IQueueFactory>().QueueTask(GetFeatureType(), new Task(() =>
             {
-                _messagingService.Send(this, MessageKeys.DocumentSaved);
+                _messagingService.Send<object>(this, MessageKeys.DocumentSaved);
             }));
         }
 

@@ -66,7 +66,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
         /// </summary>
         private void View_OnSearchViewAppeared(object sender, SearchTabletViewAppearedArgs args)
         {
-            _messagingService.Send(this, MessageKeys.SearchViewAppeared, args);
+            _messagingService.Send<object, SearchTabletViewAppearedArgs>(this, MessageKeys.SearchViewAppeared, args);
 
             if (args.ViewType == SearchViewTypeTablet.Document)
             {

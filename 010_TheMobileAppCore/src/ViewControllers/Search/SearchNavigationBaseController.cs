@@ -83,7 +83,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
         /// </summary>
         private void View_OnMainViewContentAppeared(object sender, MainViewContentAppearedArgs args)
         {
-            _messagingService.Send(this, MessageKeys.MainViewContentAppeared, args);
+            _messagingService.Send<object, MainViewContentAppearedArgs>(this, MessageKeys.MainViewContentAppeared, args);
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ namespace TheMobileApp.Core.ViewInterfaces.Account
     /// <summary>
     /// View with the signed-in user's actions.
     /// </summary>
-    public interface IUserActionsView : IBaseView
+    public interface IUserActionsView : IMainViewContent, IAccountView
     {
     }
 }

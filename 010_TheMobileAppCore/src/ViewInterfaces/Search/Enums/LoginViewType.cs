@@ -7,6 +7,10 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
     {
         Undefined = 0,
         Therefore = 1,
-        External = 2
+        External = 2,
+        /// <summary>
+        /// Built-in login of a cloud tenant; it shares the built-in login view.
+        /// </summary>
+        TherefOne = 3
     }
 }
