@@ -19,5 +19,17 @@ namespace Android.Views
 		}
 
 		public Context Context { get; }
+
+		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
+		public partial interface IOnClickListener : IJavaObject
+		{
+			void OnClick (View v);
+		}
+
+		[Register ("android/view/View$OnLongClickListener", "", "Android.Views.View/IOnLongClickListenerInvoker")]
+		public partial interface IOnLongClickListener : IJavaObject
+		{
+			bool OnLongClick (View v);
+		}
 	}
 }

@@ -1,0 +1,15 @@
+// Stand-in for Android.Content.Res.ColorStateList (android.content.res.ColorStateList): colours picked by view state.
+using System;
+using Android.Runtime;
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
+	public partial class ColorStateList : Java.Lang.Object
+	{
+		protected ColorStateList (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

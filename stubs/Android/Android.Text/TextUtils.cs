@@ -1,0 +1,24 @@
+// Stand-in for Android.Text.TextUtils (android.text.TextUtils): text helpers; TruncateAt says where long text is cut.
+using System;
+using Android.Runtime;
+
+namespace Android.Text
+{
+	[Register ("android/text/TextUtils", DoNotGenerateAcw = true)]
+	public partial class TextUtils : Java.Lang.Object
+	{
+		protected TextUtils (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		[Register ("android/text/TextUtils$TruncateAt", DoNotGenerateAcw = true)]
+		public sealed partial class TruncateAt : Java.Lang.Enum
+		{
+			internal TruncateAt (IntPtr javaReference, JniHandleOwnership transfer)
+				: base (javaReference, transfer)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in for Android.Views.KeyEvent (android.view.KeyEvent): one key press or release.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public partial class KeyEvent : Java.Lang.Object
+	{
+		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

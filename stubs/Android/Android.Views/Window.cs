@@ -1,0 +1,15 @@
+// Stand-in for Android.Views.Window (android.view.Window): the top-level window of an activity.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/Window", DoNotGenerateAcw = true)]
+	public abstract partial class Window : Java.Lang.Object
+	{
+		protected Window (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,20 @@
+// Stand-in for Android.Widget.ImageView (android.widget.ImageView): a view that shows an image.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
+	public partial class ImageView : Android.Views.View
+	{
+		public ImageView (Android.Content.Context context)
+			: base (context)
+		{
+		}
+
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
