@@ -115,9 +115,8 @@ namespace TheMobileApp.Core.IndexFields.Model.FieldsValidators
         }
 
         /// <summary>
-        /// A null value is valid. Boxed ints go through the digit-count check. Strings must parse
-        /// as Int32, and for them intValue stays 0, so the size check can then only fail when
-        /// MaxLength is zero or less. Any other type is invalid.
+        /// A null value is valid. Boxed ints and strings that parse as Int32 go through the
+        /// digit-count check. Any other type is invalid.
         /// </summary>
         protected override ValidationResult ValidateInt(object value, UFieldBase field)
         {
@@ -149,6 +148,7 @@ namespace TheMobileApp.Core.IndexFields.Model.FieldsValidators
                             else
                                 result = new ValidationResult { IsValid = false, Message = AppResources.VALIDATION_ERROR_INTEGER_EXPECTED };
                         }
+                        intValue = convInt;
                     }
                     catch (Exception)
                     {
