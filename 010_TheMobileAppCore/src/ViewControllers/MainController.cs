@@ -643,16 +643,30 @@ namespace TheMobileApp.Core.ViewControllers
             }
         }
 
+        /// <summary>
+        /// A link picked inside the linked document viewer replaces the shown document there; any
+        /// other opens the viewer.
+        /// </summary>
         private void StartLinkedDocument(LinkedDocumentArgs args)
         {
-            ControllerCache.ResetLinkedDocumentControllers();
-            _linkedDocumentContext.Reset();
-            _linkedDocumentContext.SelectedLinkedDocument = new ContextContainer<LinkedDocumentItem>(new LinkedDocumentItem
+            var selected = new ContextContainer<LinkedDocumentItem>(new LinkedDocumentItem
             {
                 ID = args.ID,
                 Title = args.Title,
                 DocumentType = args.ObjectType
             });
+
+            if (_runtimeCoordinator.CurrentFeature == FeatureType.LinkedDocument)
+            {
+                _linkedDocumentContext.ResetDocContextProperties();
+                _linkedDocumentContext.SelectedLinkedDocument = selected;
+                _messagingService.Send<object>(this, MessageKeys.LinkedDocumentContextChanged);
+                return;
+            }
+
+            ControllerCache.ResetLinkedDocumentControllers();
+            _linkedDocumentContext.Reset();
+            _linkedDocumentContext.SelectedLinkedDocument = selected;
             _runtimeCoordinator.CurrentFeature = FeatureType.LinkedDocument;
             View?.NavigateToLinkedDocument(_currentContent?.ViewID);
         }
