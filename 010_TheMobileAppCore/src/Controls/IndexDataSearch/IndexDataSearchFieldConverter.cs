@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using TheMobileApp.Core.Controls.IndexDataSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Util;
 
 namespace TheMobileApp.Core.Controls.IndexDataSearch
 {

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 
 namespace TheMobileApp.Core.Controls.Interfaces

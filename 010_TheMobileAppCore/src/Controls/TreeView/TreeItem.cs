@@ -1,5 +1,3 @@
-using TheMobileApp.Core.Model.WebAPIContact;
-
 namespace TheMobileApp.Core.Controls.TreeView
 {
 	public enum TreeItemType

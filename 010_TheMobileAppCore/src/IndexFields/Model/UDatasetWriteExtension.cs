@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.IndexFields.Model.Fields;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.Case.Model;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;
-using TheMobileApp.Core.Controls.Common;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TheMobileApp.Core.Model.WebAPIContact;
 
 namespace TheMobileApp.Core.Controls.Workflow.Model
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;

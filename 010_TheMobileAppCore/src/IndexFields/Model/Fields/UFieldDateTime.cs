@@ -1,5 +1,3 @@
-using System;
-
 namespace TheMobileApp.Core.IndexFields.Model.Fields
 {
     /// <summary>

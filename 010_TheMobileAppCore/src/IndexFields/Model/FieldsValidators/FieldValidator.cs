@@ -7,7 +7,6 @@ using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.WebAPI;
 using System;
 
-using Newtonsoft.Json.Linq;
 
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.IOC;
