@@ -1,0 +1,23 @@
+// Stand-in for Android.App.Dialog (android.app.Dialog): a window shown over an activity.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public partial class Dialog : Java.Lang.Object, IDialogInterface
+	{
+		public Dialog (Context context)
+		{
+			Context = context;
+		}
+
+		public Context Context { get; }
+
+		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

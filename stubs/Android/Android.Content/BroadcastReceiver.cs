@@ -1,0 +1,19 @@
+// Stand-in for Android.Content.BroadcastReceiver (android.content.BroadcastReceiver): receives broadcast intents.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public abstract partial class BroadcastReceiver : Java.Lang.Object
+	{
+		protected BroadcastReceiver ()
+		{
+		}
+
+		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for Android.Content.ISharedPreferences (android.content.SharedPreferences): a store of key-value settings.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
+	public partial interface ISharedPreferences : IJavaObject
+	{
+	}
+}

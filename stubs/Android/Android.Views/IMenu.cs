@@ -1,0 +1,11 @@
+// Stand-in for Android.Views.IMenu (android.view.Menu): the options menu of an activity.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
+	public partial interface IMenu : IJavaObject
+	{
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for Android.Views.IMenuItem (android.view.MenuItem): an item of a menu.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
+	public partial interface IMenuItem : IJavaObject
+	{
+	}
+}

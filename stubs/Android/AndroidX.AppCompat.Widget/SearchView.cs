@@ -1,0 +1,21 @@
+// Stand-in for AndroidX.AppCompat.Widget.SearchView (androidx.appcompat.widget.SearchView): a field for a search query.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace AndroidX.AppCompat.Widget
+{
+	[Register ("androidx/appcompat/widget/SearchView", DoNotGenerateAcw = true)]
+	public partial class SearchView : Android.Widget.LinearLayout
+	{
+		public SearchView (Context context)
+			: base (context)
+		{
+		}
+
+		protected SearchView (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
