@@ -18,8 +18,9 @@ namespace TheMobileApp.Core.IndexFields.Assistants
     {
         /// <summary>
         /// Returns how many related fields the row found supplies, the edited field included; 0 when
-        /// the lookup finds no row. Of several rows, the one whose value in the edited field equals
-        /// the entry (ignoring case) is taken, else the first. The edited field keeps its entry; the
+        /// the entry identifies no row. The row taken is the one whose value in the edited field
+        /// equals the entry (ignoring case), or else the only row the server returned; several rows
+        /// none of which equals the entry identify nothing. The edited field keeps its entry; the
         /// caller commits it.
         /// </summary>
         public async Task<int> FillDependentFields(IWebApiClient webApiClient, UDataset dataset, int fieldNo, int? rowNo = null)
@@ -40,10 +41,18 @@ namespace TheMobileApp.Core.IndexFields.Assistants
             }
 
             UFieldTable rows = response.QueryResult.ToTableModelAndData(dataset.InteractionMode);
+            var edited = (UFieldSingleValue)dataset.FindFieldToGetValue(fieldNo, rowNo);
             int editedColumn = rows.Columns.FindIndex(c => c.FieldDescription.FieldNo == fieldNo);
-            string entryText = entry?.ToString();
-            int row = editedColumn < 0 ? 0 : Enumerable.Range(0, rows.NumberOfRows)
-                .FirstOrDefault(r => string.Equals(rows.Cells[editedColumn][r].GetValueAsString(), entryText, StringComparison.OrdinalIgnoreCase));
+            int row = editedColumn < 0 ? -1 : rows.Cells[editedColumn].FindIndex(cell =>
+                string.Equals(edited.ConvertValueToString(cell.ReadBufferedValue()), edited.ConvertValueToString(entry), StringComparison.OrdinalIgnoreCase));
+            if (row < 0 && rows.NumberOfRows == 1)
+            {
+                row = 0;
+            }
+            if (row < 0)
+            {
+                return 0;
+            }
 
             var relatedFieldNos = dataset.FindAllRelatedFields(fieldNo, rowNo).Select(f => f.FieldDescription.FieldNo).ToList();
             int filled = 0;

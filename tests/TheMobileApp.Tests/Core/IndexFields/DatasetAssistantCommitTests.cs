@@ -118,10 +118,12 @@ namespace TheMobileApp.Tests.Core.IndexFields
             Assert.All(new[] { Customer, City, Zip }, no => Assert.True(F(no).IsValueNull()));
         }
 
-        [Fact]
-        public void Entry_without_referenced_row_is_rejected_and_dependent_entry_restores_primary()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(2)]
+        public void Entry_identifying_no_referenced_row_is_rejected_and_dependent_entry_restores_primary(int otherRows)
         {
-            ReferencedRows();
+            ReferencedRows(Enumerable.Range(0, otherRows).Select(i => new[] { "ACME " + i, "Rome", "00100" }).ToArray());
             F(Customer).WriteBufferedValue("ACME");
             F(Customer).CommitBufferedValue();
 
