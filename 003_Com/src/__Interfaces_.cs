@@ -23,6 +23,7 @@ delegate bool _JniMarshal_PPIZ_Z (nint jnienv, nint klass, int p0, bool p1);
 delegate int _JniMarshal_PPI_I (nint jnienv, nint klass, int p0);
 delegate nint _JniMarshal_PPI_L (nint jnienv, nint klass, int p0);
 delegate void _JniMarshal_PPI_V (nint jnienv, nint klass, int p0);
+delegate void _JniMarshal_PPII_V (nint jnienv, nint klass, int p0, int p1);
 delegate bool _JniMarshal_PPI_Z (nint jnienv, nint klass, int p0);
 /// <summary>
 /// Java long (J) maps to C# long and Java float (F) to C# float, keeping 64-bit and 32-bit widths

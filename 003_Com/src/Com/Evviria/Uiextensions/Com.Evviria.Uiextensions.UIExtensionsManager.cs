@@ -144,32 +144,32 @@ namespace Com.Evviria.Uiextensions {
 		static Delegate? cb_onXFAWidgetWillRemove_Lcom_evviria_sdk_addon_xfa_XFAWidget_;
 		static Delegate? cb_openDocument_Lcom_evviria_sdk_common_fxcrt_FileReaderCallback_arrayB;
 		static Delegate? cb_openDocument_Ljava_lang_String_arrayB;
-		static Delegate? cb_registerAnnotHandler_Lcom_lorvenia_annots_AnnotHandler_;
-		static Delegate? cb_registerConfigurationChangedListener_Lcom_lorvenia_UIExtensionsManager_ConfigurationChangedListener_;
-		static Delegate? cb_registerDocModifiedEventListener_Lcom_lorvenia_UIExtensionsManager_IDocModifiedEventListener_;
-		static Delegate? cb_registerLifecycleListener_Lcom_lorvenia_pdfreader_ILifecycleEventListener_;
-		static Delegate? cb_registerMenuEventListener_Lcom_lorvenia_UIExtensionsManager_MenuEventListener_;
-		static Delegate? cb_registerModule_Lcom_lorvenia_Module_;
-		static Delegate? cb_registerSignatureEventListener_Lcom_lorvenia_UIExtensionsManager_ISignatureEventListener_;
-		static Delegate? cb_registerStateChangeListener_Lcom_lorvenia_pdfreader_IStateChangeListener_;
-		static Delegate? cb_registerThemeEventListener_Lcom_lorvenia_IThemeEventListener_;
-		static Delegate? cb_registerToolHandler_Lcom_lorvenia_ToolHandler_;
-		static Delegate? cb_registerToolHandlerChangedListener_Lcom_lorvenia_UIExtensionsManager_ToolHandlerChangedListener_;
-		static Delegate? cb_registerTouchEventListener_Lcom_lorvenia_UIExtensionsManager_ITouchEventListener_;
+		static Delegate? cb_registerAnnotHandler_Lcom_evviria_uiextensions_annots_AnnotHandler_;
+		static Delegate? cb_registerConfigurationChangedListener_Lcom_evviria_uiextensions_UIExtensionsManager_ConfigurationChangedListener_;
+		static Delegate? cb_registerDocModifiedEventListener_Lcom_evviria_uiextensions_UIExtensionsManager_IDocModifiedEventListener_;
+		static Delegate? cb_registerLifecycleListener_Lcom_evviria_uiextensions_pdfreader_ILifecycleEventListener_;
+		static Delegate? cb_registerMenuEventListener_Lcom_evviria_uiextensions_UIExtensionsManager_MenuEventListener_;
+		static Delegate? cb_registerModule_Lcom_evviria_uiextensions_Module_;
+		static Delegate? cb_registerSignatureEventListener_Lcom_evviria_uiextensions_UIExtensionsManager_ISignatureEventListener_;
+		static Delegate? cb_registerStateChangeListener_Lcom_evviria_uiextensions_pdfreader_IStateChangeListener_;
+		static Delegate? cb_registerThemeEventListener_Lcom_evviria_uiextensions_IThemeEventListener_;
+		static Delegate? cb_registerToolHandler_Lcom_evviria_uiextensions_ToolHandler_;
+		static Delegate? cb_registerToolHandlerChangedListener_Lcom_evviria_uiextensions_UIExtensionsManager_ToolHandlerChangedListener_;
+		static Delegate? cb_registerTouchEventListener_Lcom_evviria_uiextensions_UIExtensionsManager_ITouchEventListener_;
 		static Delegate? cb_resetHideToolbarsTimer;
 		static Delegate? cb_setFilePath_Ljava_lang_String_;
-		static Delegate? cb_setOnFinishListener_Lcom_lorvenia_UIExtensionsManager_OnFinishListener_;
+		static Delegate? cb_setOnFinishListener_Lcom_evviria_uiextensions_UIExtensionsManager_OnFinishListener_;
 		static Delegate? cb_setUpdateAnnotDefaultProperties_Z;
 		static Delegate? cb_shouldViewCtrlDraw_Lcom_evviria_sdk_pdf_annots_Annot_;
 		static Delegate? cb_startHideToolbarsTimer;
-		static Delegate? cb_startPrintJob_Landroid_content_Context_Lcom_evviria_sdk_addon_xfa_XFADoc_Ljava_lang_String_Ljava_lang_String_Lcom_lorvenia_modules_print_IPrintResultCallback_;
-		static Delegate? cb_startPrintJob_Landroid_content_Context_Lcom_evviria_sdk_pdf_PDFDoc_Ljava_lang_String_Ljava_lang_String_Lcom_lorvenia_modules_print_IPrintResultCallback_;
+		static Delegate? cb_startPrintJob_Landroid_content_Context_Lcom_evviria_sdk_addon_xfa_XFADoc_Ljava_lang_String_Ljava_lang_String_Lcom_evviria_uiextensions_modules_print_IPrintResultCallback_;
+		static Delegate? cb_startPrintJob_Landroid_content_Context_Lcom_evviria_sdk_pdf_PDFDoc_Ljava_lang_String_Ljava_lang_String_Lcom_evviria_uiextensions_modules_print_IPrintResultCallback_;
 		static Delegate? cb_stopHideToolbarsTimer;
 		static Delegate? cb_triggerDismissMenuEvent;
-		static Delegate? cb_unregisterAnnotHandler_Lcom_lorvenia_annots_AnnotHandler_;
-		static Delegate? cb_unregisterConfigurationChangedListener_Lcom_lorvenia_UIExtensionsManager_ConfigurationChangedListener_;
-		static Delegate? cb_unregisterDocModifiedEventListener_Lcom_lorvenia_UIExtensionsManager_IDocModifiedEventListener_;
-		static Delegate? cb_unregisterLifecycleListener_Lcom_lorvenia_pdfreader_ILifecycleEventListener_;
+		static Delegate? cb_unregisterAnnotHandler_Lcom_evviria_uiextensions_annots_AnnotHandler_;
+		static Delegate? cb_unregisterConfigurationChangedListener_Lcom_evviria_uiextensions_UIExtensionsManager_ConfigurationChangedListener_;
+		static Delegate? cb_unregisterDocModifiedEventListener_Lcom_evviria_uiextensions_UIExtensionsManager_IDocModifiedEventListener_;
+		static Delegate? cb_unregisterLifecycleListener_Lcom_evviria_uiextensions_pdfreader_ILifecycleEventListener_;
 		static Delegate? cb_unregisterMenuEventListener_Lcom_lorvenia_UIExtensionsManager_MenuEventListener_;
 		static Delegate? cb_unregisterModule_Lcom_lorvenia_Module_;
 		static Delegate? cb_unregisterSignatureEventListener_Lcom_lorvenia_UIExtensionsManager_ISignatureEventListener_;
@@ -557,5 +557,279 @@ namespace Com.Evviria.Uiextensions {
 
 		#pragma warning restore 0169
 
+		[Register ("onDoubleTap", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTap_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnDoubleTap (global::Android.Views.MotionEvent p0)
+		{
+			const string __id = "onDoubleTap.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onDoubleTapEvent", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnDoubleTapEvent (global::Android.Views.MotionEvent p0)
+		{
+			const string __id = "onDoubleTapEvent.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onSingleTapConfirmed", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnSingleTapConfirmed (global::Android.Views.MotionEvent p0)
+		{
+			const string __id = "onSingleTapConfirmed.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onDraw", "(ILandroid/graphics/Canvas;)V", "GetOnDraw_ILandroid_graphics_Canvas_Handler")]
+		public virtual unsafe void OnDraw (int p0, global::Android.Graphics.Canvas p1)
+		{
+			const string __id = "onDraw.(ILandroid/graphics/Canvas;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[Register ("onDown", "(Landroid/view/MotionEvent;)Z", "GetOnDown_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnDown (global::Android.Views.MotionEvent p0)
+		{
+			const string __id = "onDown.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onFling", "(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", "GetOnFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler")]
+		public virtual unsafe bool OnFling (global::Android.Views.MotionEvent p0, global::Android.Views.MotionEvent p1, float p2, float p3)
+		{
+			const string __id = "onFling.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[Register ("onLongPress", "(Landroid/view/MotionEvent;)V", "GetOnLongPress_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe void OnLongPress (global::Android.Views.MotionEvent p0)
+		{
+			const string __id = "onLongPress.(Landroid/view/MotionEvent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onScroll", "(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", "GetOnScroll_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler")]
+		public virtual unsafe bool OnScroll (global::Android.Views.MotionEvent p0, global::Android.Views.MotionEvent p1, float p2, float p3)
+		{
+			const string __id = "onScroll.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[Register ("onShowPress", "(Landroid/view/MotionEvent;)V", "GetOnShowPress_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe void OnShowPress (global::Android.Views.MotionEvent p0)
+		{
+			const string __id = "onShowPress.(Landroid/view/MotionEvent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onSingleTapUp", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapUp_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnSingleTapUp (global::Android.Views.MotionEvent p0)
+		{
+			const string __id = "onSingleTapUp.(Landroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onScale", "(Landroid/view/ScaleGestureDetector;)Z", "GetOnScale_Landroid_view_ScaleGestureDetector_Handler")]
+		public virtual unsafe bool OnScale (global::Android.Views.ScaleGestureDetector p0)
+		{
+			const string __id = "onScale.(Landroid/view/ScaleGestureDetector;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onScaleBegin", "(Landroid/view/ScaleGestureDetector;)Z", "GetOnScaleBegin_Landroid_view_ScaleGestureDetector_Handler")]
+		public virtual unsafe bool OnScaleBegin (global::Android.Views.ScaleGestureDetector p0)
+		{
+			const string __id = "onScaleBegin.(Landroid/view/ScaleGestureDetector;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onScaleEnd", "(Landroid/view/ScaleGestureDetector;)V", "GetOnScaleEnd_Landroid_view_ScaleGestureDetector_Handler")]
+		public virtual unsafe void OnScaleEnd (global::Android.Views.ScaleGestureDetector p0)
+		{
+			const string __id = "onScaleEnd.(Landroid/view/ScaleGestureDetector;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onTouchEvent", "(ILandroid/view/MotionEvent;)Z", "GetOnTouchEvent_ILandroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnTouchEvent (int p0, global::Android.Views.MotionEvent p1)
+		{
+			const string __id = "onTouchEvent.(ILandroid/view/MotionEvent;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[Register ("backToPrevActivity", "()V", "GetBackToPrevActivityHandler")]
+		public virtual unsafe void BackToPrevActivity ()
+		{
+			const string __id = "backToPrevActivity.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[Register ("changeState", "(I)V", "GetChangeState_IHandler")]
+		public virtual unsafe void ChangeState (int p0)
+		{
+			const string __id = "changeState.(I)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onThemeChanged", "(Ljava/lang/String;I)V", "GetOnThemeChanged_Ljava_lang_String_IHandler")]
+		public virtual unsafe void OnThemeChanged (string p0, int p1)
+		{
+			const string __id = "onThemeChanged.(Ljava/lang/String;I)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public virtual unsafe global::Com.Evviria.Uiextensions.Controls.Menu.MenuViewManager MenuViewManager {
+			[Register ("getMenuViewManager", "()Lcom/evviria/uiextensions/controls/menu/MenuViewManager;", "GetGetMenuViewManagerHandler")]
+			get {
+				const string __id = "getMenuViewManager.()Lcom/evviria/uiextensions/controls/menu/MenuViewManager;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Controls.Menu.MenuViewManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public virtual unsafe global::Com.Evviria.Sdk.PDFViewCtrl PDFViewCtrl {
+			[Register ("getPDFViewCtrl", "()Lcom/evviria/sdk/PDFViewCtrl;", "GetGetPDFViewCtrlHandler")]
+			get {
+				const string __id = "getPDFViewCtrl.()Lcom/evviria/sdk/PDFViewCtrl;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Sdk.PDFViewCtrl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public virtual unsafe global::Com.Evviria.Uiextensions.Controls.Propertybar.IViewSettingsWindow SettingWindow {
+			[Register ("getSettingWindow", "()Lcom/evviria/uiextensions/controls/propertybar/IViewSettingsWindow;", "GetGetSettingWindowHandler")]
+			get {
+				const string __id = "getSettingWindow.()Lcom/evviria/uiextensions/controls/propertybar/IViewSettingsWindow;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Controls.Propertybar.IViewSettingsWindow> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public virtual unsafe int State {
+			[Register ("getState", "()I", "GetGetStateHandler")]
+			get {
+				const string __id = "getState.()I";
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				return __rm;
+			}
+		}
 	}
 }

@@ -1,5 +1,5 @@
 using Android.Runtime;
-using Com.Evviria.Sdk.PDFViewCtrl;
+using static Com.Evviria.Sdk.PDFViewCtrl;
 using Java.Interop;
 using System;
 

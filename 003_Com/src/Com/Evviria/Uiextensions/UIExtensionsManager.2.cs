@@ -5,7 +5,7 @@ using Android.Runtime;
 using Android.Content;
 using Object = Java.Lang.Object;
 
-using Com.Evviria.Sdk.PDFViewCtrl;
+using static Com.Evviria.Sdk.PDFViewCtrl;
 using Java.Interop;
 using Com.Evviria.Uiextensions.Theme;
 

@@ -183,11 +183,18 @@ namespace Com.Evviria.Uiextensions
 			/// subscribed.
 			/// </summary>
 			public global::System.EventHandler<ConfigurationChangedEventArgs> Handler;
+
+			public void OnConfigurationChanged (global::Android.Content.Res.Configuration p0)
+			{
+				var __h = Handler;
+				if (__h != null)
+					__h (sender, new ConfigurationChangedEventArgs (p0));
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions']/class[@name='UIExtensionsManager']/method[@name='unregisterLifecycleListener' and count(parameter)=1 and parameter[1][@type='com.evviria.uiextensions.pdfreader.ILifecycleEventListener']]"
 #pragma warning disable 0169
-		static bool n_UnregisterLifecycleListener_Lcom_lorvenia_pdfreader_ILifecycleEventListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static bool n_UnregisterLifecycleListener_Lcom_evviria_uiextensions_pdfreader_ILifecycleEventListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			// The bool from the managed override goes back to Java unchanged as the jboolean
 			// result.

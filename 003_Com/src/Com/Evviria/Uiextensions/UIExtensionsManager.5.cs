@@ -27,6 +27,30 @@ namespace Com.Evviria.Uiextensions
                 return __rm;
             }
 
+            IntPtr id_onLongPress_ILandroid_view_MotionEvent_;
+            public unsafe bool OnLongPress (int p0, global::Android.Views.MotionEvent? p1)
+            {
+                if (id_onLongPress_ILandroid_view_MotionEvent_ == IntPtr.Zero)
+                    id_onLongPress_ILandroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "onLongPress", "(ILandroid/view/MotionEvent;)Z");
+                global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_onLongPress_ILandroid_view_MotionEvent_, __args);
+            }
+
+            IntPtr id_onSingleTapConfirmed_ILandroid_view_MotionEvent_;
+            public unsafe bool OnSingleTapConfirmed (int p0, global::Android.Views.MotionEvent? p1)
+            {
+                if (id_onSingleTapConfirmed_ILandroid_view_MotionEvent_ == IntPtr.Zero)
+                    id_onSingleTapConfirmed_ILandroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "onSingleTapConfirmed", "(ILandroid/view/MotionEvent;)Z");
+                global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_onSingleTapConfirmed_ILandroid_view_MotionEvent_, __args);
+            }
+
+            IntPtr id_onTouchEvent_ILandroid_view_MotionEvent_;
+
             /// <summary>
             /// This binds the Java interface name to this managed type for member lookups.
             /// </summary>
@@ -766,6 +790,57 @@ namespace Com.Evviria.Uiextensions
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions']/class[@name='UIExtensionsManager.ILinkEventListener']/method[@name='onLinkTapped' and count(parameter)=1 and parameter[1][@type='com.evviria.uiextensions.UIExtensionsManager.LinkInfo']]"
             [Register ("onLinkTapped", "(Lcom/evviria/uiextensions/UIExtensionsManager$LinkInfo;)Z", "GetOnLinkTapped_Lcom_lorvenia_UIExtensionsManager_LinkInfo_Handler:Com.Evviria.Uiextensions.UIExtensionsManager/ILinkEventListenerInvoker, LorveNia")]
             bool OnLinkTapped (global::Com.Evviria.Uiextensions.UIExtensionsManager.LinkInfo? p0);
+        }
+
+        public partial class LinkEventEventArgs : global::System.EventArgs {
+
+            bool handled;
+            public bool Handled {
+                set { handled = value; }
+                get { return handled; }
+            }
+            public LinkEventEventArgs (bool handled, global::Com.Evviria.Uiextensions.UIExtensionsManager.LinkInfo? p0)
+            {
+                this.handled = handled;
+                this.p0 = p0;
+            }
+
+            global::Com.Evviria.Uiextensions.UIExtensionsManager.LinkInfo? p0;
+            public global::Com.Evviria.Uiextensions.UIExtensionsManager.LinkInfo? P0 {
+                get { return p0; }
+            }
+        }
+
+        [global::Android.Runtime.Register ("mono/com/evviria/uiextensions/UIExtensionsManager_ILinkEventListenerImplementor")]
+        internal sealed partial class ILinkEventListenerImplementor : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.UIExtensionsManager.ILinkEventListener {
+
+            object sender;
+
+            public ILinkEventListenerImplementor (object sender) : base (
+                global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/evviria/uiextensions/UIExtensionsManager_ILinkEventListenerImplementor", "()V"),
+                JniHandleOwnership.TransferLocalRef)
+            {
+                global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+                this.sender = sender;
+            }
+
+        #pragma warning disable 0169
+            public System.EventHandler<Com.Evviria.Uiextensions.UIExtensionsManager.LinkEventEventArgs>? Handler;
+            public bool OnLinkTapped (global::Com.Evviria.Uiextensions.UIExtensionsManager.LinkInfo? p0)
+            {
+                var __h = Handler;
+                if (__h == null)
+                    return false;
+                var __e = new Com.Evviria.Uiextensions.UIExtensionsManager.LinkEventEventArgs (true, p0);
+                __h (sender, __e);
+                return __e.Handled;
+            }
+
+            internal static bool __IsEmpty (global::Com.Evviria.Uiextensions.UIExtensionsManager.ILinkEventListenerImplementor value)
+            {
+                return value.Handler == null;
+            }
+        #pragma warning restore 0169
         }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Evviria.Uiextensions {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions']/class[@name='UIExtensionsManager']"
-	[global::Android.Runtime.Register ("com/evviria/uiextensions/UIExtensionsManager", DoNotGenerateAcw=true)]
 	public partial class UIExtensionsManager : global::Java.Lang.Object, global::Com.Evviria.Sdk.PDFViewCtrl.IUIExtensionsManager, global::Com.Evviria.Sdk.PDFViewCtrl.IDoubleTapEventListener, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener, global::Com.Evviria.Sdk.PDFViewCtrl.IGestureEventListener, global::Com.Evviria.Sdk.PDFViewCtrl.IScaleGestureEventListener, global::Com.Evviria.Uiextensions.IPDFReader, global::Com.Evviria.Uiextensions.Theme.IThemeChangeObserver {
 		[global::Android.Runtime.Register ("com/evviria/uiextensions/UIExtensionsManager$MenuEventListener", "", "Com.Evviria.Uiextensions.UIExtensionsManager/IMenuEventListenerInvoker")]
 		public partial interface IMenuEventListener : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {

@@ -28,7 +28,25 @@ namespace Org.Bouncycastle.Operator {
 		bool HasAlgorithmName (global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier p0);
 	}
 
-	partial class IAlgorithmNameFinderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/AlgorithmNameFinder", DoNotGenerateAcw=true)]
+	internal partial class IAlgorithmNameFinderInvoker : global::Java.Lang.Object, IAlgorithmNameFinder {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/AlgorithmNameFinder", typeof (IAlgorithmNameFinderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IAlgorithmNameFinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Each overload needs its own cached ID, because a method ID is bound to one descriptor.

@@ -30,7 +30,25 @@ namespace Org.Bouncycastle.Operator {
 		byte[] GetSignature ();
 	}
 
-	partial class IContentSignerInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/ContentSigner", DoNotGenerateAcw=true)]
+	internal partial class IContentSignerInvoker : global::Java.Lang.Object, IContentSigner {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/ContentSigner", typeof (IContentSignerInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IContentSignerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Three members need three cached IDs, each filled lazily on first use.

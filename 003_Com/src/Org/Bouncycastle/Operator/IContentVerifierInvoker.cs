@@ -30,7 +30,25 @@ namespace Org.Bouncycastle.Operator {
 		bool Verify (byte[] p0);
 	}
 
-	partial class IContentVerifierInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/ContentVerifier", DoNotGenerateAcw=true)]
+	internal partial class IContentVerifierInvoker : global::Java.Lang.Object, IContentVerifier {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/ContentVerifier", typeof (IContentVerifierInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IContentVerifierInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		static IntPtr id_getAlgorithmIdentifier;
 		static IntPtr id_getOutputStream;

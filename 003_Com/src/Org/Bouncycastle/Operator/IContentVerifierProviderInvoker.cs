@@ -28,7 +28,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Operator.IContentVerifier Get (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0);
 	}
 
-	partial class IContentVerifierProviderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/ContentVerifierProvider", DoNotGenerateAcw=true)]
+	internal partial class IContentVerifierProviderInvoker : global::Java.Lang.Object, IContentVerifierProvider {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/ContentVerifierProvider", typeof (IContentVerifierProviderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IContentVerifierProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Each member has its own cached ID, resolved the first time it is used.

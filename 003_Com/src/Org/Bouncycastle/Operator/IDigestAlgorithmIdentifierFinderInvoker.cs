@@ -21,7 +21,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier Find (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0);
 	}
 
-	partial class IDigestAlgorithmIdentifierFinderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/DigestAlgorithmIdentifierFinder", DoNotGenerateAcw=true)]
+	internal partial class IDigestAlgorithmIdentifierFinderInvoker : global::Java.Lang.Object, IDigestAlgorithmIdentifierFinder {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/DigestAlgorithmIdentifierFinder", typeof (IDigestAlgorithmIdentifierFinderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IDigestAlgorithmIdentifierFinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Two overloads, so two IDs, each keyed to its own descriptor.

@@ -29,7 +29,25 @@ namespace Org.Bouncycastle.Operator {
 		byte[] GetDigest ();
 	}
 
-	partial class IDigestCalculatorInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/DigestCalculator", DoNotGenerateAcw=true)]
+	internal partial class IDigestCalculatorInvoker : global::Java.Lang.Object, IDigestCalculator {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/DigestCalculator", typeof (IDigestCalculatorInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IDigestCalculatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Filled lazily; each stays zero until its member is first called.

@@ -14,7 +14,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Operator.IDigestCalculator Get (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0);
 	}
 
-	partial class IDigestCalculatorProviderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/DigestCalculatorProvider", DoNotGenerateAcw=true)]
+	internal partial class IDigestCalculatorProviderInvoker : global::Java.Lang.Object, IDigestCalculatorProvider {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/DigestCalculatorProvider", typeof (IDigestCalculatorProviderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IDigestCalculatorProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached per type on the first call.

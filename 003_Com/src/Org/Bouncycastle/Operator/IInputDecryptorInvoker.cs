@@ -22,7 +22,25 @@ namespace Org.Bouncycastle.Operator {
 		global::System.IO.Stream GetInputStream (global::System.IO.Stream p0);
 	}
 
-	partial class IInputDecryptorInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/InputDecryptor", DoNotGenerateAcw=true)]
+	internal partial class IInputDecryptorInvoker : global::Java.Lang.Object, IInputDecryptor {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/InputDecryptor", typeof (IInputDecryptorInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IInputDecryptorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Each member gets its own ID, resolved on first use.

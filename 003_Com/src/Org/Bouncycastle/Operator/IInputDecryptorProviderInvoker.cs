@@ -14,7 +14,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Operator.IInputDecryptor Get (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0);
 	}
 
-	partial class IInputDecryptorProviderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/InputDecryptorProvider", DoNotGenerateAcw=true)]
+	internal partial class IInputDecryptorProviderInvoker : global::Java.Lang.Object, IInputDecryptorProvider {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/InputDecryptorProvider", typeof (IInputDecryptorProviderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IInputDecryptorProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached once per type on the first call.

@@ -22,7 +22,25 @@ namespace Org.Bouncycastle.Operator {
 		global::System.IO.Stream GetInputStream (global::System.IO.Stream p0);
 	}
 
-	partial class IInputExpanderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/InputExpander", DoNotGenerateAcw=true)]
+	internal partial class IInputExpanderInvoker : global::Java.Lang.Object, IInputExpander {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/InputExpander", typeof (IInputExpanderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IInputExpanderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Both IDs are filled lazily and shared across instances.

@@ -14,7 +14,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Operator.IInputExpander Get (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0);
 	}
 
-	partial class IInputExpanderProviderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/InputExpanderProvider", DoNotGenerateAcw=true)]
+	internal partial class IInputExpanderProviderInvoker : global::Java.Lang.Object, IInputExpanderProvider {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/InputExpanderProvider", typeof (IInputExpanderProviderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IInputExpanderProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached the first time Get is called.

@@ -22,7 +22,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Operator.GenericKey GenerateUnwrappedKey (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0, byte[] p1);
 	}
 
-	partial class IKeyUnwrapperInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/KeyUnwrapper", DoNotGenerateAcw=true)]
+	internal partial class IKeyUnwrapperInvoker : global::Java.Lang.Object, IKeyUnwrapper {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/KeyUnwrapper", typeof (IKeyUnwrapperInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IKeyUnwrapperInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// One ID per member, each cached on first use.

@@ -21,7 +21,25 @@ namespace Org.Bouncycastle.Operator {
 		byte[] GenerateWrappedKey (global::Org.Bouncycastle.Operator.GenericKey p0);
 	}
 
-	partial class IKeyWrapperInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/KeyWrapper", DoNotGenerateAcw=true)]
+	internal partial class IKeyWrapperInvoker : global::Java.Lang.Object, IKeyWrapper {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/KeyWrapper", typeof (IKeyWrapperInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IKeyWrapperInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached per type and filled on first use.

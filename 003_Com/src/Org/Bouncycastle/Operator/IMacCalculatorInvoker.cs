@@ -36,7 +36,25 @@ namespace Org.Bouncycastle.Operator {
 		byte[] GetMac ();
 	}
 
-	partial class IMacCalculatorInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/MacCalculator", DoNotGenerateAcw=true)]
+	internal partial class IMacCalculatorInvoker : global::Java.Lang.Object, IMacCalculator {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/MacCalculator", typeof (IMacCalculatorInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IMacCalculatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Four members, four cached IDs, each resolved lazily against class_ref.

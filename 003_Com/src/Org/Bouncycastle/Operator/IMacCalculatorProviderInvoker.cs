@@ -14,7 +14,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Operator.IMacCalculator Get (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0);
 	}
 
-	partial class IMacCalculatorProviderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/MacCalculatorProvider", DoNotGenerateAcw=true)]
+	internal partial class IMacCalculatorProviderInvoker : global::Java.Lang.Object, IMacCalculatorProvider {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/MacCalculatorProvider", typeof (IMacCalculatorProviderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IMacCalculatorProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached the first time Get is called.

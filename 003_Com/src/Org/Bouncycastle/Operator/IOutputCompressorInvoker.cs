@@ -23,7 +23,25 @@ namespace Org.Bouncycastle.Operator {
 		global::System.IO.Stream GetOutputStream (global::System.IO.Stream p0);
 	}
 
-	partial class IOutputCompressorInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/OutputCompressor", DoNotGenerateAcw=true)]
+	internal partial class IOutputCompressorInvoker : global::Java.Lang.Object, IOutputCompressor {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/OutputCompressor", typeof (IOutputCompressorInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IOutputCompressorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Both IDs are filled lazily and shared across instances.

@@ -30,7 +30,25 @@ namespace Org.Bouncycastle.Operator {
 		global::System.IO.Stream GetOutputStream (global::System.IO.Stream p0);
 	}
 
-	partial class IOutputEncryptorInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/OutputEncryptor", DoNotGenerateAcw=true)]
+	internal partial class IOutputEncryptorInvoker : global::Java.Lang.Object, IOutputEncryptor {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/OutputEncryptor", typeof (IOutputEncryptorInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IOutputEncryptorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Three members, three IDs, each cached on first use.

@@ -15,7 +15,25 @@ namespace Org.Bouncycastle.Operator {
 		bool Verify (byte[] p0, byte[] p1);
 	}
 
-	partial class IRawContentVerifierInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/RawContentVerifier", DoNotGenerateAcw=true)]
+	internal partial class IRawContentVerifierInvoker : global::Java.Lang.Object, IRawContentVerifier {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/RawContentVerifier", typeof (IRawContentVerifierInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IRawContentVerifierInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached per type on the first call.

@@ -14,7 +14,25 @@ namespace Org.Bouncycastle.Operator {
 		global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier Find (string p0);
 	}
 
-	partial class ISignatureAlgorithmIdentifierFinderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/SignatureAlgorithmIdentifierFinder", DoNotGenerateAcw=true)]
+	internal partial class ISignatureAlgorithmIdentifierFinderInvoker : global::Java.Lang.Object, ISignatureAlgorithmIdentifierFinder {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/SignatureAlgorithmIdentifierFinder", typeof (ISignatureAlgorithmIdentifierFinderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public ISignatureAlgorithmIdentifierFinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached once per type on the first call.

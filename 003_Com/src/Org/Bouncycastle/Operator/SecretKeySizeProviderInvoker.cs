@@ -20,7 +20,25 @@ namespace Org.Bouncycastle.Operator {
 		int GetKeySize (global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier p0);
 	}
 
-	partial class ISecretKeySizeProviderInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/SecretKeySizeProvider", DoNotGenerateAcw=true)]
+	internal partial class ISecretKeySizeProviderInvoker : global::Java.Lang.Object, ISecretKeySizeProvider {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/SecretKeySizeProvider", typeof (ISecretKeySizeProviderInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public ISecretKeySizeProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Two overloads, so two IDs, each bound to its own descriptor.

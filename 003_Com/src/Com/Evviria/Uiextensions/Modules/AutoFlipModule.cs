@@ -10,7 +10,7 @@ namespace Com.Evviria.Uiextensions.Modules
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.modules']/class[@name='AutoFlipModule']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/modules/AutoFlipModule", DoNotGenerateAcw=true)]
-	public class AutoFlipModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IModule
+	public class AutoFlipModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule
 	{
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.evviria.uiextensions.modules']/interface[@name='AutoFlipModule.InterfaceConsts']"
 		public static class InterfaceConsts {

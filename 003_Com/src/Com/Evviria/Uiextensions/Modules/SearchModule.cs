@@ -7,7 +7,7 @@ namespace Com.Evviria.Uiextensions.Modules {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.modules']/class[@name='SearchModule']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/modules/SearchModule", DoNotGenerateAcw=true)]
-	public class SearchModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IModule {
+	public class SearchModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.evviria.uiextensions.modules']/interface[@name='SearchModule.InterfaceConsts']"
 		public static class InterfaceConsts {

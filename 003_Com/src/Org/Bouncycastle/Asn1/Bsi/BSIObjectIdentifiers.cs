@@ -79,3 +79,14 @@ namespace Org.Bouncycastle.Asn1.Bsi {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/asn1/bsi/BSIObjectIdentifiers", typeof (IBSIObjectIdentifiersInvoker));
 	}
 }
+
+namespace Org.Bouncycastle.Asn1.Bsi {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.asn1.bsi']/interface[@name='BSIObjectIdentifiers']"
+	[Register ("org/bouncycastle/asn1/bsi/BSIObjectIdentifiers", DoNotGenerateAcw=true)]
+	public abstract class BSIObjectIdentifiers : global::Java.Lang.Object {
+		internal BSIObjectIdentifiers ()
+		{
+		}
+	}
+}

@@ -22,7 +22,25 @@ namespace Org.Bouncycastle.Math.EC {
 		global::Org.Bouncycastle.Math.EC.ECPoint Lookup (int p0);
 	}
 
-	partial class IECLookupTableInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/ec/ECLookupTable", DoNotGenerateAcw=true)]
+	internal partial class IECLookupTableInvoker : global::Java.Lang.Object, IECLookupTable {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/ec/ECLookupTable", typeof (IECLookupTableInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IECLookupTableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Resolved on the first read of Size and reused for every later one.

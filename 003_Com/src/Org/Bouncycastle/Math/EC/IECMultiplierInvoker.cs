@@ -15,7 +15,25 @@ namespace Org.Bouncycastle.Math.EC {
 		global::Org.Bouncycastle.Math.EC.ECPoint Multiply (global::Org.Bouncycastle.Math.EC.ECPoint p0, global::Java.Math.BigInteger p1);
 	}
 
-	partial class IECMultiplierInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/ec/ECMultiplier", DoNotGenerateAcw=true)]
+	internal partial class IECMultiplierInvoker : global::Java.Lang.Object, IECMultiplier {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/ec/ECMultiplier", typeof (IECMultiplierInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IECMultiplierInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// The cached ID is tied to this exact signature, so it would have to change if the Java

@@ -14,7 +14,25 @@ namespace Org.Bouncycastle.Math.EC {
 		global::Org.Bouncycastle.Math.EC.ECPoint Map (global::Org.Bouncycastle.Math.EC.ECPoint p0);
 	}
 
-	partial class IECPointMapInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/ec/ECPointMap", DoNotGenerateAcw=true)]
+	internal partial class IECPointMapInvoker : global::Java.Lang.Object, IECPointMap {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/ec/ECPointMap", typeof (IECPointMapInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IECPointMapInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Looked up on the first call and shared across all instances of the invoker.

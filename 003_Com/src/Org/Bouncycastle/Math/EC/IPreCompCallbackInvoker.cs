@@ -15,7 +15,25 @@ namespace Org.Bouncycastle.Math.EC {
 		global::Org.Bouncycastle.Math.EC.IPreCompInfo Precompute (global::Org.Bouncycastle.Math.EC.IPreCompInfo p0);
 	}
 
-	partial class IPreCompCallbackInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/ec/PreCompCallback", DoNotGenerateAcw=true)]
+	internal partial class IPreCompCallbackInvoker : global::Java.Lang.Object, IPreCompCallback {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/ec/PreCompCallback", typeof (IPreCompCallbackInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IPreCompCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached on the first call; later calls skip the method lookup.

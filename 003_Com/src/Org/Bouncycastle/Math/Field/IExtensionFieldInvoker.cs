@@ -22,7 +22,25 @@ namespace Org.Bouncycastle.Math.Field {
 		}
 	}
 
-	partial class IExtensionFieldInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/field/ExtensionField", DoNotGenerateAcw=true)]
+	internal partial class IExtensionFieldInvoker : global::Java.Lang.Object, IExtensionField {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/field/ExtensionField", typeof (IExtensionFieldInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IExtensionFieldInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Both IDs are cached per type and filled lazily, one per property.
@@ -49,6 +67,24 @@ namespace Org.Bouncycastle.Math.Field {
 				// TransferLocalRef.
 				var __ret = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.Field.IFiniteField> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSubfield), JniHandleOwnership.TransferLocalRef);
 				return __ret;
+			}
+		}
+
+		static IntPtr id_getCharacteristic;
+		public unsafe global::Java.Math.BigInteger Characteristic {
+			get {
+				if (id_getCharacteristic == IntPtr.Zero)
+					id_getCharacteristic = JNIEnv.GetMethodID (class_ref, "getCharacteristic", "()Ljava/math/BigInteger;");
+				return global::Java.Lang.Object.GetObject<global::Java.Math.BigInteger> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCharacteristic), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr id_getDimension;
+		public unsafe int Dimension {
+			get {
+				if (id_getDimension == IntPtr.Zero)
+					id_getDimension = JNIEnv.GetMethodID (class_ref, "getDimension", "()I");
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getDimension);
 			}
 		}
 	}

@@ -22,7 +22,25 @@ namespace Org.Bouncycastle.Math.Field {
 		}
 	}
 
-	partial class IFiniteFieldInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/field/FiniteField", DoNotGenerateAcw=true)]
+	internal partial class IFiniteFieldInvoker : global::Java.Lang.Object, IFiniteField {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/field/FiniteField", typeof (IFiniteFieldInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IFiniteFieldInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Resolved against class_ref on first use and then shared by every instance.

@@ -21,7 +21,25 @@ namespace Org.Bouncycastle.Math.Field {
 		int[] GetExponentsPresent ();
 	}
 
-	partial class IPolynomialInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/field/Polynomial", DoNotGenerateAcw=true)]
+	internal partial class IPolynomialInvoker : global::Java.Lang.Object, IPolynomial {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/field/Polynomial", typeof (IPolynomialInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IPolynomialInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Both IDs start as zero and are filled in the first time each member is used.

@@ -11,7 +11,7 @@ namespace Org.Bouncycastle.Operator.Jcajce
 
     // Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.operator.jcajce']/class[@name='JceKTSKeyWrapper']"
     [global::Android.Runtime.Register("org/bouncycastle/operator/jcajce/JceKTSKeyWrapper", DoNotGenerateAcw = true)]
-    public class JceKTSKeyWrapper : global::Org.Bouncycastle.Operator.Jcajce.AsymmetricKeyWrapper
+    public class JceKTSKeyWrapper : global::Org.Bouncycastle.Operator.AsymmetricKeyWrapper
     {
         /// <summary>
         /// Java class handle for this binding. It hides the base class member of the same name, so

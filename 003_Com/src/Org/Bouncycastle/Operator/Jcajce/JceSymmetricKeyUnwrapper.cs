@@ -9,7 +9,7 @@ namespace Org.Bouncycastle.Operator.Jcajce
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.operator.jcajce']/class[@name='JceSymmetricKeyUnwrapper']"
     [global::Android.Runtime.Register("org/bouncycastle/operator/jcajce/JceSymmetricKeyUnwrapper", DoNotGenerateAcw = true)]
-    public class JceSymmetricKeyUnwrapper : global::Org.Bouncycastle.Operator.Jcajce.SymmetricKeyUnwrapper
+    public class JceSymmetricKeyUnwrapper : global::Org.Bouncycastle.Operator.SymmetricKeyUnwrapper
     {
         /// <summary>
         /// Java class handle for this binding. It hides the base class member of the same name so

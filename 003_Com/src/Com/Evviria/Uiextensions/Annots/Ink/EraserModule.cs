@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Evviria.Uiextensions.Annots.Ink {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.annots.ink']/class[@name='EraserModule']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/annots/ink/EraserModule", DoNotGenerateAcw=true)]
-	public class EraserModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IModule {
+	public class EraserModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule {
 	
 		/// <summary>
 		/// These constants are the module names declared on the Java module interface, repeated

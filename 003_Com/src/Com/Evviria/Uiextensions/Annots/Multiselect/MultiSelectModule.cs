@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using Java.Interop;
 using Com.Evviria.Sdk;
-using Com.Evviria.Sdk.Annots;
 using static Com.Evviria.Sdk.PDFViewCtrl;
 
 namespace Com.Evviria.Uiextensions.Annots.Multiselect

@@ -9,7 +9,7 @@ namespace Com.Evviria.Uiextensions.Annots.Note {
 	/// through the n_ callbacks below.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/annots/note/NoteToolHandler", DoNotGenerateAcw=true)]
-	public class NoteToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Annots.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
+	public class NoteToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
 
 		/// <summary>
 		/// The JNI class handle is owned by _members and shared by every instance, so callers must

@@ -8,7 +8,7 @@ using Java.Interop;
 namespace Com.Evviria.Uiextensions.Annots.Polygon {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.annots.polygon']/class[@name='PolygonToolHandler']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/annots/polygon/PolygonToolHandler", DoNotGenerateAcw=true)]
-	public class PolygonToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Annots.Polygon.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
+	public class PolygonToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
 		/// <summary>
 		/// These constants are compiled into every caller, so a changed value only reaches callers
 		/// rebuilt against this class. Each value must stay identical to the Java field named in

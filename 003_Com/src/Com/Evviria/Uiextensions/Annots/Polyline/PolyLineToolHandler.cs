@@ -9,7 +9,7 @@ namespace Com.Evviria.Uiextensions.Annots.Polyline {
 	/// exists in the bound library, or type lookup fails at runtime.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/evviria/uiextensions/annots/polyline/PolyLineToolHandler", DoNotGenerateAcw=true)]
-	public class PolyLineToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Annots.Polyline.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
+	public class PolyLineToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
 		/// <summary>
 		/// Holds the JNI class name used for every method lookup below. It must match the Register
 		/// path on the class exactly, because a mismatch only shows up at runtime as a failed class

@@ -7,7 +7,7 @@ namespace Com.Evviria.Uiextensions.Annots.Square
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.annots.square']/class[@name='SquareToolHandler']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/annots/square/SquareToolHandler", DoNotGenerateAcw=true)]
-	public class SquareToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Annots.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
+	public class SquareToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
 
 		/// <summary>
 		/// These are compile-time constants, so their text is copied into every assembly that uses

@@ -12,7 +12,7 @@ namespace Com.Evviria.Uiextensions.Annots.Stamp {
 	/// com/evviria/uiextensions/annots/stamp/StampToolHandler
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/annots/stamp/StampToolHandler", DoNotGenerateAcw=true)]
-	public class StampToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Annots.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
+	public class StampToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
 		/// <summary>
 		/// JNI class handle for the Java class, read from the shared member table. It is therefore
 		/// only usable once _members has been initialized.

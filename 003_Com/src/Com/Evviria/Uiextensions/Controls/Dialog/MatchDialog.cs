@@ -225,24 +225,6 @@ internal class IMatchDialogBackButtonStyleInvoker : global::Java.Lang.Object, gl
 
 }
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='com.evviria.uiextensions.controls.dialog']/interface[@name='MatchDialog.DialogListener']"
-[Register ("com/evviria/uiextensions/controls/dialog/MatchDialog$DialogListener", "", "Com.Evviria.Uiextensions.Controls.Dialog.IMatchDialogDialogListenerInvoker")]
-public partial interface IMatchDialogDialogListener : IJavaObject {
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.dialog']/interface[@name='MatchDialog.DialogListener']/method[@name='onBackClick' and count(parameter)=0]"
-	[Register ("onBackClick", "()V", "GetOnBackClickHandler:Com.Evviria.Uiextensions.Controls.Dialog.IMatchDialogDialogListenerInvoker, EvviriaUIExtensions", ApiSince=1)]
-	new void OnBackClick ();
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.dialog']/interface[@name='MatchDialog.DialogListener']/method[@name='onResult' and count(parameter)=1 and parameter[1][@type='long']]"
-	[Register ("onResult", "(J)V", "GetOnResult_JHandler:Com.Evviria.Uiextensions.Controls.Dialog.IMatchDialogDialogListenerInvoker, EvviriaUIExtensions", ApiSince=1)]
-	new void OnResult (long p0);
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.dialog']/interface[@name='MatchDialog.DialogListener']/method[@name='onTitleRightButtonClick' and count(parameter)=0]"
-	[Register ("onTitleRightButtonClick", "()V", "GetOnTitleRightButtonClickHandler:Com.Evviria.Uiextensions.Controls.Dialog.IMatchDialogDialogListenerInvoker, EvviriaUIExtensions", ApiSince=1)]
-	new void OnTitleRightButtonClick ();
-
-}
-
 /// <summary>
 /// Wraps a Java object that implements DialogListener so managed code can call it. Calls go through
 /// method IDs resolved on the object's own class, captured in the constructor.
@@ -486,16 +468,6 @@ internal sealed class IMatchDialogDialogListenerImplementor : global::Java.Lang.
 			return false;
 		return true;
 	}
-}
-
-// Metadata.xml XPath interface reference: path="/api/package[@name='com.evviria.uiextensions.controls.dialog']/interface[@name='MatchDialog.DismissListener']"
-[Register ("com/evviria/uiextensions/controls/dialog/MatchDialog$DismissListener", "", "Com.Evviria.Uiextensions.Controls.Dialog.IMatchDialogDismissListenerInvoker")]
-public partial interface IMatchDialogDismissListener : IJavaObject {
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.dialog']/interface[@name='MatchDialog.DismissListener']/method[@name='onDismiss' and count(parameter)=0]"
-	[Register ("onDismiss", "()V", "GetOnDismissHandler:Com.Evviria.Uiextensions.Controls.Dialog.IMatchDialogDismissListenerInvoker, EvviriaUIExtensions", ApiSince=1)]
-	new void OnDismiss ();
-
 }
 
 /// <summary>

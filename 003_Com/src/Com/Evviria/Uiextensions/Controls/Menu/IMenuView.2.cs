@@ -105,7 +105,7 @@ namespace Com.Evviria.Uiextensions.Controls.Menu {
 	/// '$' in the JNI name must stay.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/controls/menu/IMenuView$OnClosedListener", "", "Com.Evviria.Uiextensions.Controls.Menu.IMenuViewOnClosedListenerInvoker")]
-	public interface IMenuViewOnClosedListener : global::Java.Interop.IJavaObject {
+	public interface IMenuViewOnClosedListener : global::Android.Runtime.IJavaObject {
 
 		[global::Android.Runtime.Register ("onClosed", "()V", "GetOnClosedHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewOnClosedListenerInvoker, LorveNia")]
 		void OnClosed ();

@@ -83,7 +83,7 @@ namespace Com.Evviria.Uiextensions.Controls.Propertybar {
 	/// Nested Java type IViewSettingsWindow$OnDismissListener. The '$' in the JNI name must stay.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/controls/propertybar/IViewSettingsWindow$OnDismissListener", "", "Com.Evviria.Uiextensions.Controls.Propertybar.IViewSettingsWindowOnDismissListenerInvoker")]
-	public interface IViewSettingsWindowOnDismissListener : global::Java.Interop.IJavaObject {
+	public interface IViewSettingsWindowOnDismissListener : global::Android.Runtime.IJavaObject {
 
 		[global::Android.Runtime.Register ("onDismiss", "()V", "GetOnDismissHandler:Com.Evviria.Uiextensions.Controls.Propertybar.IViewSettingsWindowOnDismissListenerInvoker, LorveNia")]
 		void OnDismiss ();
@@ -94,7 +94,7 @@ namespace Com.Evviria.Uiextensions.Controls.Propertybar {
 	/// window side reads through the binding.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/controls/propertybar/IViewSettingsWindow$IValueChangeListener", "", "Com.Evviria.Uiextensions.Controls.Propertybar.IViewSettingsWindowValueChangeListenerInvoker")]
-	public interface IViewSettingsWindowValueChangeListener : global::Java.Interop.IJavaObject {
+	public interface IViewSettingsWindowValueChangeListener : global::Android.Runtime.IJavaObject {
 
 		/* methods */
 		[global::Android.Runtime.Register ("onValueChanged", "(ILjava/lang/Object;)V", "GetOnValueChanged_ILjava_lang_Object_Handler:Com.Evviria.Uiextensions.Controls.Propertybar.IViewSettingsWindowValueChangeListenerInvoker, LorveNia")]

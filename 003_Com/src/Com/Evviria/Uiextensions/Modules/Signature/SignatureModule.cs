@@ -9,7 +9,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
     /// class. Managed subclasses still get one of their own.
     /// </summary>
     [global::Android.Runtime.Register ("com/evviria/uiextensions/modules/signature/SignatureModule", DoNotGenerateAcw=true)]
-    public class SignatureModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IModule {
+    public class SignatureModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule {
 
         /// <summary>
         /// This single table resolves and caches every Java method, field and constructor ID by its

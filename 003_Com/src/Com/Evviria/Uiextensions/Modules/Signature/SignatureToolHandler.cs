@@ -6,7 +6,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.modules.signature']/class[@name='SignatureToolHandler']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/modules/signature/SignatureToolHandler", DoNotGenerateAcw=true)]
-	public class SignatureToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
+	public class SignatureToolHandler : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IToolHandler, global::Com.Evviria.Sdk.PDFViewCtrl.IDrawEventListener {
 
 		/// <summary>
 		/// These mirror the tool type names declared on the Java tool handler interface, and

@@ -6,7 +6,7 @@ namespace Com.Evviria.Uiextensions.Modules.Thumbnail
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.modules.thumbnail']/class[@name='ThumbnailModule']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/modules/thumbnail/ThumbnailModule", DoNotGenerateAcw=true)]
-	public class ThumbnailModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IModule {
+	public class ThumbnailModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule {
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

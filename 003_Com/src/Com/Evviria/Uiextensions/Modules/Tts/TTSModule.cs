@@ -6,7 +6,7 @@ namespace Com.Evviria.Uiextensions.Modules.Tts
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.modules.tts']/class[@name='TTSModule']"
 	[global::Android.Runtime.Register("com/evviria/uiextensions/modules/tts/TTSModule", DoNotGenerateAcw=true)]
-	public class TTSModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IModule
+	public class TTSModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule
 	{
 		internal static IntPtr class_ref {
 			// This is the same Java class handle as ThresholdClass. Both come from the shared

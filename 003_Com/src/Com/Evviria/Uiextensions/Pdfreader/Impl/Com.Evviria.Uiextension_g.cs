@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Evviria.Uiextensions.Pdfreader.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.impl']/class[@name='MainFrame']"
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/pdfreader/impl/MainFrame", DoNotGenerateAcw=true)]
-	public class MainFrame : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Pdfreader.Impl.IMainFrame {
+	public class MainFrame : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Pdfreader.IMainFrame {
 		/// <summary>
 		/// This is the managed peer for the Java class
 		/// com/evviria/uiextensions/pdfreader/impl/MainFrame. Every member forwards over JNI, and
@@ -180,7 +180,7 @@ namespace Com.Evviria.Uiextensions.Pdfreader.Impl {
 			global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The list goes back to Java as a new local reference, which the Java caller then
 			// owns. A null list goes back as Java null.
-			return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.AddToolsBean>.ToLocalJniHandle (__this.AddToolsProperty);
+			return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.AddToolsBean>.ToLocalJniHandle (__this.AddToolsProperty);
 		}
 
 		static Delegate GetSetAddToolsProperty_Ljava_util_List_Handler ()
@@ -194,11 +194,11 @@ namespace Com.Evviria.Uiextensions.Pdfreader.Impl {
 		{
 			global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A Java null arrives here as a null list, and the override receives it unchanged.
-			global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.AddToolsBean> p0 = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.AddToolsBean>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.AddToolsBean> p0 = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.AddToolsBean>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.AddToolsProperty = p0;
 		}
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.AddToolsBean> AddToolsProperty {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.AddToolsBean> AddToolsProperty {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.impl']/class[@name='MainFrame']/method[@name='getAddToolsProperty' and count(parameter)=0]"
 			[Register ("getAddToolsProperty", "()Ljava/util/List;", "GetGetAddToolsPropertyHandler")]
 			get {
@@ -209,7 +209,7 @@ namespace Com.Evviria.Uiextensions.Pdfreader.Impl {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getAddToolsProperty.()Ljava/util/List;", this, null);
 				// TransferLocalRef hands the local reference returned by Java to the wrapper, so
 				// nothing needs deleting here. A null Java result comes back as a null list.
-				return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.AddToolsBean>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.AddToolsBean>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// The third Register argument must name this class's static handler method exactly,
 			// because the runtime looks the handler up by that name when a managed subclass
@@ -219,7 +219,7 @@ namespace Com.Evviria.Uiextensions.Pdfreader.Impl {
 				// ToLocalJniHandle creates a new local reference for the list, and a null list
 				// gives IntPtr.Zero. This method owns that reference, not the caller, so it has to
 				// be deleted after the call.
-				IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.AddToolsBean>.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.AddToolsBean>.ToLocalJniHandle (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);
@@ -394,7 +394,7 @@ namespace Com.Evviria.Uiextensions.Pdfreader.Impl {
 		{
 			global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The list goes back to Java as a new local reference owned by the caller.
-			return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainCenterItemBean>.ToLocalJniHandle (__this.CenterItems);
+			return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.MainCenterItemBean>.ToLocalJniHandle (__this.CenterItems);
 		}
 
 		static Delegate GetSetCenterItems_Ljava_util_List_Handler ()
@@ -408,22 +408,22 @@ namespace Com.Evviria.Uiextensions.Pdfreader.Impl {
 		{
 			global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainFrame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The list is borrowed from the Java frame, and a Java null becomes null.
-			global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainCenterItemBean> p0 = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainCenterItemBean>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.MainCenterItemBean> p0 = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.MainCenterItemBean>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.CenterItems = p0;
 		}
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainCenterItemBean> CenterItems {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Evviria.Uiextensions.Pdfreader.MainCenterItemBean> CenterItems {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.impl']/class[@name='MainFrame']/method[@name='getCenterItems' and count(parameter)=0]"
 			[Register ("getCenterItems", "()Ljava/util/List;", "GetGetCenterItemsHandler")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getCenterItems.()Ljava/util/List;", this, null);
 				// The wrapper takes over the returned local reference, and a Java null gives null.
-				return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainCenterItemBean>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.MainCenterItemBean>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setCenterItems", "(Ljava/util/List;)V", "GetSetCenterItems_Ljava_util_List_Handler")]
 			set {
 				// The new local reference belongs to this setter and is deleted in finally below.
-				IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.Impl.MainCenterItemBean>.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Evviria.Uiextensions.Pdfreader.MainCenterItemBean>.ToLocalJniHandle (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);

@@ -6,9 +6,7 @@ using Org.Bouncycastle.Cms;
 using Org.Bouncycastle.Eac.Operator;
 using Org.Bouncycastle.Asn1.X509;
 using Org.Bouncycastle.Cert.Path;
-using Com.Google.Android.Material.Badge;
 using Java.Security.Spec;
-using Com.Google.Android.Material.Tabs;
 using Org.Bouncycastle.I18n.Filter;
 
 namespace Evviria.SDK.Extension.UIExtensions.Adapter

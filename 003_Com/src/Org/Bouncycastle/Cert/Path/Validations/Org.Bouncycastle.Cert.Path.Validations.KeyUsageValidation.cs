@@ -9,7 +9,7 @@ namespace Org.Bouncycastle.Cert.Path.Validations {
 	/// No Java callable wrapper is generated because the Java class already exists in the library.
 	/// </summary>
 	[global::Android.Runtime.Register ("org/bouncycastle/cert/path/validations/KeyUsageValidation", DoNotGenerateAcw=true)]
-	public class KeyUsageValidation : global::Java.Lang.Object, global::Org.Bouncycastle.Cert.Path.Validations.ICertPathValidation, global::Org.Bouncycastle.Util.IMemoable {
+	public class KeyUsageValidation : global::Java.Lang.Object, global::Org.Bouncycastle.Cert.Path.ICertPathValidation, global::Org.Bouncycastle.Util.IMemoable {
 		/// <summary>
 		/// These static fields hold the delegates handed to JNI, so they are not collected while
 		/// Java can still call through them.

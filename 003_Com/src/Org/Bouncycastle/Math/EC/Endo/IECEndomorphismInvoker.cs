@@ -24,7 +24,25 @@ namespace Org.Bouncycastle.Math.EC.Endo {
 		}
 	}
 
-	partial class IECEndomorphismInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/ec/endo/ECEndomorphism", DoNotGenerateAcw=true)]
+	internal partial class IECEndomorphismInvoker : global::Java.Lang.Object, IECEndomorphism {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/ec/endo/ECEndomorphism", typeof (IECEndomorphismInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IECEndomorphismInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Method IDs are cached per type, not per instance, so the lookup against class_ref runs

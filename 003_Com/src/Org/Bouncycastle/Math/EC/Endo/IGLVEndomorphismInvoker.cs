@@ -15,7 +15,25 @@ namespace Org.Bouncycastle.Math.EC.Endo {
 		global::Java.Math.BigInteger[] DecomposeScalar (global::Java.Math.BigInteger p0);
 	}
 
-	partial class IGLVEndomorphismInvoker {
+	[global::Android.Runtime.Register ("org/bouncycastle/math/ec/endo/GLVEndomorphism", DoNotGenerateAcw=true)]
+	internal partial class IGLVEndomorphismInvoker : global::Java.Lang.Object, IGLVEndomorphism {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/ec/endo/GLVEndomorphism", typeof (IGLVEndomorphismInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IGLVEndomorphismInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		/// <summary>
 		/// Cached once per type on first use and shared by every instance.
@@ -37,6 +55,24 @@ namespace Org.Bouncycastle.Math.EC.Endo {
 			// during the call.
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
+		}
+
+		static IntPtr id_hasEfficientPointMap;
+		public unsafe bool HasEfficientPointMap {
+			get {
+				if (id_hasEfficientPointMap == IntPtr.Zero)
+					id_hasEfficientPointMap = JNIEnv.GetMethodID (class_ref, "hasEfficientPointMap", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasEfficientPointMap);
+			}
+		}
+
+		static IntPtr id_getPointMap;
+		public unsafe global::Org.Bouncycastle.Math.EC.IECPointMap PointMap {
+			get {
+				if (id_getPointMap == IntPtr.Zero)
+					id_getPointMap = JNIEnv.GetMethodID (class_ref, "getPointMap", "()Lorg/bouncycastle/math/ec/ECPointMap;");
+				return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.IECPointMap> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPointMap), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }

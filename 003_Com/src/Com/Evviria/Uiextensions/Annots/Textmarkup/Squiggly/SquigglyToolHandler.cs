@@ -181,7 +181,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_isContinueAddAnnot;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsContinueAddAnnot (IntPtr jnienv, IntPtr native__this)
 		{
 			// JNI owns the local references passed into a native method, so DoNotTransfer keeps
@@ -207,7 +206,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_setContinueAddAnnot_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetContinueAddAnnot_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -246,7 +244,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_getType;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -275,7 +272,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_addAnnot_IZLcom_evviria_uiextensions_annots_AnnotContent_Lcom_evviria_uiextensions_utils_Event_Callback_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPIZLL_V))]
 		static void n_AddAnnot_IZLcom_evviria_uiextensions_annots_AnnotContent_Lcom_evviria_uiextensions_utils_Event_Callback_ (IntPtr jnienv, IntPtr native__this, int p0, bool p1, IntPtr native_p2, IntPtr native_p3)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -320,7 +316,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_onActivate;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_OnActivate (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -347,7 +342,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_onDeactivate;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_OnDeactivate (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -372,7 +366,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_onDraw_ILandroid_graphics_Canvas_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPIL_V))]
 		static void n_OnDraw_ILandroid_graphics_Canvas_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -407,7 +400,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_onLongPress_ILandroid_view_MotionEvent_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPIL_Z))]
 		static bool n_OnLongPress_ILandroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -444,7 +436,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_onSingleTapConfirmed_ILandroid_view_MotionEvent_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPIL_Z))]
 		static bool n_OnSingleTapConfirmed_ILandroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -478,7 +469,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_onTouchEvent_ILandroid_view_MotionEvent_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPIL_Z))]
 		static bool n_OnTouchEvent_ILandroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -512,7 +502,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_removeProbarListener;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_RemoveProbarListener (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -536,7 +525,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_setFromSelector_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetFromSelector_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -562,7 +550,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_setPaint_II;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPII_V))]
 		static void n_SetPaint_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -592,7 +579,6 @@ namespace Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly
 			return cb_unInit;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_V))]
 		static void n_UnInit (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler __this = global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Squiggly.SquigglyToolHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -10,7 +10,7 @@ using Java.Interop;
 		/// it. Managed subclasses still get their own.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/evviria/uiextensions/annots/textmarkup/underline/UnderlineModule", DoNotGenerateAcw=true)]
-		public class UnderlineModule : global::Java.Lang.Object, global::IModule {
+		public class UnderlineModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule {
 			/// <summary>
 			/// Every method ID lookup in this class resolves against this JNI name. It must stay
 			/// identical to the Register attribute.
@@ -190,7 +190,7 @@ using Java.Interop;
 				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.Textmarkup.Underline.UnderlineModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).UnloadModule ();
 			}
 			
-			public virtual unsafe global::IAnnotHandler AnnotHandler {
+			public virtual unsafe global::Com.Evviria.Uiextensions.Annots.IAnnotHandler AnnotHandler {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.annots.textmarkup.underline']/class[@name='UnderlineModule']/method[@name='getAnnotHandler' and count(parameter)=0]"
 				[Register ("getAnnotHandler", "()Lcom/evviria/uiextensions/annots/AnnotHandler;", "GetGetAnnotHandlerHandler")]
 				get {
@@ -201,7 +201,7 @@ using Java.Interop;
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// TransferLocalRef gives the local reference to the returned wrapper. An
 					// existing peer for the same Java object may be returned instead of a new one.
-					return global::Java.Lang.Object.GetObject<global::IAnnotHandler> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Annots.IAnnotHandler> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			
@@ -219,14 +219,14 @@ using Java.Interop;
 				}
 			}
 			
-			public virtual unsafe global::IToolHandler ToolHandler {
+			public virtual unsafe global::Com.Evviria.Uiextensions.IToolHandler ToolHandler {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.annots.textmarkup.underline']/class[@name='UnderlineModule']/method[@name='getToolHandler' and count(parameter)=0]"
 				[Register ("getToolHandler", "()Lcom/evviria/uiextensions/ToolHandler;", "GetGetToolHandlerHandler")]
 				get {
 					const string __id = "getToolHandler.()Lcom/evviria/uiextensions/ToolHandler;";
 			
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::IToolHandler> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.IToolHandler> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			

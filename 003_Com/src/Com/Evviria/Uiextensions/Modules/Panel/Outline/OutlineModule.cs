@@ -11,7 +11,7 @@ namespace Com.Evviria.Uiextensions.Modules.Panel.Outline
 	/// for this type itself. Managed subclasses still get their own.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute("com/evviria/uiextensions/modules/panel/outline/OutlineModule", DoNotGenerateAcw=true)]
-	public class OutlineModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.Modules.IModule, global::Com.Evviria.Uiextensions.Controls.Panel.IPanelSpec
+	public class OutlineModule : global::Java.Lang.Object, global::Com.Evviria.Uiextensions.IModule, global::Com.Evviria.Uiextensions.Controls.Panel.IPanelSpec
 	{
 		/// <summary>
 		/// This is the Java class handle for this binding. _members owns it, so callers must not
