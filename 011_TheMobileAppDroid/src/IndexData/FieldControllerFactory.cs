@@ -4,11 +4,8 @@ using Android.App;
 
 using Java.Lang;
 
-using TheMobileApp.Core.Configuration;
 using TheMobileApp.Core.Controls.Interfaces;
-using TheMobileApp.Core.IndexFields.BusinessObject;
 using TheMobileApp.Core.IndexFields.Model.Fields;
-using TheMobileApp.Core.IndexFields.Model.Util;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Droid.IndexData.Controllers;

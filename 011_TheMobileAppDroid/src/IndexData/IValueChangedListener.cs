@@ -1,5 +1,4 @@
 using System;
-using TheMobileApp.Core.Services.UserSettings.Validation;
 
 namespace TheMobileApp.Droid.IndexData
 {

@@ -1,7 +1,4 @@
 using Android.Views;
-using TheMobileApp.Core.DataModels.Netvised.Index;
-using TheMobileApp.Core.Services.UserSettings.Validation;
-using TheMobileApp.Core.Util.Extensions;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

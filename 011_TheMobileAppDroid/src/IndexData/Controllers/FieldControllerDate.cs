@@ -8,16 +8,13 @@ using Google.Android.Material.TextField;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using Java.Interop;
 using static Google.Android.Material.TextField.TextInputLayout;
-using static Android.Widget.AutoCompleteTextView;
 using Android.Graphics.Drawables;
-using AndroidX.Core.Content.Resources;
 using Android.Text;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;
 using TheMobileApp.Core.Resources;
 using static Android.App.DatePickerDialog;
-using TheMobileApp.Core.IndexFields.Model.Backup;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

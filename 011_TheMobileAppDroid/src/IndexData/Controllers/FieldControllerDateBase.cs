@@ -3,12 +3,10 @@ using Android.App;
 using Android.Util;
 using Android.Views;
 using Google.Android.Material.TextField;
-using Org.Xmlpull.V1;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Droid.Ui.EvviriaWork.Dialogs;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs;
 

@@ -6,12 +6,10 @@ using Android.Runtime;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
-using AndroidX.Core.Content.Resources;
 using Google.Android.Material.TextField;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Util.Alert.Builder;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.IOC;
 

@@ -6,17 +6,13 @@ using Android.Runtime;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
-using AndroidX.Core.Content.Resources;
 using Google.Android.Material.TextField;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using Java.Interop;
 using static Google.Android.Material.TextField.TextInputLayout;
-using Android.Text.Style;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
-using static Android.Views.ViewTreeObserver;
 using TheMobileApp.Droid.Ui.GeneralStructure;
-using TheMobileApp.Core.IndexFields.Model.Backup;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.IOC;
 

@@ -5,7 +5,6 @@ using Android.App;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using Google.Android.Material.Button;
 using Google.Android.Material.TextField;
 using TheMobileApp.Core.Controls.Interfaces;
 using TheMobileApp.Core.IndexFields.Model;
@@ -19,8 +18,6 @@ using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;
-using TheMobileApp.Droid.Ui.Behaviour;
-using TheMobileApp.Droid.Ui.Listeners;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

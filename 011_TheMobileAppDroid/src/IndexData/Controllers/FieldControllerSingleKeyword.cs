@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Android.Content;
 using TheMobileApp.Core.Controls.Interfaces;
 using TheMobileApp.Core.IndexFields.Model.Fields;
-using TheMobileApp.Droid.IndexData.Controls.AutoComplete;
 using TheMobileApp.Droid.Ui.Adapters;
 using Activity = Android.App.Activity;
 

@@ -5,14 +5,12 @@ using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using Google.Android.Material.Button;
 using TheMobileApp.Core.Controls.Interfaces;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
-using TheMobileApp.Droid.Ui.EvviriaWork.Dialogs;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 

@@ -6,7 +6,6 @@ using Android.Content;
 using Android.Text;
 using Android.Views;
 
-using TheMobileApp.Core.IndexFields.Controls;
 using TheMobileApp.Core.IndexFields.Model.Enums;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Services.IOC;

@@ -19,7 +19,6 @@ using TheMobileApp.Droid.Ui.Adapters;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
-using TheMobileApp.Droid.Ui.Views;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
 using Java.Interop;
 using TheMobileApp.Core.Util.Alert;

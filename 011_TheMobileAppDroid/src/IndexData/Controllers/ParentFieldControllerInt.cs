@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Android.Text;
 using Android.Widget;
-using TheMobileApp.Core.Contracts;
 using TheMobileApp.Core.Exceptions;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Services.IOC;

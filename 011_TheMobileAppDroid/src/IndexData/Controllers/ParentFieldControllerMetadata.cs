@@ -5,7 +5,6 @@ using Android.Widget;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.Util.Alert.Builder;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.IOC;
 

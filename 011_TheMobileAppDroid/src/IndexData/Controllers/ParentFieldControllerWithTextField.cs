@@ -13,11 +13,7 @@ using Android.Views;
 using Android.Widget;
 using static Google.Android.Material.TextField.TextInputLayout;
 using Android.Text;
-using TheMobileApp.Core.IndexFields.Calculations;
-using AndroidX.Core.Content.Resources;
 using TheMobileApp.Droid.Ui.GeneralStructure;
-using Android.Text.Style;
-using TheMobileApp.Core.IndexFields.Model.Backup;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

@@ -8,10 +8,8 @@ using Google.Android.Material.TextField;
 using TheMobileApp.Core.Controls.Interfaces;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
-using TheMobileApp.Core.IndexFields.Model.IndexBaseData;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Droid.Ui.GeneralStructure.RecyclerViews;
 using System.Diagnostics;
 
 namespace TheMobileApp.Droid.IndexData.Controllers

@@ -6,7 +6,6 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save.GestureHelper;
 using static AndroidX.RecyclerView.Widget.RecyclerView;
 
 namespace TheMobileApp.Droid.Ui.Adapters {

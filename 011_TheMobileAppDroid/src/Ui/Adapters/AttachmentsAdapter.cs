@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Android.Content.Res;
-using Android.Content.Res.Loader;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Views;
@@ -9,12 +8,10 @@ using AndroidX.RecyclerView.Widget;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.Network;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save.GestureHelper;
 using static AndroidX.RecyclerView.Widget.RecyclerView;
 
 namespace TheMobileApp.Droid.Ui.Adapters {

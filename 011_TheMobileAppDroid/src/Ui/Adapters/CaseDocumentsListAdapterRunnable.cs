@@ -1,10 +1,8 @@
-using AndroidX.Lifecycle;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.Controls.Task.TaskOverview.Model;
 using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;

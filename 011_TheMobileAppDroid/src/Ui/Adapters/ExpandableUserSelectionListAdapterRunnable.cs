@@ -1,4 +1,3 @@
-using Android.App.Usage;
 using Android.Widget;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Content.Res;
-using Android.Content.Res.Loader;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Views;
@@ -10,8 +9,6 @@ using AndroidX.RecyclerView.Widget;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.Network;
-using TheMobileApp.Core.Services.TaskCoordination;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;

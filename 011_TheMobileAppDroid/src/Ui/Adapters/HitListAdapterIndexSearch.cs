@@ -1,6 +1,5 @@
 using Android.Views;
 using Android.Widget;
-using AndroidX.Lifecycle;
 using Java.Util;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Android.Content.Res;
-using Android.Content.Res.Loader;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
@@ -8,7 +7,6 @@ using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.Network;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using static AndroidX.RecyclerView.Widget.RecyclerView;

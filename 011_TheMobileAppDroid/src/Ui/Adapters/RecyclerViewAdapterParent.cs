@@ -2,7 +2,6 @@ using Android.Content;
 using Android.Graphics;
 using AndroidX.RecyclerView.Widget;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Droid.Ui.Adapters.ViewHolders;
 using Log = Android.Util.Log;
 
 namespace TheMobileApp.Droid.Ui.Adapters

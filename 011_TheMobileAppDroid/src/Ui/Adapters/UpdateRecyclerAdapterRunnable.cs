@@ -1,7 +1,6 @@
 using AndroidX.RecyclerView.Widget;
 using System;
 using System.Collections.Generic;
-using TheMobileApp.Core.Services.Crashes;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;

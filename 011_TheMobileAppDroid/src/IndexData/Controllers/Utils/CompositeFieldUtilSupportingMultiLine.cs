@@ -9,7 +9,6 @@ using Google.Android.Material.TextField;
 using TheMobileApp.Core.Services.IOC;
 using Resolver = TheMobileApp.Core.Services.IOC.Resolver;
 using TheMobileApp.Core.Services.Logging;
-using AndroidX.Core.Graphics.Drawable;
 
 namespace TheMobileApp.Droid.IndexData.Controllers.Utils
 {

@@ -10,7 +10,6 @@ using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewModels.Interfaces;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using TheMobileApp.Droid.Util;

@@ -11,14 +11,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
     using Android.Widget;
     using AndroidX.RecyclerView.Widget;
     using TheMobileApp.Core;
-    using TheMobileApp.Core.GeneratedApi.Api.ThereforeAPI.Implemented;
     using TheMobileApp.Core.IndexFields;
     using TheMobileApp.Core.Model.WebAPIContact;
     using TheMobileApp.Core.Resources;
     using TheMobileApp.Core.Services;
     using TheMobileApp.Core.Services.Context;
     using TheMobileApp.Core.Services.FileHolder;
-    using TheMobileApp.Core.Services.Http;
     using TheMobileApp.Core.Services.IOC;
     using TheMobileApp.Core.Services.Logging;
     using TheMobileApp.Core.ViewInterfaces;
@@ -29,8 +27,6 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
     using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
     using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
     using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
-    using TheMobileApp.Droid.UIConstants;
-    using TheMobileApp.Droid.UIExtensions;
     using TheMobileApp.Droid.Util;
 
     /// <summary>

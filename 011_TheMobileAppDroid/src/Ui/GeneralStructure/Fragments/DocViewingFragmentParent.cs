@@ -14,17 +14,13 @@ using TheMobileApp.Core.Services.FileHolder;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.Util.ChangeRequest;
 using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
-using TheMobileApp.Droid.Ui.Util;
 using TheMobileApp.Droid.Util;
-using ContextThemeWrapper = AndroidX.AppCompat.View.ContextThemeWrapper;
-using TheMobileApp.Droid.ViewModel.RestoreUtils;
 using Uri = Android.Net.Uri;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments

@@ -3,18 +3,14 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
-using Google.Android.Material.Button;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.FeatureSelection;
-using TheMobileApp.Core.Services.FeatureSelection.Features.Capturing;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using TheMobileApp.Droid.Util;
-using TheMobileApp.Droid.ViewInterfaces.Common;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 {

@@ -8,7 +8,6 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Util;
-using TheMobileApp.Droid.ViewInterfaces.Common.Paging;
 using static AndroidX.ViewPager.Widget.ViewPager;
 using Logger = TheMobileApp.Core.Services.Logging.ILogger;
 

@@ -3,7 +3,6 @@ using Android.OS;
 using Android.Views;
 using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
-using EvviriaUIImplementation.UserInterface;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 

@@ -14,7 +14,6 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Droid.Ui.Activitys.TreeView;
 using TheMobileApp.Droid.Ui.Adapters;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments

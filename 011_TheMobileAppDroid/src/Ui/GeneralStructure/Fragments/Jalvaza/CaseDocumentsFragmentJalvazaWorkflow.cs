@@ -1,17 +1,11 @@
 using Android.OS;
-using TheMobileApp.Core.Controls.UiControls;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Authentication;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using W = TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Droid.Ui.Activities.Common;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.SearchAndBrowse;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
-using TheMobileApp.Droid.Ui.GeneralStructure.Utils;
-using Compare = TheMobileApp.Core.Model.Constants.Convert;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AndroidX.Core.Util;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;

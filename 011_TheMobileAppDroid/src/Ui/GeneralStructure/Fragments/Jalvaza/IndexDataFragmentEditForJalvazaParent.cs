@@ -1,6 +1,4 @@
 using Android.OS;
-using AndroidX.Core.Util;
-using TheMobileApp.Core.Services.Authentication;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;

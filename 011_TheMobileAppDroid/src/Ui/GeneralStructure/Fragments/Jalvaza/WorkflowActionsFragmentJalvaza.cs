@@ -1,7 +1,6 @@
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
-using TheMobileApp.Core.Workflows.BusinessObjects.WorkflowTask;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza
 {

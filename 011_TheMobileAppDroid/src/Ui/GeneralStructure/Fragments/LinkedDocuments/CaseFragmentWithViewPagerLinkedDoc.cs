@@ -3,20 +3,14 @@ using System.Collections.Generic;
 using Android.OS;
 using Android.Views;
 using AndroidX.ViewPager.Widget;
-using TheMobileApp.Core.Services.Enums;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Core.ViewInterfaces.Navigation;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using TheMobileApp.Droid.Ui.Adapters;
-using TheMobileApp.Droid.Ui.Dialogs;
-using TheMobileApp.Droid.Ui.GeneralStructure.Constants;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
-using TheMobileApp.Droid.Ui.GeneralStructure.Servises.LifecycleManager;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
-using TheMobileApp.Droid.Ui.GeneralStructure.VeiwInterfaces;
 
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments

@@ -4,7 +4,6 @@ using AndroidX.ViewPager.Widget;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Droid.Ui.Dialogs;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments
 {

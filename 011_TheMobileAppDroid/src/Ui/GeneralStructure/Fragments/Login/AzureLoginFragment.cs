@@ -11,8 +11,6 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
-using TheMobileApp.Droid.Ui.Activities.Account;
-using TheMobileApp.Droid.Ui.GeneralStructure.Controls;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 {

@@ -8,7 +8,6 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 
-using Xamarin.Google.Android.Material.TextField;
 using AndroidX.Core.Content;
 
 using TheMobileApp.Core.Resources;

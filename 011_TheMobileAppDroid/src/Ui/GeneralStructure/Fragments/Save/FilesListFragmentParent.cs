@@ -9,7 +9,6 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Save;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.Ui.Adapters;
-using TheMobileApp.Droid.Ui.GeneralStructure.Servises.LifecycleManager;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save

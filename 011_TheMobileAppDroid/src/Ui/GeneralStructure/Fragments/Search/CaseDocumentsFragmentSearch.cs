@@ -1,13 +1,9 @@
 using Android.Views;
 using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
-using TheMobileApp.Core.Model.Common;
-using TheMobileApp.Core.Model.ListSelection;
-using TheMobileApp.Core.Model.Persistent;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Common;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
 {

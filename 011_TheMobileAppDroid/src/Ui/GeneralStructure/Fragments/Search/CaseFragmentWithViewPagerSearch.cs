@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Android.OS;
-using AndroidX.Lifecycle;
 using Android.Runtime;
 using Android.Views;
 using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
-using TheMobileApp.Core.Context;
-using TheMobileApp.Core.Controller.ViewControl;
-using TheMobileApp.Core.Model.Files;
-using TheMobileApp.Core.Model.IndexData;
-using TheMobileApp.Core.Model.LookupData;
-using TheMobileApp.Core.Model.Persistent;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
@@ -19,10 +12,8 @@ using TheMobileApp.Core.ViewInterfaces.Common;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Common;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
-using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils.Constants;
 using JavaLangChars = Java.Lang;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search

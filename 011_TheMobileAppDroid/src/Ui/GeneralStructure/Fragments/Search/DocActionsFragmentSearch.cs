@@ -1,14 +1,10 @@
 using Android.Content;
 using TheMobileApp.Core.Services;
-using TheMobileApp.Core.Services.Dispatcher;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
-using TheMobileApp.Core.ViewInterfaces.DocView;
 using TheMobileApp.Core.ViewInterfaces.Search;
-using TheMobileApp.Droid.GUI.MainActivity;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Base;
 
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search

@@ -10,8 +10,6 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Base;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Xamarin;
 using Exception = System.Exception;
 using String = System.String;
 

@@ -9,7 +9,6 @@ using AndroidX.ViewPager.Widget;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Common;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using JavaLangChars = Java.Lang;

@@ -1,10 +1,6 @@
 using Android.OS;
 using Android.Views;
-using TheMobileApp.Core.Ui.Presenters.Search;
 using TheMobileApp.Core.ViewInterfaces.Search;
-using TheMobileApp.Droid.Ui.InteractionServices.Search;
-using TheMobileApp.Droid.Ui.Routers.Search;
-using static TheMobileApp.Core.StaticHelpers.LogHelper;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
 {

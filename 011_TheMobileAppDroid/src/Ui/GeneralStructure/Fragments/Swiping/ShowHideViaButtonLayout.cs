@@ -4,7 +4,7 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using System;
-using static TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping.UiConstants;
+using static TheMobileApp.Droid.Ui.GeneralStructure.UiConstants;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
 {

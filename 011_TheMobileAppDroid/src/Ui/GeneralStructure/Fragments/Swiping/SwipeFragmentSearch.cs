@@ -2,7 +2,6 @@ using Android.OS;
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using TheMobileApp.Core.Constants;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;

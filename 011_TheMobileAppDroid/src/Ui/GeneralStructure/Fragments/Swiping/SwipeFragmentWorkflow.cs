@@ -4,17 +4,12 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
-using TheMobileApp.Core.ViewInterfaces.Workflow.Responses;
-using TheMobileApp.Core.ViewInterfaces.Misc;
 using TheMobileApp.Core.Util.Alert;
 using System.Collections.Generic;
 using System;
-using TheMobileApp.Core.IOC;
 using Android.OS;
 using AndroidX.Fragment.App;
 using Android.Views;
-using TheMobileApp.Core.Services.PushAndPull;
-using TheMobileApp.Core.Services.Web;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
 {

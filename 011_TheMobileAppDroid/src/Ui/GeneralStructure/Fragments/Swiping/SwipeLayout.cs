@@ -1,5 +1,3 @@
-using static AndroidX.Lifecycle.Lifecycle;
-using AndroidX.Lifecycle;
 using Android.Views;
 
 using Android.Content;

@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
-using TheMobileApp.Core.Services.Alert;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Util.TaskExtension;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;

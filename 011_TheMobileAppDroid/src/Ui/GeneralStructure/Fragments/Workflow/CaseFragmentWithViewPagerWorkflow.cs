@@ -9,7 +9,6 @@ using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
-using TheMobileApp.Core.Security;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
 {

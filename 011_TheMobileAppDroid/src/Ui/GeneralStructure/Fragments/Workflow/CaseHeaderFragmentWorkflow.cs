@@ -1,11 +1,9 @@
 using Android.OS;
-using TheMobileApp.Core.Services.Authentication;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
-using TheMobileApp.Droid.Ui.GeneralStructure.Utils;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
 {

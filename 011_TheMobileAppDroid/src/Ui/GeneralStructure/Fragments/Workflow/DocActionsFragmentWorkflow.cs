@@ -2,20 +2,11 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
 {
     using Android.Text;
     using AndroidX.RecyclerView.Widget;
-    using DocumentManager;
-    using TheMobileApp.Core.Contracts.Enums;
-    using TheMobileApp.Core.Services.Init;
     using TheMobileApp.Core.Services.IOC;
     using TheMobileApp.Core.Services.Logging;
-    using TheMobileApp.Core.Services.Navigation.ViewArgs;
     using TheMobileApp.Core.Util.Alert;
-    using TheMobileApp.Core.Util.Constants;
     using TheMobileApp.Core.ViewInterfaces.Workflow;
-    using TheMobileApp.Droid.Fragments;
-    using TheMobileApp.Droid.Ui.GeneralStructure.Activities.Swiping.Document;
-    using TheMobileApp.Droid.Ui.GeneralStructure.Adapters.Workflow;
     using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping;
-    using TheMobileApp.Droid.Ui.GeneralStructure.UiComponents.Interfaces;
 
     /// <summary>
     /// Workflow screen for document actions; it implements IWorkflowDocumentActionsView and reuses

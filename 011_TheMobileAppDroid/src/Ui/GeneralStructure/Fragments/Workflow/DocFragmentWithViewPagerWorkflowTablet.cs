@@ -1,7 +1,5 @@
 using System;
 using Android.OS;
-using DocumentType = TheMobileApp.Core.Model.WebAPIContact.DocumentType;
-using WSDocumentType = TheMobileApp.Core.Model.WebAPIContact.WSDocumentType;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;

@@ -7,7 +7,6 @@ using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.Util.Alert.Async;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;

@@ -6,11 +6,8 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
-using DocumentType = TheMobileApp.Core.Model.WebAPIContact.DocumentType;
 using File = Java.IO.File;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Doc;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
-using WSBoundarySettingsExceptOnePopulated = TheMobileApp.Core.Model.Enums.BoundarySettingsExceptOnePopulated;
 using TheMobileApp.Core.ViewInterfaces.Common;
 using Environment = Android.OS.Environment;
 

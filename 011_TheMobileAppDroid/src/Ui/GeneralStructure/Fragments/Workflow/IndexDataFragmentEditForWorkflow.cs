@@ -1,5 +1,4 @@
 using Android.OS;
-using TheMobileApp.Core.Services.Authentication;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Workflow;

@@ -1,10 +1,8 @@
-using AndroidX.Core.Util;
 using Android.OS;
 using Android.Widget;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Authentication;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
@@ -15,7 +13,6 @@ using System.Collections.Generic;
 using JavaString = Java.Lang.String;
 using TheMobileApp.Core.Controls.Workflow;
 using TheMobileApp.Droid.Ui.Adapters;
-using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils.TablePanelHelpers;
 using JavaWorkflowInstanceListRow = TheMobileApp.Droid.Ui.Adapters.JavaWorkflowInstanceListRow;
 using WorkflowInstanceListGroup = TheMobileApp.Core.Controls.Workflow.WorkflowInstanceListGroup;
 using WorkflowInstanceListRow = TheMobileApp.Core.Controls.Workflow.WorkflowInstanceListRow;
