@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Device;

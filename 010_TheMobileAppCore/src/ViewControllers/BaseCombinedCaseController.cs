@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
@@ -14,7 +13,6 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 
 namespace TheMobileApp.Core.ViewControllers
 {

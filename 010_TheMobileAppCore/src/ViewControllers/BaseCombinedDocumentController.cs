@@ -1,16 +1,12 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.IndexFields.Assistants;
-using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;

@@ -1,17 +1,14 @@
 using System;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Coordination.Enums;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.Services.Logging;

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Coordination.Enums;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -2,8 +2,6 @@ using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.AppSettings;
-using TheMobileApp.Core.Services.Context.Login;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
@@ -12,8 +10,6 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.ViewControllers.Classes;
-using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Core.ViewControllers

@@ -17,7 +17,6 @@ using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 

@@ -7,9 +7,6 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
-using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Core.Services.WebAPI;
 
 namespace TheMobileApp.Core.ViewControllers
 {

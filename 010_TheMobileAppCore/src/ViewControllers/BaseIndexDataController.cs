@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using System.Diagnostics;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
@@ -10,13 +9,10 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
-using TheMobileApp.Core.Coordination.Enums;
-using TheMobileApp.Core.Coordination;
 
 namespace TheMobileApp.Core.ViewControllers
 {

@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

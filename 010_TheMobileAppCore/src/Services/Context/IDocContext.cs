@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers;
 
 namespace TheMobileApp.Core.Services.Context

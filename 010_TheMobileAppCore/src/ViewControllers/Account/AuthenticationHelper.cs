@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Text;
 using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Context.Login;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;

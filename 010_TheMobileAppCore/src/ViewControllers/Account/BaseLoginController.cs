@@ -22,7 +22,6 @@ using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Classes;
-using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Account.Classes;
 using TheMobileApp.Core.Services.ClientDiscovery;

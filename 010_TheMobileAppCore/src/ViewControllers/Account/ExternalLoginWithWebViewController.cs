@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.Services.WebAPI;
@@ -10,7 +9,6 @@ using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.Context.Login;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.ClientDiscovery;
 

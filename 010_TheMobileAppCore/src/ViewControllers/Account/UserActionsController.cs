@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.Services.ControllerCache;
 using TheMobileApp.Core.ViewControllers.Enums;

@@ -17,7 +17,6 @@ using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewControllers.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.EForms;
 

@@ -1,5 +1,3 @@
-using TheMobileApp.Core.IndexFields.Assistants;
-using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

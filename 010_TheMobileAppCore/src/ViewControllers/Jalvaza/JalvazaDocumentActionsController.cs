@@ -7,10 +7,9 @@ using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util.Document;
-using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
-using System;
+
 namespace TheMobileApp.Core.ViewControllers.Jalvaza
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using System;
-
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.UserInteraction;

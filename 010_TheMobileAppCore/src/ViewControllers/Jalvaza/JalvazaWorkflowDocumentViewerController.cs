@@ -1,17 +1,13 @@
-using System;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
-using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Workflow;
-using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;

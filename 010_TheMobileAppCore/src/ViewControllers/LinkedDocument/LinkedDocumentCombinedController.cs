@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.Services.Context.LinkedDocument;

@@ -1,9 +1,6 @@
-using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Save;
-using TheMobileApp.Core.Services.Device;
 using TheMobileApp.Core.Services.Device.Enums;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
@@ -12,11 +9,9 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.Save;
 using TheMobileApp.Core.ViewInterfaces.Save;
 using TheMobileApp.Core.ViewInterfaces.Save.Enums;
 using TheMobileApp.Core.Services.Context;
-
 
 namespace TheMobileApp.Core.ViewControllers.Save
 {

@@ -1,7 +1,4 @@
-using System;
 using System.Threading.Tasks;
-using TheMobileApp.Core.IndexFields.Assistants;
-using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

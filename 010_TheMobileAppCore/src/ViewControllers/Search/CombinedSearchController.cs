@@ -2,7 +2,6 @@
 
 using System;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Device;
 using TheMobileApp.Core.Services.Device.Enums;

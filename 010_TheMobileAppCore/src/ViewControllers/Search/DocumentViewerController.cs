@@ -1,6 +1,5 @@
 #region
 
-using System;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,8 +1,6 @@
-using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
@@ -21,7 +19,6 @@ using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
-
 
 namespace TheMobileApp.Core.ViewControllers.Search
 {

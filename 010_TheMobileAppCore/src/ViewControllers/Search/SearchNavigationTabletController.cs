@@ -1,9 +1,7 @@
-using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Search;
@@ -15,8 +13,6 @@ using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 

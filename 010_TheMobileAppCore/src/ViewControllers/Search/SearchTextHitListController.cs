@@ -1,23 +1,15 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
-using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
-
 
 namespace TheMobileApp.Core.ViewControllers.Search
 {

@@ -8,7 +8,6 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewInterfaces.Workflow;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
@@ -9,7 +8,6 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow

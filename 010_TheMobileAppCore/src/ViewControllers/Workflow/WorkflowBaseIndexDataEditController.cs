@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

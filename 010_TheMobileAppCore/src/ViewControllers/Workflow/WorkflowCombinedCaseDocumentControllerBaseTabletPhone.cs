@@ -9,7 +9,6 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 

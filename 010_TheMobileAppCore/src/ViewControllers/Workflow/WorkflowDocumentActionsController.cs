@@ -5,7 +5,6 @@ using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.ViewControllers.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
@@ -9,7 +8,6 @@ using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Services.UserInteraction;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Resources;
@@ -17,6 +15,7 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.Device;
+
 namespace TheMobileApp.Core.ViewControllers.Workflow
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Core.ViewInterfaces.Account
 {

@@ -1,5 +1,4 @@
 using System;
-using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.AppSettings.DiscoveryInfo;
 
 namespace TheMobileApp.Core.ViewInterfaces.Account

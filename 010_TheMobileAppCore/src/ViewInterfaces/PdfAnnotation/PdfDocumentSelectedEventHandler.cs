@@ -1,5 +1,3 @@
-using TheMobileApp.Core.ViewControllers.Save.Classes;
-
 namespace TheMobileApp.Core.ViewInterfaces.PdfAnnotation
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using TheMobileApp.Core.IndexFields.Model.Fields;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save
 {

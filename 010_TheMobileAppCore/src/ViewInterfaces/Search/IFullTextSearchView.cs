@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewInterfaces.Search.Classes;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search

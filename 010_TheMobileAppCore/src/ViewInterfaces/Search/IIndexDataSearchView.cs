@@ -1,12 +1,5 @@
 using System;
 
-using Xamarin.Forms;
-
-using TheMobileApp.Core.ViewInterfaces.Search.Enums;
-using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.IndexFields.Model.Fields;
-using TheMobileApp.Core.ViewInterfaces.Search.Classes;
-
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {
     /// <summary>

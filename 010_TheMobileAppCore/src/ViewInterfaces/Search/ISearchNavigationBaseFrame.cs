@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search

@@ -1,6 +1,5 @@
 using System;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {

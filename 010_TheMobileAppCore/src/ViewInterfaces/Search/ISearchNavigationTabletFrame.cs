@@ -1,5 +1,3 @@
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
-
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Workflow

@@ -1,5 +1,3 @@
-using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Workflow

@@ -1,5 +1,4 @@
 using System;
-using TheMobileApp.Core.ViewControllers;
 
 namespace TheMobileApp.Core.Services.Context.EForms
 {

@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.ViewControllers;
 
 namespace TheMobileApp.Core.Services.Context.LinkedDocument

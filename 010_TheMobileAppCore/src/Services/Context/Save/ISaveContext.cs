@@ -1,7 +1,6 @@
 using System;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Core.Services.Context.Save

@@ -1,5 +1,3 @@
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
-
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes
 {
     /// <summary>

@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using TheMobileApp.Core.Services.FileHolder;
-using TheMobileApp.Core.ViewInterfaces.Save.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes
 {

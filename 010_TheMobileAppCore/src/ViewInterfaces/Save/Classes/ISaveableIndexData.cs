@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using TheMobileApp.Core.ViewControllers;
-using TheMobileApp.Core.ViewControllers.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes
 {

@@ -1,6 +1,3 @@
-using TheMobileApp.Core.Controls.Workflow;
-using TheMobileApp.Core.Model.WebAPIContact;
-
 namespace TheMobileApp.Core.ViewInterfaces.Workflow.Classes
 {
     /// <summary>
