@@ -3,7 +3,7 @@ namespace TheMobileApp.Core.ViewInterfaces
     /// <summary>
     /// General settings screen.
     /// </summary>
-    public interface IGeneralSettingsView : IBaseInteractionView
+    public interface IGeneralSettingsView : IMainViewContent, IBaseInteractionView
     {
     }
 }

@@ -15,7 +15,7 @@ namespace TheMobileApp.Core.Services.Context
 
         public FileStreams(List<ThereforeFileStream> fileStreamList)
         {
-            _fileStreamList = fileStreamList != null ? new List<ThereforeFileStream>(fileStreamList) : new List<ThereforeFileStream>();
+            _fileStreamList = fileStreamList ?? new List<ThereforeFileStream>();
         }
 
         public List<ThereforeFileStream> FileStreamList
