@@ -2,6 +2,11 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using System.Collections.Generic;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.OS;
+using Android.Views;
 
 namespace Android.App
 {
@@ -15,6 +20,156 @@ namespace Android.App
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+
+		readonly Dictionary<int, View> views = new Dictionary<int, View> ();
+		Window window;
+
+		public virtual Intent Intent { get; set; }
+
+		public Application Application => Application.Context as Application;
+
+		public bool IsFinishing { get; private set; }
+
+		// Whether the activity is the first of its task; the stand-in keeps no tasks.
+		public bool IsTaskRoot => false;
+
+		public virtual string Title { get; set; }
+
+		public Window Window => window ?? (window = new ActivityWindow ());
+
+		// The lifecycle methods report to the application's lifecycle callbacks, as android.app.Activity's do.
+		protected virtual void OnCreate (Bundle savedInstanceState)
+		{
+			Application?.Dispatch (c => c.OnActivityCreated (this, savedInstanceState));
+		}
+
+		protected virtual void OnStart ()
+		{
+			Application?.Dispatch (c => c.OnActivityStarted (this));
+		}
+
+		protected virtual void OnResume ()
+		{
+			Application?.Dispatch (c => c.OnActivityResumed (this));
+		}
+
+		protected virtual void OnPause ()
+		{
+			Application?.Dispatch (c => c.OnActivityPaused (this));
+		}
+
+		protected virtual void OnStop ()
+		{
+			Application?.Dispatch (c => c.OnActivityStopped (this));
+		}
+
+		protected virtual void OnDestroy ()
+		{
+			Application?.Dispatch (c => c.OnActivityDestroyed (this));
+		}
+
+		protected virtual void OnSaveInstanceState (Bundle outState)
+		{
+			Application?.Dispatch (c => c.OnActivitySaveInstanceState (this, outState));
+		}
+
+		protected virtual void OnRestoreInstanceState (Bundle savedInstanceState)
+		{
+		}
+
+		protected virtual void OnPostCreate (Bundle savedInstanceState)
+		{
+		}
+
+		protected virtual void OnNewIntent (Intent intent)
+		{
+		}
+
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data)
+		{
+		}
+
+		public virtual void OnBackPressed ()
+		{
+			Finish ();
+		}
+
+		public virtual void OnWindowFocusChanged (bool hasFocus)
+		{
+		}
+
+		public virtual void OnUserInteraction ()
+		{
+		}
+
+		public virtual void OnConfigurationChanged (Configuration newConfig)
+		{
+		}
+
+		public virtual bool OnPrepareOptionsMenu (IMenu menu) => true;
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
+		{
+		}
+
+		public void Finish ()
+		{
+			IsFinishing = true;
+		}
+
+		public void InvalidateOptionsMenu ()
+		{
+		}
+
+		// Nothing is drawn; the views are made when the code looks them up.
+		public virtual void SetContentView (int layoutResID)
+		{
+		}
+
+		// One plain view per id, made on the first look-up.
+		public View FindViewById (int id)
+		{
+			lock (views) {
+				if (!views.TryGetValue (id, out var view))
+					views [id] = view = new View (this);
+				return view;
+			}
+		}
+
+		public T FindViewById<T> (int id) where T : View
+		{
+			lock (views) {
+				if (views.TryGetValue (id, out var view) && view is T found)
+					return found;
+				var made = (T) Activator.CreateInstance (typeof (T), this);
+				views [id] = made;
+				return made;
+			}
+		}
+
+		// On the main looper's thread the job runs at once, from any other thread it is queued there.
+		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
+
+		public void RunOnUiThread (Action action)
+		{
+			if (Looper.MainLooper == null || Looper.MyLooper () == Looper.MainLooper)
+				action ();
+			else
+				new Handler (Looper.MainLooper).Post (action);
+		}
+
+		public void StartActivityForResult (Intent intent, int requestCode)
+		{
+			StartActivity (intent);
+		}
+
+		sealed class ActivityWindow : Window
+		{
+			public ActivityWindow ()
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+			}
 		}
 	}
 }

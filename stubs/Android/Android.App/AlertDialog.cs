@@ -2,6 +2,8 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using System.Collections.Generic;
+using Android.Views;
 
 namespace Android.App
 {
@@ -16,6 +18,76 @@ namespace Android.App
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			readonly Context context;
+			readonly Dictionary<DialogButtonType, (string, IDialogInterfaceOnClickListener)> buttons = new Dictionary<DialogButtonType, (string, IDialogInterfaceOnClickListener)> ();
+			string title;
+			string message;
+			bool cancelable = true;
+			View view;
+			string[] items;
+			bool[] checkedItems;
+			IDialogInterfaceOnMultiChoiceClickListener multiChoiceListener;
+
+			public Builder (Context context)
+			{
+				this.context = context;
+			}
+
+			public Builder SetTitle (string title)
+			{
+				this.title = title;
+				return this;
+			}
+
+			public Builder SetMessage (string message)
+			{
+				this.message = message;
+				return this;
+			}
+
+			public Builder SetCancelable (bool cancelable)
+			{
+				this.cancelable = cancelable;
+				return this;
+			}
+
+			public Builder SetView (View view)
+			{
+				this.view = view;
+				return this;
+			}
+
+			public Builder SetPositiveButton (string text, IDialogInterfaceOnClickListener listener) => SetButton (DialogButtonType.Positive, text, listener);
+
+			public Builder SetNegativeButton (string text, IDialogInterfaceOnClickListener listener) => SetButton (DialogButtonType.Negative, text, listener);
+
+			public Builder SetNeutralButton (string text, IDialogInterfaceOnClickListener listener) => SetButton (DialogButtonType.Neutral, text, listener);
+
+			public Builder SetMultiChoiceItems (string[] items, bool[] checkedItems, IDialogInterfaceOnMultiChoiceClickListener listener)
+			{
+				this.items = items;
+				this.checkedItems = checkedItems;
+				multiChoiceListener = listener;
+				return this;
+			}
+
+			Builder SetButton (DialogButtonType which, string text, IDialogInterfaceOnClickListener listener)
+			{
+				buttons [which] = (text, listener);
+				return this;
+			}
+
+			public AlertDialog Create ()
+			{
+				var dialog = new AlertDialog (context);
+				dialog.SetCancelable (cancelable);
+				return dialog;
+			}
 		}
 	}
 }

@@ -2,6 +2,7 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using Android.Widget;
 
 namespace Android.App
 {
@@ -16,6 +17,24 @@ namespace Android.App
 		protected DatePickerDialog (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+
+		public partial class DateSetEventArgs : EventArgs
+		{
+			public DateSetEventArgs (DatePicker view, int year, int monthOfYear, int dayOfMonth)
+			{
+				View = view;
+				Year = year;
+				MonthOfYear = monthOfYear;
+				DayOfMonth = dayOfMonth;
+			}
+
+			public DatePicker View { get; }
+			public int Year { get; }
+			// As in java, January is 0.
+			public int MonthOfYear { get; }
+			public int DayOfMonth { get; }
+			public DateTime Date => new DateTime (Year, MonthOfYear + 1, DayOfMonth);
 		}
 	}
 }

@@ -15,6 +15,30 @@ namespace Android.App
 
 		public Context Context { get; }
 
+		public bool IsShowing { get; private set; }
+
+		public bool Cancelable { get; private set; } = true;
+
+		public void SetCancelable (bool flag)
+		{
+			Cancelable = flag;
+		}
+
+		public virtual void Show ()
+		{
+			IsShowing = true;
+		}
+
+		public virtual void Dismiss ()
+		{
+			IsShowing = false;
+		}
+
+		public virtual void Cancel ()
+		{
+			Dismiss ();
+		}
+
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

@@ -15,5 +15,7 @@ namespace Android.Content
 			: base (javaReference, transfer)
 		{
 		}
+
+		public abstract void OnReceive (Context context, Intent intent);
 	}
 }

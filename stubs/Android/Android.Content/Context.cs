@@ -1,6 +1,10 @@
 // Stand-in for Android.Content.Context (android.content.Context): the app's environment on the device.
 using System;
 using Android.Runtime;
+using System.IO;
+using Android.Content.PM;
+using Android.Content.Res;
+using System.Collections.Generic;
 
 namespace Android.Content
 {
@@ -14,6 +18,83 @@ namespace Android.Content
 		protected Context (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{
+		}
+
+		public const string ActivityService = "activity";
+		public const string InputMethodService = "input_method";
+		public const string LayoutInflaterService = "layout_inflater";
+		public const string RestrictionsService = "restrictions";
+
+		// The stand-in has no system to start an activity: the intent is handed to whoever plays the
+		// host (see examples/Start), which may create the activity the intent names.
+		public static event EventHandler<Intent> ActivityStartRequested;
+
+		public virtual Context ApplicationContext => Android.App.Application.Context;
+
+		public virtual string PackageName => "TheMobileApp.Droid";
+
+		public virtual void StartActivity (Intent intent)
+		{
+			ActivityStartRequested?.Invoke (this, intent);
+		}
+
+		// The app's private files live in a folder of their own for each run of the process.
+		public virtual Java.IO.File FilesDir => AppDir ("files");
+
+		public virtual Java.IO.File CacheDir => AppDir ("cache");
+
+		public virtual Java.IO.File GetFileStreamPath (string name) => new Java.IO.File (FilesDir, name);
+
+		public virtual Stream OpenFileInput (string name) => File.OpenRead (GetFileStreamPath (name).AbsolutePath);
+
+		public virtual Stream OpenFileOutput (string name, FileCreationMode mode)
+		{
+			var path = GetFileStreamPath (name).AbsolutePath;
+			return mode == FileCreationMode.Append ? new FileStream (path, FileMode.Append) : File.Create (path);
+		}
+
+		static Java.IO.File AppDir (string name)
+		{
+			var dir = Path.Combine (Path.GetTempPath (), "android-stand-in", global::System.Environment.ProcessId.ToString (), name);
+			Directory.CreateDirectory (dir);
+			return new Java.IO.File (dir);
+		}
+
+		readonly List<BroadcastReceiver> receivers = new List<BroadcastReceiver> ();
+
+		// Receivers are kept for the broadcasts the filter names; the stand-in's system sends none.
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			lock (receivers)
+				receivers.Add (receiver);
+			return null;
+		}
+
+		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			lock (receivers)
+				if (!receivers.Remove (receiver))
+					throw new Java.Lang.IllegalArgumentException ("Receiver not registered: " + receiver);
+		}
+		readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object> ();
+
+		// The device services the code asks for; one of each per context.
+		public virtual Java.Lang.Object GetSystemService (string name)
+		{
+			lock (services) {
+				if (!services.TryGetValue (name, out var service)) {
+					switch (name) {
+					case LayoutInflaterService:
+						service = new Android.Views.LayoutInflater (this);
+						break;
+					case RestrictionsService:
+						service = new RestrictionsManager ();
+						break;
+					}
+					services [name] = service;
+				}
+				return service;
+			}
 		}
 	}
 }

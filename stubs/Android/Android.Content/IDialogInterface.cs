@@ -7,5 +7,7 @@ namespace Android.Content
 	[Register ("android/content/DialogInterface", "", "Android.Content.IDialogInterfaceInvoker")]
 	public partial interface IDialogInterface : IJavaObject
 	{
+		void Cancel ();
+		void Dismiss ();
 	}
 }

@@ -7,5 +7,6 @@ namespace Android.Content
 	[Register ("android/content/DialogInterface$OnClickListener", "", "Android.Content.IDialogInterfaceOnClickListenerInvoker")]
 	public partial interface IDialogInterfaceOnClickListener : IJavaObject
 	{
+		void OnClick (IDialogInterface dialog, int which);
 	}
 }

@@ -7,5 +7,6 @@ namespace Android.Content
 	[Register ("android/content/DialogInterface$OnMultiChoiceClickListener", "", "Android.Content.IDialogInterfaceOnMultiChoiceClickListenerInvoker")]
 	public partial interface IDialogInterfaceOnMultiChoiceClickListener : IJavaObject
 	{
+		void OnClick (IDialogInterface dialog, int which, bool isChecked);
 	}
 }

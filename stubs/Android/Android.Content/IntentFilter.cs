@@ -15,5 +15,12 @@ namespace Android.Content
 			: base (javaReference, transfer)
 		{
 		}
+
+		public IntentFilter (string action)
+		{
+			Action = action;
+		}
+
+		public string Action { get; }
 	}
 }

@@ -2,6 +2,7 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using Android.Views;
 
 namespace Android.Widget
 {
@@ -16,6 +17,28 @@ namespace Android.Widget
 		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+
+		[Register ("android/widget/AdapterView$OnItemClickListener", "", "Android.Widget.AdapterView/IOnItemClickListenerInvoker")]
+		public partial interface IOnItemClickListener : IJavaObject
+		{
+			void OnItemClick (AdapterView parent, View view, int position, long id);
+		}
+
+		public partial class ItemSelectedEventArgs : EventArgs
+		{
+			public ItemSelectedEventArgs (AdapterView parent, View view, int position, long id)
+			{
+				Parent = parent;
+				View = view;
+				Position = position;
+				Id = id;
+			}
+
+			public AdapterView Parent { get; }
+			public View View { get; }
+			public int Position { get; }
+			public long Id { get; }
 		}
 	}
 }

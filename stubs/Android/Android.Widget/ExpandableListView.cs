@@ -2,6 +2,7 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using Android.Views;
 
 namespace Android.Widget
 {
@@ -16,6 +17,44 @@ namespace Android.Widget
 		protected ExpandableListView (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+
+		public partial class GroupClickEventArgs : EventArgs
+		{
+			public GroupClickEventArgs (bool handled, ExpandableListView parent, View clickedView, int groupPosition, long id)
+			{
+				Handled = handled;
+				Parent = parent;
+				ClickedView = clickedView;
+				GroupPosition = groupPosition;
+				Id = id;
+			}
+
+			public bool Handled { get; set; }
+			public ExpandableListView Parent { get; }
+			public View ClickedView { get; }
+			public int GroupPosition { get; }
+			public long Id { get; }
+		}
+
+		public partial class ChildClickEventArgs : EventArgs
+		{
+			public ChildClickEventArgs (bool handled, ExpandableListView parent, View clickedView, int groupPosition, int childPosition, long id)
+			{
+				Handled = handled;
+				Parent = parent;
+				ClickedView = clickedView;
+				GroupPosition = groupPosition;
+				ChildPosition = childPosition;
+				Id = id;
+			}
+
+			public bool Handled { get; set; }
+			public ExpandableListView Parent { get; }
+			public View ClickedView { get; }
+			public int GroupPosition { get; }
+			public int ChildPosition { get; }
+			public long Id { get; }
 		}
 	}
 }

@@ -17,5 +17,17 @@ namespace Android.Widget
 			: base (javaReference, transfer)
 		{
 		}
+
+		public partial class QueryTextSubmitEventArgs : EventArgs
+		{
+			public QueryTextSubmitEventArgs (bool handled, string query)
+			{
+				Handled = handled;
+				Query = query;
+			}
+
+			public bool Handled { get; set; }
+			public string Query { get; }
+		}
 	}
 }

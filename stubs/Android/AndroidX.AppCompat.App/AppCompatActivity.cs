@@ -15,5 +15,35 @@ namespace AndroidX.AppCompat.App
 			: base (javaReference, transfer)
 		{
 		}
+		public ActionBar SupportActionBar { get; private set; }
+
+		// The toolbar becomes the activity's action bar.
+		public void SetSupportActionBar (AndroidX.AppCompat.Widget.Toolbar toolbar)
+		{
+			SupportActionBar = toolbar == null ? null : new ToolbarActionBar (toolbar);
+		}
+
+		// Up goes back, as far as the stand-in's activities know where back leads.
+		public virtual bool OnSupportNavigateUp ()
+		{
+			OnBackPressed ();
+			return true;
+		}
+
+		sealed class ToolbarActionBar : ActionBar
+		{
+			readonly AndroidX.AppCompat.Widget.Toolbar toolbar;
+
+			public ToolbarActionBar (AndroidX.AppCompat.Widget.Toolbar toolbar)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				this.toolbar = toolbar;
+			}
+
+			public override string Title {
+				get => toolbar.Title;
+				set => toolbar.Title = value;
+			}
+		}
 	}
 }

@@ -17,5 +17,6 @@ namespace AndroidX.AppCompat.Widget
 			: base (javaReference, transfer)
 		{
 		}
+		public string Title { get; set; }
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for AndroidX.Fragment.App.FragmentActivity (androidx.fragment.app.FragmentActivity): an activity that hosts fragments.
 using System;
 using Android.Runtime;
+using Android.OS;
 
 namespace AndroidX.Fragment.App
 {
@@ -14,6 +15,55 @@ namespace AndroidX.Fragment.App
 		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+
+		FragmentManager supportFragmentManager;
+
+		public FragmentManager SupportFragmentManager => supportFragmentManager ?? (supportFragmentManager = new FragmentManager (this, null));
+
+		// The fragments follow the activity's lifecycle.
+		protected override void OnStart ()
+		{
+			base.OnStart ();
+			SupportFragmentManager.MoveHostTo (Fragment.State.Started);
+		}
+
+		protected override void OnResume ()
+		{
+			base.OnResume ();
+			SupportFragmentManager.MoveHostTo (Fragment.State.Resumed);
+		}
+
+		protected override void OnPause ()
+		{
+			SupportFragmentManager.MoveHostTo (Fragment.State.Started);
+			base.OnPause ();
+		}
+
+		protected override void OnStop ()
+		{
+			SupportFragmentManager.MoveHostTo (Fragment.State.Created);
+			base.OnStop ();
+		}
+
+		protected override void OnDestroy ()
+		{
+			SupportFragmentManager.MoveHostTo (Fragment.State.Initializing);
+			base.OnDestroy ();
+		}
+
+		protected override void OnSaveInstanceState (Bundle outState)
+		{
+			base.OnSaveInstanceState (outState);
+			foreach (var fragment in SupportFragmentManager.Fragments)
+				fragment.OnSaveInstanceState (outState);
+		}
+
+		// Back first pops the fragment back stack; with none left it finishes the activity.
+		public override void OnBackPressed ()
+		{
+			if (!SupportFragmentManager.PopBackStackImmediate ())
+				base.OnBackPressed ();
 		}
 	}
 }

@@ -11,5 +11,28 @@ namespace Java.IO
 			: base (handle, transfer)
 		{
 		}
+
+		readonly Writer @out;
+		readonly bool autoFlush;
+
+		public PrintWriter (Writer @out, bool autoFlush)
+		{
+			this.@out = @out;
+			this.autoFlush = autoFlush;
+		}
+
+		public void Println (string x)
+		{
+			var chars = (x + "\n").ToCharArray ();
+			Write (chars, 0, chars.Length);
+			if (autoFlush)
+				Flush ();
+		}
+
+		public override void Close () => @out?.Close ();
+
+		public override void Flush () => @out?.Flush ();
+
+		public override void Write (char[] buf, int offset, int count) => @out?.Write (buf, offset, count);
 	}
 }

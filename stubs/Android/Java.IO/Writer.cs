@@ -11,5 +11,15 @@ namespace Java.IO
 			: base (handle, transfer)
 		{
 		}
+
+		protected Writer ()
+		{
+		}
+
+		public abstract void Close ();
+
+		public abstract void Flush ();
+
+		public abstract void Write (char[] buf, int offset, int count);
 	}
 }

@@ -15,6 +15,10 @@ namespace Java.Lang
 			this.thread = thread;
 		}
 
+		public Thread ()
+		{
+		}
+
 		public Thread (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{
