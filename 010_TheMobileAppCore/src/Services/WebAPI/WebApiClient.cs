@@ -215,7 +215,7 @@ namespace TheMobileApp.Core.Services.WebAPI
           {
             Resolver.Resolve<ILogger>().WriteLog(Services.Logging.LogLevel.Debug, this.GetLogTag(), "Other session error");
 
-            _messagingService.Send(this, MessageKeys.UserActionRequiredOtherSession, new UserActionRequiredOtherSessionArgs(webAPIException.Message, retryInfo));
+            _messagingService.Send<object, UserActionRequiredOtherSessionArgs>(this, MessageKeys.UserActionRequiredOtherSession, new UserActionRequiredOtherSessionArgs(webAPIException.Message, retryInfo));
 
             // IsHandled tells code further up that the user was already asked about the other
             // session, so it should not report the error again.
@@ -346,7 +346,7 @@ namespace TheMobileApp.Core.Services.WebAPI
           {
             if (Enum.TryParse<APIErrorCode>(webAPIExceptionNew.ErrorCode.ToString(), true, out APIErrorCode apiErrorCode) && apiErrorCode == APIErrorCode.OtherSession)
             {
-              _messagingService.Send(this, MessageKeys.UserActionRequiredOtherSession, new UserActionRequiredOtherSessionArgs(webAPIExceptionNew.Message, null));
+              _messagingService.Send<object, UserActionRequiredOtherSessionArgs>(this, MessageKeys.UserActionRequiredOtherSession, new UserActionRequiredOtherSessionArgs(webAPIExceptionNew.Message, null));
               return null;
             }
             throw webAPIExceptionNew;
@@ -391,7 +391,7 @@ namespace TheMobileApp.Core.Services.WebAPI
             }
             else if (apiErrorCode == APIErrorCode.OtherSession)
             {
-              _messagingService.Send(this, MessageKeys.UserActionRequiredOtherSession, new UserActionRequiredOtherSessionArgs(webAPIExceptionNew.Message, null));
+              _messagingService.Send<object, UserActionRequiredOtherSessionArgs>(this, MessageKeys.UserActionRequiredOtherSession, new UserActionRequiredOtherSessionArgs(webAPIExceptionNew.Message, null));
               return null;
             }
             else
@@ -629,7 +629,7 @@ namespace TheMobileApp.Core.Services.WebAPI
             var certData = await _certificateRequest.RetrieveCertificateData(_applicationSettings.ServerName, _applicationSettings.GetValidPortForConnecting());
 
             //ignores return message as we redirect the user to this page.
-            _messagingService.Send(this, MessageKeys.CertificateRequiresConfirmation, certData.Response);
+            _messagingService.Send<object, CertificateData>(this, MessageKeys.CertificateRequiresConfirmation, certData.Response);
 
             return true;
           }
@@ -668,7 +668,7 @@ namespace TheMobileApp.Core.Services.WebAPI
     {
       if (!_credentialsManager.IsGivenCredentialValid(credentials))
       {
-        _messagingService.Send(this, MessageKeys.UserActionRequiredLogin, LoginReason.MissingCredentials);
+        _messagingService.Send<object, LoginReason>(this, MessageKeys.UserActionRequiredLogin, LoginReason.MissingCredentials);
         return false;
       }
       return true;
@@ -678,7 +678,7 @@ namespace TheMobileApp.Core.Services.WebAPI
     {
       if (_applicationSettings.IsConnectionSettingInvalid())
       {
-        _messagingService.Send(this, MessageKeys.NavigateToConnectionSettings, new NavigateToConnectionSettingsArgs() { Reason = NavigateToConnectionSettingsReason.InvalidConnectionSettings});
+        _messagingService.Send<object, NavigateToConnectionSettingsArgs>(this, MessageKeys.NavigateToConnectionSettings, new NavigateToConnectionSettingsArgs() { Reason = NavigateToConnectionSettingsReason.InvalidConnectionSettings});
         return false;
       }
 
