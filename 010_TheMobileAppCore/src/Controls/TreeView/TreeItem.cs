@@ -6,6 +6,9 @@ namespace TheMobileApp.Core.Controls.TreeView
 		Current,
 		Parent,
 		Root,
+
+		// Other names the Android screens use for the same values.
+		CHILD = Child, SINGLE_CHILD_ITEM = Current, PARENT = Parent, SINGLE_ITEM = Root,
 	}
 
     /// <summary>
@@ -23,6 +26,12 @@ namespace TheMobileApp.Core.Controls.TreeView
         Submission = 6,
         /* For workflow process", the user wants to navigate to "All" processes */
         AllProcesses = 99,
-        eForm = 47
+        eForm = 47,
+
+        // Other names the Android screens use for the same values.
+        ROOT = Root, FOLDER = Folder, CATEGORY = Category, REGISTER = CaseDefinition, WORKFLOW_PROCESS_DEFINITION = WorkflowProcess,
+        EFORMS_DRAFTS_ROOT = SubmissionRoot, EFORM_DRAFT = Submission, EFORM_VIEW_DEFINITION = eForm, UNSET = AllProcesses,
+        // A document row; the core's trees make none.
+        DOCUMENT = 7
     }
 }

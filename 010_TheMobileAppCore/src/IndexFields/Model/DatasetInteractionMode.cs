@@ -7,6 +7,13 @@ namespace TheMobileApp.Core.IndexFields.Model
 	{
 		Searching,
 		Editing,
-		Save
+		Save,
+
+		// Other names the Android screens use for the same values.
+		Search = Searching, Edit = Editing, Form = Save,
+
+		// Modes the Android field controllers check for; the core sets neither.
+		ReadOnly = 3,
+		InputAssist = 4
 	}
 }

@@ -14,6 +14,9 @@ namespace TheMobileApp.Core.Model.WebAPIContact
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SystemUser = 3,
+
+        // Other name the Android screens use for the same value.
+        Group = UserGroup,
     }
 }
 #pragma warning restore 1591

@@ -152,6 +152,9 @@ namespace TheMobileApp.Core.Model.WebAPIContact
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         AdfsOIDC = 6,
+
+        // Other names the Android screens use for the same values.
+        ADFS = Adfs, AzureAD = AzureAd, MSOnline = AzureAd, OIDC1 = GenericOIDC, OIDCPKCE = AdfsOIDC,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -178,6 +181,9 @@ namespace TheMobileApp.Core.Model.WebAPIContact
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         CalculationUnsupported = 6,
+
+        // Other name the Android screens use for the same value.
+        None = CalculationSuccess,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -16,6 +16,9 @@ namespace TheMobileApp.Core.IndexFields.Model.Fields
         NumericCounter = 7,
         FormatedCounter = 8,
         Table = 9,
-        DateTime = 10
+        DateTime = 10,
+
+        // Other names the Android screens use for the same values.
+        Int = Integer, FormattedCounter = FormatedCounter
     }
 }

@@ -8,6 +8,9 @@ namespace TheMobileApp.Core.Services.AppSettings.Enums
         Original = 0,
         Small = 1,
         Medium = 3,
-        Large = 8
+        Large = 8,
+
+        // Other names the Android screens use for the same values.
+        FullResolution = Original, Normal = Medium
     }
 }

@@ -10,6 +10,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Common.Enums
         None = 0,
         DocView = 1,
         IndexDataView = 2,
-        DocActionsView = 4
+        DocActionsView = 4,
+
+        // Other names the Android screens use for the same values.
+        DOCUMENT = DocView, INDEX_DATA = IndexDataView, ACTIONS = DocActionsView
     }
 }

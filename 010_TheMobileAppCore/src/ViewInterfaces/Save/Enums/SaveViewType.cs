@@ -22,6 +22,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Save.Enums
         /// </summary>
         DefaultView = IndexData,
         IndexData = 0,
-        Attachments = 1
+        Attachments = 1,
+
+        // Other names the Android screens use for the same values.
+        NULL = Undefined, INDEXDATA = IndexData, ATTACHMENTS = Attachments
     }
 }

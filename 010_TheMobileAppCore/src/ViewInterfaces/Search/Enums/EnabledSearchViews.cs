@@ -10,6 +10,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
     {
         None = 0,
         IndexSearchView = 1 << 0,
-        FulltextSearchView = 1 << 1
+        FulltextSearchView = 1 << 1,
+
+        // Other names the Android screens use for the same values.
+        IndexDataSearch = IndexSearchView, FullTextSearch = FulltextSearchView
     }
 }

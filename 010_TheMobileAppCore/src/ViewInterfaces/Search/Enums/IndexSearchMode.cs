@@ -7,6 +7,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
     {
         None = 0,
         Category = 1,
-        Case = 2
+        Case = 2,
+
+        // Other names the Android screens use for the same values.
+        Initial = None, CategorySearch = Category, CaseHeaderSearch = Case
     }
 }

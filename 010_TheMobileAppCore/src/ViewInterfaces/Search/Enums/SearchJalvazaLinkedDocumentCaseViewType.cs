@@ -8,6 +8,11 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
         /// </summary>
         DefaultView = CaseDocumentsListView,
         CaseDocumentsListView = 1,
-        CaseHeaderView = 2
+        CaseHeaderView = 2,
+
+        // Other names the Android screens use for the same values.
+        None = Undefined, NULL = Undefined, Empty = Undefined,
+        CASE_DOCUMENTS = CaseDocumentsListView, CaseDocuments = CaseDocumentsListView, Documents = CaseDocumentsListView, DOCUMENTS = CaseDocumentsListView,
+        INDEX_DATA = CaseHeaderView, IndexData = CaseHeaderView, INDEXDATA = CaseHeaderView
     }
 }

@@ -7,6 +7,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
     {
         None = 0,
         IndexData = 1,
-        Fulltext = 2
+        Fulltext = 2,
+
+        // Other names the Android screens use for the same values.
+        Empty = None, IndexDataSearch = IndexData, FulltextSearch = Fulltext
     }
 }

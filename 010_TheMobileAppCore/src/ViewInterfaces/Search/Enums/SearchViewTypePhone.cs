@@ -11,6 +11,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
         IndexDataHitList = 3,
         FulltextHitlist = 4,
         CaseDocuments = 5,
-        Document = 6
+        Document = 6,
+
+        // Other names the Android screens use for the same values.
+        CombinedDocPhone = Document
     }
 }

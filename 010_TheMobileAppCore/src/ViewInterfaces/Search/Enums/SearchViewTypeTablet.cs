@@ -11,6 +11,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
         IndexDataHitList = 2,
         FulltextHitlist = 3,
         CaseDocuments = 4,
-        Document = 5
+        Document = 5,
+
+        // Other names the Android screens use for the same values.
+        Unknown = Undefined, CombinedDocTablet = Document
     }
 }

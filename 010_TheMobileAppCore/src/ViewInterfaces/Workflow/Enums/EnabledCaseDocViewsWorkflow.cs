@@ -12,5 +12,8 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         CaseDocViewWf = 1 << 0,
         CaseIndexDataViewWf = 1 << 1,
         CaseDocActionsViewWf = 1 << 2,
+
+        // Other names the Android screens use for the same values.
+        Document = CaseDocViewWf, Index = CaseIndexDataViewWf, DocAction = CaseDocActionsViewWf
     }
 }

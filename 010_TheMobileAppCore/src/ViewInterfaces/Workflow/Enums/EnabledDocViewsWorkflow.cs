@@ -12,6 +12,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         DocViewWf = 1 << 0,
         IndexDataViewWf = 1 << 1,
         WfActionsViewWf = 1 << 2,
-        DocActionsViewWf = 1 << 3
+        DocActionsViewWf = 1 << 3,
+
+        // Other names the Android screens use for the same values.
+        Document = DocViewWf, IndexData = IndexDataViewWf, WorkflowActions = WfActionsViewWf, DocumentActions = DocActionsViewWf
     }
 }

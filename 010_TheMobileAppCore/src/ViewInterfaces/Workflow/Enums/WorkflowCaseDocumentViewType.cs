@@ -8,6 +8,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         Undefined = 0,
         DocumentView = 1,
         IndexDataView = 2,
-        DocActionsView = 3
+        DocActionsView = 3,
+
+        // Other names the Android screens use for the same values.
+        None = Undefined, Document = DocumentView, Index = IndexDataView, DocAction = DocActionsView
     }
 }

@@ -10,5 +10,12 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         IndexDataView = 2,
         WfActionsView = 3,
         DocActionsView = 4,
+
+        // Other names the Android screens use for the same values.
+        None = Undefined, Blank = Undefined, TabPage = Undefined,
+        Document = DocumentView, Doc = DocumentView,
+        Index = IndexDataView, IndexData = IndexDataView,
+        Actions = WfActionsView,
+        DocumentActions = DocActionsView, DocActions = DocActionsView
     }
 }

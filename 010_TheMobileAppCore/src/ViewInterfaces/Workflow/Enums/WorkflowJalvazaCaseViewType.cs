@@ -9,6 +9,12 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         DefaultView = CaseDocumentsListView,
         CaseDocumentsListView = 1,
         CaseHeaderView = 2,
-        CaseActionsView = 3
+        CaseActionsView = 3,
+
+        // Other names the Android screens use for the same values.
+        None = Undefined, Blank = Undefined,
+        CASE_DOCUMENTS = CaseDocumentsListView, CaseDocuments = CaseDocumentsListView, Documents = CaseDocumentsListView,
+        INDEX_DATA = CaseHeaderView, IndexData = CaseHeaderView, Header = CaseHeaderView,
+        WORKFLOW_SELECTOR = CaseActionsView, Actions = CaseActionsView
     }
 }

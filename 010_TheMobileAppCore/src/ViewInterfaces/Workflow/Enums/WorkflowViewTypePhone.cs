@@ -12,6 +12,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         WorkflowInstanceList = 2,
         WorkflowDocument = 3,
         WorkflowCase = 4,
-        WorkflowCaseDocument = 5
+        WorkflowCaseDocument = 5,
+
+        // Other names the Android screens use for the same values.
+        DocumentPhoneView = WorkflowDocument, WorkAssigned = WorkflowCaseDocument
     }
 }

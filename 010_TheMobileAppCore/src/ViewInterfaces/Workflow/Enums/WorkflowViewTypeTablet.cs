@@ -10,6 +10,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         WorkflowInstanceList = 1,
         WorkflowDocument = 2,
         WorkflowCase = 3,
-        WorkflowCaseDocument = 4
+        WorkflowCaseDocument = 4,
+
+        // Other names the Android screens use for the same values.
+        NoView = Undefined, DocumentTabletView = WorkflowDocument, CaseDocumentCombinedView = WorkflowCaseDocument
     }
 }
