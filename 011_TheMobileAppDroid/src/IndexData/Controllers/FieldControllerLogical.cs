@@ -12,6 +12,7 @@ using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using View = Android.Views.View;
+using IoC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

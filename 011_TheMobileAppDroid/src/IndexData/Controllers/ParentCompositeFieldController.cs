@@ -11,6 +11,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

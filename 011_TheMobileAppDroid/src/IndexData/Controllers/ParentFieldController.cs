@@ -13,6 +13,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using static Google.Android.Material.TextField.TextInputLayout;
 using Object = Java.Lang.Object;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers {
 	/// <summary>

@@ -22,6 +22,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
 using Java.Interop;
 using TheMobileApp.Core.Util.Alert;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

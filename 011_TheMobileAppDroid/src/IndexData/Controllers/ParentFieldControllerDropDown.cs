@@ -12,6 +12,7 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
 using TheMobileApp.Droid.Ui.GeneralStructure;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

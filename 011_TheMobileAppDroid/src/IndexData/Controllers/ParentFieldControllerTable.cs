@@ -22,6 +22,7 @@ using Resources = TheMobileApp.Core.Resources;
 
 using static TheMobileApp.Droid.IndexData.Controllers.Utils.CollectionUtils.ChangeableFieldCollectionUtil;
 using static TheMobileApp.Droid.Ui.GeneralStructure.UiUtils.UiUtil;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

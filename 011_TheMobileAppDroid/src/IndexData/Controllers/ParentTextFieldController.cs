@@ -9,6 +9,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
 
 using System.Collections.Generic;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers {
 	/// <summary>

@@ -11,6 +11,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Core.Services.AppSettings;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.Adapters
 {

@@ -2,6 +2,7 @@ using Android.App;
 using Android.Widget;
 using Resolver = TheMobileApp.Core.Services.IOC.Resolver;
 using TheMobileApp.Core.Services.Logging;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers.Utils
 {

@@ -14,6 +14,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using TheMobileApp.Droid.Util;
 using Fragment = AndroidX.Fragment.App.Fragment;
 using FragmentManager = AndroidX.Fragment.App.FragmentManager;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 {

@@ -23,6 +23,7 @@ using TheMobileApp.Droid.Util;
 using Fragment = AndroidX.Fragment.App.Fragment;
 using Object = Java.Lang.Object;
 using Thread = Java.Lang.Thread;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 {

@@ -7,6 +7,7 @@ using TheMobileApp.Core.IndexFields.Model.Classes;
 using TheMobileApp.Core.Services.IOC;
 using Resolver = TheMobileApp.Core.Services.IOC.Resolver;
 using TheMobileApp.Core.Services.Logging;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers.Utils.CollectionUtils
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using TheMobileApp.Core.Services.IOC;
 using Resolver = TheMobileApp.Core.Services.IOC.Resolver;
 using TheMobileApp.Core.Services.Logging;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers.Utils.CollectionUtils
 {

@@ -9,6 +9,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
     using TheMobileApp.Core.Services.Logging;
     using TheMobileApp.Core.ViewInterfaces.Search;
     using TheMobileApp.Droid.Ui.Adapters;
+    using IOC = TheMobileApp.Core.Services.IOC;
 
     public class HitListFragmentIndexSearch : ParentHitlistFragment, ISearchIndexHitListView
     {

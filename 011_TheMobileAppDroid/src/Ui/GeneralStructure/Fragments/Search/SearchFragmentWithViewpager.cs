@@ -14,6 +14,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
     using TheMobileApp.Core.ViewInterfaces.Search.Enums;
     using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
     using AndroidX.Fragment.App;
+    using IOC = TheMobileApp.Core.Services.IOC;
 
     /// <summary>
     /// Hosts the search tabs in a view pager. Tab order is always full-text search first, then

@@ -10,6 +10,7 @@ using System;
 using Android.OS;
 using AndroidX.Fragment.App;
 using Android.Views;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
 {

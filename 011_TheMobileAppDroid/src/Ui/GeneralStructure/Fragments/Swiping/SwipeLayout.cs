@@ -5,6 +5,7 @@ using Android.Util;
 using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.IOC;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
 {

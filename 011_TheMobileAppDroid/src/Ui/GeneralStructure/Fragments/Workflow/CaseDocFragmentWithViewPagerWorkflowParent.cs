@@ -14,6 +14,7 @@ using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
 {

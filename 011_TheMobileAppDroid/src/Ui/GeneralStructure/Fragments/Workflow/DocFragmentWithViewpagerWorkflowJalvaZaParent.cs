@@ -12,6 +12,7 @@ using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using static TheMobileApp.Core.Resources.AppResources;
 using Android.Views;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
 {
