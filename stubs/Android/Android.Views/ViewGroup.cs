@@ -17,5 +17,7 @@ namespace Android.Views
 			: base (javaReference, transfer)
 		{
 		}
+
+		public virtual bool OnInterceptTouchEvent (MotionEvent ev) => false;
 	}
 }

@@ -8,5 +8,8 @@ namespace Java.Security
 	[Register ("java/security/Key", "", "Java.Security.IKeyInvoker")]
 	public partial interface IKey : global::Java.IO.ISerializable, IJavaObject, IDisposable, IJavaPeerable
 	{
+		string Algorithm { get; }
+		string Format { get; }
+		byte[] GetEncoded ();
 	}
 }

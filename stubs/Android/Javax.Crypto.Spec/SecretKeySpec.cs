@@ -11,5 +11,10 @@ namespace Javax.Crypto.Spec
 			: base (handle, transfer)
 		{
 		}
+		public string Algorithm => null;
+
+		public string Format => null;
+
+		public byte[] GetEncoded () => null;
 	}
 }
