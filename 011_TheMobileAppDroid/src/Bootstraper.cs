@@ -33,7 +33,6 @@ using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.Credentials.Impl;
 using TheMobileApp.Core.Services.Localization;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Services.WebAPI.Impl;
 using TheMobileApp.Droid.Services.Localization;
 using TheMobileApp.Droid.Services.Logging;
 using TheMobileApp.Droid.Services.WebAPI;
@@ -60,7 +59,6 @@ using TheMobileApp.Core.Services.ContextCheck;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.Services.QueueFactory.Impl;
-using TheMobileApp.Droid.ViewControllers.Settings;
 
 namespace TheMobileApp.Droid
 {

@@ -3,7 +3,6 @@
 namespace TheMobileApp.Droid {
 	
 	
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.2.4.160")]
 	public partial class Resource {
 		
 		static Resource() {

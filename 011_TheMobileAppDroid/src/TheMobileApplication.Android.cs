@@ -5,7 +5,6 @@ using Android.Runtime;
 using Android.Widget;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Services.FileHandling;
 using TheMobileApp.Droid.FileHandling;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Core.Services.Device.Enums;

@@ -1,5 +1,6 @@
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using System.Collections.Generic;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using static TheMobileApp.Core.Services.EventAggregator.FileInfo;
 
 namespace TheMobileApp.Droid.WrapperClasses

@@ -5,7 +5,6 @@ using Android.Content;
 using Java.Security;
 using TheMobileApp.Core.Services.Credentials;
 using Javax.Crypto;
-using Javax.Crypto.Interfaces;
 using TheMobileApp.Core.Services.Storages;
 
 namespace TheMobileApp.Droid.Services.Storages

@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Services.FileReceiver.Requests;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure
 {

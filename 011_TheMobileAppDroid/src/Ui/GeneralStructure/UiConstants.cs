@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using jalrenix.TheMobileApp.Droid;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;

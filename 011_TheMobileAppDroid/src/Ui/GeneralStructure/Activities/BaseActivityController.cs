@@ -2,14 +2,13 @@ using System;
 using Android.Content;
 using Android.OS;
 using Android.Views;
-using TheMobileApp.Core.Events.EventAggregator;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Droid.Tasks;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
@@ -18,7 +17,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
     /// <summary>
     /// A base activity able to control the common behavour of all controller activities (like busy indicator)
     /// </summary>
-    public abstract class BaseActivityController : BaseActivity, IMainContentViewActivity
+    public abstract class BaseActivityController : BaseActivity, IMainViewContent
     {
         private static readonly string LogTag = typeof(BaseActivityController).FullName;
         protected readonly ControllerViewUtil _viewUtil = new ControllerViewUtil();

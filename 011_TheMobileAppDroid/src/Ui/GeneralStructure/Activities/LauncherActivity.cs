@@ -7,7 +7,6 @@ using Android.Content.PM;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Widget;
-using TheMobileApp.Core.Constants;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;

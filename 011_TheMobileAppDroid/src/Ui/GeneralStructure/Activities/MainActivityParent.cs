@@ -18,7 +18,6 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.ViewControllers.Account;
-using TheMobileApp.Core.ViewControllers.EFormsContent.DateObjects;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Droid.Ui.Adapters;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
-using TheMobileApp.Core.Events.EventAggregator;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
-using TheMobileApp.Droid.AndroidX.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.Transctions;
 

@@ -14,7 +14,6 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.UiUtils
     using TheMobileApp.Core.IndexFields.Model.Fields;
     using TheMobileApp.Core.Services.IOC;
     using TheMobileApp.Core.Services.Logging;
-    using TheMobileApp.Droid.UIExtensions;
     using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
     using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 

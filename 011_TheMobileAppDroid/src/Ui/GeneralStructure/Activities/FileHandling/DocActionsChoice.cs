@@ -12,6 +12,9 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
         EmptyDoc,
         Camera,
         OtherLocations,
+        GalleryImage,
+        GalleryVideo,
+        InternalFile,
         UndoCheckOut,
         View,
         Send

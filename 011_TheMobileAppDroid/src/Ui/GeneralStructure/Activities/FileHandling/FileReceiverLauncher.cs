@@ -15,7 +15,6 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Droid.DialogFragments;
 using Log = Android.Util.Log;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling

@@ -15,7 +15,6 @@ using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Droid.DialogFragments;
 using TheMobileApp.Droid.Util;
 using Debug = System.Diagnostics.Debug;
 using Path = System.IO.Path;

@@ -8,7 +8,6 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
-using TheMobileApp.Droid.Constants;
 
 #endregion
 

@@ -9,7 +9,6 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Search
     using Core.Services.EventAggregator;
     using Core.Services.IOC;
     using Core.Services.Logging;
-    using Core.Services.Threading;
     using Core.ViewInterfaces;
     using Core.ViewInterfaces.Common.Enums;
     using Core.ViewInterfaces.Search;

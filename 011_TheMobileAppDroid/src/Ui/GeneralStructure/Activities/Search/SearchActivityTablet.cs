@@ -7,7 +7,6 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Search
     using AndroidX.Fragment.App;
     using Core.Services.IOC;
     using Core.Services.Logging;
-    using Core.Services.Threading;
     using Core.ViewInterfaces;
     using Core.ViewInterfaces.Common.Enums;
     using Core.ViewInterfaces.Search;
@@ -113,9 +112,10 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Search
         }
 
         /// <inheritdoc/>
-        public void NavigateBack()
+        public void NavigateBack(NavigateBackCompletedCallBack callBack = null)
         {
             this.RunOnUiThread(new BaseActivityController.NavigateBackRunnable(this));
+            callBack?.Invoke();
         }
 
         /// <inheritdoc/>

@@ -14,8 +14,6 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.Transctions;
-using TheMobileApp.Droid.Util.Extensions;
-using TheMobileApp.Droid.Util.Handler;
 using TheMobileApp.Droid.ViewInterfaces;
 using Android.Views;
 using Fragment = AndroidX.Fragment.App.Fragment;

@@ -15,7 +15,6 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Settings;
-using TheMobileApp.Droid.Ui.GeneralStructure.Tracking;
 using TheMobileApp.Droid.Ui.Transctions;
 using TheMobileApp.Droid.ViewInterfaces.Settings;
 using Fragment = AndroidX.Fragment.App.Fragment;

@@ -8,8 +8,6 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
-using TheMobileApp.Droid.PlatformImpl.Device;
-using TheMobileApp.Droid.Ui.GeneralStructure.Adapters.Search.Content;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow;

@@ -4,7 +4,6 @@ using Android.Content.Res;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Google.Android.Material.Tabs;
 using Java.Lang;
 using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.Resources;

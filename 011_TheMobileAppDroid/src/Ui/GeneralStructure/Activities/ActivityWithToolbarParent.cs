@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using AndroidX.Fragment.App;
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Util.Notification;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
+using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
+
+namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
+{
+    /// <summary>
+    /// Base for screens with a toolbar that show documents: the subclass names its layout and
+    /// toolbar. The document's actions (adding a file, undo, view, send, annotating a PDF) are
+    /// offered in dialogs and handed to the document fragments on screen.
+    /// </summary>
+    public abstract class ActivityWithToolbarParent : DocActionsActivityParent, IFileActionsDialogHost
+    {
+        public class FileActionsDialogInfo : ActionsDialogInfoParent
+        {
+            public List<FileActionsDialogOption> Options { get; }
+
+            public FileActionsDialogInfo(string title, string description, List<FileActionsDialogOption> options) : base(title, description)
+            {
+                Options = options;
+            }
+        }
+
+        public class FileActionsDialogOption : ActionsDialogOptionParent
+        {
+            public FileActionsChoice Choice { get; private set; }
+
+            public FileActionsDialogOption(FileActionsChoice choice, bool enabled = true) : base(enabled)
+            {
+                Choice = choice;
+            }
+        }
+
+        /// <summary>
+        /// Posted to the UI thread so the dialog is shown there.
+        /// </summary>
+        private class ShowFileActionsDialogRunnable : ParentIdDialogRunnable
+        {
+            private readonly FileActionsDialogInfo _dialogInfo;
+            private readonly int? _streamNo;
+
+            public ShowFileActionsDialogRunnable(object syncMutex, ActivityWithToolbarParent activity, string id, FileActionsDialogInfo dialogInfo, int? streamNo) : base(syncMutex, activity, id)
+            {
+                _dialogInfo = dialogInfo;
+                _streamNo = streamNo;
+            }
+
+            public override void Run()
+            {
+                ((ActivityWithToolbarParent)Activity).DoShowFileActionsDialog(SyncMutex, DialogId, _dialogInfo, _streamNo);
+            }
+        }
+
+        private readonly object _syncMutexFileActionsDialog = new object();
+
+        /// <summary>
+        /// Whether the document's save, undo and add actions can be chosen now.
+        /// </summary>
+        public bool IsSaveEnabled { get; private set; }
+        public bool IsCheckoutEnabled { get; private set; }
+        public bool AreAddButtonsEnabled { get; private set; }
+
+        protected abstract int GetLayoutID();
+
+        protected abstract int GetToolbarID();
+
+        protected abstract void CustomizeToolbar();
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(GetLayoutID());
+            var toolbar = FindViewById<Toolbar>(GetToolbarID());
+            if (toolbar != null)
+            {
+                SetSupportActionBar(toolbar);
+                CustomizeToolbar();
+            }
+        }
+
+        public void UpdateSaveButtonenabled(bool enabled)
+        {
+            IsSaveEnabled = enabled;
+            InvalidateOptionsMenu();
+        }
+
+        public void UpdateCheckoutEnabled(bool enabled)
+        {
+            IsCheckoutEnabled = enabled;
+            InvalidateOptionsMenu();
+        }
+
+        public void UpdateAddButtonsEnabled(bool enabled)
+        {
+            AreAddButtonsEnabled = enabled;
+            InvalidateOptionsMenu();
+        }
+
+        /// <summary>
+        /// The enabled actions belonged to the document shown before; the new document's
+        /// fragments enable their own.
+        /// </summary>
+        public virtual void NewDocSelected()
+        {
+            UpdateSaveButtonenabled(false);
+            UpdateCheckoutEnabled(false);
+            UpdateAddButtonsEnabled(false);
+        }
+
+        /// <summary>
+        /// Goes back one fragment on the back stack.
+        /// </summary>
+        protected virtual void DoNavigateBack()
+        {
+            if (SupportFragmentManager.BackStackEntryCount >= 1)
+            {
+                OnBackPressed();
+            }
+        }
+
+        /// <summary>
+        /// Completes a back navigation that a controller held: shows its notification, goes back
+        /// and then calls onComplete.
+        /// </summary>
+        public virtual void FinishBackNavigation(NotificationParameters notification, Action onComplete = null)
+        {
+            if (notification != null)
+            {
+                ShowNotification(notification);
+            }
+            DoNavigateBack();
+            onComplete?.Invoke();
+        }
+
+        /// <summary>
+        /// May be called from any thread; the dialog itself is always shown on the UI thread.
+        /// </summary>
+        public void ShowFileActionsDialog(string hostId, string title, string description, List<FileActionsDialogOption> options, int? streamNo)
+        {
+            DoRunOnUiThread(new ShowFileActionsDialogRunnable(_syncMutexFileActionsDialog, this, hostId, new FileActionsDialogInfo(title, description, options), streamNo), true);
+        }
+
+        private void DoShowFileActionsDialog(object syncMutex, string hostId, FileActionsDialogInfo dialogInfo, int? streamNo)
+        {
+            lock (syncMutex)
+            {
+                FileActionsChoiceDialog.NewInstance(hostId, dialogInfo, streamNo).Show(SupportFragmentManager, UiConstants.DocumentActionsDialog);
+                System.Threading.Monitor.PulseAll(syncMutex);
+            }
+        }
+
+        /// <summary>
+        /// Annotating a PDF is handed to the document actions on screen, for the chosen stream.
+        /// </summary>
+        public void ProcessDialogResult(object sender, FileActionsChoice result, int? streamNo)
+        {
+            if (result == FileActionsChoice.AnnotatePdf)
+            {
+                foreach (var fragment in FragmentsWithoutDuplicates)
+                {
+                    if (fragment is DocActionsFragmentParent docActions)
+                    {
+                        docActions.OnAnnotatePdfButtonPressed(streamNo);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The document's own actions go to the document fragments on screen; adding a file opens
+        /// the camera or the picker, and the file is handed on once it is available.
+        /// </summary>
+        public override void ProcessDialogResult(object sender, DocActionsChoice result, AddFileProcessWrapper requestInfo)
+        {
+            switch (result)
+            {
+                case DocActionsChoice.UndoCheckOut:
+                    ForEachDocContextButtonOwner(owner => owner.OnUndoButtonPressed());
+                    break;
+                case DocActionsChoice.View:
+                    ForEachDocContextButtonOwner(owner => owner.OnViewButtonPressed());
+                    break;
+                case DocActionsChoice.Send:
+                    ForEachDocContextButtonOwner(owner => owner.OnSendButtonPressed());
+                    break;
+                case DocActionsChoice.Camera:
+                    OpenCamera(requestInfo);
+                    break;
+                default:
+                    RequestDocument(requestInfo);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// A file picked or taken here is a new attachment of the document on screen.
+        /// </summary>
+        public override FileInfo.FileSource GetFileSource(DocActionsChoice result, DocActionsOrigin reason)
+        {
+            return FileInfo.FileSource.NewAttachment;
+        }
+
+        protected override void DoNotifyFileBecameAvailable(FileInfo info, AddFileProcessWrapper wrapper)
+        {
+            ForEachDocContextButtonOwner(owner => owner.NotifyFileBecameAvailable(info));
+        }
+
+        private void ForEachDocContextButtonOwner(Action<IDocContextButtonOwner> action)
+        {
+            foreach (var fragment in FragmentsWithoutDuplicates)
+            {
+                if (fragment is IDocContextButtonOwner owner)
+                {
+                    action(owner);
+                }
+            }
+        }
+    }
+}
