@@ -172,3 +172,16 @@ delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
 /// PP_Z fits zero-argument boolean methods such as onBack and isContinueAddAnnot.
 /// </summary>
 delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);
+delegate int _JniMarshal_PPBLI_I (nint jnienv, nint klass, sbyte p0, nint p1, int p2);
+delegate void _JniMarshal_PPF_V (nint jnienv, nint klass, float p0);
+delegate void _JniMarshal_PPIIII_V (nint jnienv, nint klass, int p0, int p1, int p2, int p3);
+delegate nint _JniMarshal_PPIIIL_L (nint jnienv, nint klass, int p0, int p1, int p2, nint p3);
+delegate void _JniMarshal_PPIII_V (nint jnienv, nint klass, int p0, int p1, int p2);
+delegate nint _JniMarshal_PPIIL_L (nint jnienv, nint klass, int p0, int p1, nint p2);
+delegate void _JniMarshal_PPILLLL_V (nint jnienv, nint klass, int p0, nint p1, nint p2, nint p3, nint p4);
+delegate void _JniMarshal_PPILLL_V (nint jnienv, nint klass, int p0, nint p1, nint p2, nint p3);
+delegate nint _JniMarshal_PPILL_L (nint jnienv, nint klass, int p0, nint p1, nint p2);
+delegate void _JniMarshal_PPILL_V (nint jnienv, nint klass, int p0, nint p1, nint p2);
+delegate void _JniMarshal_PPILZL_V (nint jnienv, nint klass, int p0, nint p1, bool p2, nint p3);
+delegate void _JniMarshal_PPILZZL_V (nint jnienv, nint klass, int p0, nint p1, bool p2, bool p3, nint p4);
+delegate void _JniMarshal_PPILZ_V (nint jnienv, nint klass, int p0, nint p1, bool p2);

@@ -54,6 +54,8 @@ namespace Android.Runtime
 				Array.Copy (src, array, Math.Min (array.Length, src.Length));
 		}
 
+		public static void CopyArray<T> (T[] src, IntPtr dest) => CopyArray ((Array) src, dest);
+
 		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => false;
 		public static string GetClassNameFromInstance (IntPtr jobject) => JniHandles.Get (jobject)?.GetType ().FullName;

@@ -8,5 +8,6 @@ namespace Java.Lang.Annotation
 	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
 	public partial interface IAnnotation : IJavaObject, IDisposable, IJavaPeerable
 	{
+		Java.Lang.Class AnnotationType ();
 	}
 }

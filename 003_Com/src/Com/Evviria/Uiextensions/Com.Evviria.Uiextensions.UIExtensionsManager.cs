@@ -831,5 +831,14 @@ namespace Com.Evviria.Uiextensions {
 				return __rm;
 			}
 		}
+
+		public virtual unsafe global::Com.Evviria.Uiextensions.Pdfreader.IMainFrame MainFrame {
+			[Register ("getMainFrame", "()Lcom/evviria/uiextensions/pdfreader/IMainFrame;", "GetGetMainFrameHandler")]
+			get {
+				const string __id = "getMainFrame.()Lcom/evviria/uiextensions/pdfreader/IMainFrame;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Pdfreader.IMainFrame> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -657,7 +657,7 @@ namespace Com.Evviria.Uiextensions.Annots.Fileattachment
 		/// replaces it.
 		/// </summary>
 		[Register ("onActivate", "()V", "GetOnActivateHandler")]
-		public virtual void OnActivate ()
+		public unsafe virtual void OnActivate ()
 		{
 			const string __id = "onActivate.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -680,7 +680,7 @@ namespace Com.Evviria.Uiextensions.Annots.Fileattachment
 		}
 
 		[Register ("onDeactivate", "()V", "GetOnDeactivateHandler")]
-		public virtual void OnDeactivate ()
+		public unsafe virtual void OnDeactivate ()
 		{
 			const string __id = "onDeactivate.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
@@ -708,7 +708,7 @@ namespace Com.Evviria.Uiextensions.Annots.Fileattachment
 		/// the back key was consumed.
 		/// </summary>
 		[Register ("onKeyBack", "()Z", "GetOnKeyBackHandler")]
-		public virtual bool OnKeyBack ()
+		public unsafe virtual bool OnKeyBack ()
 		{
 			const string __id = "onKeyBack.()Z";
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);

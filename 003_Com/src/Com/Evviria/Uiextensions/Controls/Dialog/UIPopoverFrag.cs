@@ -103,7 +103,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
         }
 
         [Register(".ctor", "()V", "")]
-        public UIPopoverFrag() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe UIPopoverFrag() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A Java-side activation can reach this constructor with Handle already set. Returning
             // here keeps a second Java instance from being created for the same peer.

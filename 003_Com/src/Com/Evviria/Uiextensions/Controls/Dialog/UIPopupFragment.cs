@@ -134,7 +134,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 										"preserving the members in a root descriptor file.",
 										Justification = "We know the default constructor is preserved because of the Register attribute on this type")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public UIPopupFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UIPopupFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means this managed object is being attached to a Java
 			// instance that already exists. Returning early keeps a second, unreferenced Java

@@ -219,7 +219,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 		{
 			const string __id = "dismiss.()V";
 
-			var __rm = _members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		static Delegate cb_setCanEdit_Z;
@@ -246,7 +246,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// The bool is passed to Java as a jboolean.
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			_members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		static Delegate cb_setContent_Ljava_lang_String_;
@@ -277,7 +277,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// The local reference is freed in finally, so it does not leak even when the Java
 				// call throws.
@@ -314,7 +314,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 				// IDialogListener implementation throws InvalidCastException here. A null listener
 				// is passed as a Java null.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps p0 reachable until Java has received its handle.
 				global::System.GC.KeepAlive (p0);
@@ -345,7 +345,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
@@ -377,7 +377,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Freed in finally so a throwing Java call does not leak the local reference.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -405,7 +405,7 @@ namespace Com.Evviria.Uiextensions.Controls.Dialog
 		{
 			const string __id = "show.()V";
 
-			var __rm = _members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			_members_com_lorvenia_controls_dialog_UITextEditDialogV.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 		/// <summary>

@@ -46,7 +46,7 @@ namespace Com.Evviria.Uiextensions.Annots.Multimedia.Screen
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evviria.uiextensions.annots.multimedia.screen']/class[@name='MultimediaSupport']/constructor[@name='MultimediaSupport' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MultimediaSupport ()
+		public unsafe MultimediaSupport ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle is already set when a managed subclass was created from the Java side.

@@ -63,7 +63,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 		{
 			// A nonzero handle here means the Java object already exists and this managed peer is
 			// being attached to it, so creating a second Java instance must be skipped.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -94,7 +94,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 		public unsafe SecT283K1Point (global::Org.Bouncycastle.Math.EC.ECCurve p0, global::Org.Bouncycastle.Math.EC.ECFieldElement p1, global::Org.Bouncycastle.Math.EC.ECFieldElement p2, bool p3)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

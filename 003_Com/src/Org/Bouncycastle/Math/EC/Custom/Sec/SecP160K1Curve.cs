@@ -94,7 +94,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.Custom.Sec.SecP160K1Curve> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).FieldSize;
 		}
 
-		public override int FieldSize {
+		public unsafe override int FieldSize {
 			[Register ("getFieldSize", "()I", "GetGetFieldSizeHandler")]
 			get { return _members.InstanceMethods.InvokeVirtualInt32Method ("getFieldSize.()I", this, null); }
 		}
@@ -115,7 +115,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.Custom.Sec.SecP160K1Curve> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Infinity);
 		}
 
-		public override global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
+		public unsafe override global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
 			[Register ("getInfinity", "()Lorg/bouncycastle/math/ec/ECPoint;", "GetGetInfinityHandler")]
 			get { return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.ECPoint> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getInfinity.()Lorg/bouncycastle/math/ec/ECPoint;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
@@ -135,7 +135,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 		}
 
 		[Register ("cloneCurve", "()Lorg/bouncycastle/math/ec/ECCurve;", "GetCloneCurveHandler")]
-		protected override global::Org.Bouncycastle.Math.EC.ECCurve? CloneCurve ()
+		protected unsafe override global::Org.Bouncycastle.Math.EC.ECCurve? CloneCurve ()
 		{
 			// TransferLocalRef lets the wrapper take over the local reference returned by the
 			// call, so it is not leaked and not released twice.

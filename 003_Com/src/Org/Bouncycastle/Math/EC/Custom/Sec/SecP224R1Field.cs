@@ -50,7 +50,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecP224R1Field']/constructor[@name='SecP224R1Field' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SecP224R1Field () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SecP224R1Field () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived or runtime-created instance may already hold a handle at this point. In
 			// that case no second Java object is made.

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 

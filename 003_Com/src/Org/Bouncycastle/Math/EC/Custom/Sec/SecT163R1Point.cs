@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R1Point']"

@@ -63,7 +63,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R2Curve']/method[@name='getFieldSize' and count(parameter)=0]"
-		public override int FieldSize {
+		public unsafe override int FieldSize {
 			[Register ("getFieldSize", "()I", "GetGetFieldSizeHandler")]
 			get {
 				const string __id = "getFieldSize.()I";
@@ -94,7 +94,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R2Curve']/method[@name='getInfinity' and count(parameter)=0]"
-		public override global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
+		public unsafe override global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
 			[Register ("getInfinity", "()Lorg/bouncycastle/math/ec/ECPoint;", "GetGetInfinityHandler")]
 			get {
 				const string __id = "getInfinity.()Lorg/bouncycastle/math/ec/ECPoint;";
@@ -123,7 +123,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R2Curve']/method[@name='isTrinomial' and count(parameter)=0]"
-		public virtual bool IsTrinomial {
+		public unsafe virtual bool IsTrinomial {
 			[Register ("isTrinomial", "()Z", "GetIsTrinomialHandler")]
 			get {
 				const string __id = "isTrinomial.()Z";
@@ -150,7 +150,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R2Curve']/method[@name='getK1' and count(parameter)=0]"
-		public virtual int K1 {
+		public unsafe virtual int K1 {
 			[Register ("getK1", "()I", "GetGetK1Handler")]
 			get {
 				const string __id = "getK1.()I";
@@ -179,7 +179,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R2Curve']/method[@name='getK2' and count(parameter)=0]"
-		public virtual int K2 {
+		public unsafe virtual int K2 {
 			[Register ("getK2", "()I", "GetGetK2Handler")]
 			get {
 				const string __id = "getK2.()I";
@@ -206,7 +206,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R2Curve']/method[@name='getK3' and count(parameter)=0]"
-		public virtual int K3 {
+		public unsafe virtual int K3 {
 			[Register ("getK3", "()I", "GetGetK3Handler")]
 			get {
 				const string __id = "getK3.()I";
@@ -238,7 +238,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT163R2Curve']/method[@name='cloneCurve' and count(parameter)=0]"
 		[Register ("cloneCurve", "()Lorg/bouncycastle/math/ec/ECCurve;", "GetCloneCurveHandler")]
-		protected override global::Org.Bouncycastle.Math.EC.ECCurve CloneCurve ()
+		protected unsafe override global::Org.Bouncycastle.Math.EC.ECCurve CloneCurve ()
 		{
 			const string __id = "cloneCurve.()Lorg/bouncycastle/math/ec/ECCurve;";
 			try {

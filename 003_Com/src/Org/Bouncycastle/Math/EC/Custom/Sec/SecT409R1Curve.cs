@@ -70,7 +70,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
             // Passing GetType() lets a managed subclass get its own Java peer class, so Java calls
             // reach its overrides.
             JniObjectReference native__p0 = _members.InstanceMethods.StartCreateInstance("()V", this.GetType(), null);
-            ((global::Java.Lang.Object)this).SetHandle(native__p0.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(native__p0.Handle, JniHandleOwnership.TransferLocalRef);
             // Must run after SetHandle, since it completes registration of this handle with the
             // runtime.
             _members.InstanceMethods.FinishCreateInstance("()V", (global::Java.Interop.IJavaPeerable)this, null);

@@ -64,7 +64,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SecT571R1Curve ()
+		public unsafe SecT571R1Curve ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass instance created from Java already has a handle by the time this runs, so
@@ -102,7 +102,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return __this.FieldSize;
 		}
 
-		public override int FieldSize {
+		public unsafe override int FieldSize {
 			[Register ("getFieldSize", "()I", "GetGetFieldSizeHandler")]
 			get {
 				const string __id = "getFieldSize.()I";
@@ -128,7 +128,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return JNIEnv.ToLocalJniHandle (__this.Infinity);
 		}
 
-		public override global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
+		public unsafe override global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
 			[Register ("getInfinity", "()Lorg/bouncycastle/math/ec/ECPoint;", "GetGetInfinityHandler")]
 			get {
 				const string __id = "getInfinity.()Lorg/bouncycastle/math/ec/ECPoint;";
@@ -152,7 +152,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return __this.IsTrinomial;
 		}
 
-		public virtual bool IsTrinomial {
+		public unsafe virtual bool IsTrinomial {
 			[Register ("isTrinomial", "()Z", "GetIsTrinomialHandler")]
 			get {
 				const string __id = "isTrinomial.()Z";
@@ -174,7 +174,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return __this.K1;
 		}
 
-		public virtual int K1 {
+		public unsafe virtual int K1 {
 			[Register ("getK1", "()I", "GetGetK1Handler")]
 			get {
 				const string __id = "getK1.()I";
@@ -196,7 +196,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return __this.K2;
 		}
 
-		public virtual int K2 {
+		public unsafe virtual int K2 {
 			[Register ("getK2", "()I", "GetGetK2Handler")]
 			get {
 				const string __id = "getK2.()I";
@@ -218,7 +218,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			return __this.K3;
 		}
 
-		public virtual int K3 {
+		public unsafe virtual int K3 {
 			[Register ("getK3", "()I", "GetGetK3Handler")]
 			get {
 				const string __id = "getK3.()I";
@@ -242,7 +242,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 		}
 
 		[global::Android.Runtime.Register ("cloneCurve", "()Lorg/bouncycastle/math/ec/ECCurve;", "GetCloneCurveHandler")]
-		protected override global::Org.Bouncycastle.Math.EC.ECCurve CloneCurve ()
+		protected unsafe override global::Org.Bouncycastle.Math.EC.ECCurve CloneCurve ()
 		{
 			const string __id = "cloneCurve.()Lorg/bouncycastle/math/ec/ECCurve;";
 			
@@ -381,7 +381,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 		}
 
 		[global::Android.Runtime.Register ("getM", "()I", "GetGetMHandler")]
-		public virtual int GetM ()
+		public unsafe virtual int GetM ()
 		{
 			const string __id = "getM.()I";
 			

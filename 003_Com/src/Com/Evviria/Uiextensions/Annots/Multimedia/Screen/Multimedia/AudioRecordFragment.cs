@@ -45,7 +45,7 @@ namespace Com.Evviria.Uiextensions.Annots.Multimedia.Screen.Multimedia
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evviria.uiextensions.annots.multimedia.screen.multimedia']/class[@name='AudioRecordFragment']/constructor[@name='AudioRecordFragment' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public AudioRecordFragment ()
+		public unsafe AudioRecordFragment ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when the Java side already made one for a managed

@@ -264,7 +264,7 @@ namespace Com.Evviria.Uiextensions.Annots.Multimedia.Screen.Multimedia
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.annots.multimedia.screen.multimedia']/class[@name='MultimediaModule']/method[@name='getAudioToolHandler' and count(parameter)=0]"
-		public virtual Com.Evviria.Uiextensions.Annots.Multimedia.Screen.Multimedia.MultimediaToolHandler? AudioToolHandler {
+		public unsafe virtual Com.Evviria.Uiextensions.Annots.Multimedia.Screen.Multimedia.MultimediaToolHandler? AudioToolHandler {
 			// Register ties this getter to the Java method and names its handler. Java calls reach
 			// managed code through that handler only when a managed subclass overrides the
 			// property.
@@ -332,7 +332,7 @@ namespace Com.Evviria.Uiextensions.Annots.Multimedia.Screen.Multimedia
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.annots.multimedia.screen.multimedia']/class[@name='MultimediaModule']/method[@name='getVideoToolHandler' and count(parameter)=0]"
-		public virtual Com.Evviria.Uiextensions.Annots.Multimedia.Screen.Multimedia.MultimediaToolHandler? VideoToolHandler {
+		public unsafe virtual Com.Evviria.Uiextensions.Annots.Multimedia.Screen.Multimedia.MultimediaToolHandler? VideoToolHandler {
 			[Register ("getVideoToolHandler", "()Lcom/evviria/uiextensions/annots/multimedia/screen/multimedia/MultimediaToolHandler;", "GetGetVideoToolHandlerHandler")]
 			get {
 				const string __id = "getVideoToolHandler.()Lcom/evviria/uiextensions/annots/multimedia/screen/multimedia/MultimediaToolHandler;";
