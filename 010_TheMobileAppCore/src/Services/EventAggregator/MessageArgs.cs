@@ -423,7 +423,11 @@ namespace TheMobileApp.Core.Services.EventAggregator
             //  --> Show NO Case selection 
             //  --> Show NO Category selection 
             //  --> Here there is NOT Create & Attach, we have an document for SaveContextAttachment already
-            NewAttachment = 5
+            NewAttachment = 5,
+
+            // Other names the Android screens use for the same values.
+            Unkown = Undefined, LocalFile = ThirdPartyApp, PHONE = MenuInitiated, NewEmpty = ContextMenuNoAttachment,
+            NewPicture = ContextMenuWithAttachment, OtherLocations = ContextMenuWithAttachment, Attached = NewAttachment
         }
 
         /// <summary>
@@ -438,7 +442,12 @@ namespace TheMobileApp.Core.Services.EventAggregator
             SCHEMA_NOT_SUPPORTED = 3,
             LOCAL_COPY_FAILED = 4,
             LOCAL_COPY_FAILED_DUE_TO_PERMISSIONS = 5,
-            CAPTURING_PHOTO_FAILED = 6
+            CAPTURING_PHOTO_FAILED = 6,
+
+            // Other names the Android screens use for the same values.
+            Success = OK, UnrecoverableError = GENERAL_ERROR, UnknownResult = GENERAL_ERROR, UnsupportedRemoteFile = LINKS_NOT_SUPPORTED,
+            UnsupportedScheme = SCHEMA_NOT_SUPPORTED, LocalCopyCreationFailed = LOCAL_COPY_FAILED,
+            PermissionDenied = LOCAL_COPY_FAILED_DUE_TO_PERMISSIONS, Exception = CAPTURING_PHOTO_FAILED
         }
 
 
