@@ -7,6 +7,22 @@ namespace Android.Graphics.Drawables
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
 	public abstract partial class Drawable : Java.Lang.Object
 	{
+		protected Drawable ()
+		{
+		}
+
+		// A drawable with no picture of its own has no size.
+		public virtual int IntrinsicWidth => -1;
+
+		public virtual int IntrinsicHeight => -1;
+
+		public Rect Bounds { get; private set; } = new Rect ();
+
+		public void SetBounds (int left, int top, int right, int bottom)
+		{
+			Bounds = new Rect (left, top, right, bottom);
+		}
+
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

@@ -11,6 +11,26 @@ namespace Android.Graphics
 		{
 		}
 
+		public Rect (int left, int top, int right, int bottom)
+		{
+			Left = left;
+			Top = top;
+			Right = right;
+			Bottom = bottom;
+		}
+
+		public int Left { get; set; }
+
+		public int Top { get; set; }
+
+		public int Right { get; set; }
+
+		public int Bottom { get; set; }
+
+		public int Width () => Right - Left;
+
+		public int Height () => Bottom - Top;
+
 		public Rect (IntPtr handle, JniHandleOwnership transfer)
 			: base (handle, transfer)
 		{

@@ -44,13 +44,127 @@ namespace Android.Views
 
 		public T FindViewById<T> (int id) where T : View
 		{
+			if (FindViewTraversal (id) is T added)
+				return added;
 			lock (children) {
 				if (children.TryGetValue (id, out var view) && view is T found)
 					return found;
 				var made = (T) Activator.CreateInstance (typeof (T), Context);
+				made.Id = id;
 				children [id] = made;
 				return made;
 			}
+		}
+
+		// This view if it has the id; a ViewGroup also looks through the views added to it.
+		internal virtual View FindViewTraversal (int id) => Id == id && id != 0 ? this : null;
+
+		public int Id { get; set; }
+
+		public string ContentDescription { get; set; }
+
+		public ViewStates Visibility { get; set; } = ViewStates.Visible;
+
+		public bool Selected { get; set; }
+
+		public bool Clickable { get; set; }
+
+		public bool Focusable { get; set; }
+
+		public bool FocusableInTouchMode { get; set; }
+
+		public ViewGroup.LayoutParams LayoutParameters { get; set; }
+
+		public IViewParent Parent { get; internal set; }
+
+		// The stand-in has no windows.
+		public Android.OS.IBinder WindowToken => null;
+
+		public int PaddingLeft { get; private set; }
+
+		public int PaddingTop { get; private set; }
+
+		public int PaddingRight { get; private set; }
+
+		public int PaddingBottom { get; private set; }
+
+		public void SetPadding (int left, int top, int right, int bottom)
+		{
+			PaddingLeft = left;
+			PaddingTop = top;
+			PaddingRight = right;
+			PaddingBottom = bottom;
+		}
+
+		public void SetBackgroundColor (Android.Graphics.Color color)
+		{
+			Background = new Android.Graphics.Drawables.ColorDrawable (color);
+		}
+
+		public IOnFocusChangeListener OnFocusChangeListener { get; set; }
+
+		public virtual void OnWindowFocusChanged (bool hasWindowFocus)
+		{
+		}
+
+		public event EventHandler Click;
+
+		public event EventHandler<TouchEventArgs> Touch;
+
+		public bool HasOnClickListeners => clickListener != null || Click != null;
+
+		// Runs the click listener and the Click handlers; true when there was one.
+		public virtual bool PerformClick ()
+		{
+			clickListener?.OnClick (this);
+			Click?.Invoke (this, EventArgs.Empty);
+			return HasOnClickListeners;
+		}
+
+		IOnTouchListener touchListener;
+
+		public void SetOnTouchListener (IOnTouchListener l)
+		{
+			touchListener = l;
+		}
+
+		// Hands a touch to the touch listener and the Touch handlers, then to OnTouchEvent unless one of them took it.
+		public virtual bool DispatchTouchEvent (MotionEvent e)
+		{
+			if (touchListener != null && touchListener.OnTouch (this, e))
+				return true;
+			if (Touch != null) {
+				var args = new TouchEventArgs (true, e);
+				Touch (this, args);
+				if (args.Handled)
+					return true;
+			}
+			return OnTouchEvent (e);
+		}
+
+		public class TouchEventArgs : EventArgs
+		{
+			public TouchEventArgs (bool handled, MotionEvent e)
+			{
+				Handled = handled;
+				Event = e;
+			}
+
+			public bool Handled { get; set; }
+
+			public MotionEvent Event { get; }
+		}
+
+		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
+		public partial interface IOnTouchListener : IJavaObject
+		{
+			bool OnTouch (View v, MotionEvent e);
+		}
+
+		[Register ("android/view/View$OnFocusChangeListener", "", "Android.Views.View/IOnFocusChangeListenerInvoker")]
+		public partial interface IOnFocusChangeListener : IJavaObject
+		{
+			void OnFocusChange (View v, bool hasFocus);
 		}
 
 		public Java.Lang.Object Tag { get; set; }
