@@ -33,6 +33,13 @@ namespace Android.Content
 
 		public virtual string PackageName => "TheMobileApp.Droid";
 
+		Resources resources;
+		Resources.Theme theme;
+
+		public virtual Resources Resources => resources ??= new Resources ();
+
+		public virtual Resources.Theme Theme => theme ??= new Resources.Theme ();
+
 		public virtual void StartActivity (Intent intent)
 		{
 			ActivityStartRequested?.Invoke (this, intent);
