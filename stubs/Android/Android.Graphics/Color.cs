@@ -32,5 +32,13 @@ namespace Android.Graphics
 		}
 
 		public static implicit operator int (Color color) => color.color;
+
+		public static Color Transparent => new Color (0);
+
+		public static Color Black => new Color (unchecked ((int) 0xFF000000));
+
+		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
+
+		public static Color LightGoldenrodYellow => new Color (unchecked ((int) 0xFFFAFAD2));
 	}
 }

@@ -13,6 +13,33 @@ namespace Android.Widget
 		{
 		}
 
+		bool isChecked;
+
+		// A change tells the CheckedChange handlers; a radio button checked inside a group unchecks the others.
+		public bool Checked {
+			get => isChecked;
+			set {
+				if (isChecked == value)
+					return;
+				isChecked = value;
+				CheckedChange?.Invoke (this, new CheckedChangeEventArgs (value));
+				if (value && Parent is RadioGroup group)
+					group.ChildChecked (this);
+			}
+		}
+
+		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
+
+		public class CheckedChangeEventArgs : EventArgs
+		{
+			public CheckedChangeEventArgs (bool isChecked)
+			{
+				IsChecked = isChecked;
+			}
+
+			public bool IsChecked { get; }
+		}
+
 		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

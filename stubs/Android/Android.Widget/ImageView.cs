@@ -12,6 +12,20 @@ namespace Android.Widget
 		{
 		}
 
+		public ImageView (Android.Content.Context context, Android.Util.IAttributeSet attrs)
+			: base (context)
+		{
+		}
+
+		public int ImageResource { get; private set; }
+
+		public void SetImageResource (int resId)
+		{
+			ImageResource = resId;
+		}
+
+		public int ImageAlpha { get; set; } = 255;
+
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
