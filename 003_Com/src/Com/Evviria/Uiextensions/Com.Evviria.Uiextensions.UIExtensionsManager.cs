@@ -840,5 +840,155 @@ namespace Com.Evviria.Uiextensions {
 				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Pdfreader.IMainFrame> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		[Register ("onCreate", "(Landroid/app/Activity;Lcom/evviria/sdk/PDFViewCtrl;Landroid/os/Bundle;)V", "GetOnCreate_Landroid_app_Activity_Lcom_evviria_sdk_PDFViewCtrl_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnCreate (global::Android.App.Activity p0, global::Com.Evviria.Sdk.PDFViewCtrl p1, global::Android.OS.Bundle p2)
+		{
+			const string __id = "onCreate.(Landroid/app/Activity;Lcom/evviria/sdk/PDFViewCtrl;Landroid/os/Bundle;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				global::System.GC.KeepAlive (p2);
+			}
+		}
+
+		[Register ("onStart", "(Landroid/app/Activity;)V", "GetOnStart_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnStart (global::Android.App.Activity p0)
+		{
+			const string __id = "onStart.(Landroid/app/Activity;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onResume", "(Landroid/app/Activity;)V", "GetOnResume_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnResume (global::Android.App.Activity p0)
+		{
+			const string __id = "onResume.(Landroid/app/Activity;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onPause", "(Landroid/app/Activity;)V", "GetOnPause_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnPause (global::Android.App.Activity p0)
+		{
+			const string __id = "onPause.(Landroid/app/Activity;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onStop", "(Landroid/app/Activity;)V", "GetOnStop_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnStop (global::Android.App.Activity p0)
+		{
+			const string __id = "onStop.(Landroid/app/Activity;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onDestroy", "(Landroid/app/Activity;)V", "GetOnDestroy_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnDestroy (global::Android.App.Activity p0)
+		{
+			const string __id = "onDestroy.(Landroid/app/Activity;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[Register ("onConfigurationChanged", "(Landroid/app/Activity;Landroid/content/res/Configuration;)V", "GetOnConfigurationChanged_Landroid_app_Activity_Landroid_content_res_Configuration_Handler")]
+		public virtual unsafe void OnConfigurationChanged (global::Android.App.Activity p0, global::Android.Content.Res.Configuration p1)
+		{
+			const string __id = "onConfigurationChanged.(Landroid/app/Activity;Landroid/content/res/Configuration;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[Register ("backToNormalState", "()Z", "GetBackToNormalStateHandler")]
+		public virtual unsafe bool BackToNormalState ()
+		{
+			const string __id = "backToNormalState.()Z";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+		public virtual unsafe string SavePath {
+			[Register ("getSavePath", "()Ljava/lang/String;", "GetGetSavePathHandler")]
+			get {
+				const string __id = "getSavePath.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSavePath", "(Ljava/lang/String;)V", "GetSetSavePath_Ljava_lang_String_Handler")]
+			set {
+				const string __id = "setSavePath.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		public virtual unsafe string SignedDocSavePath {
+			[Register ("getSignedDocSavePath", "()Ljava/lang/String;", "GetGetSignedDocSavePathHandler")]
+			get {
+				const string __id = "getSignedDocSavePath.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSignedDocSavePath", "(Ljava/lang/String;)V", "GetSetSignedDocSavePath_Ljava_lang_String_Handler")]
+			set {
+				const string __id = "setSignedDocSavePath.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
 	}
 }

@@ -30,5 +30,25 @@ namespace Com.Evviria.Uiextensions.Controls.Toolbar {
 		internal BarsHandlerBarName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("TOP_BAR")]
+		public static global::Com.Evviria.Uiextensions.Controls.Toolbar.BarsHandlerBarName TopBar {
+			get {
+				const string __id = "TOP_BAR.Lcom/evviria/uiextensions/controls/toolbar/IBarsHandler$BarName;";
+
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Controls.Toolbar.BarsHandlerBarName> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[Register ("BOTTOM_BAR")]
+		public static global::Com.Evviria.Uiextensions.Controls.Toolbar.BarsHandlerBarName BottomBar {
+			get {
+				const string __id = "BOTTOM_BAR.Lcom/evviria/uiextensions/controls/toolbar/IBarsHandler$BarName;";
+
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Controls.Toolbar.BarsHandlerBarName> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -30,5 +30,25 @@ namespace Com.Evviria.Uiextensions.Controls.Toolbar {
 		internal BaseBarTB_Position (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("Position_CENTER")]
+		public static global::Com.Evviria.Uiextensions.Controls.Toolbar.BaseBarTB_Position PositionCENTER {
+			get {
+				const string __id = "Position_CENTER.Lcom/evviria/uiextensions/controls/toolbar/BaseBar$TB_Position;";
+
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Controls.Toolbar.BaseBarTB_Position> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[Register ("Position_RB")]
+		public static global::Com.Evviria.Uiextensions.Controls.Toolbar.BaseBarTB_Position PositionRB {
+			get {
+				const string __id = "Position_RB.Lcom/evviria/uiextensions/controls/toolbar/BaseBar$TB_Position;";
+
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Uiextensions.Controls.Toolbar.BaseBarTB_Position> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
