@@ -21,6 +21,8 @@ namespace Android.Views
 
 		public Context Context { get; }
 
+		public static LayoutInflater FromContext (Context context) => (LayoutInflater) context.GetSystemService (Context.LayoutInflaterService);
+
 		public View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
 
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot)

@@ -17,5 +17,29 @@ namespace Android.Widget
 			: base (javaReference, transfer)
 		{
 		}
+
+		public IListAdapter Adapter { get; set; }
+
+		internal override IAdapter RawAdapter => Adapter;
+
+		public Android.Graphics.Drawables.Drawable Divider { get; set; }
+
+		readonly System.Collections.Generic.HashSet<int> checkedItems = new System.Collections.Generic.HashSet<int> ();
+
+		public void SetItemChecked (int position, bool value)
+		{
+			lock (checkedItems) {
+				if (value)
+					checkedItems.Add (position);
+				else
+					checkedItems.Remove (position);
+			}
+		}
+
+		public bool IsItemChecked (int position)
+		{
+			lock (checkedItems)
+				return checkedItems.Contains (position);
+		}
 	}
 }
