@@ -8,7 +8,13 @@ namespace TheMobileApp.Core.Exceptions
     /// </summary>
     public class DocUtilException : Exception
     {
-        public enum DocErrorCodes { InnerExceptionOccured, NoAppForExternalViewingFound, StreamIsNull };
+        public enum DocErrorCodes
+        {
+            InnerExceptionOccured, NoAppForExternalViewingFound, StreamIsNull,
+
+            // Other names the Android file handling uses for the same values, and its own one.
+            DOC_SAVE_FAILED = InnerExceptionOccured, NO_APP_FOR_INTENT = NoAppForExternalViewingFound, DOC_HANDLER_IS_NULL
+        };
         public DocErrorCodes ErrorCode { get; }
 
         public DocUtilException(DocErrorCodes errorCode, string message) : base(message)

@@ -54,5 +54,8 @@ namespace TheMobileApp.Core.Coordination.Enums
         /// The user was redirected to login page server changed the account, but couldn't load even a default screen (Capture/WorkFlow)
         /// </summary>
         ContentCouldNotBeLoaded = 9,
+
+        // Other names the Android screens use for the same values.
+        SystemConnectionSettingsChanged = ConnectionSettingsChanged
     }
 }

@@ -11,6 +11,8 @@ namespace TheMobileApp.Core.IndexFields.Model
 
 		// Other names the Android screens use for the same values.
 		Search = Searching, Edit = Editing, Form = Save,
+		// No interaction at all: the data is only shown.
+		None = ReadOnly,
 
 		// Modes the Android field controllers check for; the core sets neither.
 		ReadOnly = 3,

@@ -11,6 +11,9 @@ namespace TheMobileApp.Core.Services.FileHolder
         Unspecified = 0x00,
         ForPreview = 0x01,
         ForExportViewSend = 0x02,
-        ForAnnotation = 0x04
+        ForAnnotation = 0x04,
+
+        // Other names the Android screens use for the same values.
+        ViewInternally = ForPreview, ShareExternally = ForExportViewSend, IntendToModifyPdf = ForAnnotation
     }
 }

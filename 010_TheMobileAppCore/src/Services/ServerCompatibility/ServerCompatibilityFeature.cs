@@ -59,5 +59,8 @@ namespace TheMobileApp.Core.Services.ServerCompatibility
 		JwtTokenSelfRenewalIntroduced,
 
 		ReferencedTableFilterSupported,
+
+		// Other names the Android screens use for the same values.
+		EGov = EFormsSupported,
     }
 }

@@ -7,6 +7,9 @@ namespace TheMobileApp.Core.ViewControllers.Enums
     {
         SaveChangesAndContinue,
         DiscardChangesAndContinue,
-        Cancel
+        Cancel,
+
+        // Other names the Android screens use for the same values.
+        YesSaveChanges = SaveChangesAndContinue, YesDontSaveChanges = DiscardChangesAndContinue, No = Cancel
     }
 }

@@ -7,6 +7,9 @@ namespace TheMobileApp.Core.ViewControllers.Enums
     {
         Keep,
         Delete,
-        AskUser
+        AskUser,
+
+        // Other names the Android screens use for the same values.
+        Close = AskUser, Resize = Keep, Send = Delete
     }
 }

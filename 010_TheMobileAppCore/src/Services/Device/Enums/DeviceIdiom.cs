@@ -7,6 +7,9 @@ namespace TheMobileApp.Core.Services.Device.Enums
 	{
 		Unknow,
 		Phone,
-		Tablet
+		Tablet,
+
+		// Other names the Android screens use for the same values.
+		Mobile = Phone
 	}
 }

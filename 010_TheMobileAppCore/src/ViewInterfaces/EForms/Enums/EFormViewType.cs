@@ -6,6 +6,9 @@ namespace TheMobileApp.Core.ViewInterfaces.EForms.Enums
     public enum EFormViewType
     {
         Undefined = 0,
-        EFormTreeView = 1
+        EFormTreeView = 1,
+
+        // Other names the Android screens use for the same values.
+        EFormsTreeView = EFormTreeView
     }
 }

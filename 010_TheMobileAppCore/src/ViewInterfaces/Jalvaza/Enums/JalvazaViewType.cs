@@ -9,6 +9,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Jalvaza.Enums
         Document = 1,
         WorkflowDocument=2,
         Case=3,
-        WorkflowCase=4
+        WorkflowCase=4,
+
+        // Other names the Android screens use for the same values.
+        Unknown = Undefined, Doc = Document, Workflow = WorkflowDocument
     }
 }

@@ -7,6 +7,9 @@ namespace TheMobileApp.Core.ViewInterfaces.LinkedDocument.Enums
     {
         Undefined = 0,
         LinkedDocument = 1,
-        LinkedCase = 2
+        LinkedCase = 2,
+
+        // Other names the Android screens use for the same values.
+        NotSpecified = Undefined, PdfDocument = LinkedDocument, CaseDocument = LinkedCase
     }
 }

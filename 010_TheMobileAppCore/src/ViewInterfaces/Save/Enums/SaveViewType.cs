@@ -8,7 +8,10 @@ namespace TheMobileApp.Core.ViewInterfaces.Save.Enums
         Undefined = 0,
         Category = 1,
         IndexData = 2,
-        Waiting = 3
+        Waiting = 3,
+
+        // Other names the Android screens use for the same values.
+        NoSaveView = Undefined, SaveCategorySelection = Category, SaveProperties = IndexData
     }
 
     /// <summary>

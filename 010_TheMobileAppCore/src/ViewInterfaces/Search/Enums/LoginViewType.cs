@@ -11,6 +11,9 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
         /// <summary>
         /// Built-in login of a cloud tenant; it shares the built-in login view.
         /// </summary>
-        TherefOne = 3
+        TherefOne = 3,
+
+        // Other names the Android screens use for the same values.
+        None = Undefined, ThereforeLogin = Therefore, ExternalLogin = External, AzureAD = External
     }
 }

@@ -14,6 +14,8 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
         Document = 6,
 
         // Other names the Android screens use for the same values.
-        CombinedDocPhone = Document
+        CombinedDocPhone = Document,
+        Unknown = Undefined, CategoryTree = Category, SearchByCategory = Search, HitlistOfIndexSearch = IndexDataHitList,
+        HitlistOfFullTextSearch = FulltextHitlist, CaseView = CaseDocuments, DocumentView = Document
     }
 }

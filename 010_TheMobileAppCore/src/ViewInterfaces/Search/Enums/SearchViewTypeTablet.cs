@@ -14,6 +14,8 @@ namespace TheMobileApp.Core.ViewInterfaces.Search.Enums
         Document = 5,
 
         // Other names the Android screens use for the same values.
-        Unknown = Undefined, CombinedDocTablet = Document
+        Unknown = Undefined, CombinedDocTablet = Document,
+        SearchByCategory = CategorySearch, CaseListAndCaseDetail = CategorySearch, HitlistOfIndexSearch = IndexDataHitList, CaseList = IndexDataHitList,
+        HitlistOfFullTextSearch = FulltextHitlist, DocListFt = FulltextHitlist, CaseView = CaseDocuments, CaseDetail = CaseDocuments
     }
 }

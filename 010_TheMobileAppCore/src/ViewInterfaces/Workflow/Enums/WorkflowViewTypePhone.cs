@@ -15,6 +15,7 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         WorkflowCaseDocument = 5,
 
         // Other names the Android screens use for the same values.
-        DocumentPhoneView = WorkflowDocument, WorkAssigned = WorkflowCaseDocument
+        DocumentPhoneView = WorkflowDocument, WorkAssigned = WorkflowCaseDocument,
+        ProcessList = WorkflowProcessList, DocumentJalvaza = WorkflowDocument, CaseJalvaza = WorkflowCase, CaseDocJalvaza = WorkflowCaseDocument
     }
 }

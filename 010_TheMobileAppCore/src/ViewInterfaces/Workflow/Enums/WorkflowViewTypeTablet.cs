@@ -13,6 +13,6 @@ namespace TheMobileApp.Core.ViewInterfaces.Workflow.Enums
         WorkflowCaseDocument = 4,
 
         // Other names the Android screens use for the same values.
-        NoView = Undefined, DocumentTabletView = WorkflowDocument, CaseDocumentCombinedView = WorkflowCaseDocument
+        NoView = Undefined, DocumentTabletView = WorkflowDocument, CaseDocumentCombinedView = WorkflowCaseDocument, CaseDetail = WorkflowCase, CaseJalvaza = WorkflowCase
     }
 }
