@@ -2033,6 +2033,155 @@ namespace TheMobileApp.Droid {
 			public const int _feature_annot_stamp_style8 = 2131230746;
 			
 			public const int _feature_annot_stamp_style9 = 2131230747;
+			// aapt resource value: 0x7f0803fc
+			public const int MS_logo = 2131231740;
+
+			// aapt resource value: 0x7f0803fd
+			public const int OIDC_logo = 2131231741;
+
+			// aapt resource value: 0x7f0803fe
+			public const int Okta_logo = 2131231742;
+
+			// aapt resource value: 0x7f0803ff
+			public const int OneLogin_logo = 2131231743;
+
+			// aapt resource value: 0x7f080400
+			public const int auto_append_undo = 2131231744;
+
+			// aapt resource value: 0x7f080401
+			public const int borderbox = 2131231745;
+
+			// aapt resource value: 0x7f080402
+			public const int checkout_undo = 2131231746;
+
+			// aapt resource value: 0x7f080403
+			public const int ic_add_24px = 2131231747;
+
+			// aapt resource value: 0x7f080404
+			public const int ic_add_a_photo_white_24px = 2131231748;
+
+			// aapt resource value: 0x7f080405
+			public const int ic_add_to_queue_24px = 2131231749;
+
+			// aapt resource value: 0x7f080406
+			public const int ic_arrow_drop_right_black_24dp = 2131231750;
+
+			// aapt resource value: 0x7f080407
+			public const int ic_assignment_24px = 2131231751;
+
+			// aapt resource value: 0x7f080408
+			public const int ic_assignment_white_24px = 2131231752;
+
+			// aapt resource value: 0x7f080409
+			public const int ic_attach_file_white_24px = 2131231753;
+
+			// aapt resource value: 0x7f08040a
+			public const int ic_case_definition = 2131231754;
+
+			// aapt resource value: 0x7f08040b
+			public const int ic_category_small_24px = 2131231755;
+
+			// aapt resource value: 0x7f08040c
+			public const int ic_check_circle_white_24px = 2131231756;
+
+			// aapt resource value: 0x7f08040d
+			public const int ic_chevron_right_white_24px = 2131231757;
+
+			// aapt resource value: 0x7f08040e
+			public const int ic_clear_24px = 2131231758;
+
+			// aapt resource value: 0x7f08040f
+			public const int ic_content_copy_white_24px = 2131231759;
+
+			// aapt resource value: 0x7f080410
+			public const int ic_delete_24px = 2131231760;
+
+			// aapt resource value: 0x7f080411
+			public const int ic_description_24px = 2131231761;
+
+			// aapt resource value: 0x7f080412
+			public const int ic_expand_less_24px = 2131231762;
+
+			// aapt resource value: 0x7f080413
+			public const int ic_folder_white_24px = 2131231763;
+
+			// aapt resource value: 0x7f080414
+			public const int ic_group_red_33px = 2131231764;
+
+			// aapt resource value: 0x7f080415
+			public const int ic_help_white_24px = 2131231765;
+
+			// aapt resource value: 0x7f080416
+			public const int ic_home_24px = 2131231766;
+
+			// aapt resource value: 0x7f080417
+			public const int ic_home_small_24px = 2131231767;
+
+			// aapt resource value: 0x7f080418
+			public const int ic_inbox_24px = 2131231768;
+
+			// aapt resource value: 0x7f080419
+			public const int ic_info_white_24px = 2131231769;
+
+			// aapt resource value: 0x7f08041a
+			public const int ic_insert_drive_files_white_24px = 2131231770;
+
+			// aapt resource value: 0x7f08041b
+			public const int ic_keyboard_arrow_right_24px = 2131231771;
+
+			// aapt resource value: 0x7f08041c
+			public const int ic_keyboard_arrow_right_black_24dp = 2131231772;
+
+			// aapt resource value: 0x7f08041d
+			public const int ic_list_24px = 2131231773;
+
+			// aapt resource value: 0x7f08041e
+			public const int ic_more_horiz_24px = 2131231774;
+
+			// aapt resource value: 0x7f08041f
+			public const int ic_person_33px = 2131231775;
+
+			// aapt resource value: 0x7f080420
+			public const int ic_person_white_24px = 2131231776;
+
+			// aapt resource value: 0x7f080421
+			public const int ic_receipt_white_24px = 2131231777;
+
+			// aapt resource value: 0x7f080422
+			public const int ic_remove_from_queue_white_24px = 2131231778;
+
+			// aapt resource value: 0x7f080423
+			public const int ic_reorder_24px = 2131231779;
+
+			// aapt resource value: 0x7f080424
+			public const int ic_search_24px = 2131231780;
+
+			// aapt resource value: 0x7f080425
+			public const int ic_settings_white_24px = 2131231781;
+
+			// aapt resource value: 0x7f080426
+			public const int ic_unfold_less_20px = 2131231782;
+
+			// aapt resource value: 0x7f080427
+			public const int ic_unfold_more_20px = 2131231783;
+
+			// aapt resource value: 0x7f080428
+			public const int process = 2131231784;
+
+			// aapt resource value: 0x7f080429
+			public const int settings = 2131231785;
+
+			// aapt resource value: 0x7f08042a
+			public const int therefore_transparent_bg = 2131231786;
+
+			// aapt resource value: 0x7f08042b
+			public const int warning = 2131231787;
+
+			// aapt resource value: 0x7f08042c
+			public const int workflow = 2131231788;
+
+			// aapt resource value: 0x7f08042d
+			public const int workflow_actions = 2131231789;
 		}
 	}
 }

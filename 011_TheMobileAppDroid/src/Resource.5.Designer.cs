@@ -4995,6 +4995,413 @@ namespace TheMobileApp.Droid {
             
             // aapt resource value: 0x7f08067e
             public const int zero_corner_chip = 2131297918;
+            // aapt resource value: 0x7f09067f
+            public const int Button_SearchCaseHeader_ProcessData = 2131297919;
+
+            // aapt resource value: 0x7f090680
+            public const int DocViewActivityContainerDocViewing = 2131297920;
+
+            // aapt resource value: 0x7f090681
+            public const int DocViewActivityContainerLinkedDocs = 2131297921;
+
+            // aapt resource value: 0x7f090682
+            public const int EformsActivityContainerEforms = 2131297922;
+
+            // aapt resource value: 0x7f090683
+            public const int IndexDataSpace = 2131297923;
+
+            // Another name the code uses for the same resource.
+            public const int ItemImage = item_image;
+
+            // aapt resource value: 0x7f090684
+            public const int JalvazaActivityContainerJalvaza = 2131297924;
+
+            // aapt resource value: 0x7f090685
+            public const int Left_LinearLayout = 2131297925;
+
+            // aapt resource value: 0x7f090686
+            public const int LinearLayout_SearchCaseHeader_IndexData = 2131297926;
+
+            // aapt resource value: 0x7f090687
+            public const int LoginActivityContainerLogin = 2131297927;
+
+            // aapt resource value: 0x7f090688
+            public const int MainActivityContainerBottomPane = 2131297928;
+
+            // aapt resource value: 0x7f090689
+            public const int MainActivityContainerSearch = 2131297929;
+
+            // aapt resource value: 0x7f09068a
+            public const int MainActivityContainerTopPane = 2131297930;
+
+            // aapt resource value: 0x7f09068b
+            public const int MyImageButton = 2131297931;
+
+            // aapt resource value: 0x7f09068c
+            public const int PdfEditorActivityContainerEditor = 2131297932;
+
+            // aapt resource value: 0x7f09068d
+            public const int Right_LinearLayout = 2131297933;
+
+            // aapt resource value: 0x7f09068e
+            public const int SaveActivityContainerSave = 2131297934;
+
+            // aapt resource value: 0x7f09068f
+            public const int ScrollView_SearchCaseHeader = 2131297935;
+
+            // aapt resource value: 0x7f090690
+            public const int SettingsActivityContainerSettingsConnection = 2131297936;
+
+            // aapt resource value: 0x7f090691
+            public const int SettingsActivityContainerSettingsGeneral = 2131297937;
+
+            // aapt resource value: 0x7f090692
+            public const int Toolbar_Jalvaza = 2131297938;
+
+            // aapt resource value: 0x7f090693
+            public const int WebView = 2131297939;
+
+            // aapt resource value: 0x7f090694
+            public const int aaMode = 2131297940;
+
+            // aapt resource value: 0x7f090695
+            public const int aaModeInfo = 2131297941;
+
+            // aapt resource value: 0x7f090696
+            public const int aaSelectionBar = 2131297942;
+
+            // aapt resource value: 0x7f090697
+            public const int aaUndoBtn = 2131297943;
+
+            // aapt resource value: 0x7f090698
+            public const int activity_launcher_custom_activity_indicator = 2131297944;
+
+            // aapt resource value: 0x7f090699
+            public const int btn_close_checkout_indication = 2131297945;
+
+            // aapt resource value: 0x7f09069a
+            public const int btn_undo_checkout = 2131297946;
+
+            // aapt resource value: 0x7f09069b
+            public const int caseDocsIndexDataViewPager = 2131297947;
+
+            // aapt resource value: 0x7f09069c
+            public const int caseDocsIndexDataViewPagerTitle = 2131297948;
+
+            // aapt resource value: 0x7f09069d
+            public const int caseHeader_ScrollView = 2131297949;
+
+            // aapt resource value: 0x7f09069e
+            public const int caseHeader_base_layout = 2131297950;
+
+            // aapt resource value: 0x7f09069f
+            public const int caseHeader_processData = 2131297951;
+
+            // aapt resource value: 0x7f0906a0
+            public const int case_documents_list = 2131297952;
+
+            // aapt resource value: 0x7f0906a1
+            public const int case_pager = 2131297953;
+
+            // aapt resource value: 0x7f0906a2
+            public const int case_pager_title_strip = 2131297954;
+
+            // aapt resource value: 0x7f0906a3
+            public const int checkBoxisAutomaticLogin = 2131297955;
+
+            // aapt resource value: 0x7f0906a4
+            public const int checkedout_document_text = 2131297956;
+
+            // aapt resource value: 0x7f0906a5
+            public const int checkedout_indication_bar = 2131297957;
+
+            // aapt resource value: 0x7f0906a6
+            public const int combined_object_view_tab_header = 2131297958;
+
+            // aapt resource value: 0x7f0906a7
+            public const int combined_object_view_tab_pager = 2131297959;
+
+            // aapt resource value: 0x7f0906a8
+            public const int contentLabel_TextView = 2131297960;
+
+            // aapt resource value: 0x7f0906a9
+            public const int content_frame = 2131297961;
+
+            // aapt resource value: 0x7f0906aa
+            public const int content_frame_left_pane = 2131297962;
+
+            // aapt resource value: 0x7f0906ab
+            public const int content_frame_right_pane = 2131297963;
+
+            // aapt resource value: 0x7f0906ac
+            public const int contextIcon_button = 2131297964;
+
+            // aapt resource value: 0x7f0906ad
+            public const int divider_frame = 2131297965;
+
+            // aapt resource value: 0x7f0906ae
+            public const int doc_pager_searchlinkeddoc = 2131297966;
+
+            // aapt resource value: 0x7f0906af
+            public const int doc_pager_title_searchlinkeddoc = 2131297967;
+
+            // aapt resource value: 0x7f0906b0
+            public const int editTextLoginPassword = 2131297968;
+
+            // aapt resource value: 0x7f0906b1
+            public const int editTextLoginUserName = 2131297969;
+
+            // aapt resource value: 0x7f0906b2
+            public const int edit_index_data_process_data_button = 2131297970;
+
+            // aapt resource value: 0x7f0906b3
+            public const int edit_index_data_scrollview = 2131297971;
+
+            // aapt resource value: 0x7f0906b4
+            public const int expandable_tree = 2131297972;
+
+            // aapt resource value: 0x7f0906b5
+            public const int fileListRecycler = 2131297973;
+
+            // aapt resource value: 0x7f0906b6
+            public const int fileName_text = 2131297974;
+
+            // aapt resource value: 0x7f0906b7
+            public const int frag_dialog_cic_et = 2131297975;
+
+            // aapt resource value: 0x7f0906b8
+            public const int frag_dialog_reauth_et = 2131297976;
+
+            // aapt resource value: 0x7f0906b9
+            public const int fragment_swipe_wrapper_imgBtn_showHidePane = 2131297977;
+
+            // aapt resource value: 0x7f0906ba
+            public const int ftSearchButton = 2131297978;
+
+            // aapt resource value: 0x7f0906bb
+            public const int ftSearchTextfield = 2131297979;
+
+            // aapt resource value: 0x7f0906bc
+            public const int imgUserType = 2131297980;
+
+            // aapt resource value: 0x7f0906bd
+            public const int indexDataLayout = 2131297981;
+
+            // aapt resource value: 0x7f0906be
+            public const int indexDataScrollView = 2131297982;
+
+            // aapt resource value: 0x7f0906bf
+            public const int labelExtProviders = 2131297983;
+
+            // aapt resource value: 0x7f0906c0
+            public const int labelTextControlLogin = 2131297984;
+
+            // aapt resource value: 0x7f0906c1
+            public const int layoutLoginExtProviderSection = 2131297985;
+
+            // aapt resource value: 0x7f0906c2
+            public const int linkedDocList_Recycler = 2131297986;
+
+            // aapt resource value: 0x7f0906c3
+            public const int linkedDocTitle_TextView = 2131297987;
+
+            // Another name the code uses for the same resource.
+            public const int linkedDocToolbar = linked_doc_toolbar;
+
+            // aapt resource value: 0x7f0906c4
+            public const int llInstructionForTaskCheckList = 2131297988;
+
+            // aapt resource value: 0x7f0906c5
+            public const int loadwfinstances_description = 2131297989;
+
+            // aapt resource value: 0x7f0906c6
+            public const int loadwfinstances_spinner = 2131297990;
+
+            // aapt resource value: 0x7f0906c7
+            public const int loadwfinstances_title = 2131297991;
+
+            // Another name the code uses for the same resource.
+            public const int loginWebView = login_web_view;
+
+            // aapt resource value: 0x7f0906c8
+            public const int login_btn_login = 2131297992;
+
+            // aapt resource value: 0x7f0906c9
+            public const int login_btn_settings = 2131297993;
+
+            // aapt resource value: 0x7f0906ca
+            public const int login_cb_automatic_login = 2131297994;
+
+            // aapt resource value: 0x7f0906cb
+            public const int login_editbox = 2131297995;
+
+            // aapt resource value: 0x7f0906cc
+            public const int login_section_ext_log = 2131297996;
+
+            // aapt resource value: 0x7f0906cd
+            public const int login_text_ext_log = 2131297997;
+
+            // aapt resource value: 0x7f0906ce
+            public const int login_user_name = 2131297998;
+
+            // aapt resource value: 0x7f0906cf
+            public const int loginbutton = 2131297999;
+
+            // aapt resource value: 0x7f0906d0
+            public const int navigation_content = 2131298000;
+
+            // aapt resource value: 0x7f0906d1
+            public const int pageTitleDefault = 2131298001;
+
+            // aapt resource value: 0x7f0906d2
+            public const int pager = 2131298002;
+
+            // aapt resource value: 0x7f0906d3
+            public const int pageview_caseDocsFragment_filePreview = 2131298003;
+
+            // aapt resource value: 0x7f0906d4
+            public const int pageview_caseDocsFragment_filePreview_title = 2131298004;
+
+            // aapt resource value: 0x7f0906d5
+            public const int processDataBtn = 2131298005;
+
+            // aapt resource value: 0x7f0906d6
+            public const int provider_BtnUpdate = 2131298006;
+
+            // aapt resource value: 0x7f0906d7
+            public const int provider_CbUseBrowser = 2131298007;
+
+            // aapt resource value: 0x7f0906d8
+            public const int provider_EditAdditionalParameters = 2131298008;
+
+            // aapt resource value: 0x7f0906d9
+            public const int provider_EditClientId = 2131298009;
+
+            // aapt resource value: 0x7f0906da
+            public const int resize_photos_description = 2131298010;
+
+            // aapt resource value: 0x7f0906db
+            public const int resize_photos_spinner = 2131298011;
+
+            // aapt resource value: 0x7f0906dc
+            public const int resize_photos_title = 2131298012;
+
+            // aapt resource value: 0x7f0906dd
+            public const int rowIcon = 2131298013;
+
+            // aapt resource value: 0x7f0906de
+            public const int rowText = 2131298014;
+
+            // aapt resource value: 0x7f0906df
+            public const int saveIndexDataCancelBtn = 2131298015;
+
+            // aapt resource value: 0x7f0906e0
+            public const int saveIndexDataDataContainer = 2131298016;
+
+            // aapt resource value: 0x7f0906e1
+            public const int saveIndexDataRoot = 2131298017;
+
+            // aapt resource value: 0x7f0906e2
+            public const int saveIndexDataSaveBtn = 2131298018;
+
+            // aapt resource value: 0x7f0906e3
+            public const int searchInDocumentContent = 2131298019;
+
+            // aapt resource value: 0x7f0906e4
+            public const int searchInIndexData = 2131298020;
+
+            // aapt resource value: 0x7f0906e5
+            public const int settingsIntroTitle = 2131298021;
+
+            // aapt resource value: 0x7f0906e6
+            public const int settingsLayoutPortTextField = 2131298022;
+
+            // aapt resource value: 0x7f0906e7
+            public const int settingsLayoutServerTextField = 2131298023;
+
+            // aapt resource value: 0x7f0906e8
+            public const int settingsLayoutTenantTextField = 2131298024;
+
+            // aapt resource value: 0x7f0906e9
+            public const int settingsNewUserLabel = 2131298025;
+
+            // aapt resource value: 0x7f0906ea
+            public const int settingsUpdateButton = 2131298026;
+
+            // aapt resource value: 0x7f0906eb
+            public const int settings_container = 2131298027;
+
+            // aapt resource value: 0x7f0906ec
+            public const int settings_listView = 2131298028;
+
+            // aapt resource value: 0x7f0906ed
+            public const int settings_therelogo = 2131298029;
+
+            // aapt resource value: 0x7f0906ee
+            public const int settingsbutton = 2131298030;
+
+            // aapt resource value: 0x7f0906ef
+            public const int swipeContainerSearch = 2131298031;
+
+            // aapt resource value: 0x7f0906f0
+            public const int terms_conditions_view_thumbnail = 2131298032;
+
+            // aapt resource value: 0x7f0906f1
+            public const int terms_conditions_view_thumbnail_btn = 2131298033;
+
+            // aapt resource value: 0x7f0906f2
+            public const int terms_conditions_view_thumbnail_link = 2131298034;
+
+            // aapt resource value: 0x7f0906f3
+            public const int terms_conditions_view_url = 2131298035;
+
+            // aapt resource value: 0x7f0906f4
+            public const int textViewAdditionalInfoLabel = 2131298036;
+
+            // aapt resource value: 0x7f0906f5
+            public const int textbox = 2131298037;
+
+            // aapt resource value: 0x7f0906f6
+            public const int textview_for_platform_control_package_explorer_tree_view_item = 2131298038;
+
+            // aapt resource value: 0x7f0906f7
+            public const int theImageView = 2131298039;
+
+            // aapt resource value: 0x7f0906f8
+            public const int thereforeLogoIcon = 2131298040;
+
+            // aapt resource value: 0x7f0906f9
+            public const int toolbarMobileBranch = 2131298041;
+
+            // aapt resource value: 0x7f0906fa
+            public const int txtName = 2131298042;
+
+            // aapt resource value: 0x7f0906fb
+            public const int txv_tags = 2131298043;
+
+            // aapt resource value: 0x7f0906fc
+            public const int user_selection_list = 2131298044;
+
+            // aapt resource value: 0x7f0906fd
+            public const int user_selection_search_view = 2131298045;
+
+            // aapt resource value: 0x7f0906fe
+            public const int welcome_page_app_logo = 2131298046;
+
+            // aapt resource value: 0x7f0906ff
+            public const int workflow_action_action_view = 2131298047;
+
+            // aapt resource value: 0x7f090700
+            public const int workflow_action_instruction_label = 2131298048;
+
+            // aapt resource value: 0x7f090701
+            public const int workflow_action_process_btn = 2131298049;
+
+            // aapt resource value: 0x7f090702
+            public const int workflow_action_task_instruction_label = 2131298050;
+
+            // aapt resource value: 0x7f090703
+            public const int workflow_action_title = 2131298051;
         }
     }
 }

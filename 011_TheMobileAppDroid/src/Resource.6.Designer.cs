@@ -174,6 +174,20 @@ namespace TheMobileApp.Droid {
 			private Integer()
 			{
 			}
+			// aapt resource value: 0x7f0a0031
+			public const int LAYOUT_CONTAINER_WEIGHT_SUM = 2131361841;
+
+			// aapt resource value: 0x7f0a0032
+			public const int LAYOUT_INPUT_FIELD_WEIGHT = 2131361842;
+
+			// aapt resource value: 0x7f0a0033
+			public const int LAYOUT_LABEL_WEIGHT = 2131361843;
+
+			// aapt resource value: 0x7f0a0034
+			public const int Main_Full_Width_Weight = 2131361844;
+
+			// aapt resource value: 0x7f0a0035
+			public const int Main_Half_Width_Weight = 2131361845;
 		}
 
 		public partial class Interpolator
@@ -1284,6 +1298,146 @@ namespace TheMobileApp.Droid {
 			private Layout()
 			{
 			}
+			// aapt resource value: 0x7f0c015f
+			public const int ActivityJalvaza = 2131493215;
+
+			// aapt resource value: 0x7f0c0160
+			public const int ExpandableUserSelectionChildRow = 2131493216;
+
+			// aapt resource value: 0x7f0c0161
+			public const int LinkedDocViewer = 2131493217;
+
+			// aapt resource value: 0x7f0c0162
+			public const int ListWithImagesRow = 2131493218;
+
+			// aapt resource value: 0x7f0c0163
+			public const int LoginMain = 2131493219;
+
+			// aapt resource value: 0x7f0c0164
+			public const int Login_AzureLoginFragment = 2131493220;
+
+			// aapt resource value: 0x7f0c0165
+			public const int Login_ThereforeLoginFragment = 2131493221;
+
+			// aapt resource value: 0x7f0c0166
+			public const int SaveIndexDataFragment = 2131493222;
+
+			// aapt resource value: 0x7f0c0167
+			public const int SaveView = 2131493223;
+
+			// aapt resource value: 0x7f0c0168
+			public const int Save_Attachment_Row = 2131493224;
+
+			// aapt resource value: 0x7f0c0169
+			public const int Save_ShowFile_Row = 2131493225;
+
+			// aapt resource value: 0x7f0c016a
+			public const int TermsConditionsView = 2131493226;
+
+			// aapt resource value: 0x7f0c016b
+			public const int ViewPagerCaseDocsIndexDataFragment = 2131493227;
+
+			// aapt resource value: 0x7f0c016c
+			public const int activity_connection_settings = 2131493228;
+
+			// aapt resource value: 0x7f0c016d
+			public const int activity_eforms = 2131493229;
+
+			// aapt resource value: 0x7f0c016e
+			public const int activity_general_settings = 2131493230;
+
+			// aapt resource value: 0x7f0c016f
+			public const int activity_launcher = 2131493231;
+
+			// aapt resource value: 0x7f0c0170
+			public const int activity_main = 2131493232;
+
+			// aapt resource value: 0x7f0c0171
+			public const int combined_workflow_view_with_tabs = 2131493233;
+
+			// aapt resource value: 0x7f0c0172
+			public const int contentManagement_fragment = 2131493234;
+
+			// aapt resource value: 0x7f0c0173
+			public const int dialog_ext_provider_settings = 2131493235;
+
+			// aapt resource value: 0x7f0c0174
+			public const int dialog_frag_checkincomments = 2131493236;
+
+			// aapt resource value: 0x7f0c0175
+			public const int dialog_frag_reauthentication = 2131493237;
+
+			// aapt resource value: 0x7f0c0176
+			public const int doc_fragment_with_viewpager_searchlinkeddoc = 2131493238;
+
+			// aapt resource value: 0x7f0c0177
+			public const int frag_pageview_with_viewpager_for_workflow = 2131493239;
+
+			// aapt resource value: 0x7f0c0178
+			public const int fragment_case_documents_list = 2131493240;
+
+			// aapt resource value: 0x7f0c0179
+			public const int fragment_case_header_edit = 2131493241;
+
+			// aapt resource value: 0x7f0c017a
+			public const int fragment_case_pager = 2131493242;
+
+			// aapt resource value: 0x7f0c017b
+			public const int fragment_content_workflow_actions_view = 2131493243;
+
+			// aapt resource value: 0x7f0c017c
+			public const int fragment_fulltext_search = 2131493244;
+
+			// aapt resource value: 0x7f0c017d
+			public const int fragment_hitlists = 2131493245;
+
+			// aapt resource value: 0x7f0c017e
+			public const int fragment_indexdata_search = 2131493246;
+
+			// aapt resource value: 0x7f0c017f
+			public const int fragment_search_case_header_edit_viewpager = 2131493247;
+
+			// aapt resource value: 0x7f0c0180
+			public const int fragment_settings_overview = 2131493248;
+
+			// aapt resource value: 0x7f0c0181
+			public const int fragment_test = 2131493249;
+
+			// aapt resource value: 0x7f0c0182
+			public const int fragment_tree = 2131493250;
+
+			// aapt resource value: 0x7f0c0183
+			public const int fragment_viewpager_general = 2131493251;
+
+			// aapt resource value: 0x7f0c0184
+			public const int fragment_web_view = 2131493252;
+
+			// aapt resource value: 0x7f0c0185
+			public const int index_data_fragment_edit_for_workflow = 2131493253;
+
+			// aapt resource value: 0x7f0c0186
+			public const int item_tree_view = 2131493254;
+
+			// aapt resource value: 0x7f0c0187
+			public const int layout_main = 2131493255;
+
+			// aapt resource value: 0x7f0c0188
+			public const int linkeddocs_holder = 2131493256;
+
+			// aapt resource value: 0x7f0c0189
+			public const int login_fragment = 2131493257;
+
+			// aapt resource value: 0x7f0c018a
+			public const int settings_fragment_connection = 2131493258;
+
+			// aapt resource value: 0x7f0c018b
+			public const int settings_fragment_empty = 2131493259;
+
+			// aapt resource value: 0x7f0c018c
+			public const int settingslayout = 2131493260;
+
+			// aapt resource value: 0x7f0c018d
+			public const int user_selection = 2131493261;
 		}
 		
 		public partial class Menu

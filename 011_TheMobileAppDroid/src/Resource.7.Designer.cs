@@ -1768,6 +1768,17 @@ namespace TheMobileApp.Droid {
             public const int xfa_not_supported_add_image_toast = 2131821423;
             
             public const int your_permissions = 2131821424;
+            // aapt resource value: 0x7f110371
+            public const int FxNameOfUser = 2131821425;
+
+            // aapt resource value: 0x7f110372
+            public const int closeDrawer = 2131821426;
+
+            // aapt resource value: 0x7f110373
+            public const int long_press_message = 2131821427;
+
+            // aapt resource value: 0x7f110374
+            public const int openDrawer = 2131821428;
         }
 
     }
