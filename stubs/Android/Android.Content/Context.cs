@@ -5,6 +5,7 @@ using System.IO;
 using Android.Content.PM;
 using Android.Content.Res;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Android.Content
 {
@@ -103,5 +104,9 @@ namespace Android.Content
 				return service;
 			}
 		}
+		public virtual string[] FileList () => Directory.GetFileSystemEntries (FilesDir.AbsolutePath).Select (Path.GetFileName).ToArray ();
+		ContentResolver contentResolver;
+
+		public virtual ContentResolver ContentResolver => contentResolver ?? (contentResolver = new ContentResolver.DeviceContentResolver ());
 	}
 }

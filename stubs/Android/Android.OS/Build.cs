@@ -11,5 +11,16 @@ namespace Android.OS
 			: base (javaReference, transfer)
 		{
 		}
+		[Register ("android/os/Build$VERSION", DoNotGenerateAcw = true)]
+		public partial class VERSION : Java.Lang.Object
+		{
+			protected VERSION (IntPtr javaReference, JniHandleOwnership transfer)
+				: base (javaReference, transfer)
+			{
+			}
+
+			// The platform version the stand-in plays.
+			public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu;
+		}
 	}
 }

@@ -11,5 +11,20 @@ namespace Android.OS
 			: base (javaReference, transfer)
 		{
 		}
+		public const string DirectoryPictures = "Pictures";
+		public const string MediaMounted = "mounted";
+
+		// The device's shared storage is a folder of its own for each run of the process, always mounted.
+		public static Java.IO.File ExternalStorageDirectory {
+			get {
+				var dir = global::System.IO.Path.Combine (global::System.IO.Path.GetTempPath (), "android-stand-in", global::System.Environment.ProcessId.ToString (), "external");
+				global::System.IO.Directory.CreateDirectory (dir);
+				return new Java.IO.File (dir);
+			}
+		}
+
+		public static string ExternalStorageState => MediaMounted;
+
+		public static Java.IO.File GetExternalStoragePublicDirectory (string type) => new Java.IO.File (ExternalStorageDirectory, type);
 	}
 }

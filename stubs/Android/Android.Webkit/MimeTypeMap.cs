@@ -1,6 +1,7 @@
 // Stand-in for Android.Webkit.MimeTypeMap (android.webkit.MimeTypeMap): maps file extensions to MIME types.
 using System;
 using Android.Runtime;
+using System.Collections.Generic;
 
 namespace Android.Webkit
 {
@@ -11,5 +12,28 @@ namespace Android.Webkit
 			: base (javaReference, transfer)
 		{
 		}
+		// The types the stand-in knows, by file extension.
+		static readonly Dictionary<string, string> extensions = new Dictionary<string, string> {
+			{ "image/jpeg", "jpg" },
+			{ "image/png", "png" },
+			{ "image/gif", "gif" },
+			{ "image/tiff", "tiff" },
+			{ "application/pdf", "pdf" },
+			{ "text/plain", "txt" },
+			{ "text/html", "html" },
+			{ "application/zip", "zip" },
+			{ "audio/mpeg", "mp3" },
+			{ "video/mp4", "mp4" },
+		};
+
+		MimeTypeMap ()
+		{
+		}
+
+		public static MimeTypeMap Singleton { get; } = new MimeTypeMap ();
+
+		public bool HasMimeType (string mimeType) => mimeType != null && extensions.ContainsKey (mimeType);
+
+		public string GetExtensionFromMimeType (string mimeType) => mimeType != null && extensions.TryGetValue (mimeType, out var ext) ? ext : null;
 	}
 }

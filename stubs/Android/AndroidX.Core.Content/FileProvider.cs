@@ -15,5 +15,8 @@ namespace AndroidX.Core.Content
 			: base (javaReference, transfer)
 		{
 		}
+		// A content uri under the provider's authority, naming the file by its path.
+		public static Android.Net.Uri GetUriForFile (Android.Content.Context context, string authority, Java.IO.File file)
+			=> Android.Net.Uri.Parse ("content://" + authority + "/" + global::System.Uri.EscapeDataString (file.AbsolutePath.TrimStart ('/')).Replace ("%2F", "/"));
 	}
 }

@@ -11,5 +11,16 @@ namespace Java.Text
 			: base (handle, transfer)
 		{
 		}
+		public const int Short = 3;
+
+		protected DateFormat ()
+		{
+		}
+
+		// A date-only format in the locale's short style.
+		public static DateFormat GetDateInstance (int style, Java.Util.Locale aLocale)
+			=> new SimpleDateFormat (aLocale.Culture.DateTimeFormat.ShortDatePattern, aLocale);
+
+		public abstract string Format (Java.Util.Date date);
 	}
 }

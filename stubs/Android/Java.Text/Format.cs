@@ -11,5 +11,8 @@ namespace Java.Text
 			: base (handle, transfer)
 		{
 		}
+		protected Format ()
+		{
+		}
 	}
 }

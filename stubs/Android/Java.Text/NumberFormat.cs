@@ -11,5 +11,10 @@ namespace Java.Text
 			: base (handle, transfer)
 		{
 		}
+		protected NumberFormat ()
+		{
+		}
+
+		public static NumberFormat GetNumberInstance (Java.Util.Locale inLocale) => new DecimalFormat (inLocale);
 	}
 }

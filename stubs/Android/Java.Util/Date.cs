@@ -11,5 +11,17 @@ namespace Java.Util
 			: base (handle, transfer)
 		{
 		}
+		public Date ()
+			: this (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ())
+		{
+		}
+
+		public Date (long date)
+		{
+			Time = date;
+		}
+
+		// Milliseconds since 1970-01-01 UTC.
+		public long Time { get; }
 	}
 }

@@ -11,5 +11,22 @@ namespace Java.Util
 			: base (handle, transfer)
 		{
 		}
+		TimeZone (string id)
+		{
+			ID = id;
+		}
+
+		// The device's time zone is the machine's.
+		public static TimeZone Default => new LocalTimeZone (TimeZoneInfo.Local.Id);
+
+		public string ID { get; }
+
+		sealed class LocalTimeZone : TimeZone
+		{
+			public LocalTimeZone (string id)
+				: base (id)
+			{
+			}
+		}
 	}
 }
