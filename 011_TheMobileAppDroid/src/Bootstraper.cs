@@ -59,6 +59,7 @@ using TheMobileApp.Core.Services.ContextCheck;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.Services.QueueFactory.Impl;
+using TheMobileApp.Droid.ViewControllers.Settings;
 
 namespace TheMobileApp.Droid
 {

@@ -1438,6 +1438,12 @@ namespace TheMobileApp.Droid {
 
 			// aapt resource value: 0x7f0c018d
 			public const int user_selection = 2131493261;
+
+			// aapt resource value: 0x7f0c018e
+			public const int @delegate = 2131493262;
+
+			// aapt resource value: 0x7f0c018f
+			public const int frag_swipe_tabs = 2131493263;
 		}
 		
 		public partial class Menu

@@ -15,6 +15,7 @@ using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.Services.FileHolder;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using TheMobileApp.Droid.Util;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.FileHandling
 {

@@ -224,7 +224,7 @@ namespace TheMobileApp.Droid.FileHandling
         throw new ExceptionWithCodeCamera(ExceptionWithCodeCamera.CameraStatusCode.NoExternalStorage, "External storage not available.");
       }
 
-      if (!Resolver.Resolve<IPermissionUtil>().HaveMandatoryPermissions())
+      if (!Resolver.Resolve<IPermissionUtil>().HaveMandatoryPermissions(103))
       {
         throw new Exception("Permissions for saving are missing.");
       }

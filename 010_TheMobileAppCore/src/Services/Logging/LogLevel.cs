@@ -156,6 +156,15 @@ namespace TheMobileApp.Core.Services.Logging
 		public const int Error = LogLevel.Error;
 	}
 
+	public static class Tag
+	{
+		public const int DEBUG = LogLevel.Debug;
+		public const int DEBUG_MASS_DEPLOYMENT = LogLevel.Debug;
+		public const int INFO = LogLevel.Info;
+		public const int WARN = LogLevel.Warning;
+		public const int ERROR = LogLevel.Error;
+	}
+
 	public enum DebugLevelFlags
 	{
 		Debug = LogLevel.Debug

@@ -39,6 +39,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.Activities.LinkedDocuments;
 using TheMobileApp.Droid.Services.Storages;
 using AndroidX.Fragment.App;
 using System.Linq;
+using Microsoft.AppCenter.Crashes;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
 using Fragment = AndroidX.Fragment.App.Fragment;
 using FragmentManager = AndroidX.Fragment.App.FragmentManager;

@@ -30,6 +30,7 @@ using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using TheMobileApp.Droid.ViewControllers.Settings;
 using TheMobileApp.Droid.ViewInterfaces.Settings;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.UiUtils

@@ -22,6 +22,7 @@ using Android.App;
 using Android.Content.PM;
 using TheMobileApp.Droid.WrapperClasses;
 using System.Linq;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 {
@@ -194,7 +195,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
             List<string> missingPermissions = IOC.Resolver.Resolve<IPermissionUtil>().DetermineMissingPermissions(StartActivityToPickFile);
             if (missingPermissions != null && missingPermissions.Count > 0)
             {
-                RequestPermission(StartActivityToPickFile, PermissionsRequestCode.FilePickerMissing, missingPermissions.ToArray(), false);
+                RequestPermission(StartActivityToPickFile, Dialogs.Data.AlertDataFactory.ShowExplanationForPermissionsForReadExtStorage, missingPermissions.ToArray(), false);
             } else
             {
                 StartIntentForPicking();
@@ -211,7 +212,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
             List<string> missingPermissions = IOC.Resolver.Resolve<IPermissionUtil>().DetermineMissingPermissions(103);
             if (missingPermissions != null && missingPermissions.Count > 0)
             {
-                RequestPermission(103, PermissionsRequestCode.OpenCameraMissing, missingPermissions.ToArray(), false);
+                RequestPermission(103, Dialogs.Data.AlertDataFactory.ShowExplanationForPermissionsForCamera, missingPermissions.ToArray(), false);
             }
             else
             {

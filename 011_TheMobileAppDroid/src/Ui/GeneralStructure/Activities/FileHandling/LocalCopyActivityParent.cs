@@ -15,6 +15,7 @@ using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.FileHandling;
 using TheMobileApp.Droid.Util;
 using TheMobileApp.Droid.WrapperClasses;
+using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 {
@@ -105,7 +106,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
                     var application = (TheMobileApplication)this.ApplicationContext;
                     application.CacheSaveLocalCopyForPermissions(requestId, dataCache);
                     // LocalCopyInProgress stays true while the permission dialog is open.
-                    RequestPermission(102, PermissionsRequestCode.SaveLocalCopyMissing, missingPermissions.ToArray(), suppressExplanations);
+                    RequestPermission(102, Dialogs.Data.AlertDataFactory.ShowExplanationForPermissionsForLocalCopy, missingPermissions.ToArray(), suppressExplanations);
                 } else
                 {
                     if (permResult != null && !haveMandatoryPermissionsWithResult)

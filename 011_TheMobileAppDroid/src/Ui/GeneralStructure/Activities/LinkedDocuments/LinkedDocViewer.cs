@@ -320,7 +320,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.LinkedDocuments
         public override void ShowAlert(AlertParameters parameters)
         {
             // All alerts from this screen are routed as linked-document errors.
-            ProcessErrorMessage(parameters, ExceptionType.LinkedDoc);
+            ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.DocViewingError);
         }
 
         /// <summary>

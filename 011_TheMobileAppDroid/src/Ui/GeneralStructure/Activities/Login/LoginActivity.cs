@@ -293,7 +293,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, AppThemeAlertStyle.Warning);
+            ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.LoginError);
         }
 
         public override void FragmentStarted(AndroidX.Fragment.App.Fragment source)

@@ -204,7 +204,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
         public override void ShowAlert(AlertParameters parameters)
         {
             // On the login screen, every alert is shown as a full-screen error.
-            ProcessErrorMessage(parameters, AlertType.FullScreenError);
+            ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.LoginError);
         }
         
         public event EventHandler<LoginViewAppearedArgs> OnLoginViewAppeared;

@@ -247,7 +247,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Settings
 
         public override void ShowAlert(Core.Util.Alert.AlertParameters parameters)
         {
-            ShowAlertDialog(new AlertDialogDataWrapper(parameters, UiAlertType.NORMAL, ""));
+            ShowAlertDialog(new AlertDialogDataWrapper(parameters, Dialogs.Data.AlertDataFactory.SettingsError, ""));
         }
 
         public override void FragmentStarted(Fragment source)

@@ -299,7 +299,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Settings
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ShowAlertDialog(new AlertDialogDataWrapper(parameters, UiAlertType.NORMAL, ""));
+            ShowAlertDialog(new AlertDialogDataWrapper(parameters, Dialogs.Data.AlertDataFactory.SettingsError, ""));
         }
 
         /// <summary>

@@ -331,7 +331,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Workflow
         /// </summary>
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, ErrorContextType.Database);
+            ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.WorkflowError);
         }
     }
 }

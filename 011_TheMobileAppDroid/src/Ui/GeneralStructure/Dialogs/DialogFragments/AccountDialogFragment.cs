@@ -89,7 +89,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
         {
             // Alerts are tagged with the SelectUserAccount context so the main screen can tell
             // where they came from.
-            _activity.ShowAlertDialog(new BaseActivity.AlertDialogDataWrapper(parameters, Core.Enums.Enums.AlertContextId.SelectUserAccount));
+            _activity.ShowAlertDialog(new BaseActivity.AlertDialogDataWrapper(parameters, Data.AlertDataFactory.AccountError));
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

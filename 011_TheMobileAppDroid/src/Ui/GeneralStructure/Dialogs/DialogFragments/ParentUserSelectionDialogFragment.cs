@@ -170,7 +170,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
             }
             else
             {
-                Resolver.Resolve<ILogger>().WriteLog(Core.Enums.Enums.LogLevel.Info, LogTag, "No user selected.",
+                Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, LogTag, "No user selected.",
                     nameof(HandlePositiveButton));
             }
         }
@@ -183,14 +183,14 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
                 // example, Positive is -1).
                 case unchecked((int)DialogButtonType.Positive):
                     // Should not get out here because positive button is directly assigned click listener and not this IDialogInterfaceOnClickListener
-                    Resolver.Resolve<ILogger>().WriteLog(Core.Enums.Enums.LogLevel.Critical, LogTag,"Click for the positive button ended in the IDialogInterfaceOnClickListener rather than the View.IOnClickListener.", nameof(OnClick));
+                    Resolver.Resolve<ILogger>().WriteLog(LogLevel.Critical, LogTag,"Click for the positive button ended in the IDialogInterfaceOnClickListener rather than the View.IOnClickListener.", nameof(OnClick));
                     HandlePositiveButton();
                     break;
                 case unchecked((int)DialogButtonType.Negative):
                     OnUserSelectionCancelled?.Invoke(this, System.EventArgs.Empty);
                     break;
                 case unchecked((int) DialogButtonType.Neutral):
-                    Resolver.Resolve<ILogger>().WriteLog(Core.Enums.Enums.LogLevel.Critical, LogTag,
+                    Resolver.Resolve<ILogger>().WriteLog(LogLevel.Critical, LogTag,
                         "Neutral button has been pressed on dialog although there should be no neutral button", nameof(OnClick));
                     break;
             }
@@ -262,7 +262,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
             }
             catch (System.Exception x)
             {
-                Resolver.Resolve<ILogger>().WriteLog(Core.Enums.Enums.LogLevel.Error, LogTag, x.ToString(),
+                Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, x.ToString(),
                     nameof(List_ChildClick));
             }
         }
@@ -311,7 +311,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
             }
             else
             {
-                Resolver.Resolve<ILogger>().WriteLog(Core.Enums.Enums.LogLevel.Warn, LogTag, "UserSelection is null. Cannot update ui.", nameof(UpdateUI));
+                Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warn, LogTag, "UserSelection is null. Cannot update ui.", nameof(UpdateUI));
             }
         }
 
@@ -329,7 +329,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
                 _searchView.Iconified = string.IsNullOrEmpty(query);
                 _searchView.SetQuery(query, submit);
 
-                Resolver.Resolve<ILogger>().WriteLog(Core.Enums.Enums.LogLevel.Info, LogTag, $"search view {(_searchView.HasFocus ? "has focus" : "doesn't have focus")}", nameof(DoUpdateSearchTerm));
+                Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, LogTag, $"search view {(_searchView.HasFocus ? "has focus" : "doesn't have focus")}", nameof(DoUpdateSearchTerm));
                 // Focus is cleared and the keyboard hidden so that setting the query from code
                 // does not leave the keyboard open.
                 _searchView.ClearFocus();
@@ -391,7 +391,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
 
         public void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, Core.Enums.Enums.AlertContextId.WorkflowUserSelection);
+            ProcessErrorMessage(parameters, Data.AlertDataFactory.WorkflowError);
         }
         
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

@@ -94,7 +94,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
                 }
                 else
                 {
-                    Resolver.Resolve<ILogger>().WriteLog(Core.Enums.Enums.LogLevel.Critical, LogTag, "Task completion source is null. Cannot return result from text field dialog.", nameof(OnClick));
+                    Resolver.Resolve<ILogger>().WriteLog(LogLevel.Critical, LogTag, "Task completion source is null. Cannot return result from text field dialog.", nameof(OnClick));
                 }
             }
         }
