@@ -470,8 +470,8 @@ namespace TheMobileApp.Droid.IndexData.Controllers
 
         private void AddHeaderCell(View view, int col, GridLayout grid)
         {
-            view.Background = Activity.GetDrawable(Ui.Resource.Drawable.borderbox);
-            int padding = (int)Activity.Resources.GetDimension(Ui.Resource.Dimension.activity_horizontal_margin);
+            view.Background = Activity.GetDrawable(Resource.Drawable.borderbox);
+            int padding = (int)Activity.Resources.GetDimension(Resource.Dimension.activity_horizontal_margin);
             view.SetPadding(padding, padding, padding, padding);
             GridLayout.LayoutParams param = CreateHeaderParams(col);
             grid.AddView(view, param);

@@ -15,8 +15,8 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 
         public FilesInDocViewHolder(View itemView) : base(itemView)
         {
-            this.FileName = itemView.FindViewById<TextView>(TheMobileApp.Resource.Id.fileName_text);
-            this.ContextIcon = itemView.FindViewById<ImageButton>(TheMobileApp.Resource.Id.contextIcon_button);
+            this.FileName = itemView.FindViewById<TextView>(Resource.Id.fileName_text);
+            this.ContextIcon = itemView.FindViewById<ImageButton>(Resource.Id.contextIcon_button);
         }
     }
 }

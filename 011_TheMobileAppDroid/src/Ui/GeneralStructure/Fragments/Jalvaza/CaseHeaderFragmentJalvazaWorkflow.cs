@@ -15,7 +15,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza
         /// </summary>
         protected override int GetLayoutId()
         {
-            return TheMobileApp.Resource.Layout.index_data_fragment_edit_for_workflow;
+            return Resource.Layout.index_data_fragment_edit_for_workflow;
         }
 
         protected override int GetScrollViewId()

@@ -187,12 +187,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 						}
 						else
 						{
-							Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Field for text message is null. Cannot update the UI.");
+							Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Field for text message is null. Cannot update the UI.");
 						}
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
 					}
 				});
 			}
@@ -219,12 +219,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 						}
 						else
 						{
-							Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Field for user name is null. Cannot update the UI.");
+							Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Field for user name is null. Cannot update the UI.");
 						}
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
 					}
 				});
 			}
@@ -257,12 +257,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 						}
 						else
 						{
-							Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Field for login mode is null. Cannot update the UI.");
+							Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Field for login mode is null. Cannot update the UI.");
 						}
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
 					}
 				});
 			}
@@ -289,7 +289,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Editbox for user name is null. Cannot reset it.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Editbox for user name is null. Cannot reset it.");
 					}
 
 					TextInputLayout? keyField = View.FindViewById<TextInputLayout>(Resource.Id.login_editbox);
@@ -299,7 +299,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Editbox for password is null. Cannot reset it.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Editbox for password is null. Cannot reset it.");
 					}
 
 					CheckBox? checkbox = View.FindViewById<CheckBox>(Resource.Id.login_cb_automatic_login);
@@ -309,12 +309,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Checkbox for automatic login is null. Cannot reset it.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Checkbox for automatic login is null. Cannot reset it.");
 					}
 				}
 				else
 				{
-					Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
+					Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
 				}
 			});
 		}
@@ -335,12 +335,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Editbox for password is null. Cannot reset it.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Editbox for password is null. Cannot reset it.");
 					}
 				}
 				else
 				{
-					Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
+					Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "View is null. Cannot update the UI.");
 				}
 			});
 		}
@@ -411,12 +411,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 					}
 					else
 					{
-						Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "Layout for external login providers not found. Cannot update external providers.");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "Layout for external login providers not found. Cannot update external providers.");
 					}
 				}
 				else
 				{
-					Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "View is null. Cannot update external providers.");
+					Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "View is null. Cannot update external providers.");
 				}
 			});
 		}
@@ -432,7 +432,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Cannot navigate to settings for external login provider. Activity is of wrong type.");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Cannot navigate to settings for external login provider. Activity is of wrong type.");
 			}
 		}
 
@@ -456,7 +456,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 		/// <param name="savedInstanceState">Saved bundle or null.</param>
 		public override void OnCreate(Bundle? savedInstanceState)
 		{
-			Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Verbose, LogTag, "OnCreate called for fragment " + Class.ToString());
+			Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, "OnCreate called for fragment " + Class.ToString());
 
 			base.OnCreate(savedInstanceState);
 
@@ -669,7 +669,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Unable to report login request to core");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Unable to report login request to core");
 			}
 		}
 
@@ -683,7 +683,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Unable to provider settings button click to the core");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Unable to provider settings button click to the core");
 			}
 		}
 
@@ -707,12 +707,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 				}
 				else
 				{
-					Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Cannot get the provider this button belongs to.");
+					Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Cannot get the provider this button belongs to.");
 				}
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Cannot get the provider this button belongs to.");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Cannot get the provider this button belongs to.");
 			}
 
 			return wrapper;
@@ -782,7 +782,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Error, LogTag, "View is null. Cannot apply user interaction status.");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "View is null. Cannot apply user interaction status.");
 			}
 		}
 
@@ -839,7 +839,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(TheMobileApp.Core.Enum.LogLevel.Warning, LogTag, "Cannot start browser. Activity is of wrong type.");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Cannot start browser. Activity is of wrong type.");
 			}
 		}
 
