@@ -130,6 +130,8 @@ namespace AndroidX.Fragment.App
 				}
 				CurrentState++;
 				childFragmentManager?.MoveHostTo (CurrentState);
+				if (CurrentState == State.Started)
+					manager.DispatchFragmentStarted (this);
 			}
 			while (CurrentState > target) {
 				childFragmentManager?.MoveHostTo (CurrentState - 1);
@@ -151,6 +153,8 @@ namespace AndroidX.Fragment.App
 					break;
 				}
 				CurrentState--;
+				if (CurrentState == State.Created)
+					manager.DispatchFragmentStopped (this);
 			}
 		}
 	}

@@ -146,6 +146,69 @@ namespace AndroidX.Fragment.App
 				return added.Where (f => f.Id == containerId).ToList ();
 		}
 
+		readonly List<FragmentLifecycleCallbacks> lifecycleCallbacks = new List<FragmentLifecycleCallbacks> ();
+
+		// Told when a fragment of this manager (or, if recursive, of its children's managers) starts or stops.
+		public void RegisterFragmentLifecycleCallbacks (FragmentLifecycleCallbacks cb, bool recursive)
+		{
+			lock (lifecycleCallbacks)
+				lifecycleCallbacks.Add (cb);
+			cb.Recursive = recursive;
+		}
+
+		public void UnregisterFragmentLifecycleCallbacks (FragmentLifecycleCallbacks cb)
+		{
+			lock (lifecycleCallbacks)
+				lifecycleCallbacks.Remove (cb);
+		}
+
+		FragmentLifecycleCallbacks[] Callbacks ()
+		{
+			var found = new List<FragmentLifecycleCallbacks> ();
+			for (var manager = this; manager != null; manager = manager.Parent?.ParentFragmentManager) {
+				lock (manager.lifecycleCallbacks)
+					foreach (var cb in manager.lifecycleCallbacks)
+						if (manager == this || cb.Recursive)
+							found.Add (cb);
+			}
+			return found.ToArray ();
+		}
+
+		internal void DispatchFragmentStarted (Fragment fragment)
+		{
+			foreach (var cb in Callbacks ())
+				cb.OnFragmentStarted (this, fragment);
+		}
+
+		internal void DispatchFragmentStopped (Fragment fragment)
+		{
+			foreach (var cb in Callbacks ())
+				cb.OnFragmentStopped (this, fragment);
+		}
+
+		[Register ("androidx/fragment/app/FragmentManager$FragmentLifecycleCallbacks", DoNotGenerateAcw = true)]
+		public abstract partial class FragmentLifecycleCallbacks : Java.Lang.Object
+		{
+			protected FragmentLifecycleCallbacks ()
+			{
+			}
+
+			protected FragmentLifecycleCallbacks (IntPtr javaReference, JniHandleOwnership transfer)
+				: base (javaReference, transfer)
+			{
+			}
+
+			internal bool Recursive { get; set; }
+
+			public virtual void OnFragmentStarted (FragmentManager fm, Fragment f)
+			{
+			}
+
+			public virtual void OnFragmentStopped (FragmentManager fm, Fragment f)
+			{
+			}
+		}
+
 		internal void MoveHostTo (Fragment.State state)
 		{
 			HostState = state;
