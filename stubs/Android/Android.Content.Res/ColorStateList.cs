@@ -7,6 +7,16 @@ namespace Android.Content.Res
 	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
 	public partial class ColorStateList : Java.Lang.Object
 	{
+		public ColorStateList (int[][] states, int[] colors)
+		{
+			States = states;
+			Colors = colors;
+		}
+
+		public int[][] States { get; }
+
+		public int[] Colors { get; }
+
 		protected ColorStateList (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

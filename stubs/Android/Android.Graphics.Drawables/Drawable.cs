@@ -18,6 +18,8 @@ namespace Android.Graphics.Drawables
 
 		public Rect Bounds { get; private set; } = new Rect ();
 
+		public Android.Content.Res.ColorStateList TintList { get; set; }
+
 		public void SetBounds (int left, int top, int right, int bottom)
 		{
 			Bounds = new Rect (left, top, right, bottom);

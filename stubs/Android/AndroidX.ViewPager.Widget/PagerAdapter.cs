@@ -17,7 +17,28 @@ namespace AndroidX.ViewPager.Widget
 		{
 		}
 
+		public const int PositionUnchanged = -1;
+		public const int PositionNone = -2;
+
 		public abstract int Count { get; }
+
+		// The pagers and tab layouts that show this adapter listen here.
+		internal event EventHandler DataSetChanged;
+
+		public virtual void NotifyDataSetChanged ()
+		{
+			DataSetChanged?.Invoke (this, EventArgs.Empty);
+		}
+
+		public virtual int GetItemPosition (Java.Lang.Object @object) => PositionUnchanged;
+
+		public virtual Java.Lang.ICharSequence GetPageTitleFormatted (int position) => null;
+
+		public virtual Android.OS.IParcelable SaveState () => null;
+
+		public virtual void RestoreState (Android.OS.IParcelable state, Java.Lang.ClassLoader loader)
+		{
+		}
 
 		public abstract bool IsViewFromObject (View view, Java.Lang.Object @object);
 	}
