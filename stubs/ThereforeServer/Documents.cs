@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using TheMobileApp.Core.Model;
@@ -17,11 +18,12 @@ namespace ThereforeServer
 
         static WSAccessMask MaskOf(UserRec u) => new WSAccessMask { Value = u.Mask };
 
-        public static void Require(UserRec u, WSPermissionType permission)
+        /// <summary>Refuses a user without the permission (named as the caller wrote it: document and workflow permissions share bits).</summary>
+        public static void Require(UserRec u, WSPermissionType permission, [CallerArgumentExpression("permission")] string name = null)
         {
             if ((u.Mask & (ulong)permission) != (ulong)permission)
             {
-                throw new ApiException(APIErrorCode.AccessDenied, $"{u.Name} lacks the permission {permission}.");
+                throw new ApiException(APIErrorCode.AccessDenied, $"{u.Name} lacks the permission {name.Replace("WSPermissionType.", "")}.");
             }
         }
 

@@ -1,6 +1,8 @@
 // Stand-in for the document server's WebAPI (a replacement of the real server, which can't be had
-// here): answers POST /theservice/v0001/restun/{Method} on 127.0.0.1 in the wire format the app's
-// WebAPIClientPlatformCodeBasic sends and reads, from the in-memory Store seeded by seed.json.
+// here): answers POST https://127.0.0.1:{port}/theservice/v0001/restun/{Method} in the wire format the
+// app's WebAPIClientPlatformCodeBasic sends and reads, from the in-memory Store seeded by seed.json.
+// The app always connects over HTTPS, so the server serves a self-signed certificate made at start
+// (the app asks the user to accept it, as with any server whose certificate it can't verify).
 //   dotnet ThereforeServer.dll --port 8090 [--data other-seed.json]
 // or, from a test, in-process: using var server = ThereforeServer.Program.Start(0); ... server.Port
 using System;
@@ -8,10 +10,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -26,15 +31,21 @@ namespace ThereforeServer
     {
         readonly WebApplication _app;
 
-        internal RunningServer(WebApplication app, Store store)
+        internal RunningServer(WebApplication app, Store store, X509Certificate2 certificate)
         {
             _app = app;
             Store = store;
+            Certificate = certificate;
             Port = new Uri(app.Urls.First()).Port;
         }
 
         public int Port { get; }
         public Store Store { get; }
+        /// <summary>The self-signed certificate the server presents.</summary>
+        public X509Certificate2 Certificate { get; }
+
+        /// <summary>Blocks until the process is told to stop (Ctrl+C, SIGTERM).</summary>
+        public void WaitForShutdown() => _app.WaitForShutdown();
 
         public void Dispose() => _app.DisposeAsync().AsTask().GetAwaiter().GetResult();
     }
@@ -134,14 +145,32 @@ namespace ThereforeServer
         public static RunningServer Start(int port, string dataFile = null)
         {
             var store = Store.Load(dataFile);
+            var certificate = SelfSignedCertificate();
             var builder = WebApplication.CreateSlimBuilder();
             builder.Logging.ClearProviders();
-            builder.WebHost.ConfigureKestrel(kestrel => kestrel.Listen(IPAddress.Loopback, port));
+            builder.WebHost.ConfigureKestrel(kestrel => kestrel.Listen(IPAddress.Loopback, port, listen => listen.UseHttps(certificate)));
             var app = builder.Build();
             var methods = Register(store);
             app.MapPost("/theservice/v0001/restun/{method}", (HttpContext http, string method) => Handle(http, method, store, methods));
             app.StartAsync().GetAwaiter().GetResult();
-            return new RunningServer(app, store);
+            return new RunningServer(app, store, certificate);
+        }
+
+        static X509Certificate2 SelfSignedCertificate()
+        {
+            using (var key = ECDsa.Create(ECCurve.NamedCurves.nistP256))
+            {
+                var request = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256);
+                var names = new SubjectAlternativeNameBuilder();
+                names.AddIpAddress(IPAddress.Loopback);
+                names.AddDnsName("localhost");
+                request.CertificateExtensions.Add(names.Build());
+                request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
+                using (var certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1)))
+                {
+                    return X509CertificateLoader.LoadPkcs12(certificate.Export(X509ContentType.Pfx), null);
+                }
+            }
         }
 
         public static void Main(string[] args)
@@ -149,11 +178,8 @@ namespace ThereforeServer
             string Arg(string name) => args.SkipWhile(a => a != name).Skip(1).FirstOrDefault();
             using (var server = Start(int.Parse(Arg("--port") ?? "8090"), Arg("--data")))
             {
-                Console.WriteLine($"Document server stand-in listening on http://127.0.0.1:{server.Port}/theservice/v0001/restun (Ctrl+C stops it)");
-                var stop = new TaskCompletionSource();
-                Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.TrySetResult(); };
-                AppDomain.CurrentDomain.ProcessExit += (sender, e) => stop.TrySetResult();
-                stop.Task.Wait();
+                Console.WriteLine($"Document server stand-in listening on https://127.0.0.1:{server.Port}/theservice/v0001/restun (Ctrl+C stops it)");
+                server.WaitForShutdown();
             }
         }
 

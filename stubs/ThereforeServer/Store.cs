@@ -594,8 +594,8 @@ namespace ThereforeServer
 
         /// <summary>
         /// Evaluates a query condition against a value, in the syntax QuerySpecification announces:
-        /// OR, AND, NOT, EMPTY, NOTEMPTY, relations, "a TO b" ranges and * ? wildcards. A list
-        /// value (keywords, table column) matches when one of its items does.
+        /// OR, AND, NOT, EMPTY, NOTEMPTY, relations, "a TO b" ranges and * ? wildcards. For a list
+        /// value (keywords, a table column) a comparison holds when it holds for one of the items.
         /// </summary>
         public static bool Matches(FieldRec f, object value, string condition)
         {
@@ -604,29 +604,22 @@ namespace ThereforeServer
                 return true;
             }
             var items = value is List<string> list ? list.Cast<object>().ToList() : value is IEnumerable<object> many ? many.ToList() : new List<object> { value };
-            if (items.Count == 0)
-            {
-                items.Add(null);
-            }
-            var tokens = ConditionToken.Matches(condition).Select(m => m.Groups[1].Value).ToList();
-            return items.Any(item =>
-            {
-                int pos = 0;
-                return new ConditionParser(f, item, tokens).Or(ref pos);
-            });
+            int pos = 0;
+            return new ConditionParser(f, items.Where(i => !string.IsNullOrEmpty(Text(f, i))).ToList(),
+                ConditionToken.Matches(condition).Select(m => m.Groups[1].Value).ToList()).Or(ref pos);
         }
 
         class ConditionParser
         {
             static readonly string[] Words = { "AND", "OR", "NOT", "TO", "EMPTY", "NOTEMPTY" };
             readonly FieldRec _field;
-            readonly object _value;
+            readonly List<object> _values;
             readonly List<string> _tokens;
 
-            public ConditionParser(FieldRec field, object value, List<string> tokens)
+            public ConditionParser(FieldRec field, List<object> values, List<string> tokens)
             {
                 _field = field;
-                _value = value;
+                _values = values;
                 _tokens = tokens;
             }
 
@@ -663,23 +656,21 @@ namespace ThereforeServer
                 }
                 if (Is(pos, "EMPTY") || Is(pos, "NOTEMPTY"))
                 {
-                    bool empty = string.IsNullOrEmpty(Text(_field, _value));
-                    return Is(pos++, "EMPTY") ? empty : !empty;
+                    return Is(pos++, "EMPTY") == (_values.Count == 0);
                 }
                 string relation = pos < _tokens.Count && "<>".Contains(_tokens[pos][0]) ? _tokens[pos++] : null;
                 string literal = Literal(ref pos);
                 if (relation != null)
                 {
-                    int? c = Compare(literal);
-                    return c.HasValue && (relation == ">" ? c > 0 : relation == ">=" ? c >= 0 : relation == "<" ? c < 0 : c <= 0);
+                    return _values.Any(v => Compare(v, literal) is int c && (relation == ">" ? c > 0 : relation == ">=" ? c >= 0 : relation == "<" ? c < 0 : c <= 0));
                 }
                 if (Is(pos, "TO"))
                 {
                     pos++;
                     string upper = Literal(ref pos);
-                    return Compare(literal) >= 0 && Compare(upper) <= 0;
+                    return _values.Any(v => Compare(v, literal) >= 0 && Compare(v, upper) <= 0);
                 }
-                return Equal(literal);
+                return _values.Any(v => Equal(v, literal));
             }
 
             /// <summary>Words up to the next operator, joined by single spaces; quotes are dropped.</summary>
@@ -693,12 +684,10 @@ namespace ThereforeServer
                 return string.Join(" ", words);
             }
 
-            int? Compare(string literal)
+            int? Compare(object value, string literal)
             {
-                switch (_value)
+                switch (value)
                 {
-                    case null:
-                        return null;
                     case int number:
                         return decimal.TryParse(literal, NumberStyles.Number, CultureInfo.InvariantCulture, out var n) ? ((decimal)number).CompareTo(n) : (int?)null;
                     case decimal number:
@@ -707,21 +696,21 @@ namespace ThereforeServer
                         var other = ParseDate(literal);
                         return other == null ? (int?)null : other.Value.TimeOfDay == TimeSpan.Zero ? date.Date.CompareTo(other.Value.Date) : date.CompareTo(other.Value);
                     default:
-                        return string.Compare(Text(_field, _value), literal, StringComparison.OrdinalIgnoreCase);
+                        return string.Compare(Text(_field, value), literal, StringComparison.OrdinalIgnoreCase);
                 }
             }
 
-            bool Equal(string literal)
+            bool Equal(object value, string literal)
             {
-                if (_value is string || _value is null || literal.Contains('*') || literal.Contains('?'))
+                if (value is string || literal.Contains('*') || literal.Contains('?'))
                 {
-                    return Wildcard(Text(_field, _value) ?? "", literal);
+                    return Wildcard(Text(_field, value), literal);
                 }
-                if (_value is bool flag)
+                if (value is bool flag)
                 {
-                    return Text(_field, _value) == literal || flag.ToString().Equals(literal, StringComparison.OrdinalIgnoreCase);
+                    return Text(_field, value) == literal || flag.ToString().Equals(literal, StringComparison.OrdinalIgnoreCase);
                 }
-                return Compare(literal) == 0;
+                return Compare(value, literal) == 0;
             }
         }
 
