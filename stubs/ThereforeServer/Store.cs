@@ -204,7 +204,7 @@ namespace ThereforeServer
             foreach (var instance in store.Instances)
             {
                 instance.TaskStarted = instance.Started;
-                instance.Initiator = instance.Initiator == 0 ? 1 : instance.Initiator;
+                instance.Initiator = instance.Initiator != 0 ? instance.Initiator : store.LinkedRecord(instance).CreatedBy;
                 instance.Assigned = instance.Assigned ?? new List<int>(store.Task(instance).Users);
                 instance.History.Add(store.HistoryEntry(instance, WSWFHistoryEntryType.WFStartEntry, instance.Initiator, null));
             }
