@@ -7,5 +7,6 @@ namespace Android.Views
 	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
 	public partial interface IMenu : IJavaObject
 	{
+		IMenuItem Add (string title);
 	}
 }

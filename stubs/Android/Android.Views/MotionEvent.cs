@@ -11,5 +11,24 @@ namespace Android.Views
 			: base (javaReference, transfer)
 		{
 		}
+
+		float x, y;
+
+		public MotionEventActions Action { get; private set; }
+
+		public MotionEventActions ActionMasked => Action;
+
+		public float GetX () => x;
+
+		public float GetY () => y;
+
+		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
+		{
+			return new MotionEvent { Action = action, x = x, y = y };
+		}
+
+		MotionEvent ()
+		{
+		}
 	}
 }

@@ -24,6 +24,26 @@ namespace Android.Views
 
 		public bool Enabled { get; set; } = true;
 
+		static int lastGeneratedId;
+
+		// An id for a view made in code, unlike any a layout gives.
+		public static int GenerateViewId () => global::System.Threading.Interlocked.Increment (ref lastGeneratedId);
+
+		public bool Activated { get; set; }
+
+		public int BackgroundResource { get; private set; }
+
+		public void SetBackgroundResource (int resid) => BackgroundResource = resid;
+
+		public TextAlignment TextAlignment { get; set; }
+
+		// Nothing on the stand-in's screen takes the input focus.
+		public bool HasFocus => false;
+
+		public void ClearFocus ()
+		{
+		}
+
 		// The stand-in draws nothing; a view counts as shown.
 		public bool IsShown => true;
 
@@ -76,6 +96,15 @@ namespace Android.Views
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
 
 		public IViewParent Parent { get; internal set; }
+
+		ViewTreeObserver viewTreeObserver;
+
+		public ViewTreeObserver ViewTreeObserver => viewTreeObserver ??= new ViewTreeObserver ();
+
+		// Nothing is laid out, so a view has no size.
+		public int Width => 0;
+
+		public int Height => 0;
 
 		// The stand-in has no windows.
 		public Android.OS.IBinder WindowToken => null;
