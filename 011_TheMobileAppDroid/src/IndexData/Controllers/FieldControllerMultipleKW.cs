@@ -18,6 +18,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;
+using IoC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

@@ -25,6 +25,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Util;
 using Java.Lang;
 using Object = Java.Lang.Object;
+using Java.Interop;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 {
@@ -272,7 +273,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, ToastLength.Short);
+            ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.DocViewingError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

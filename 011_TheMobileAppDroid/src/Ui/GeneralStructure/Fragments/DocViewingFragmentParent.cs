@@ -129,7 +129,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, ToastLength.Short);
+            ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.DocViewingError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

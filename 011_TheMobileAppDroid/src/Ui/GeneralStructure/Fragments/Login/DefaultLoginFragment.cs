@@ -21,6 +21,7 @@ using TheMobileApp.Core.ViewInterfaces.Account.Classes;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
+using Google.Android.Material.TextField;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 {
@@ -803,7 +804,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 		/// </summary>
 		public override void ShowAlert(AlertParameters parameters)
 		{
-			ProcessErrorMessage(parameters, Android.Util.ToastLength.Long);
+			ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.LoginError);
 		}
 
 		/// <summary>

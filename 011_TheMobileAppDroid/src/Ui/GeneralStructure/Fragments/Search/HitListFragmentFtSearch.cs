@@ -57,7 +57,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            this.ProcessErrorMessage(parameters);
+            this.ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.FtSearchError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

@@ -164,7 +164,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
         public void ShowAlert(AlertParameters parameters)
         {
             // Only passes the alert on. Both panes share this one entry point.
-            ProcessErrorMessage(parameters);
+            ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.WorkflowError);
         }
 
         /// <summary>
