@@ -3,6 +3,7 @@ namespace Android.OS
 {
 	public enum BuildVersionCodes
 	{
+		O = 26,
 		R = 30,
 		Tiramisu = 33
 	}

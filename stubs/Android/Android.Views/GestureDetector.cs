@@ -13,6 +13,50 @@ namespace Android.Views
 		{
 		}
 
+		readonly IOnGestureListener listener;
+		IOnDoubleTapListener doubleTapListener;
+		MotionEvent down, last;
+		bool moved;
+
+		public GestureDetector (Android.Content.Context context, IOnGestureListener listener)
+		{
+			this.listener = listener;
+		}
+
+		public void SetOnDoubleTapListener (IOnDoubleTapListener onDoubleTapListener)
+		{
+			doubleTapListener = onDoubleTapListener;
+		}
+
+		// A press, moves and a release: a release where the press was is a tap, one elsewhere a fling
+		// (its velocity is the distance covered).
+		public bool OnTouchEvent (MotionEvent ev)
+		{
+			switch (ev.ActionMasked) {
+			case MotionEventActions.Down:
+				down = last = ev;
+				moved = false;
+				return listener.OnDown (ev);
+			case MotionEventActions.Move:
+				if (down == null)
+					return false;
+				moved = true;
+				var handled = listener.OnScroll (down, ev, last.GetX () - ev.GetX (), last.GetY () - ev.GetY ());
+				last = ev;
+				return handled;
+			case MotionEventActions.Up:
+				if (down == null)
+					return false;
+				var start = down;
+				down = null;
+				if (moved)
+					return listener.OnFling (start, ev, ev.GetX () - start.GetX (), ev.GetY () - start.GetY ());
+				var tapped = listener.OnSingleTapUp (ev);
+				return (doubleTapListener?.OnSingleTapConfirmed (ev) ?? false) || tapped;
+			}
+			return false;
+		}
+
 		[Register ("android/view/GestureDetector$OnDoubleTapListener", "", "Android.Views.GestureDetector/IOnDoubleTapListenerInvoker")]
 		public partial interface IOnDoubleTapListener : IJavaObject
 		{

@@ -21,6 +21,13 @@ namespace Android.Widget
 
 		public new T GetItem (int position) => (T) ItemAt (position);
 
+		// -1 when the item is not in the list.
+		public int GetPosition (T item)
+		{
+			lock (items)
+				return items.IndexOf (item);
+		}
+
 		public void Add (T @object)
 		{
 			lock (items)

@@ -18,6 +18,11 @@ namespace Android.Widget
 		{
 		}
 
+		public LinearLayout (Context context, Android.Util.IAttributeSet attrs, int defStyleAttr)
+			: base (context)
+		{
+		}
+
 		public Orientation Orientation { get; set; }
 
 		public float WeightSum { get; set; } = -1f;

@@ -74,6 +74,11 @@ namespace Android.Widget
 
 		public string Hint { get; set; }
 
+		// The message shown by the field for a wrong entry; null shows none.
+		public string Error { get; set; }
+
+		public int TotalPaddingLeft => PaddingLeft;
+
 		public int CurrentHintTextColor { get; private set; }
 
 		public void SetHintTextColor (int color)
