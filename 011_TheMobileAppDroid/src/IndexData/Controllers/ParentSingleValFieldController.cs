@@ -10,7 +10,6 @@ using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.IOC;
-using System.Diagnostics;
 
 namespace TheMobileApp.Droid.IndexData.Controllers
 {

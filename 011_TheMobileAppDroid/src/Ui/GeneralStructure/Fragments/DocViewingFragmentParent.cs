@@ -22,6 +22,7 @@ using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Util;
 using Uri = Android.Net.Uri;
+using Task = System.Threading.Tasks.Task;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 {
@@ -54,7 +55,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
             var result = ControllerFragmentParent.CreateBundle(restorationId);
             if (viewPagerId != null)
             {
-                result.AddToBundle(viewPagerId);
+                ViewPagerUtil.AddToBundle(result, viewPagerId);
             }
             return result;
         }

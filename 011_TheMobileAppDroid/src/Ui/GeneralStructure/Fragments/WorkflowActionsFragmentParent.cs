@@ -234,13 +234,13 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
         public void NavigateToDelegationView()
         {
             ((BaseActivity) Activity).ShowDelegateDialog(
-                new BaseActivity.WfDialogDataWrapper(GetWorkflowType(), viewId: string.Empty));
+                new BaseActivity.WfDialogDataWrapper(GetWorkflowType(), id: string.Empty));
         }
 
         public void NavigateToUserChoiceView()
         {
             ((BaseActivity) Activity).ShowUserChoiceDialog(
-                new BaseActivity.WfDialogDataWrapper(GetWorkflowType(), viewId: string.Empty));
+                new BaseActivity.WfDialogDataWrapper(GetWorkflowType(), id: string.Empty));
         }
 
         public Task<bool> ShowCheckAllBoxesView()

@@ -46,7 +46,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments
                 return type;
             }
 
-            Resolver.Resolve<ILogger>().WriteLog(LogTag, $"Unable to determine fragment type for view type {viewType}");
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, $"Unable to determine fragment type for view type {viewType}");
             return null;
         }
 

@@ -41,7 +41,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments
                 return type;
             }
 
-            Resolver.Resolve<ILogger>().WriteLog(LogTag, $"Unable to determine fragment type for view type {viewType}");
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, $"Unable to determine fragment type for view type {viewType}");
             return null;
         }
 
@@ -78,7 +78,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments
         public override void OnDestroy()
         {
             base.OnDestroy();
-            Resolver.Resolve<ILogger>().WriteLog(LogTag, $"DocFragmentWithViewPagerLinkedDoc has been destroyed. ID: {ViewID}");
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, LogTag, $"DocFragmentWithViewPagerLinkedDoc has been destroyed. ID: {ViewID}");
         }
 
         /// <summary>

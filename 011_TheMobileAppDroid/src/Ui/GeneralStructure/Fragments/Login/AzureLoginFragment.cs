@@ -11,6 +11,7 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
+using TheMobileApp.Core.ViewInterfaces.Account.Classes;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 {
@@ -50,6 +51,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
 
         public event EventHandler<AzureLoginController.MSLoginReturnedEventArgs> OnLoginReturnedFormMicrosoft;
         public event EventHandler OnExternalLoginCancelled;
+        public event EventHandler<ExternalLoginReturnedEventArgs> OnLoginReturnedFormExternalProvider;
 
         protected override void NotifyViewAppeared()
         {
@@ -123,7 +125,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
         /// Shows the MS login error in an android alert dialog.
         /// </summary>
         /// <param name="parameters">Parameters of the alert to show.</param>
-        public void ShowAlert (AlertParameters parameters)
+        public override void ShowAlert (AlertParameters parameters)
         {
             ProcessErrorMessage(parameters, ELogSeverity.Error);
         }

@@ -464,7 +464,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login
         {
         }
 
-        public void ShowAlert (AlertParameters parameters)
+        public override void ShowAlert (AlertParameters parameters)
         {
             ProcessErrorMessage(parameters, ELogSeverity.Error);
         }

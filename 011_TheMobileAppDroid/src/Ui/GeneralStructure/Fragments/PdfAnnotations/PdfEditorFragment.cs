@@ -57,7 +57,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.PdfAnnotations
 
 		public override void OnDestroyView()
 		{
-			Resolver.Resolve<ILogger>().WriteLog(LogTag, "Going to destroy view of DocViewingFragment " + this.ToString());
+			Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, LogTag, "Going to destroy view of DocViewingFragment " + this.ToString());
             _pdfUtil.OnDestroy();
 			base.OnDestroyView();
 		}

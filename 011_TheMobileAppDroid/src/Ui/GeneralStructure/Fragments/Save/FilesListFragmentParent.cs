@@ -72,7 +72,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
             }
             else
             {
-                Resolver.Resolve<ILogger>().WriteLog(LogTag, "View is null. Cannot apply user interaction status.");
+                Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "View is null. Cannot apply user interaction status.");
             }
         }
 
@@ -194,7 +194,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
 
         public virtual void OnItemRemoved(int pos)
         {
-            Resolver.Resolve<ILogger>().WriteLog(LogTag, $"Going to send OnRemoveAttachmentRequest for pos {pos}");
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, LogTag, $"Going to send OnRemoveAttachmentRequest for pos {pos}");
             var args = new RemoveAttachmentRequestArgs();
             args.RowIndex = pos;
             OnRemoveAttachmentRequest?.Invoke(this, args);

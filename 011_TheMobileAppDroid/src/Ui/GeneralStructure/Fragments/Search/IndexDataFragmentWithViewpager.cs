@@ -319,7 +319,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
             public override JavaLangChars.ICharSequence GetPageTitleFormatted(int position)
             {
                 if (((IndexDataFragmentWithViewpager)Outer).FragmentTypes.Count > position)
-                    return ((IndexDataFragmentWithViewpager)Outer).GetTextForTabAtPos(position).ConvertCSharpStringToJavString();
+                    return UiUtil.ConvertCSharpStringToJavString(((IndexDataFragmentWithViewpager)Outer).GetTextForTabAtPos(position));
                 ILogger logger = Resolver.Resolve<ILogger>();
                 logger.WriteLog(LogLevel.INFO, LogTag, "No tab available for this position", "GetPageTitleFormatted");
                 return null;

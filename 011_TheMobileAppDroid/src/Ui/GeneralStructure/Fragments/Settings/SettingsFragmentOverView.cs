@@ -33,14 +33,14 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Settings
 
         public override void OnCreate(Bundle savedInstanceState)
 		{
-			Resolver.Resolve<ILogger>().WriteLog(LogTag, "OnCreate called");
+			Resolver.Resolve<ILogger>().WriteLog(LogLevel.Debug, LogTag, "OnCreate called");
 
             base.OnCreate(savedInstanceState);
 		}
 
 		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
-            Resolver.Resolve<ILogger>().WriteLog(LogTag, "OnCreateView called");
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Debug, LogTag, "OnCreateView called");
 
             var view = inflater.Inflate(Resource.Layout.fragment_settings_overview, container, false);
 
@@ -71,7 +71,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Settings
 
 		public override void OnDestroyView()
 		{
-            Resolver.Resolve<ILogger>().WriteLog(LogTag, "OnDestroyView called");
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Debug, LogTag, "OnDestroyView called");
 
             // View is still set during OnDestroyView, so the list can be found again to detach the
             // adapter and the click handler.
@@ -114,7 +114,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Settings
 
                 default:
                     {
-                        Resolver.Resolve<ILogger>().WriteLog(LogTag, "Unknown item in settings overview clicked");
+                        Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, LogTag, "Unknown item in settings overview clicked");
                         break;
                     }
             };

@@ -132,6 +132,15 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
             base.OnDetach();
         }
 
+        /// <summary>
+        /// The tag this fragment holds its panes under; transitions of the panes name it as their
+        /// outer fragment.
+        /// </summary>
+        public string GetOuterFragment()
+        {
+            return Tag;
+        }
+
         public override List<string> GetTagsForInnerFragments()
         {
             return InnerFragmentTags;

@@ -165,7 +165,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
             {
                 // Any failure while rebuilding tabs is shown as an internal error dialog rather
                 // than crashing the UI thread.
-                ProcessErrorMessage(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, appendedMessage: e.ToString()));
+                ProcessErrorMessage(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, e.ToString()), Dialogs.Data.AlertDataFactory.InternalError);
             }
         }
 
