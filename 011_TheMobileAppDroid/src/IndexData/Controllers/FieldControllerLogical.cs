@@ -186,7 +186,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             {
                 RadioGroup radioGroup = (RadioGroup)View;
                 RadioButton radioButton = radioGroup.FindViewById<RadioButton>(radioGroup.CheckedRadioButtonId);
-                ValidationResult val = Model.LastValidationResult;
+                ValidationResult val = ((UFieldSingleValue)Model).LastValidationResult;
                 radioButton.Error = val != null && !val.IsValid ? val.Message : null;
             }
         }

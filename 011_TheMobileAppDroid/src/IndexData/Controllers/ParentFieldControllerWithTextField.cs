@@ -149,7 +149,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             try
             {
                 Resolver.Resolve<ILogger>().WriteLog(LogLevel.Debug, LogTag, "method entered for field " + Model.FieldDescription.FieldNo);
-                _textFieldUtil.SetText(Model.GetValueAsString(), true);
+                _textFieldUtil.SetText(((UFieldSingleValue)Model).GetValueAsString(), true);
             }
             catch (Exception ex)
             {
