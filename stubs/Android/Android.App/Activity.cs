@@ -171,5 +171,23 @@ namespace Android.App
 			{
 			}
 		}
+		public ComponentName ComponentName => new ComponentName (PackageName, Class.Name);
+
+		public IWindowManager WindowManager { get; } = new ScreenWindowManager ();
+
+		public LayoutInflater LayoutInflater => new LayoutInflater (this);
+
+		// The stand-in keeps no tasks; every activity is in the one task of the process.
+		public int TaskId => 0;
+
+		public bool FinishOnTouchOutside { get; private set; }
+
+		public void SetFinishOnTouchOutside (bool finish) => FinishOnTouchOutside = finish;
+
+		sealed class ScreenWindowManager : Java.Lang.Object, IWindowManager
+		{
+			public Display DefaultDisplay { get; } = new Display ();
+		}
+		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) => false;
 	}
 }

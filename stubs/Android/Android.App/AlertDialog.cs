@@ -20,6 +20,26 @@ namespace Android.App
 		{
 		}
 
+		readonly System.Collections.Generic.Dictionary<int, Android.Widget.Button> buttons = new System.Collections.Generic.Dictionary<int, Android.Widget.Button> ();
+
+		public string Message { get; private set; }
+
+		public void SetMessage (string message) => Message = message;
+
+		// The dialog's list of items; one per dialog.
+		public Android.Widget.ListView ListView => listView ??= new Android.Widget.ListView (Context);
+		Android.Widget.ListView listView;
+
+		// One button per kind (DialogButtonType), made when it is first asked for.
+		public Android.Widget.Button GetButton (int whichButton)
+		{
+			lock (buttons) {
+				if (!buttons.TryGetValue (whichButton, out var button))
+					buttons [whichButton] = button = new Android.Widget.Button (Context);
+				return button;
+			}
+		}
+
 		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
 		public partial class Builder : Java.Lang.Object
 		{
@@ -86,6 +106,7 @@ namespace Android.App
 			{
 				var dialog = new AlertDialog (context);
 				dialog.SetCancelable (cancelable);
+				dialog.SetMessage (message);
 				return dialog;
 			}
 		}

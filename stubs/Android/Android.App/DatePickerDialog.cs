@@ -19,6 +19,30 @@ namespace Android.App
 		{
 		}
 
+		readonly EventHandler<DateSetEventArgs> callBack;
+
+		public DatePickerDialog (Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth)
+			: base (context)
+		{
+			this.callBack = callBack;
+			Year = year;
+			MonthOfYear = monthOfYear;
+			DayOfMonth = dayOfMonth;
+		}
+
+		public int Year { get; private set; }
+		public int MonthOfYear { get; private set; }
+		public int DayOfMonth { get; private set; }
+
+		// The user picks a date: the dialog keeps it and tells the callback.
+		public void UpdateDate (int year, int monthOfYear, int dayOfMonth)
+		{
+			Year = year;
+			MonthOfYear = monthOfYear;
+			DayOfMonth = dayOfMonth;
+			callBack?.Invoke (this, new DateSetEventArgs (null, year, monthOfYear, dayOfMonth));
+		}
+
 		public partial class DateSetEventArgs : EventArgs
 		{
 			public DateSetEventArgs (DatePicker view, int year, int monthOfYear, int dayOfMonth)

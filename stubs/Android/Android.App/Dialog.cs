@@ -2,6 +2,8 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using System.Collections.Generic;
+using Android.Views;
 
 namespace Android.App
 {
@@ -27,7 +29,10 @@ namespace Android.App
 		public virtual void Show ()
 		{
 			IsShowing = true;
+			ShowEvent?.Invoke (this, EventArgs.Empty);
 		}
+
+		public event EventHandler ShowEvent;
 
 		public virtual void Dismiss ()
 		{
@@ -42,6 +47,22 @@ namespace Android.App
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+		readonly Dictionary<int, View> views = new Dictionary<int, View> ();
+
+		// One plain view per id, made on the first look-up.
+		public View FindViewById (int id)
+		{
+			lock (views) {
+				if (!views.TryGetValue (id, out var view))
+					views [id] = view = new View (Context);
+				return view;
+			}
+		}
+
+		public void Hide ()
+		{
+			IsShowing = false;
 		}
 	}
 }

@@ -11,5 +11,12 @@ namespace Android.Content.Res
 			: base (javaReference, transfer)
 		{
 		}
+
+		internal Configuration ()
+		{
+		}
+
+		// The stand-in's screen is a phone's.
+		public ScreenLayout ScreenLayout { get; set; } = ScreenLayout.SizeNormal;
 	}
 }

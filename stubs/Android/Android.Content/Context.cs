@@ -98,6 +98,12 @@ namespace Android.Content
 					case RestrictionsService:
 						service = new RestrictionsManager ();
 						break;
+					case ActivityService:
+						service = new Android.App.ActivityManager ();
+						break;
+					case InputMethodService:
+						service = new Android.Views.InputMethods.InputMethodManager ();
+						break;
 					}
 					services [name] = service;
 				}
@@ -108,5 +114,10 @@ namespace Android.Content
 		ContentResolver contentResolver;
 
 		public virtual ContentResolver ContentResolver => contentResolver ?? (contentResolver = new ContentResolver.DeviceContentResolver ());
+		// The stand-in's device has granted the app its permissions.
+		public virtual Permission CheckSelfPermission (string permission) => Permission.Granted;
+		PackageManager packageManager;
+
+		public virtual PackageManager PackageManager => packageManager ??= new PackageManager.DevicePackageManager ();
 	}
 }

@@ -127,5 +127,11 @@ namespace Android.Content
 			(extras ?? (extras = new Bundle ())).Put (name, value);
 			return this;
 		}
+		public Intent SetDataAndType (Android.Net.Uri data, string type)
+		{
+			Data = data;
+			Type = type;
+			return this;
+		}
 	}
 }

@@ -29,5 +29,11 @@ namespace Android.Graphics.Drawables
 			: base (javaReference, transfer)
 		{
 		}
+		public ColorFilter ColorFilter { get; private set; }
+
+		// The stand-in shares no state between drawables, so a drawable is already its own copy.
+		public virtual Drawable Mutate () => this;
+
+		public virtual void SetColorFilter (ColorFilter colorFilter) => ColorFilter = colorFilter;
 	}
 }

@@ -19,6 +19,8 @@ namespace Android.Graphics
 				: base (javaReference, transfer)
 			{
 			}
+
+			public static Mode SrcIn { get; } = new Mode (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
 		}
 	}
 }

@@ -63,5 +63,6 @@ namespace Android.OS
 		public IList<IParcelable> GetParcelableArrayList (string key) => map.TryGetValue (key, out var v) ? v as IList<IParcelable> : null;
 		internal void Put (string key, object value) => map [key] = value;
 
+		public Java.Lang.Object Get (string key) => map.TryGetValue (key, out var v) ? v as Java.Lang.Object : null;
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for Android.OS.Parcel (android.os.Parcel): a container of flattened data passed between processes.
 using System;
 using Android.Runtime;
+using System.Collections.Generic;
 
 namespace Android.OS
 {
@@ -11,5 +12,19 @@ namespace Android.OS
 			: base (javaReference, transfer)
 		{
 		}
+		// The values in the order they were written; reading takes them back in that order.
+		readonly Queue<object> values = new Queue<object> ();
+
+		Parcel ()
+		{
+		}
+
+		public void WriteInt (int val) => values.Enqueue (val);
+
+		public void WriteString (string val) => values.Enqueue (val);
+
+		public int ReadInt () => values.Count > 0 && values.Peek () is int ? (int) values.Dequeue () : 0;
+
+		public string ReadString () => values.Count > 0 ? values.Dequeue () as string : null;
 	}
 }

@@ -62,5 +62,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IList items) => JniHandles.ToHandle (items);
+		public int Size () => Count;
 	}
 }

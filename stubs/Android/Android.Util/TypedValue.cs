@@ -19,5 +19,9 @@ namespace Android.Util
 		public int Data { get; set; }
 
 		public int ResourceId { get; set; }
+		public DataType Type { get; set; }
+
+		// A dimension's data is taken as a size in pixels.
+		public float GetDimension (DisplayMetrics metrics) => Data;
 	}
 }

@@ -11,5 +11,11 @@ namespace Android.Views.InputMethods
 			: base (javaReference, transfer)
 		{
 		}
+		internal InputMethodManager ()
+		{
+		}
+
+		// There is no soft keyboard on the stand-in's screen to hide.
+		public bool HideSoftInputFromWindow (Android.OS.IBinder windowToken, int flags) => false;
 	}
 }

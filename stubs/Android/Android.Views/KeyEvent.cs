@@ -28,5 +28,7 @@ namespace Android.Views
 			: base (javaReference, transfer)
 		{
 		}
+		// A key event of the stand-in is never a repeat of a held key.
+		public int RepeatCount => 0;
 	}
 }

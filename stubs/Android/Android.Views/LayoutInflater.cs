@@ -30,5 +30,6 @@ namespace Android.Views
 			var view = new Android.Widget.FrameLayout (Context);
 			return attachToRoot ? root : view;
 		}
+		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 	}
 }

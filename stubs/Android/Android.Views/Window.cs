@@ -11,5 +11,8 @@ namespace Android.Views
 			: base (javaReference, transfer)
 		{
 		}
+		public SoftInput SoftInputMode { get; private set; }
+
+		public void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
 	}
 }

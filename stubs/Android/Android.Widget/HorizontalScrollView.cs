@@ -16,5 +16,6 @@ namespace Android.Widget
 			: base (javaReference, transfer)
 		{
 		}
+		public bool FillViewport { get; set; }
 	}
 }

@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.Widget
 {
 	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
-	public partial class ListView : Android.Widget.AdapterView
+	public partial class ListView : Android.Widget.AbsListView
 	{
 		public ListView (Context context)
 			: base (context)

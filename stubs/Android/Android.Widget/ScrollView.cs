@@ -17,5 +17,6 @@ namespace Android.Widget
 			: base (javaReference, transfer)
 		{
 		}
+		public bool FillViewport { get; set; }
 	}
 }

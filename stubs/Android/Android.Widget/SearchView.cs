@@ -29,5 +29,18 @@ namespace Android.Widget
 			public bool Handled { get; set; }
 			public string Query { get; }
 		}
+		public string Query { get; private set; } = "";
+
+		public bool Iconified { get; set; } = true;
+
+		public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;
+
+		// Setting the query with submit true submits it, as the user's search key would.
+		public void SetQuery (string query, bool submit)
+		{
+			Query = query ?? "";
+			if (submit)
+				QueryTextSubmit?.Invoke (this, new QueryTextSubmitEventArgs (false, Query));
+		}
 	}
 }

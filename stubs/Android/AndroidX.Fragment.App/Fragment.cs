@@ -157,5 +157,7 @@ namespace AndroidX.Fragment.App
 					manager.DispatchFragmentStopped (this);
 			}
 		}
+		// Added and with its view made; the stand-in hides no fragments.
+		public bool IsVisible => IsAdded && View != null;
 	}
 }

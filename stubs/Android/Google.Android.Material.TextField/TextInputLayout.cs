@@ -2,6 +2,7 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using Android.Widget;
 
 namespace Google.Android.Material.TextField
 {
@@ -17,5 +18,11 @@ namespace Google.Android.Material.TextField
 			: base (javaReference, transfer)
 		{
 		}
+		EditText editText;
+
+		// The text field inside the layout.
+		public EditText EditText => editText ??= new EditText (Context);
+
+		public string Hint { get; set; }
 	}
 }

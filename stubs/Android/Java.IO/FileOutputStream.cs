@@ -11,5 +11,18 @@ namespace Java.IO
 			: base (handle, transfer)
 		{
 		}
+		readonly System.IO.FileStream stream;
+
+		// Writes the file on the machine's own file system, truncating it first.
+		public FileOutputStream (File file)
+		{
+			stream = new System.IO.FileStream (file.AbsolutePath, System.IO.FileMode.Create, System.IO.FileAccess.Write);
+		}
+
+		public override void Write (byte[] buffer) => stream.Write (buffer, 0, buffer.Length);
+
+		public override void Flush () => stream.Flush ();
+
+		public override void Close () => stream.Dispose ();
 	}
 }

@@ -11,5 +11,20 @@ namespace Java.IO
 			: base (handle, transfer)
 		{
 		}
+		protected OutputStream ()
+		{
+		}
+
+		public virtual void Write (byte[] buffer)
+		{
+		}
+
+		public virtual void Flush ()
+		{
+		}
+
+		public virtual void Close ()
+		{
+		}
 	}
 }

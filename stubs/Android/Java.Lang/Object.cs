@@ -69,6 +69,9 @@ namespace Java.Lang
 			return value as T;
 		}
 
+		// A Java object read as a .NET string gives its text.
+		public static explicit operator string (Object value) => value?.ToString ();
+
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
