@@ -520,7 +520,7 @@ namespace TheMobileApp.Droid.FileHandling
       }
       catch (Java.IO.FileNotFoundException ex)
       {
-        Resolver.Resolve<ILogger>().WriteException(LogLevel.Error, LogTag, ex);
+        Resolver.Resolve<ILogger>().WriteException(LogLevel.Error, LogTag, ex, ex.Message);
         throw new Exception("File could not be saved. ");
       }
       catch (Exception)

@@ -66,6 +66,15 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         public bool IsSaveEnabled { get; private set; }
         public bool IsCheckoutEnabled { get; private set; }
         public bool AreAddButtonsEnabled { get; private set; }
+        public bool IsExportViewSendVisible { get; private set; }
+        public bool IsExportViewSendEnabled { get; private set; }
+
+        /// <summary>
+        /// The restoration ids of the page in front of a document's view pager that takes the
+        /// document's actions and the file actions; null while no such page is in front.
+        /// </summary>
+        private string _docContextOwnerId;
+        private string _fileDialogOwnerId;
 
         protected abstract int GetLayoutID();
 
@@ -101,6 +110,47 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         {
             AreAddButtonsEnabled = enabled;
             InvalidateOptionsMenu();
+        }
+
+        public void UpdateExportViewSendButtonEnabled(bool isVisible, bool isEnabled)
+        {
+            IsExportViewSendVisible = isVisible;
+            IsExportViewSendEnabled = isEnabled;
+            InvalidateOptionsMenu();
+        }
+
+        /// <summary>
+        /// The page now in front of the view pager takes the document's actions, if it can.
+        /// </summary>
+        public void UpdateDocContextOwnerAndToolbar(string viewPagerId, Type fragmentType, string ownerId)
+        {
+            _docContextOwnerId = typeof(IDocContextButtonOwner).IsAssignableFrom(fragmentType) ? ownerId : null;
+            InvalidateOptionsMenu();
+        }
+
+        public void UnregisterPreviousDocContextOwnerAndUpdateToolbar(bool updateToolbar)
+        {
+            _docContextOwnerId = null;
+            if (updateToolbar)
+            {
+                InvalidateOptionsMenu();
+            }
+        }
+
+        /// <summary>
+        /// The page now in front of the view pager takes the file actions, if it can.
+        /// </summary>
+        public void UpdateFileDialogOwner(string viewPagerId, Type fragmentType, string ownerId)
+        {
+            _fileDialogOwnerId = typeof(IFileContextButtonOwner).IsAssignableFrom(fragmentType) ? ownerId : null;
+        }
+
+        public void UnregisterPreviousFileActionDialogOwnerForViewpager(string viewPagerId, string ownerId)
+        {
+            if (_fileDialogOwnerId == ownerId)
+            {
+                _fileDialogOwnerId = null;
+            }
         }
 
         /// <summary>
@@ -157,19 +207,13 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         }
 
         /// <summary>
-        /// Annotating a PDF is handed to the document actions on screen, for the chosen stream.
+        /// Annotating a PDF is handed to the page that owns the file actions, for the chosen stream.
         /// </summary>
         public void ProcessDialogResult(object sender, FileActionsChoice result, int? streamNo)
         {
             if (result == FileActionsChoice.AnnotatePdf)
             {
-                foreach (var fragment in FragmentsWithoutDuplicates)
-                {
-                    if (fragment is DocActionsFragmentParent docActions)
-                    {
-                        docActions.OnAnnotatePdfButtonPressed(streamNo);
-                    }
-                }
+                ForEachOwner<IFileContextButtonOwner>(_fileDialogOwnerId, owner => owner.OnAnnotatePdfButtonPressed(streamNo));
             }
         }
 
@@ -214,9 +258,19 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 
         private void ForEachDocContextButtonOwner(Action<IDocContextButtonOwner> action)
         {
+            ForEachOwner(_docContextOwnerId, action);
+        }
+
+        /// <summary>
+        /// The registered owner takes the action; while none is registered, every fragment on
+        /// screen that can take it does.
+        /// </summary>
+        private void ForEachOwner<TOwner>(string ownerId, Action<TOwner> action)
+        {
             foreach (var fragment in FragmentsWithoutDuplicates)
             {
-                if (fragment is IDocContextButtonOwner owner)
+                if (fragment is TOwner owner
+                    && (ownerId == null || (fragment is ControllerFragmentParent controllerFragment && controllerFragment.GetRestorationId() == ownerId)))
                 {
                     action(owner);
                 }

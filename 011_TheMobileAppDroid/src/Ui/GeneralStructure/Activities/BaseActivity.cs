@@ -2594,7 +2594,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 		/// <param name="contentType">The type of the activity to start</param>
 		/// <param name="provider">Delivers the info required for the new activity</param>
 		/// <returns></returns>
-		protected Bundle GetBundle(MainViewContentType contentType, IBundleInfoProvider provider)
+		protected Bundle GetBundle(MainViewContentType contentType, IBundleInfoProvider provider = null)
 		{
 			Bundle b = null;
 			if (provider != null)
@@ -2797,7 +2797,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 		/// <param name="executePending">If set to true, pending transactions will be executed before the method leaves</param>
 		/// <param name="popLastTransition">Indicates whether the last transition was a new transaction adding something, in which case it will be popped
 		/// from the bakstack</param>
-		public void TransitionFragmentSync(FragmentManager fragmentManager, List<FragmentTransition> transitions, bool executePending,
+		public void TransitionFragmentSync(FragmentManager fragmentManager, List<FragmentTransition> transitions, bool executePending = false,
 			bool popLastTransition = false, Action settingCandidates = null)
 		{
 			Resolver.Resolve<ILogger>().WriteLog(Tag.INFO, LogTag,

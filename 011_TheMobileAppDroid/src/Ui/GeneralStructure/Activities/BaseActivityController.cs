@@ -17,7 +17,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
     /// <summary>
     /// A base activity able to control the common behavour of all controller activities (like busy indicator)
     /// </summary>
-    public abstract class BaseActivityController : BaseActivity, IMainViewContent
+    public abstract class BaseActivityController : BaseActivity, IMainViewContent, IBaseInteractionView
     {
         private static readonly string LogTag = typeof(BaseActivityController).FullName;
         protected readonly ControllerViewUtil _viewUtil = new ControllerViewUtil();

@@ -452,7 +452,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
         /// </summary>
         public void ShowDocumentActionsDialog(string hostId, string title, string description, List<DocActionsDialogOption> options, AddFileProcessWrapper requestInfo)
         {
-            DoRunOnUiThread(new ShowDocumentActionsDialogRunnable(_syncMutexDocActionsDialog, this, hostId, new DocActionsDialogInfo(title, description, options), requestInfo));
+            DoRunOnUiThread(new ShowDocumentActionsDialogRunnable(_syncMutexDocActionsDialog, this, hostId, new DocActionsDialogInfo(title, description, options), requestInfo), true);
         }
 
         private void DoShowDocumentActionsDialog(object syncMutex, string hostId, DocActionsDialogInfo dialogInfo, AddFileProcessWrapper requestInfo)

@@ -126,7 +126,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza
             // count.
             fragmentTransitions.Add(new FragmentTransition(1, UiConstants.ContentFragmentJalvaza,
                 new FragmentInfo(typeof(NotBackStackableEmptyFragment), null), null));
-            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, anim: false, addToBackStack: false, attributeToBeInvalidated: null);
+            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, false);
         }
 
         #region Activity navigation
@@ -265,7 +265,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza
             // empty-stack branch above.
             fragmentTransitions.Add(new FragmentTransition(2, UiConstants.ContentFragmentJalvaza,
                 new FragmentInfo(typeof(DocFragmentWithViewpagerJalvazaDoc), DocFragmentWithViewpagerSearchJalvazaLinkedDocParent.CreateBundle(viewID, enabledViews, activeView)), null));
-            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, anim: true, addToBackStack: false, attributeToBeInvalidated: null);
+            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, true);
         }
 
         public void NavigateToWorkflowDocument(string viewID, Core.ViewInterfaces.Workflow.Enums.EnabledDocViewsWorkflow enabledViews, WorkflowDocumentViewType activeView)
@@ -273,7 +273,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza
             List<FragmentTransition> fragmentTransitions = new List<FragmentTransition>();
             fragmentTransitions.Add(new FragmentTransition(2, UiConstants.ContentFragmentJalvaza,
                 new FragmentInfo(typeof(DocFragmentWithViewpagerJalvazaWorkflow), DocFragmentWithViewpagerWorkflowJalvazaParent.CreateBundle(viewID, enabledViews, activeView)), null));
-            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, anim: true, addToBackStack: false, attributeToBeInvalidated: null);
+            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, true);
         }
 
         public void NavigateToCaseDocument(string viewID)
@@ -281,7 +281,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza
             List<FragmentTransition> fragmentTransitions = new List<FragmentTransition>();
             fragmentTransitions.Add(new FragmentTransition(2, UiConstants.ContentFragmentJalvaza,
                 new FragmentInfo(typeof(CaseFragmentWithViewPagerJalvaza), CaseFragmentWithViewPagerJalvaza.CreateBundle(viewID)), null));
-            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, anim: true, addToBackStack: false, attributeToBeInvalidated: null);
+            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, true);
         }
 
         public void NavigateToWorkflowCaseDocument(string viewID)
@@ -289,7 +289,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza
             List<FragmentTransition> fragmentTransitions = new List<FragmentTransition>();
             fragmentTransitions.Add(new FragmentTransition(2, UiConstants.ContentFragmentJalvaza,
                 new FragmentInfo(typeof(CaseFragmentWithViewPagerJalvazaWorkflow), CaseFragmentWithViewPagerJalvazaWorkflow.CreateBundle(viewID)), null));
-            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, anim: true, addToBackStack: false, attributeToBeInvalidated: null);
+            TransitionFragmentSync(SupportFragmentManager, fragmentTransitions, true);
         }
 
         #endregion IJalvazaNavigationFrame implementations

@@ -168,7 +168,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.LinkedDocuments
             List<FragmentTransition> transitions = new List<FragmentTransition>();
 
             transitions.Add(new FragmentTransition(
-                                TransitionTargetLayout.TargetFragment,
+                                1,
                                 UiConstants.ContentFragmentLinkedDoc,
                                 new FragmentInfo(typeof(NotBackStackableEmptyFragment), null)));
 
@@ -332,7 +332,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.LinkedDocuments
             var transitions = new List<FragmentTransition>
             {
                 new FragmentTransition(
-                                TransitionTargetLayout.ContentFragment,
+                                2,
                                 UiConstants.ContentFragmentLinkedDoc,
                                 new FragmentInfo(typeof(DocFragmentWithViewPagerLinkedDoc),
                                                  DocFragmentWithViewpagerSearchJalvazaLinkedDocParent.CreateBundle(viewId, enabledViews, activeView)))
@@ -354,7 +354,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.LinkedDocuments
             var transitions = new List<FragmentTransition>
             {
                 new FragmentTransition(
-                                TransitionTargetLayout.ContentFragment,
+                                2,
                                 UiConstants.ContentFragmentLinkedDoc,
                                 new FragmentInfo(typeof(CaseFragmentWithViewPagerLinkedDoc),
                                                  CaseFragmentWithViewPagerSearchJalvazaLinkedDocParent.CreateBundle(viewId)))

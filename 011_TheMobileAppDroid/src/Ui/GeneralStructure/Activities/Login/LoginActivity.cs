@@ -14,6 +14,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Account.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
@@ -134,7 +135,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
         {
             var transitions = new List<FragmentTransition>
             {
-                new FragmentTransition(BackStackBehaviourType.AlwaysAdd,  UiConstants.ContentFragmentLogin, new FragmentInfo(typeof(NotBackStackableEmptyFragment)))
+                new FragmentTransition(1,  UiConstants.ContentFragmentLogin, new FragmentInfo(typeof(NotBackStackableEmptyFragment)))
             };
 
             TransitionFragmentSync(this.SupportFragmentManager, transitions);
@@ -364,7 +365,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
 
                     var transitions = new List<FragmentTransition>
                     {
-                        new FragmentTransition(BackStackBehaviourType.AddIfNotExists, UiConstants.ContentFragmentLogin, new FragmentInfo(typeof(DefaultLoginFragment), DefaultLoginFragment.CreateBundle(viewID ?? GetIdOfInnerFragment(this.SupportFragmentManager, UiConstants.ContentFragmentLogin))))
+                        new FragmentTransition(2, UiConstants.ContentFragmentLogin, new FragmentInfo(typeof(DefaultLoginFragment), DefaultLoginFragment.CreateBundle(viewID ?? GetIdOfInnerFragment(this.SupportFragmentManager, UiConstants.ContentFragmentLogin))))
                     };
 
                     TransitionFragmentSync(this.SupportFragmentManager, transitions, true);
@@ -380,7 +381,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
         {
             var transitions = new List<FragmentTransition>
             {
-                new FragmentTransition(BackStackBehaviourType.AddIfNotExists, UiConstants.ContentFragmentLogin, new FragmentInfo(typeof(ExternalLoginFragmentWithWebView), ExternalLoginFragmentWithWebView.CreateBundle(viewID)))
+                new FragmentTransition(2, UiConstants.ContentFragmentLogin, new FragmentInfo(typeof(ExternalLoginFragmentWithWebView), ExternalLoginFragmentWithWebView.CreateBundle(viewID)))
             };
 
             TransitionFragmentSync(this.SupportFragmentManager, transitions, true);

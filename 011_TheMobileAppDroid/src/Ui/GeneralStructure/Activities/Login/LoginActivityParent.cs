@@ -12,6 +12,7 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Ui.Transctions;
@@ -96,7 +97,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
             var list = new List<FragmentTransition>
             {
                 new FragmentTransition(
-                    FragmentTransition.ReplaceWith,
+                    1,
                     UiConstants.ContentFragmentLogin,
                     new FragmentInfo(typeof(Ui.GeneralStructure.Fragments.NotBackStackableEmptyFragment), null)
                     ),
@@ -248,7 +249,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
                 var list = new List<FragmentTransition>
                 {
                     new FragmentTransition(
-                        FragmentTransition.AddToBackStackAndReplace,
+                        2,
                         UiConstants.ContentFragmentLogin,
                         new FragmentInfo(typeof(ThereforeLoginFragment),
                             ThereforeLoginFragment.CreateBundle(viewID ?? GetIdOfInnerFragment(SupportFragmentManager, UiConstants.ContentFragmentLogin)))
@@ -273,7 +274,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
             var list = new List<FragmentTransition>
             {
                 new FragmentTransition(
-                    FragmentTransition.AddToBackStackAndReplace,
+                    2,
                     UiConstants.ContentFragmentLogin,
                     new FragmentInfo(typeof(AzureLoginFragment), AzureLoginFragment.CreateBundle(viewID))
                     ),

@@ -409,7 +409,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Save
 		public override void ShowAlert(TheMobileApp.Core.Util.Alert.AlertParameters parameters)
 		{
 			// Errors are routed through the save UI error tag instead of a plain alert dialog.
-			ProcessErrorMessage(parameters, AlertKeysConstantsValues.TAG_LOAD_SAVE_UI_ERROR);
+			ProcessErrorMessage(parameters, Dialogs.Data.AlertDataFactory.SaveUiError);
 		}
 
 		#endregion

@@ -160,7 +160,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.TermsConditions
 
 		public override void ShowAlert(AlertParameters parameters)
 		{
-			ShowAlertDialog(new AlertDialogDataWrapper(parameters, AlertKeysConstantsValues.TAG_TERMS_CONDITIONS_UI_ERROR, "", false));
+			ShowAlertDialog(new AlertDialogDataWrapper(parameters, Dialogs.Data.AlertDataFactory.TermsConditionsError, "", false));
 		}
 
 		#endregion

@@ -12,6 +12,7 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.EForms;
 using TheMobileApp.Core.ViewInterfaces.EForms.Enums;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.EForms;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Ui.Transctions;
 

@@ -26,7 +26,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
             var args = new Bundle();
             // The restoration id links this dialog to the host's pending TaskCompletionSource,
             // including after re-creation.
-            args.AddToBundle(restorationId);
+            RestorationUtil.AddToBundle(args, restorationId);
 
             var fragment = new CheckinCommentsDialogFragment();
             fragment.Arguments = args;

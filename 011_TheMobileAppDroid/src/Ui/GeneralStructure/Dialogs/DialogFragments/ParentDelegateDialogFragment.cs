@@ -112,7 +112,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
 
 
 
-            _posBtn = _alertDialog.GetButton((int)DialogButtonType.Positive);
+            _posBtn = _alertDialog.GetButton((int)Android.Content.DialogButtonType.Positive);
 
             if (_posBtn != null)
             {

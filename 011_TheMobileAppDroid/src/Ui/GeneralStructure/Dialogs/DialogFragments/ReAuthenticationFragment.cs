@@ -28,7 +28,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
             // The restoration id is the key under which the host keeps the waiting
             // TaskCompletionSource. It has to survive re-creation so that OnClick can still find
             // it.
-            args.AddToBundle(restorationId);
+            RestorationUtil.AddToBundle(args, restorationId);
 
             var fragment = new ReAuthenticationFragment();
             fragment.Arguments = args;
