@@ -159,5 +159,8 @@ namespace AndroidX.Fragment.App
 		}
 		// Added and with its view made; the stand-in hides no fragments.
 		public bool IsVisible => IsAdded && View != null;
+		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig)
+		{
+		}
 	}
 }
