@@ -39,32 +39,33 @@ namespace Android.App
 		public Window Window => window ?? (window = new ActivityWindow ());
 
 		// The lifecycle methods report to the application's lifecycle callbacks, as android.app.Activity's do.
-		protected virtual void OnCreate (Bundle savedInstanceState)
+		// The host calls them through Instrumentation.
+		protected internal virtual void OnCreate (Bundle savedInstanceState)
 		{
 			Application?.Dispatch (c => c.OnActivityCreated (this, savedInstanceState));
 		}
 
-		protected virtual void OnStart ()
+		protected internal virtual void OnStart ()
 		{
 			Application?.Dispatch (c => c.OnActivityStarted (this));
 		}
 
-		protected virtual void OnResume ()
+		protected internal virtual void OnResume ()
 		{
 			Application?.Dispatch (c => c.OnActivityResumed (this));
 		}
 
-		protected virtual void OnPause ()
+		protected internal virtual void OnPause ()
 		{
 			Application?.Dispatch (c => c.OnActivityPaused (this));
 		}
 
-		protected virtual void OnStop ()
+		protected internal virtual void OnStop ()
 		{
 			Application?.Dispatch (c => c.OnActivityStopped (this));
 		}
 
-		protected virtual void OnDestroy ()
+		protected internal virtual void OnDestroy ()
 		{
 			Application?.Dispatch (c => c.OnActivityDestroyed (this));
 		}

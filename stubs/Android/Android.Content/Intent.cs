@@ -133,5 +133,7 @@ namespace Android.Content
 			Type = type;
 			return this;
 		}
+		public const string ActionMain = "android.intent.action.MAIN";
+		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 	}
 }

@@ -22,31 +22,31 @@ namespace AndroidX.Fragment.App
 		public FragmentManager SupportFragmentManager => supportFragmentManager ?? (supportFragmentManager = new FragmentManager (this, null));
 
 		// The fragments follow the activity's lifecycle.
-		protected override void OnStart ()
+		protected internal override void OnStart ()
 		{
 			base.OnStart ();
 			SupportFragmentManager.MoveHostTo (Fragment.State.Started);
 		}
 
-		protected override void OnResume ()
+		protected internal override void OnResume ()
 		{
 			base.OnResume ();
 			SupportFragmentManager.MoveHostTo (Fragment.State.Resumed);
 		}
 
-		protected override void OnPause ()
+		protected internal override void OnPause ()
 		{
 			SupportFragmentManager.MoveHostTo (Fragment.State.Started);
 			base.OnPause ();
 		}
 
-		protected override void OnStop ()
+		protected internal override void OnStop ()
 		{
 			SupportFragmentManager.MoveHostTo (Fragment.State.Created);
 			base.OnStop ();
 		}
 
-		protected override void OnDestroy ()
+		protected internal override void OnDestroy ()
 		{
 			SupportFragmentManager.MoveHostTo (Fragment.State.Initializing);
 			base.OnDestroy ();
