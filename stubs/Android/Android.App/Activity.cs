@@ -123,6 +123,9 @@ namespace Android.App
 		{
 		}
 
+		// Nothing takes the focus here.
+		public View CurrentFocus => null;
+
 		// Nothing is drawn; the views are made when the code looks them up.
 		public virtual void SetContentView (int layoutResID)
 		{

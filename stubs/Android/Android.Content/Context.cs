@@ -39,6 +39,8 @@ namespace Android.Content
 
 		public virtual Resources Resources => resources ??= new Resources ();
 
+		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => Resources.GetDrawable (id, Theme);
+
 		public virtual Resources.Theme Theme => theme ??= new Resources.Theme ();
 
 		public virtual void StartActivity (Intent intent)

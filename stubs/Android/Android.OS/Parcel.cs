@@ -26,5 +26,16 @@ namespace Android.OS
 		public int ReadInt () => values.Count > 0 && values.Peek () is int ? (int) values.Dequeue () : 0;
 
 		public string ReadString () => values.Count > 0 ? values.Dequeue () as string : null;
+
+		public void WriteStringArray (string[] val) => values.Enqueue (val == null ? null : (string[]) val.Clone ());
+
+		// Fills the given array, which must have the written length.
+		public void ReadStringArray (string[] val)
+		{
+			var read = values.Count > 0 ? values.Dequeue () as string[] : null;
+			if (read == null || val == null || read.Length != val.Length)
+				throw new Java.Lang.RuntimeException ("bad array lengths");
+			read.CopyTo (val, 0);
+		}
 	}
 }

@@ -15,5 +15,7 @@ namespace AndroidX.Core.Content
 		}
 
 		public static Permission CheckSelfPermission (Context context, string permission) => context.CheckSelfPermission (permission);
+
+		public static int GetColor (Context context, int id) => context.Resources.GetColor (id, context.Theme);
 	}
 }

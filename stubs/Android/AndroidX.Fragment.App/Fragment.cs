@@ -162,5 +162,12 @@ namespace AndroidX.Fragment.App
 		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig)
 		{
 		}
+
+		public Android.Content.Res.Resources Resources => Context?.Resources;
+
+		public void StartActivity (Android.Content.Intent intent)
+		{
+			Activity.StartActivity (intent);
+		}
 	}
 }

@@ -20,9 +20,32 @@ namespace Google.Android.Material.TextField
 		}
 		EditText editText;
 
-		// The text field inside the layout.
-		public EditText EditText => editText ??= new EditText (Context);
+		// The text field inside the layout: the one added to it, else one of its own.
+		public EditText EditText {
+			get {
+				for (int i = 0; i < ChildCount; i++)
+					if (GetChildAt (i) is EditText added)
+						return added;
+				return editText ??= new EditText (Context);
+			}
+		}
 
 		public string Hint { get; set; }
+
+		public bool HintEnabled { get; set; } = true;
+
+		// The error text shown under the field; setting one turns the error on.
+		public string Error {
+			get => ErrorEnabled ? error : null;
+			set {
+				error = value;
+				if (value != null)
+					ErrorEnabled = true;
+			}
+		}
+
+		string error;
+
+		public bool ErrorEnabled { get; set; }
 	}
 }

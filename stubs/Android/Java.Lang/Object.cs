@@ -72,6 +72,13 @@ namespace Java.Lang
 		// A Java object read as a .NET string gives its text.
 		public static explicit operator string (Object value) => value?.ToString ();
 
+		// .NET values handed to Java become their Java boxes, and come back out of them.
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+
+		public static implicit operator Object (int value) => new Integer (value);
+
+		public static explicit operator int (Object value) => value is Number number ? number.IntValue () : throw new InvalidCastException ();
+
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
