@@ -16,20 +16,17 @@ namespace TheMobileApp.Examples.Start
     /// the launcher activity, calls their lifecycle methods on the main looper, and prints the
     /// screen the launcher routes to (connection settings, terms, login or the main menu).
     /// The server the app connects to is a setting the device keeps for the app; it is taken from
-    /// the first argument or the THEMOBILEAPP_SERVER variable, as host:port. With --terms-confirmed
-    /// the terms count as accepted in an earlier run, and the launcher goes on to the login.
+    /// the first argument or the THEMOBILEAPP_SERVER variable, as host:port.
     /// </summary>
     internal static class Program
     {
         private static int Main(string[] args)
         {
-            var termsConfirmed = Array.IndexOf(args, "--terms-confirmed") >= 0;
-            var rest = Array.FindAll(args, a => a != "--terms-confirmed");
-            var server = rest.Length > 0 ? rest[0] : System.Environment.GetEnvironmentVariable("THEMOBILEAPP_SERVER");
+            var server = args.Length > 0 ? args[0] : System.Environment.GetEnvironmentVariable("THEMOBILEAPP_SERVER");
             var colon = server?.LastIndexOf(':') ?? -1;
             if (colon <= 0 || !int.TryParse(server.Substring(colon + 1), out var port))
             {
-                Console.Error.WriteLine("usage: Start [--terms-confirmed] host:port   (or set THEMOBILEAPP_SERVER=host:port)");
+                Console.Error.WriteLine("usage: Start host:port   (or set THEMOBILEAPP_SERVER=host:port)");
                 return 2;
             }
 
@@ -42,15 +39,6 @@ namespace TheMobileApp.Examples.Start
                 .PutString(ApplicationSettings.serverNamePreference, server.Substring(0, colon))
                 .PutInt(ApplicationSettings.serverPortPreference, port)
                 .Commit();
-            if (termsConfirmed)
-            {
-                // The user accepted the terms in an earlier run: the device keeps the version
-                // accepted, 1, the version this app asks for.
-                PreferenceManager.GetDefaultSharedPreferences(app).Edit()
-                    .PutInt(ApplicationSettings.termsConditionsConfirmedIdFlag, 1)
-                    .Commit();
-            }
-
             Intent routed = null;
             Context.ActivityStartRequested += (sender, intent) =>
             {
