@@ -24,6 +24,7 @@ using TheMobileApp.Core.Services.ControllerCache;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.Localization;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.WebAPI;
@@ -167,8 +168,15 @@ namespace TheMobileApp.Core.ViewControllers
 
         #region Start and routing
 
+        /// <summary>
+        /// The main view appears first: the app takes the device's language, for itself and for the
+        /// PDF SDK, before any screen or request uses it.
+        /// </summary>
         protected override void OnAttachView()
         {
+            var localization = Resolver.Resolve<ILocalizationManager>();
+            localization.SetCurrentCulture();
+            View.InitEvviria(localization.SetLanguageForEvviria);
             View.OnLastUserActivityChanged += View_OnLastUserActivityChanged;
             View.OnMainViewContentAppeared += View_OnMainViewContentAppeared;
             View.OnNavigationRequested += View_OnNavigationRequested;
