@@ -1,0 +1,330 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Preferences;
+using Android.Runtime;
+using TheMobileApp.Core.Controls.EForms;
+using TheMobileApp.Core.Services.AppSettings.Impl;
+using TheMobileApp.Core.Services.Certificates;
+using TheMobileApp.Core.Services.ControllerCache;
+using TheMobileApp.Core.Services.Credentials;
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.Util.Notification;
+using TheMobileApp.Core.ViewControllers;
+using TheMobileApp.Core.ViewControllers.Account;
+using TheMobileApp.Core.ViewControllers.Account.Classes;
+using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.ViewInterfaces.Account;
+using TheMobileApp.Core.ViewInterfaces.Account.Classes;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using TheMobileApp.Shared.Services.Certificates;
+using ThereforeServer;
+
+namespace TheMobileApp.Tests.Jobs
+{
+    /// <summary>
+    /// Plays the device for the job tests, as examples/Start does: starts the document server
+    /// stand-in on a free loopback port, makes the application with that server in its settings,
+    /// runs its OnCreate and the launcher's lifecycle on a main looper thread of its own, and
+    /// records the screens the app asks to start. Dispose stops the server and clears what the
+    /// process keeps between apps (settings, files, cached controllers).
+    /// </summary>
+    public sealed class AppHost : IDisposable
+    {
+        readonly Thread _mainThread;
+        readonly List<Intent> _started = new List<Intent>();
+
+        /// <param name="termsAccepted">The device remembers that the user accepted the latest terms.</param>
+        /// <param name="trustCertificate">The server's self-signed certificate is registered as trusted at start.</param>
+        /// <param name="serverSet">The server's address is in the app's settings.</param>
+        public AppHost(bool termsAccepted = true, bool trustCertificate = true, bool serverSet = true)
+        {
+            Server = ThereforeServer.Program.Start(0);
+            using (var ready = new ManualResetEventSlim())
+            {
+                _mainThread = new Thread(() =>
+                {
+                    Looper.PrepareMainLooper();
+                    ready.Set();
+                    Looper.Loop();
+                }) { IsBackground = true, Name = "main" };
+                _mainThread.Start();
+                ready.Wait();
+            }
+
+            App = new TheMobileApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            // What the device keeps for the app from an earlier run.
+            var settings = PreferenceManager.GetDefaultSharedPreferences(App).Edit();
+            if (serverSet)
+            {
+                settings.PutString(ApplicationSettings.serverNamePreference, "127.0.0.1").PutInt(ApplicationSettings.serverPortPreference, Server.Port);
+            }
+            if (termsAccepted)
+            {
+                // The version of the terms the app asks for (ApplicationSettings.TERMSCONDITIONS_VERSION_UPDATE_ID).
+                settings.PutInt(ApplicationSettings.termsConditionsConfirmedIdFlag, 1);
+            }
+            settings.Commit();
+            Context.ActivityStartRequested += OnActivityStartRequested;
+
+            Launcher = new LauncherActivity { Intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher) };
+            var host = new Instrumentation();
+            RunOnMainAsync(() =>
+            {
+                host.CallApplicationOnCreate(App);
+                if (trustCertificate)
+                {
+                    Resolve<ICertificateManager>().RegisterCertificate(Server.Certificate.ToCertificateData());
+                }
+                host.CallActivityOnCreate(Launcher, null);
+                host.CallActivityOnStart(Launcher);
+                host.CallActivityOnResume(Launcher);
+            }).GetAwaiter().GetResult();
+        }
+
+        public RunningServer Server { get; }
+
+        /// <summary>The server's data: what the tests' requests changed, or data a test sets up.</summary>
+        public Store Store => Server.Store;
+
+        public TheMobileApplication App { get; }
+
+        public LauncherActivity Launcher { get; }
+
+        /// <summary>The screens the app asked to start, oldest first (the stand-in starts none of them).</summary>
+        public IReadOnlyList<Intent> StartedActivities
+        {
+            get { lock (_started) return _started.ToList(); }
+        }
+
+        /// <summary>The class name (without namespace) of the last screen the app asked to start, or null.</summary>
+        public string LastScreen
+        {
+            get
+            {
+                var name = StartedActivities.LastOrDefault()?.Component?.ClassName;
+                return name?.Substring(name.LastIndexOf('.') + 1);
+            }
+        }
+
+        public T Resolve<T>() where T : class => Resolver.Resolve<T>();
+
+        /// <summary>Waits until a screen whose class name starts with the prefix is asked to start, and gives its name.</summary>
+        public Task<string> WaitForScreenAsync(string prefix, int timeoutSeconds = 20) =>
+            UntilAsync(() => LastScreen != null && LastScreen.StartsWith(prefix) ? LastScreen : null, timeoutSeconds, "screen " + prefix + "* (last: " + LastScreen + ")");
+
+        /// <summary>Runs the code on the app's main looper, as the UI thread would, and waits for it.</summary>
+        public Task RunOnMainAsync(Action action) => RunOnMainAsync(() => { action(); return true; });
+
+        public Task<T> RunOnMainAsync<T>(Func<T> func)
+        {
+            var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                try
+                {
+                    done.SetResult(func());
+                }
+                catch (Exception e)
+                {
+                    done.SetException(e);
+                }
+            });
+            return done.Task;
+        }
+
+        /// <summary>
+        /// Logs in as the login screen does: the default login controller gets a login view (a
+        /// minimal one, see LoginView, since the Android screen does not run on the stand-in) with
+        /// the name and password typed in, and the login button is pressed. Returns when the session
+        /// runs and the app asked for the main menu; fails with the alert the login screen showed.
+        /// </summary>
+        public async Task LogInAsync(string user = "test", string password = "test123")
+        {
+            var view = new LoginView { UserName = user, Key = password };
+            var controller = Resolve<DefaultLoginController>();
+            controller.AttachView(view);
+            try
+            {
+                int screens = StartedActivities.Count;
+                view.PressLogin();
+                await UntilAsync(() => view.Alerts.Count > 0 || (Resolve<ICredentialManager>().Credentials is BearerTokenBasedCredentials c && !string.IsNullOrEmpty(c.Token)) && StartedActivities.Count > screens,
+                    20, "login of " + user);
+                if (view.Alerts.Count > 0)
+                {
+                    throw new InvalidOperationException($"Login of {user} failed: {view.Alerts[0].Title}: {view.Alerts[0].Message} {view.Alerts[0].TechMessage}");
+                }
+            }
+            finally
+            {
+                controller.DetachView(view);
+            }
+        }
+
+        /// <summary>Polls the probe until it gives a value other than null/false, or fails after the timeout.</summary>
+        public static async Task<T> UntilAsync<T>(Func<T> probe, int timeoutSeconds = 20, string what = "condition")
+        {
+            var end = DateTime.UtcNow.AddSeconds(timeoutSeconds);
+            while (true)
+            {
+                var value = probe();
+                if (value != null && !(value is bool b && !b))
+                {
+                    return value;
+                }
+                if (DateTime.UtcNow > end)
+                {
+                    throw new TimeoutException("Timed out waiting for " + what);
+                }
+                await Task.Delay(20);
+            }
+        }
+
+        void OnActivityStartRequested(object sender, Intent intent)
+        {
+            lock (_started)
+            {
+                _started.Add(intent);
+            }
+        }
+
+        public void Dispose()
+        {
+            Context.ActivityStartRequested -= OnActivityStartRequested;
+            try
+            {
+                // The session monitor of the main controller's runtime coordinator stops, so that it
+                // neither keeps a thread nor answers the next app's messages.
+                var coordinator = Field(typeof(MainController), "_runtimeCoordinator").GetValue(Resolve<MainController>());
+                coordinator.GetType().GetMethod("TurnOff").Invoke(coordinator, null);
+                ((AutoResetEvent)Field(coordinator.GetType(), "_autoEvent").GetValue(coordinator)).Set();
+                Resolve<TheActivityTracker>().Reset();
+            }
+            finally
+            {
+                Looper.MainLooper.Quit();
+                _mainThread.Join(TimeSpan.FromSeconds(10));
+                Server.Dispose();
+
+                // What the process keeps beyond one app: settings, private files, cached controllers.
+                ((IDictionary)Field(typeof(PreferenceManager), "defaults").GetValue(null)).Clear();
+                ((IDictionary)Field(typeof(ControllerCache), "_dictionary").GetValue(null)).Clear();
+                EFormURIAssistant.ResetUrl();
+                foreach (var dir in new[] { App.FilesDir, App.CacheDir })
+                {
+                    Directory.Delete(dir.AbsolutePath, true);
+                }
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+        }
+
+        static FieldInfo Field(Type type, string name) =>
+            type.GetField(name, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
+    }
+
+    /// <summary>
+    /// A minimal view for a controller, where the Android view does not run on the stand-in: it
+    /// keeps the alerts it is shown; a retry prompt is answered with RetryAnswer.
+    /// </summary>
+    public class TestView : IBaseInteractionView
+    {
+        readonly List<AlertParameters> _alerts = new List<AlertParameters>();
+
+        public string ViewID { get; } = Guid.NewGuid().ToString();
+
+        public bool RetryAnswer { get; set; }
+
+        public bool Busy { get; private set; }
+
+        public IReadOnlyList<AlertParameters> Alerts
+        {
+            get { lock (_alerts) return _alerts.ToList(); }
+        }
+
+        public virtual void ShowAlert(AlertParameters parameters)
+        {
+            lock (_alerts) _alerts.Add(parameters);
+        }
+
+        public Task ShowAlertAndWaitForResult(AlertParameters parameters)
+        {
+            ShowAlert(parameters);
+            return Task.CompletedTask;
+        }
+
+        public Task<bool> ShowRetryAlert(AlertParameters parameters)
+        {
+            ShowAlert(parameters);
+            return Task.FromResult(RetryAnswer);
+        }
+
+        public void SetUserInteractionEnabled(bool enabled)
+        {
+        }
+
+        public void SetViewActivityIndicator(bool visible) => Busy = visible;
+
+        public void ShowNotification(NotificationParameters parameters)
+        {
+        }
+    }
+
+    /// <summary>The login screen's part the default login controller uses: name, password, the login button.</summary>
+    public class LoginView : TestView, IDefaultLoginView
+    {
+        public string TextMessage { get; set; }
+        public string UserName { get; set; }
+        public string Key { get; set; }
+        public bool IsAutomaticLoginOn { get; set; }
+        public List<ExtLoginProviderWrapper> ExternalProviders { get; private set; }
+        public AuthParams OpenedInBrowser { get; private set; }
+
+        public event EventHandler<ExternalLoginReturnedEventArgs> OnLoginReturnedFormExternalProvider;
+        public event EventHandler OnExternalLoginCancelled;
+        public event EventHandler OnConnectionSettingButtonPressed;
+        public event EventHandler<ExternalLoginRelatedArgs> OnExtLoginProviderSettingsButtonPressed;
+        public event EventHandler OnLoginButtonPressed;
+        public event EventHandler<ExternalLoginRelatedArgs> OnExternalLoginRequested;
+
+        public void PressLogin() => OnLoginButtonPressed?.Invoke(this, EventArgs.Empty);
+        public void PressConnectionSettings() => OnConnectionSettingButtonPressed?.Invoke(this, EventArgs.Empty);
+        public void PickExternalProvider(string name) => OnExternalLoginRequested?.Invoke(this, new ExternalLoginRelatedArgs(name));
+        public void ReturnFromExternalProvider(ExternalLoginReturnedEventArgs args) => OnLoginReturnedFormExternalProvider?.Invoke(this, args);
+        public void CancelExternalLogin() => OnExternalLoginCancelled?.Invoke(this, EventArgs.Empty);
+        public void PressProviderSettings(string name) => OnExtLoginProviderSettingsButtonPressed?.Invoke(this, new ExternalLoginRelatedArgs(name));
+
+        public void UpdateAutomaticLoginControlStatus(bool enabled)
+        {
+        }
+
+        public void UpdateSectionForExtLogin(List<ExtLoginProviderWrapper> extProviders) => ExternalProviders = extProviders;
+
+        public void ResetAllInput()
+        {
+            UserName = null;
+            Key = null;
+        }
+
+        public void ResetKeyInput() => Key = null;
+
+        public Task<bool> NavigateToCertificateAcceptView(CertificateData cert) => Task.FromResult(false);
+
+        public void NavigateToExtLoginProviderSettings()
+        {
+        }
+
+        public void OpenExternalLoginInBrowser(AuthParams authParams) => OpenedInBrowser = authParams;
+    }
+}
