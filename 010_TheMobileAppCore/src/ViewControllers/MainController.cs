@@ -251,9 +251,11 @@ namespace TheMobileApp.Core.ViewControllers
                 return;
             }
 
-            if (_applicationSettings.IsAutomaticLoginOn && _credentialManager.IsStoredCredentialValid())
+            if (_applicationSettings.IsAutomaticLoginOn && (_credentialManager.IsStoredCredentialValid()
+                || _credentialManager.Credentials is JwtPlusDbTokenCredentials stored && !string.IsNullOrEmpty(stored.TheDbToken)))
             {
-                // The session monitor renews the token of the stored credentials when needed.
+                // The stored credentials keep the DB token but not the JWT; the session monitor, or
+                // the first request, gets a new JWT with it.
                 _runtimeCoordinator.ActivateSession(false);
                 return;
             }
