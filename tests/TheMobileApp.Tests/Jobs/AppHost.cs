@@ -44,6 +44,7 @@ namespace TheMobileApp.Tests.Jobs
     {
         readonly Thread _mainThread;
         readonly List<Intent> _started = new List<Intent>();
+        readonly Instrumentation _instrumentation = new Instrumentation();
 
         /// <param name="termsAccepted">The device remembers that the user accepted the latest terms.</param>
         /// <param name="trustCertificate">The server's self-signed certificate is registered as trusted at start.</param>
@@ -77,30 +78,64 @@ namespace TheMobileApp.Tests.Jobs
             }
             settings.Commit();
             Context.ActivityStartRequested += OnActivityStartRequested;
+            StartApp(trustCertificate);
+        }
 
+        /// <summary>Android starts the app: the application's OnCreate, then the launcher's lifecycle, on the main looper.</summary>
+        void StartApp(bool trustCertificate)
+        {
             Launcher = new LauncherActivity { Intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher) };
-            var host = new Instrumentation();
             RunOnMainAsync(() =>
             {
-                host.CallApplicationOnCreate(App);
+                _instrumentation.CallApplicationOnCreate(App);
                 if (trustCertificate)
                 {
                     Resolve<ICertificateManager>().RegisterCertificate(Server.Certificate.ToCertificateData());
                 }
-                host.CallActivityOnCreate(Launcher, null);
-                host.CallActivityOnStart(Launcher);
-                host.CallActivityOnResume(Launcher);
+                _instrumentation.CallActivityOnCreate(Launcher, null);
+                _instrumentation.CallActivityOnStart(Launcher);
+                _instrumentation.CallActivityOnResume(Launcher);
             }).GetAwaiter().GetResult();
         }
+
+        /// <summary>
+        /// The process ends and Android starts the app again: a new application and launcher; the
+        /// device keeps the app's settings and files, the server keeps running.
+        /// </summary>
+        public void Restart()
+        {
+            StopApp();
+            ((IDictionary)Field(typeof(ControllerCache), "_dictionary").GetValue(null)).Clear();
+            lock (_started)
+            {
+                _started.Clear();
+            }
+            App = new TheMobileApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            StartApp(false);
+        }
+
+        /// <summary>
+        /// Android opens the screen the intent names, as it does for the app's StartActivity:
+        /// the activity is made and its OnCreate, OnStart and OnResume run on the main looper.
+        /// </summary>
+        public Task<Activity> StartScreenAsync(Intent intent) => RunOnMainAsync(() =>
+        {
+            var activity = (Activity)Activator.CreateInstance(typeof(LauncherActivity).Assembly.GetType(intent.Component.ClassName, true));
+            activity.Intent = intent;
+            _instrumentation.CallActivityOnCreate(activity, null);
+            _instrumentation.CallActivityOnStart(activity);
+            _instrumentation.CallActivityOnResume(activity);
+            return activity;
+        });
 
         public RunningServer Server { get; }
 
         /// <summary>The server's data: what the tests' requests changed, or data a test sets up.</summary>
         public Store Store => Server.Store;
 
-        public TheMobileApplication App { get; }
+        public TheMobileApplication App { get; private set; }
 
-        public LauncherActivity Launcher { get; }
+        public LauncherActivity Launcher { get; private set; }
 
         /// <summary>The screens the app asked to start, oldest first (the stand-in starts none of them).</summary>
         public IReadOnlyList<Intent> StartedActivities
@@ -150,13 +185,18 @@ namespace TheMobileApp.Tests.Jobs
         /// the name and password typed in, and the login button is pressed. Returns when the session
         /// runs and the app asked for the main menu; fails with the alert the login screen showed.
         /// </summary>
-        public async Task LogInAsync(string user = "test", string password = "test123")
+        public async Task LogInAsync(string user = "test", string password = "test123", bool automaticLogin = false)
         {
-            var view = new LoginView { UserName = user, Key = password };
+            var view = new LoginView();
             var controller = Resolve<DefaultLoginController>();
             controller.AttachView(view);
             try
             {
+                // The screen has loaded once it shows the external providers.
+                await UntilAsync(() => view.ExternalProviders != null || view.Alerts.Count > 0, 20, "login screen");
+                view.UserName = user;
+                view.Key = password;
+                view.IsAutomaticLoginOn = automaticLogin;
                 int screens = StartedActivities.Count;
                 view.PressLogin();
                 await UntilAsync(() => view.Alerts.Count > 0 || (Resolve<ICredentialManager>().Credentials is BearerTokenBasedCredentials c && !string.IsNullOrEmpty(c.Token)) && StartedActivities.Count > screens,
@@ -204,12 +244,7 @@ namespace TheMobileApp.Tests.Jobs
             Context.ActivityStartRequested -= OnActivityStartRequested;
             try
             {
-                // The session monitor of the main controller's runtime coordinator stops, so that it
-                // neither keeps a thread nor answers the next app's messages.
-                var coordinator = Field(typeof(MainController), "_runtimeCoordinator").GetValue(Resolve<MainController>());
-                coordinator.GetType().GetMethod("TurnOff").Invoke(coordinator, null);
-                ((AutoResetEvent)Field(coordinator.GetType(), "_autoEvent").GetValue(coordinator)).Set();
-                Resolve<TheActivityTracker>().Reset();
+                StopApp();
             }
             finally
             {
@@ -228,6 +263,19 @@ namespace TheMobileApp.Tests.Jobs
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
             }
+        }
+
+        /// <summary>
+        /// The session monitor of the main controller's runtime coordinator stops, so that it
+        /// neither keeps a thread nor answers the next app's messages; the tracker lets go of the
+        /// activities.
+        /// </summary>
+        void StopApp()
+        {
+            var coordinator = Field(typeof(MainController), "_runtimeCoordinator").GetValue(Resolve<MainController>());
+            coordinator.GetType().GetMethod("TurnOff").Invoke(coordinator, null);
+            ((AutoResetEvent)Field(coordinator.GetType(), "_autoEvent").GetValue(coordinator)).Set();
+            Resolve<TheActivityTracker>().Reset();
         }
 
         static FieldInfo Field(Type type, string name) =>

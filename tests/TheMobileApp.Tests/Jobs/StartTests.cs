@@ -1,0 +1,56 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Widget;
+using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Droid;
+using Xunit;
+
+namespace TheMobileApp.Tests.Jobs
+{
+    /// <summary>
+    /// Job 1: the app started as Android starts it (application OnCreate, Bootstraper, launcher)
+    /// routes to the first screen the user needs.
+    /// </summary>
+    public class StartTests
+    {
+        [Fact]
+        public async Task FirstStartShowsTheTermsAndAcceptingThemLeadsToTheLogin()
+        {
+            using (var host = new AppHost(termsAccepted: false))
+            {
+                var terms = await host.WaitForScreenAsync("TermsConditions");
+                Assert.True(host.Launcher.IsFinishing);
+
+                var screen = await host.StartScreenAsync(host.StartedActivities.Last());
+                await host.RunOnMainAsync(() => screen.FindViewById<Button>(Resource.Id.terms_conditions_view_thumbnail_btn).PerformClick());
+
+                Assert.Equal("LoginActivity", await host.WaitForScreenAsync("Login"));
+            }
+        }
+
+        [Fact]
+        public async Task WithoutAServerTheStartAsksForTheConnectionSettings()
+        {
+            using (var host = new AppHost(serverSet: false))
+            {
+                Assert.StartsWith("ConnectionSettingsActivity", await host.WaitForScreenAsync("ConnectionSettings"));
+            }
+        }
+
+        [Fact]
+        public async Task AfterAnAutomaticLoginTheNextStartGoesStraightToTheMainMenu()
+        {
+            using (var host = new AppHost())
+            {
+                await host.WaitForScreenAsync("Login");
+                await host.LogInAsync(automaticLogin: true);
+                host.Restart();
+                await host.WaitForScreenAsync("Search");
+                Assert.Single(host.StartedActivities);
+                // The stored DB token gets the resumed session a new JWT.
+                var user = await host.Resolve<IWebApiClient>().GetConnectedUser();
+                Assert.Equal("test", user.User.UserName);
+            }
+        }
+    }
+}
