@@ -252,8 +252,10 @@ namespace TheMobileApp.Tests.Jobs
                 _mainThread.Join(TimeSpan.FromSeconds(10));
                 Server.Dispose();
 
-                // What the process keeps beyond one app: settings, private files, cached controllers.
+                // What the process keeps beyond one app: settings, private files, cached controllers,
+                // the message subscriptions (else this app's controllers answer the next app's messages).
                 ((IDictionary)Field(typeof(PreferenceManager), "defaults").GetValue(null)).Clear();
+                typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
                 ((IDictionary)Field(typeof(ControllerCache), "_dictionary").GetValue(null)).Clear();
                 EFormURIAssistant.ResetUrl();
                 foreach (var dir in new[] { App.FilesDir, App.CacheDir })
