@@ -26,6 +26,7 @@ using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Localization;
 using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Services.QuerySpecification;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;
@@ -387,8 +388,20 @@ namespace TheMobileApp.Core.ViewControllers
             View?.NavigateToLogin();
         }
 
-        private void RuntimeCoordinator_OnLoginSucceeded(object sender, LoginSucceededArgs args)
+        /// <summary>
+        /// The session's server gives the operator words of search criteria (the query
+        /// specification) before any screen validates one.
+        /// </summary>
+        private async void RuntimeCoordinator_OnLoginSucceeded(object sender, LoginSucceededArgs args)
         {
+            try
+            {
+                await Resolver.Resolve<IQuerySpecificationProvider>().LoadSpecification();
+            }
+            catch (Exception ex)
+            {
+                CoordinateException(ex);
+            }
             OnSessionReady(args);
         }
 
