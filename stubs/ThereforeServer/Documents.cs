@@ -468,7 +468,8 @@ namespace ThereforeServer
                     Extension = d.Streams.Count > 0 ? System.IO.Path.GetExtension(d.Streams[0].Name).TrimStart('.') : "",
                     CreatedBy = FullName(d.CreatedBy), CreatedByDisplayName = DisplayName(d.CreatedBy), CreatedByUserNo = d.CreatedBy, CreatedOn = d.Created,
                     ModifiedBy = FullName(d.ChangedBy), ModifiedByDisplayName = DisplayName(d.ChangedBy), ModifiedByUserNo = d.ChangedBy, LastModified = d.Changed,
-                    CheckedOutBy = FullName(d.CheckedOutBy), CheckedOutByDisplayName = DisplayName(d.CheckedOutBy), CheckedOutByUserNo = d.CheckedOutBy, CheckedOutOn = d.CheckedOutOn,
+                    // Empty, not missing, when nobody holds the document (the app reads a missing holder as an error).
+                    CheckedOutBy = FullName(d.CheckedOutBy) ?? "", CheckedOutByDisplayName = DisplayName(d.CheckedOutBy), CheckedOutByUserNo = d.CheckedOutBy, CheckedOutOn = d.CheckedOutOn,
                 }
             };
         }
