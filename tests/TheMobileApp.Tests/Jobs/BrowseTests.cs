@@ -7,6 +7,7 @@ using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.ViewControllers.Search;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using Xunit;
 
@@ -58,13 +59,12 @@ namespace TheMobileApp.Tests.Jobs
         }
     }
 
-    /// <summary>The category tree screen's part the tree controller uses (the Android list fragment does not run on the stand-in).</summary>
-    public class CategoryTreeView : TestView, ICategoryTreeView
+    /// <summary>A tree screen (the Android list fragment does not run on the stand-in): keeps the trees it shows, raises taps and pull-to-refresh.</summary>
+    public class TreeView : TestView, IBaseTreeView
     {
         readonly List<List<TreeViewNode>> _trees = new List<List<TreeViewNode>>();
         int _read;
 
-        public event EventHandler<TreeViewNode> OnNodeSelectButtonPressed;
         public event EventHandler<TreeViewNode> OnNodeSelected;
         public event EventHandler OnUserWantsTreeViewRefresh;
 
@@ -84,7 +84,14 @@ namespace TheMobileApp.Tests.Jobs
         }, what: "the tree");
 
         public void Select(TreeViewNode node) => OnNodeSelected?.Invoke(this, node);
-        public void PressSelectButton(TreeViewNode node) => OnNodeSelectButtonPressed?.Invoke(this, node);
         public void PullToRefresh() => OnUserWantsTreeViewRefresh?.Invoke(this, EventArgs.Empty);
+    }
+
+    /// <summary>The category tree, with a select button on each node.</summary>
+    public class CategoryTreeView : TreeView, ICategoryTreeView
+    {
+        public event EventHandler<TreeViewNode> OnNodeSelectButtonPressed;
+
+        public void PressSelectButton(TreeViewNode node) => OnNodeSelectButtonPressed?.Invoke(this, node);
     }
 }
