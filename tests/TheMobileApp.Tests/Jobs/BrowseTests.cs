@@ -40,8 +40,40 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
+        /// Coming back to the tree shows what was fetched before; only pull-to-refresh asks the
+        /// server again, and the selection then returns to the root.
+        /// </summary>
+        [Fact]
+        public async Task OnlyARefreshFetchesTheTreeAgainAndItReturnsToTheRoot()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                var view = new CategoryTreeView();
+                var controller = host.Resolve<CategoryTreeController>();
+                controller.AttachView(view);
+                view.Select((await view.NextTreeAsync()).Single(n => n.Name == "Finance"));
+                await view.NextTreeAsync();
+                controller.DetachView(view);
+                host.Store.Category(3).Name = "Delivery slips";
+
+                controller.AttachView(view);
+                var shown = await view.NextTreeAsync();
+                Assert.Contains(shown, n => n.Name == "Delivery notes");
+
+                view.PullToRefresh();
+                shown = await view.NextTreeAsync();
+                Assert.Equal(TreeItemType.Root, shown[0].TreeItemType);
+                Assert.Equal(WSCategoryTreeItemType.Root, host.Resolve<ISearchContext>().SelectedCategoryTreeViewItem.ItemType);
+                view.Select(shown.Single(n => n.Name == "Finance"));
+                Assert.Contains(await view.NextTreeAsync(), n => n.Name == "Delivery slips");
+            }
+        }
+
+        /// <summary>
         /// Picks a category (or case definition) as the user does on the tree screen: opens the
-        /// folders on the path and presses the select button of the last node.
+        /// folders on the path and presses the select button of the last node (of the root if
+        /// there is no path).
         /// </summary>
         public static async Task OpenAsync(AppHost host, params string[] path)
         {
@@ -54,7 +86,8 @@ namespace TheMobileApp.Tests.Jobs
                 view.Select(tree.Single(n => n.Name == name && n.TreeItemType == TreeItemType.Child));
                 tree = await view.NextTreeAsync();
             }
-            view.PressSelectButton(tree.Single(n => n.Name == path.Last() && n.TreeItemType == TreeItemType.Child));
+            // No path: the root, searching everywhere.
+            view.PressSelectButton(path.Length == 0 ? tree[0] : tree.Single(n => n.Name == path.Last() && n.TreeItemType == TreeItemType.Child));
             controller.DetachView(view);
         }
     }

@@ -1,6 +1,11 @@
 using System.Linq;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.IndexFields.Model.Fields;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
+using TheMobileApp.Core.Services.QueueFactory;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Search;
 using Xunit;
 
@@ -14,15 +19,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var frame = new SearchFrame();
-                host.Resolve<SearchNavigationPhoneController>().AttachView(frame);
-                await BrowseTests.OpenAsync(host, "Finance", "Invoices", "Invoices");
-                await frame.WaitForPageAsync("Search");
-
-                var form = new IndexSearchView();
-                host.Resolve<IndexDataSearchController>().AttachView(form);
-                await form.FormAsync();
+                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
                 form.Type(102, "C001");
                 form.PressSearch();
                 await frame.WaitForPageAsync("IndexDataHitList");
@@ -37,6 +34,88 @@ namespace TheMobileApp.Tests.Jobs
                 await frame.WaitForPageAsync("DocumentViewer");
                 Assert.Equal(3, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
             }
+        }
+
+        /// <summary>
+        /// A criterion that is no value of its field's type is marked on that field, and the
+        /// search button then sends no search.
+        /// </summary>
+        [Fact]
+        public async Task AnInvalidCriterionIsMarkedOnItsFieldAndNoSearchIsSent()
+        {
+            using (var host = new AppHost())
+            {
+                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                form.Type(105, "12,5 TO lots");
+                await AppHost.UntilAsync(() => form.Validated.Contains((105, null)), what: "the field's check");
+                var result = ((UFieldSingleValue)form.Model.FindFieldToGetValue(105, null)).LastValidationResult;
+                Assert.False(result.IsValid);
+                Assert.Contains(result.Message, new[] { AppResources.VALIDATION_ERROR_DECIMAL_EXPECTED, AppResources.VALIDATION_ERROR_MONEY_EXPECTED });
+
+                form.PressSearch();
+                await SearchQueueDoneAsync(host);
+                Assert.False(frame.Busy);
+                Assert.DoesNotContain("IndexDataHitList", frame.Pages);
+            }
+        }
+
+        /// <summary>A search nothing matches tells the user so and opens no hit list.</summary>
+        [Fact]
+        public async Task ASearchWithoutHitsGivesAnInfoAndNoHitList()
+        {
+            using (var host = new AppHost())
+            {
+                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                form.Type(101, "INV-9*");
+                form.PressSearch();
+                var alert = await AppHost.UntilAsync(() => frame.Alerts.FirstOrDefault(), what: "an alert");
+                Assert.Equal(AppResources.COMMON_NO_DATA_FOUND_TEXT, alert.Message);
+                Assert.DoesNotContain("IndexDataHitList", frame.Pages);
+            }
+        }
+
+        /// <summary>A case definition's search lists cases, and a tapped case opens its documents.</summary>
+        [Fact]
+        public async Task ACaseDefinitionsSearchListsCasesAndATapOpensTheCasesDocuments()
+        {
+            using (var host = new AppHost())
+            {
+                var (frame, form) = await OpenFormAsync(host, "Customers", "Customer file");
+                form.Type(302, "Glo*");
+                form.PressSearch();
+                await frame.WaitForPageAsync("IndexDataHitList");
+                var hits = new IndexHitListView();
+                host.Resolve<SearchIndexHitListController>().AttachView(hits);
+                var row = Assert.Single(await hits.RowsAsync());
+                Assert.IsType<HitListRowCase>(row);
+                Assert.Equal(2, row.ItemNo);
+
+                hits.Tap(row);
+                await frame.WaitForPageAsync("CaseDocuments");
+                Assert.Equal(2, host.Resolve<ISearchContext>().SelectedCaseHitListItem.Content.ItemNo);
+            }
+        }
+
+        /// <summary>Logs in and opens the search form of the category or case definition on the path.</summary>
+        internal static async Task<(SearchFrame frame, IndexSearchView form)> OpenFormAsync(AppHost host, params string[] path)
+        {
+            await host.LogInAsync();
+            var frame = new SearchFrame();
+            host.Resolve<SearchNavigationPhoneController>().AttachView(frame);
+            await BrowseTests.OpenAsync(host, path);
+            await frame.WaitForPageAsync("Search");
+            var form = new IndexSearchView();
+            host.Resolve<IndexDataSearchController>().AttachView(form);
+            await form.FormAsync();
+            return (frame, form);
+        }
+
+        /// <summary>Waits until the search screens' queue has done what was asked of it so far.</summary>
+        static Task SearchQueueDoneAsync(AppHost host)
+        {
+            var marker = new Task(() => { });
+            host.Resolve<IQueueFactory>().QueueTask(FeatureType.Search, marker);
+            return marker;
         }
     }
 }
