@@ -21,5 +21,11 @@ namespace Android.App
 		public void CallActivityOnStart (Activity activity) => activity.OnStart ();
 
 		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
+
+		public void CallActivityOnPause (Activity activity) => activity.OnPause ();
+
+		public void CallActivityOnStop (Activity activity) => activity.OnStop ();
+
+		public void CallActivityOnDestroy (Activity activity) => activity.OnDestroy ();
 	}
 }
