@@ -11,6 +11,9 @@ using Android.Content;
 using Android.OS;
 using Android.Preferences;
 using Android.Runtime;
+using Android.Widget;
+using AndroidX.AppCompat.App;
+using Google.Android.Material.TextField;
 using TheMobileApp.Core.Controls.EForms;
 using TheMobileApp.Core.Services.AppSettings.Impl;
 using TheMobileApp.Core.Services.Certificates;
@@ -27,6 +30,7 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Account.Classes;
 using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Shared.Services.Certificates;
 using ThereforeServer;
@@ -45,6 +49,8 @@ namespace TheMobileApp.Tests.Jobs
         readonly Thread _mainThread;
         readonly List<Intent> _started = new List<Intent>();
         readonly Instrumentation _instrumentation = new Instrumentation();
+        readonly List<Exception> _crashes = new List<Exception>();
+        Activity _front;
 
         /// <param name="termsAccepted">The device remembers that the user accepted the latest terms.</param>
         /// <param name="trustCertificate">The server's self-signed certificate is registered as trusted at start.</param>
@@ -58,7 +64,20 @@ namespace TheMobileApp.Tests.Jobs
                 {
                     Looper.PrepareMainLooper();
                     ready.Set();
-                    Looper.Loop();
+                    // An exception on the main thread would end the app (and the test run): it is
+                    // kept in Crashes and the looper goes on.
+                    while (true)
+                    {
+                        try
+                        {
+                            Looper.Loop();
+                            return;
+                        }
+                        catch (Exception e)
+                        {
+                            lock (_crashes) _crashes.Add(e);
+                        }
+                    }
                 }) { IsBackground = true, Name = "main" };
                 _mainThread.Start();
                 ready.Wait();
@@ -84,7 +103,7 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Android starts the app: the application's OnCreate, then the launcher's lifecycle, on the main looper.</summary>
         void StartApp(bool trustCertificate)
         {
-            Launcher = new LauncherActivity { Intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher) };
+            _front = Launcher = new LauncherActivity { Intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher) };
             RunOnMainAsync(() =>
             {
                 _instrumentation.CallApplicationOnCreate(App);
@@ -116,17 +135,71 @@ namespace TheMobileApp.Tests.Jobs
 
         /// <summary>
         /// Android opens the screen the intent names, as it does for the app's StartActivity:
-        /// the activity is made and its OnCreate, OnStart and OnResume run on the main looper.
+        /// the screen in front (the launcher, or the one started last) is paused and stopped, and
+        /// destroyed if it finished; the new activity is made and its OnCreate, OnStart and
+        /// OnResume run on the main looper.
         /// </summary>
-        public Task<Activity> StartScreenAsync(Intent intent) => RunOnMainAsync(() =>
+        public async Task<Activity> StartScreenAsync(Intent intent)
         {
-            var activity = (Activity)Activator.CreateInstance(typeof(LauncherActivity).Assembly.GetType(intent.Component.ClassName, true));
-            activity.Intent = intent;
-            _instrumentation.CallActivityOnCreate(activity, null);
-            _instrumentation.CallActivityOnStart(activity);
-            _instrumentation.CallActivityOnResume(activity);
+            var activity = await RunOnMainAsync(() =>
+            {
+                // The screen in front goes to the background (and away, if it finished).
+                if (_front != null)
+                {
+                    _instrumentation.CallActivityOnPause(_front);
+                    _instrumentation.CallActivityOnStop(_front);
+                    if (_front.IsFinishing)
+                    {
+                        _instrumentation.CallActivityOnDestroy(_front);
+                    }
+                }
+                var screen = _front = (Activity)Activator.CreateInstance(typeof(LauncherActivity).Assembly.GetType(intent.Component.ClassName, true));
+                screen.Intent = intent;
+                _instrumentation.CallActivityOnCreate(screen, null);
+                _instrumentation.CallActivityOnStart(screen);
+                _instrumentation.CallActivityOnResume(screen);
+                return screen;
+            });
+            await IdleAsync();
             return activity;
-        });
+        }
+
+        /// <summary>Types the text into a text field of a screen, on the main looper, as the keyboard does.</summary>
+        public async Task TypeAsync(Activity screen, int textFieldId, string text)
+        {
+            var field = await WaitForViewAsync<Android.Views.View>(screen, textFieldId);
+            await RunOnMainAsync(() => ((field as TextInputLayout)?.EditText ?? (EditText)field).Text = text);
+        }
+
+        /// <summary>Taps a view of a screen (a button, a check box), on the main looper.</summary>
+        public async Task TapAsync(Activity screen, int viewId)
+        {
+            var view = await WaitForViewAsync<Android.Views.View>(screen, viewId);
+            await RunOnMainAsync(() => view.PerformClick());
+        }
+
+        /// <summary>
+        /// Waits until the screen shows its content fragment (fragments come on the main looper,
+        /// some after a load) and gives the view with the id in it. The stand-in makes a plain view
+        /// for any id looked up, so the id alone tells nothing: the fragment is what is waited for.
+        /// </summary>
+        public async Task<T> WaitForViewAsync<T>(Activity screen, int id, int timeoutSeconds = 20) where T : Android.Views.View
+        {
+            var fragment = await UntilAsync(() => RunOnMainAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.Fragments
+                .LastOrDefault(f => f.View != null && !(f is AndroidX.Fragment.App.DialogFragment))).Result, timeoutSeconds, "the content of " + screen.GetType().Name);
+            return await RunOnMainAsync(() => fragment.View.FindViewById<T>(id));
+        }
+
+        /// <summary>Waits for the alert dialog the screen shows (AlertDialogFragment), and gives its dialog.</summary>
+        public Task<AlertDialog> WaitForAlertAsync(Activity screen, int timeoutSeconds = 20) => UntilAsync(() =>
+            ((screen as AppCompatActivity)?.SupportFragmentManager.FindFragmentByTag(UiConstants.AlertDialog) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog,
+            timeoutSeconds, "an alert on " + screen.GetType().Name);
+
+        /// <summary>Taps a button of a dialog, on the main looper.</summary>
+        public Task PressAsync(AlertDialog dialog, DialogButtonType button) => RunOnMainAsync(() => dialog.GetButton((int)button).PerformClick());
+
+        /// <summary>Waits until the main looper has run what was posted to it so far (fragment transactions, UI updates).</summary>
+        public Task IdleAsync() => RunOnMainAsync(() => { });
 
         public RunningServer Server { get; }
 
@@ -153,11 +226,26 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>The exceptions that escaped code run on the main looper (on a device, the app would have crashed).</summary>
+        public IReadOnlyList<Exception> Crashes
+        {
+            get { lock (_crashes) return _crashes.ToList(); }
+        }
+
         public T Resolve<T>() where T : class => Resolver.Resolve<T>();
 
         /// <summary>Waits until a screen whose class name starts with the prefix is asked to start, and gives its name.</summary>
-        public Task<string> WaitForScreenAsync(string prefix, int timeoutSeconds = 20) =>
-            UntilAsync(() => LastScreen != null && LastScreen.StartsWith(prefix) ? LastScreen : null, timeoutSeconds, "screen " + prefix + "* (last: " + LastScreen + ")");
+        public async Task<string> WaitForScreenAsync(string prefix, int timeoutSeconds = 20)
+        {
+            try
+            {
+                return await UntilAsync(() => LastScreen != null && LastScreen.StartsWith(prefix) ? LastScreen : null, timeoutSeconds);
+            }
+            catch (TimeoutException)
+            {
+                throw new TimeoutException($"Timed out waiting for screen {prefix}* (last: {LastScreen})" + string.Concat(Crashes.Select(e => "; crash: " + e)));
+            }
+        }
 
         /// <summary>Runs the code on the app's main looper, as the UI thread would, and waits for it.</summary>
         public Task RunOnMainAsync(Action action) => RunOnMainAsync(() => { action(); return true; });
