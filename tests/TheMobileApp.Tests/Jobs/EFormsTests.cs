@@ -54,12 +54,33 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// Forms are filled in on the server's Web Access; where the server names none, picking a
+        /// form tells the user why nothing opens.
+        /// </summary>
+        [Fact]
+        public async Task WithoutAWebAccessAddressAPickedFormGivesAnErrorAndNoBrowser()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                host.Store.Settings.Remove(102);
+                var frame = new EFormFrame();
+                var tree = await OpenAsync(host, frame);
+                tree.Select((await tree.NextTreeAsync()).Single(n => n.Name == "Requests"));
+                tree.Select((await tree.NextTreeAsync()).Single(n => n.Name == "Expense claim"));
+                var alert = await AppHost.UntilAsync(() => frame.Alerts.FirstOrDefault(), what: "an alert");
+                Assert.Contains("No Web Access URL", alert.Message + alert.TechMessage);
+                Assert.DoesNotContain(host.StartedActivities, i => i.Action == Intent.ActionView);
+            }
+        }
+
         /// <summary>Opens eForms from the main menu, with minimal views of the eForms screen and its tree.</summary>
-        static async Task<EFormTreeView> OpenAsync(AppHost host)
+        static async Task<EFormTreeView> OpenAsync(AppHost host, EFormFrame frame = null)
         {
             host.Resolve<TheActivityTracker>().ReportEFormsRequest();
             await host.WaitForScreenAsync("EForms");
-            var frame = new EFormFrame();
+            frame = frame ?? new EFormFrame();
             host.Resolve<EFormNavigationController>().AttachView(frame);
             await AppHost.UntilAsync(() => frame.TreeShown, what: "the eForms tree page");
             var tree = new EFormTreeView();
