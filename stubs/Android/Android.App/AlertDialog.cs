@@ -24,6 +24,8 @@ namespace Android.App
 
 		public string Message { get; private set; }
 
+		public string Title { get; private set; }
+
 		public void SetMessage (string message) => Message = message;
 
 		// The dialog's list of items; one per dialog.
@@ -107,6 +109,18 @@ namespace Android.App
 				var dialog = new AlertDialog (context);
 				dialog.SetCancelable (cancelable);
 				dialog.SetMessage (message);
+				dialog.Title = title;
+				// A tap on a button tells its listener which button it was, and closes the dialog.
+				foreach (var button in buttons) {
+					var which = (int) button.Key;
+					var (text, listener) = button.Value;
+					var view = dialog.GetButton (which);
+					view.Text = text;
+					view.Click += (sender, e) => {
+						listener?.OnClick (dialog, which);
+						dialog.Dismiss ();
+					};
+				}
 				return dialog;
 			}
 		}
