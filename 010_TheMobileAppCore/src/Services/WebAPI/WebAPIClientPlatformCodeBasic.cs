@@ -94,6 +94,12 @@ namespace TheMobileApp.Core.Services.WebAPI
 
         public ConnectionErrorCode? ExctractConnectionErrorCode(Exception exception)
         {
+            // Callers may also hand in the cause of a failed request: a rejected certificate.
+            if (exception is AuthenticationException)
+            {
+                return ConnectionErrorCode.CertificateTrustFailure;
+            }
+
             if (exception is WebException webException)
             {
                 switch (webException.Status)
