@@ -1,7 +1,9 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.ClientDiscovery;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Droid;
@@ -52,6 +54,46 @@ namespace TheMobileApp.Tests.Jobs
                 var alert = await host.WaitForAlertAsync(settings);
                 Assert.False(host.Resolve<IApplicationSettings>().AreConnectionSettingsAvailable);
                 Assert.Single(host.StartedActivities);
+            }
+        }
+
+        [Fact]
+        public async Task TheServersSelfSignedCertificateIsTrustedOnceTheUserAcceptsIt()
+        {
+            using (var host = new AppHost(trustCertificate: false))
+            {
+                await host.WaitForScreenAsync("Login");
+                var login = await host.StartScreenAsync(host.StartedActivities.Last());
+                await host.TypeAsync(login, Resource.Id.login_user_name, "test");
+                await host.TypeAsync(login, Resource.Id.login_editbox, "test123");
+                await host.TapAsync(login, Resource.Id.login_btn_login);
+
+                var question = await host.WaitForAlertAsync(login);
+                Assert.Contains(host.Server.Certificate.Thumbprint, question.Message, System.StringComparison.OrdinalIgnoreCase);
+                await host.PressAsync(question, DialogButtonType.Positive);
+                await AppHost.UntilAsync(() => host.Resolve<ICertificateManager>().IsRegisteredAny(), 20, "the certificate registered");
+
+                await host.TapAsync(login, Resource.Id.login_btn_login);
+                await host.WaitForScreenAsync("Search");
+            }
+        }
+
+        [Fact]
+        public async Task AServerOlderThanTheAppSupportsIsRefusedAtLogin()
+        {
+            using (var host = new AppHost())
+            {
+                host.Store.ServiceVersion = "14.0.7.0";
+                await host.WaitForScreenAsync("Login");
+                var login = await host.StartScreenAsync(host.StartedActivities.Last());
+                await host.TypeAsync(login, Resource.Id.login_user_name, "test");
+                await host.TypeAsync(login, Resource.Id.login_editbox, "test123");
+                await host.TapAsync(login, Resource.Id.login_btn_login);
+
+                var alert = await host.WaitForAlertAsync(login);
+                Assert.Equal(AppResources.LOGIN_ERROR_INCOMPATIBLE_SERVER_MESSAGE, alert.Message);
+                Assert.False(host.Resolve<IServerCompatibilityManager>().CompatibilityStatus.IsCompatible);
+                Assert.Null(host.Resolve<TheMobileApp.Core.Services.Credentials.ICredentialManager>().Credentials);
             }
         }
     }

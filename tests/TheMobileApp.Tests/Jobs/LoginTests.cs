@@ -1,9 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
+using Android.Views;
+using Android.Webkit;
 using Android.Widget;
+using AndroidX.AppCompat.App;
+using Google.Android.Material.TextField;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewControllers.Account;
@@ -54,6 +60,74 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.ThrowsAny<Exception>(() => host.Store.Authenticate("Bearer " + session.Token, out _));
             }
         }
+
+        [Fact]
+        public async Task AWrongPasswordIsRefusedAndClearsThePasswordField()
+        {
+            using (var host = new AppHost())
+            {
+                var login = await LoginScreenAsync(host);
+                await TypeCredentialsAndLogInAsync(host, login, "test", "wrong");
+
+                var alert = await host.WaitForAlertAsync(login);
+                Assert.Equal(AppResources.LOGIN_ERROR_CREDENTIAL_MESSAGE, alert.Message);
+                Assert.Null(host.Resolve<ICredentialManager>().Credentials);
+                Assert.Equal("", (await host.WaitForViewAsync<TextInputLayout>(login, Resource.Id.login_editbox)).EditText.Text ?? "");
+            }
+        }
+
+        [Fact]
+        public async Task ALicenceHeldByAnotherSessionIsMovedOnlyWhenTheUserAgreesAndTheRefusalIsShown()
+        {
+            using (var host = new AppHost())
+            {
+                var login = await LoginScreenAsync(host);
+                await TypeCredentialsAndLogInAsync(host, login, "roaming", "roam123");
+
+                var question = await host.WaitForAlertAsync(login);
+                Assert.Contains("another device", question.Message);
+                await host.PressAsync(question, DialogButtonType.Positive);
+
+                var refusal = await AppHost.UntilAsync(() => host.WaitForAlertAsync(login).Result is var a && a != question ? a : null, 20, "the refusal");
+                Assert.Contains("can't be moved", refusal.Message);
+                Assert.Equal(1, host.StartedActivities.Count);
+                Assert.Null(host.Resolve<ICredentialManager>().Credentials);
+            }
+        }
+
+        [Fact]
+        public async Task TheExternalProviderOpensItsSignInPageAndATokenItReturnsIsExchangedWithTheServer()
+        {
+            using (var host = new AppHost())
+            {
+                var login = await LoginScreenAsync(host);
+                var section = await host.WaitForViewAsync<LinearLayout>(login, Resource.Id.login_section_ext_log);
+                var provider = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Buttons(section).FirstOrDefault(b => b.Text == AppResources.LOGIN_EXT_PROVIDER_MS)).Result, 20, "the provider button");
+                await host.RunOnMainAsync(() => provider.PerformClick());
+
+                // The sign-in page of the provider the server names, in the app's web view.
+                var webView = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => ((AppCompatActivity)login).SupportFragmentManager.Fragments
+                    .Select(f => f.View?.FindViewById<WebView>(Resource.Id.loginWebView)).FirstOrDefault(w => w?.Url?.StartsWith("https://login.docs.example/authorize") == true)).Result, 20, "the sign-in page");
+                var page = new System.Uri(webView.Url);
+                Assert.Contains("client_id=mobile-client", page.Query);
+                var state = System.Web.HttpUtility.ParseQueryString(page.Query)["state"];
+
+                // No sign-in service runs here: the page is sent back as the service would, with a
+                // token that the document server does not know, and the app asks the server for a
+                // session with it.
+                var redirect = System.Web.HttpUtility.ParseQueryString(page.Query)["redirect_uri"] + "#id_token=not-a-real-token&state=" + state;
+                await host.RunOnMainAsync(() => webView.WebViewClient.ShouldOverrideUrlLoading(webView, new Redirect(redirect)));
+
+                var alert = await host.WaitForAlertAsync(login);
+                Assert.Equal(AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE, alert.Title);
+                Assert.Contains("token is invalid", alert.Message);
+                Assert.Null(host.Resolve<ICredentialManager>().Credentials);
+            }
+        }
+
+        static IEnumerable<Button> Buttons(View view) =>
+            view is Button b ? new[] { b } :
+            view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Buttons(g.GetChildAt(i))) : Enumerable.Empty<Button>();
     }
 
     /// <summary>
@@ -65,5 +139,13 @@ namespace TheMobileApp.Tests.Jobs
         public event EventHandler OnLogoutButtonPressed;
 
         public void SignOut() => OnLogoutButtonPressed?.Invoke(this, EventArgs.Empty);
+    }
+
+    /// <summary>The sign-in page's navigation back to the app (the redirect address with its result).</summary>
+    class Redirect : Java.Lang.Object, IWebResourceRequest
+    {
+        public Redirect(string url) => Url = Android.Net.Uri.Parse(url);
+
+        public Android.Net.Uri Url { get; }
     }
 }
