@@ -81,7 +81,8 @@ namespace TheMobileApp.Core.ViewControllers
                 if (Resolver.Resolve<Services.ServerCompatibility.IServerCompatibilityManager>().IsAvailable(Services.ServerCompatibility.ServerCompatibilityFeature.ReferencedTableFilterSupported))
                 {
                     // For a row the primary field comes from that row; without a row the lookup
-                    // result is cast, so a field that is not a single value gives null here.
+                    // result is cast, so a field that is not a single value gives null here, as does
+                    // a field with no primary field (a multiple keyword field): it has no filter.
                     UFieldSingleValue primary = null;
 
                     // check primary fields in single case
@@ -91,7 +92,7 @@ namespace TheMobileApp.Core.ViewControllers
                         primary = this._indexData.FindPrimaryField(args.FieldNo) as UFieldSingleValue;
 
                     // do we have at least one filter?
-                    if (primary.FieldDescription.Filter != null)
+                    if (primary?.FieldDescription.Filter != null)
                     {
                         // check filter values
                         var filters = this._indexData.GetFilterFieldsOnPrimary(primary, args.RowNo);
