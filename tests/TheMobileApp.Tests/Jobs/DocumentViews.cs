@@ -1,0 +1,232 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using TheMobileApp.Core.Controls.Case.Model;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.IndexFields.Model;
+using TheMobileApp.Core.IndexFields.Model.Classes;
+using TheMobileApp.Core.IndexFields.Model.Fields;
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.FileHolder;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Util.Notification;
+using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
+using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
+using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
+using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
+using TheMobileApp.Core.ViewInterfaces.Save;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
+using TheMobileApp.Core.ViewInterfaces.Search;
+using TheMobileApp.Core.ViewInterfaces.Search.Classes;
+
+namespace TheMobileApp.Tests.Jobs
+{
+    // Minimal views of the document, case and save screens (their Android fragments do not run on
+    // the stand-in): one class keeps what the controllers show and raises the events the screens
+    // raise; the screens below only name the interface of each.
+
+    public class DocScreen : TestView, IBaseInteractionView
+    {
+        readonly List<NotificationParameters> _notes = new List<NotificationParameters>();
+
+        public event EventHandler OnSavePressed;
+        public event EventHandler OnUndoRequest;
+        public event AddAttachmentRequestEventHandler OnAddAttachmentRequest;
+        public event EventHandler OnExportPressed;
+        public event EventHandler OnViewDocumentExternallyPressed;
+        public event EventHandler OnSendDocumentExternallyPressed;
+        public event FieldValueChangedEventHandler OnFieldValueChanged;
+        public event ReferencedTableDataRequiredEventHandler OnReferencedTableDataRequired;
+        public event AddTableRowRequestEventHandler OnNewRowAddRequest;
+        public event DeleteTableRowRequestEventHandler OnRowDeleteRequest;
+
+        /// <summary>The check-in comment the user types when asked (null: not asked yet).</summary>
+        public string CheckInComment { get; set; } = "";
+        public bool? SaveEnabled { get; private set; }
+        public bool? UndoEnabled { get; private set; }
+        public bool? AddFilesEnabled { get; private set; }
+        public ITempFileHolder Opened { get; private set; }
+        public UDataset Model { get; private set; }
+        public List<(int field, int? row)> Validated { get; } = new List<(int field, int? row)>();
+
+        public IReadOnlyList<NotificationParameters> Notifications
+        {
+            get { lock (_notes) return _notes.ToArray(); }
+        }
+
+        public new void ShowNotification(NotificationParameters parameters)
+        {
+            lock (_notes) _notes.Add(parameters);
+        }
+
+        public void PressSave() => OnSavePressed?.Invoke(this, EventArgs.Empty);
+        public void PressUndo() => OnUndoRequest?.Invoke(this, EventArgs.Empty);
+        public void PressViewExternally() => OnViewDocumentExternallyPressed?.Invoke(this, EventArgs.Empty);
+        public void AddFiles(FileInfo files) => OnAddAttachmentRequest?.Invoke(this, new AddAttachmentRequestArgs { fileInfo = files });
+        public void Type(int fieldNo, object value, int? rowNo = null) => OnFieldValueChanged?.Invoke(this, new FieldValueChangedArgs { FieldNo = fieldNo, ObjValue = value, RowNo = rowNo });
+        public Task<UFieldTable> LookUp(int fieldNo, string filter = null, int? rowNo = null) => OnReferencedTableDataRequired?.Invoke(this, new ReferencedTableDataRequiredArgs { FieldNo = fieldNo, FilterCandidate = filter, RowNo = rowNo });
+        public void AddRow(int tableNo) => OnNewRowAddRequest?.Invoke(this, new AddTableRowRequestArgs { TableFieldNo = tableNo });
+        public void DeleteRow(int tableNo, int rowNo) => OnRowDeleteRequest?.Invoke(this, new DeleteTableRowRequestArgs { TableFieldNo = tableNo, RowNo = rowNo });
+
+        /// <summary>Polls until the probe holds; a timeout names the alerts the screen showed.</summary>
+        public async Task<T> UntilAsync<T>(Func<T> probe, string what)
+        {
+            try
+            {
+                return await AppHost.UntilAsync(probe, what: what);
+            }
+            catch (TimeoutException e)
+            {
+                throw new TimeoutException(e.Message + "; alerts: " + string.Join(" | ", Alerts.Select(a => a.Title + ": " + a.Message + " " + a.TechMessage)));
+            }
+        }
+
+        /// <summary>Waits for the data model the controller shows, once it holds fields.</summary>
+        public Task<UDataset> ModelAsync() => AppHost.UntilAsync(() => Model?.Fields.Count > 0 ? Model : null, what: "the index data");
+
+        public void SetSaveButtonStatus(bool isEnabled) => SaveEnabled = isEnabled;
+        public void SetUndoButtonEnabled(bool enabled) => UndoEnabled = enabled;
+        public void SetAddContentButtonsEnabled(bool enabled) => AddFilesEnabled = enabled;
+        public void SetExportViewSendButtonStatus(bool isVisible, bool isEnabled)
+        {
+        }
+
+        public Task TidyUpFile(BasicFileInfo info, PhotoAction action) => Task.CompletedTask;
+        public Task<bool> ShowDeleteAllFilteredFieldsConfirmationDialog() => Task.FromResult(true);
+        public Task<TextfieldDialogResult> GetCheckInComment() => Task.FromResult(new TextfieldDialogResult { Confirmed = true, Text = CheckInComment });
+
+        public Task ExportDocumentToExternalApp(ITempFileHolder docStream) => Open(docStream);
+        public Task ViewDocumentInExternalApp(ITempFileHolder docStream) => Open(docStream);
+        public Task SendDocumentToExternalApp(ITempFileHolder docStream) => Open(docStream);
+        Task Open(ITempFileHolder docStream)
+        {
+            Opened = docStream;
+            return Task.CompletedTask;
+        }
+
+        public void SetDataModel(UDataset model, bool withAnimation = true) => Model = model;
+        public DateTime? GetDataModelLastLocalChangeTime() => null;
+        public void SetValidationResult(int FieldNo, int? rowNo)
+        {
+            lock (Validated) Validated.Add((FieldNo, rowNo));
+        }
+
+        public void RefreshData(int originFieldNo, List<FieldID> updatedFields)
+        {
+        }
+
+        public void SetCalculationResult(List<FieldID> calculatedFields)
+        {
+        }
+
+        public void UpdateTableAfterNewRowAdded(UDataset model, int tableFieldNo, int rowNo) => Model = model;
+        public void UpdateTableAfterRowDeleted(UDataset model, int tableFieldNo, int rowNo) => Model = model;
+    }
+
+    /// <summary>The document viewer page: the preview it shows.</summary>
+    public class DocumentViewerView : DocScreen, IDocumentViewerView
+    {
+        public event EventHandler<string> OnLongClick;
+
+        public ITempFileHolder Preview { get; private set; }
+
+        public void UpdateUi(ITempFileHolder documentStreamData) => Preview = documentStreamData;
+        public void Reset() => Preview = null;
+    }
+
+    /// <summary>The document actions page: the document's files and linked documents.</summary>
+    public class DocumentActionsView : DocScreen, IDocumentActionsView
+    {
+        public event EventHandler OnUpdateUIRequested;
+        public event LinkedDocumentSelectedEventHandler OnLinkedDocumentSelected;
+        public event PdfDocumentSelectedEventHandler OnPdfDocumentSelected;
+
+        public List<ThereforeFileStream> Files { get; private set; }
+        public List<LinkedDocInfo> Links { get; private set; }
+
+        public void UpdateUI(IEnumerable<ThereforeFileStream> fileStreamList, IEnumerable<LinkedDocInfo> linkedObjects)
+        {
+            Links = linkedObjects == null ? null : new List<LinkedDocInfo>(linkedObjects);
+            Files = new List<ThereforeFileStream>(fileStreamList);
+        }
+    }
+
+    /// <summary>The document screen around the pages: the checked-out banner.</summary>
+    public class CombinedDocumentView : DocScreen, ICombinedDocumentPhoneView
+    {
+        public event EventHandler<SearchJalvazaLinkedDocumentViewType> OnDocumentChildViewSelected;
+        public event EventHandler OnCloseCheckedOutIndicationRequest;
+        public event EventHandler<NavigateBackCompletedCallBack> OnUserWantsToNavigateBack;
+        public event EventHandler<SearchPhoneViewAppearedArgs> OnSearchViewAppeared;
+
+        public CheckOutIndicationViewState Banner { get; private set; }
+
+        public void SetCheckOutIndicationState(CheckOutIndicationViewState state) => Banner = state;
+        public void EnableAndNavigateToChildView(EnabledDocViewsInSearchJalvazaLinkedDocument enabledViews, SearchJalvazaLinkedDocumentViewType activeView)
+        {
+        }
+
+        public void OnDocStateChanged(bool documentChanged)
+        {
+        }
+
+        public Task<BackNavigationDialogResult> ShowConfirmationDialog() => Task.FromResult(BackNavigationDialogResult.Cancel);
+        public void FinishBackNavigation(NotificationParameters notification = null, Action onComplete = null)
+        {
+        }
+
+        public void SetTitle(string title)
+        {
+        }
+    }
+
+    /// <summary>The index data page of a document.</summary>
+    public class IndexDataEditView : DocScreen, IIndexDataEditView
+    {
+    }
+
+    /// <summary>The header page of a case: its index data.</summary>
+    public class CaseHeaderView : DocScreen, ICaseHeaderView
+    {
+    }
+
+    /// <summary>The documents page of a case, grouped by category.</summary>
+    public class CaseDocumentsView : TestView, ICaseDocumentsView
+    {
+        public event EventHandler<HitListRowDocument> OnItemSelected;
+
+        public CaseDataSet Data { get; private set; }
+
+        public void UpdateUI(CaseDataSet data) => Data = data;
+        public void Tap(HitListRowDocument row) => OnItemSelected?.Invoke(this, row);
+    }
+
+    /// <summary>The index data page of the save screen.</summary>
+    public class SaveIndexDataView : DocScreen, ISaveIndexDataView
+    {
+        public event EventHandler<WSAutoAppendMode> OnAutoAppendModeChange;
+        public event EventHandler OnUndoButtonPressed;
+        public event EventHandler OnCancelButtonPressed;
+
+        public WSAutoAppendMode? AutoAppend { get; private set; }
+
+        public void SetAutoAppendAndUpdateUI(Dictionary<WSAutoAppendMode, string> aaModes, WSAutoAppendMode defaultMode) => AutoAppend = defaultMode;
+        public void CancelAutoAppend() => AutoAppend = null;
+    }
+
+    /// <summary>The files page of the save screen.</summary>
+    public class SaveAttachmentsView : DocScreen, ISaveAttachmentsView
+    {
+        public event RemoveAttachmentRequestEventHandler OnRemoveAttachmentRequest;
+        public event ReorderAttachmentsRequestEventHandler OnReorderAttachmentsRequest;
+
+        public List<ThereforeFileStream> Files { get; private set; }
+
+        public void SetModelAndUpdateUI(List<ThereforeFileStream> streams, bool savePreconditionFulfilled) => Files = new List<ThereforeFileStream>(streams);
+    }
+}
