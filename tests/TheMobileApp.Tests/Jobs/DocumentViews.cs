@@ -124,8 +124,10 @@ namespace TheMobileApp.Tests.Jobs
         {
         }
 
-        public void UpdateTableAfterNewRowAdded(UDataset model, int tableFieldNo, int rowNo) => Model = model;
-        public void UpdateTableAfterRowDeleted(UDataset model, int tableFieldNo, int rowNo) => Model = model;
+        /// <summary>The table rows the screen was told were added or deleted, in order.</summary>
+        public List<string> RowChanges { get; } = new List<string>();
+        public void UpdateTableAfterNewRowAdded(UDataset model, int tableFieldNo, int rowNo) => RowChanges.Add("added " + rowNo);
+        public void UpdateTableAfterRowDeleted(UDataset model, int tableFieldNo, int rowNo) => RowChanges.Add("deleted " + rowNo);
     }
 
     /// <summary>The document viewer page: the preview it shows.</summary>

@@ -107,12 +107,11 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 var view = await OpenIndexDataAsync(host, 1);
-                var items = (UFieldTable)view.Model.FindFieldToGetDescription(110);
-
                 view.DeleteRow(110, 0);
-                await view.UntilAsync(() => items.NumberOfRows == 1, "the row deleted");
+                await view.UntilAsync(() => view.RowChanges.Count == 1, "the row deleted");
                 view.AddRow(110);
-                await view.UntilAsync(() => items.NumberOfRows == 2, "the row added");
+                await view.UntilAsync(() => view.RowChanges.Count == 2, "the row added");
+                Assert.Equal(new[] { "deleted 0", "added 1" }, view.RowChanges);
                 view.Type(111, "Stapler", 1);
                 view.Type(112, "3", 1);
                 await view.UntilAsync(() => view.SaveEnabled == true, "the save button");
