@@ -23,6 +23,7 @@ using TheMobileApp.Core.ViewInterfaces.Save;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Classes;
+using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 
 namespace TheMobileApp.Tests.Jobs
 {
@@ -40,6 +41,7 @@ namespace TheMobileApp.Tests.Jobs
         public event EventHandler OnExportPressed;
         public event EventHandler OnViewDocumentExternallyPressed;
         public event EventHandler OnSendDocumentExternallyPressed;
+        public event EventHandler<NavigateBackCompletedCallBack> OnUserWantsToNavigateBack;
         public event FieldValueChangedEventHandler OnFieldValueChanged;
         public event ReferencedTableDataRequiredEventHandler OnReferencedTableDataRequired;
         public event AddTableRowRequestEventHandler OnNewRowAddRequest;
@@ -64,6 +66,13 @@ namespace TheMobileApp.Tests.Jobs
             lock (_notes) _notes.Add(parameters);
         }
 
+        /// <summary>What the user answers when leaving a screen with changes.</summary>
+        public BackNavigationDialogResult LeaveAnswer { get; set; } = BackNavigationDialogResult.Cancel;
+        public bool? Changed { get; private set; }
+        /// <summary>The notice the screen was closed with, once it was closed.</summary>
+        public NotificationParameters Closed { get; private set; }
+
+        public void PressBack() => OnUserWantsToNavigateBack?.Invoke(this, null);
         public void PressSave() => OnSavePressed?.Invoke(this, EventArgs.Empty);
         public void PressUndo() => OnUndoRequest?.Invoke(this, EventArgs.Empty);
         public void PressViewExternally() => OnViewDocumentExternallyPressed?.Invoke(this, EventArgs.Empty);
@@ -90,6 +99,18 @@ namespace TheMobileApp.Tests.Jobs
         public Task<UDataset> ModelAsync() => AppHost.UntilAsync(() => Model?.Fields.Count > 0 ? Model : null, what: "the index data");
 
         public void SetSaveButtonStatus(bool isEnabled) => SaveEnabled = isEnabled;
+        public void OnDocStateChanged(bool documentChanged) => Changed = documentChanged;
+        public Task<BackNavigationDialogResult> ShowConfirmationDialog() => Task.FromResult(LeaveAnswer);
+        public void FinishBackNavigation(NotificationParameters notification = null, Action onComplete = null)
+        {
+            Closed = notification ?? new NotificationParameters(null);
+            onComplete?.Invoke();
+        }
+
+        public void SetTitle(string title)
+        {
+        }
+
         public void SetUndoButtonEnabled(bool enabled) => UndoEnabled = enabled;
         public void SetAddContentButtonsEnabled(bool enabled) => AddFilesEnabled = enabled;
         public void SetExportViewSendButtonStatus(bool isVisible, bool isEnabled)
@@ -163,7 +184,6 @@ namespace TheMobileApp.Tests.Jobs
     {
         public event EventHandler<SearchJalvazaLinkedDocumentViewType> OnDocumentChildViewSelected;
         public event EventHandler OnCloseCheckedOutIndicationRequest;
-        public event EventHandler<NavigateBackCompletedCallBack> OnUserWantsToNavigateBack;
         public event EventHandler<SearchPhoneViewAppearedArgs> OnSearchViewAppeared;
 
         public CheckOutIndicationViewState Banner { get; private set; }
@@ -172,17 +192,14 @@ namespace TheMobileApp.Tests.Jobs
         public void EnableAndNavigateToChildView(EnabledDocViewsInSearchJalvazaLinkedDocument enabledViews, SearchJalvazaLinkedDocumentViewType activeView)
         {
         }
+    }
 
-        public void OnDocStateChanged(bool documentChanged)
-        {
-        }
+    /// <summary>The case screen around the header and documents pages.</summary>
+    public class CombinedCaseView : DocScreen, ICombinedCaseView
+    {
+        public event EventHandler<SearchJalvazaLinkedDocumentCaseViewType> OnCaseChildViewSelected;
 
-        public Task<BackNavigationDialogResult> ShowConfirmationDialog() => Task.FromResult(BackNavigationDialogResult.Cancel);
-        public void FinishBackNavigation(NotificationParameters notification = null, Action onComplete = null)
-        {
-        }
-
-        public void SetTitle(string title)
+        public void SwitchToChildView(SearchJalvazaLinkedDocumentCaseViewType childViewType)
         {
         }
     }
