@@ -714,10 +714,13 @@ namespace TheMobileApp.Core.ViewControllers
 
         /// <summary>
         /// The editor works on the document of the screen it was opened from; a negative stream
-        /// number means no stream was picked.
+        /// number means no stream was picked. The annotated copy belongs to the document's change
+        /// request: the one of the files added to it, the one the screen names, or a new one.
         /// </summary>
         private void StartPdfEditor(PdfDocumentArgs args)
         {
+            var docContext = args.Context.DocContextProvider.DocContext;
+            docContext.ChangeRequestId = docContext.ChangeRequestId ?? args.ChangeRequesId ?? Guid.NewGuid().ToString();
             ControllerCache.ResetPdfEditControllers();
             _pdfAnnotationContext.Reset();
             _pdfAnnotationContext.ContextManager = args.Context;
