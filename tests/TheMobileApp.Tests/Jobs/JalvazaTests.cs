@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using TheMobileApp.Core.Controls.Case.Model;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.Context.Jalvaza;
+using TheMobileApp.Core.ViewControllers.Jalvaza;
+using TheMobileApp.Core.ViewInterfaces.Jalvaza;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
+using Xunit;
+
+namespace TheMobileApp.Tests.Jobs
+{
+    /// <summary>
+    /// Job 12: a file link (.jalvaza for a document, .thel for a case, each possibly naming a
+    /// workflow instance) that the user opens with the app is read by the app's file parser and
+    /// opened in the file-link viewer.
+    /// </summary>
+    public class JalvazaTests
+    {
+        [Fact]
+        public async Task AWorkflowLinkOpenedWithTheAppShowsTheDocumentOfTheInstanceUntilItsTaskIsDone()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                await OpenWithTheAppAsync(host, "Invoice approval.jalvaza", "<Info><WFInstanceNo>1</WFInstanceNo><WFTokenNo>1</WFTokenNo></Info>");
+                Assert.StartsWith("JalvazaViewer", await host.WaitForScreenAsync("Jalvaza"));
+                var context = host.Resolve<IJalvazaContext>();
+                Assert.Equal((1, 1), (context.SelectedWorkflowInstance.InstanceID, context.SelectedWorkflowInstance.TokenID));
+
+                var viewer = (JalvazaViewer)await host.StartScreenAsync(host.StartedActivities.Last());
+                await AppHost.UntilAsync(() => viewer.FragmentsWithoutDuplicates.OfType<DocFragmentWithViewpagerJalvazaWorkflow>().Any(), what: "the workflow document");
+                Assert.Equal(1, context.DocContext.DocProperties.Content.DocProperties.DocNo);
+
+                // The instance is claimed and rejected from the viewer's actions page, which closes the viewer.
+                var actions = new JalvazaActionsView();
+                host.Resolve<JalvazaWorkflowActionsController>().AttachView(actions);
+                await actions.NextAsync();
+                actions.Press(-2);
+                Assert.Contains(5, actions.Ids(await actions.NextAsync()));
+                actions.Press(5, "Wrong amount");
+                await AppHost.UntilAsync(() => viewer.IsFinishing, what: "the viewer to close");
+                Assert.NotNull(host.Store.Instances.Single(i => i.No == 1).Finished);
+                Assert.Null(context.FileLinkInfo);
+            }
+        }
+
+        [Fact]
+        public async Task ALinkThatNamesAnInstanceWithoutItsTokenIsRefusedWithAnAlert()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                var receiver = await OpenWithTheAppAsync(host, "broken.jalvaza", "<Info><WFInstanceNo>1</WFInstanceNo></Info>");
+                var alert = await host.WaitForAlertAsync(receiver);
+                Assert.Contains(AppResources.JALVAZA_UNABLE_TO_EXTRACT, alert.Message);
+                Assert.DoesNotContain(host.StartedActivities, i => i.Component.ClassName.EndsWith("JalvazaViewer"));
+            }
+        }
+
+        [Fact]
+        public async Task ACaseLinkShowsTheCaseDocumentsAndATappedOneOpensInTheViewer()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                await OpenWithTheAppAsync(host, "ACME.thel", "<Index><Ix Name=\"The$CaseNo\">1</Ix></Index>");
+                var viewer = (JalvazaViewer)await host.StartScreenAsync(host.StartedActivities.Last(i => i.Component.ClassName.EndsWith("JalvazaViewer")));
+                await AppHost.UntilAsync(() => viewer.FragmentsWithoutDuplicates.OfType<CaseFragmentWithViewPagerJalvaza>().Any(), what: "the case");
+
+                var documents = new JalvazaCaseDocumentsView();
+                host.Resolve<JalvazaCaseDocumentsController>().AttachView(documents);
+                var rows = await AppHost.UntilAsync(() => documents.Data?.Items.SelectMany(g => g.Rows).ToList(), what: "the case documents");
+                Assert.Equal(new[] { 4 }, rows.Select(r => r.ItemNo));
+                documents.Tap(rows[0]);
+                await AppHost.UntilAsync(() => viewer.FragmentsWithoutDuplicates.OfType<DocFragmentWithViewpagerJalvazaDoc>().Any(), what: "the document");
+                Assert.Equal(4, host.Resolve<IJalvazaContext>().DocContext.DocProperties.Content.DocProperties.DocNo);
+            }
+        }
+
+        /// <summary>
+        /// Another app hands the file to the app's file receiver, as Android does when the user
+        /// opens it with the app.
+        /// </summary>
+        static Task<Activity> OpenWithTheAppAsync(AppHost host, string name, string info)
+        {
+            // Where the other app keeps it (here under the app's cache, which the host clears).
+            var path = Path.Combine(host.App.CacheDir.AbsolutePath, "received", name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+            using (var writer = new StreamWriter(zip.CreateEntry("Document.xml").Open()))
+            {
+                writer.Write("<?xml version=\"1.0\" encoding=\"utf-8\"?><Document>" + info + "</Document>");
+            }
+            var intent = new Intent(Intent.ActionView, Android.Net.Uri.FromFile(new Java.IO.File(path)));
+            intent.Component = new ComponentName(host.App.PackageName, typeof(FileReceiverLauncher).FullName);
+            return host.StartScreenAsync(intent);
+        }
+    }
+
+    /// <summary>The viewer's case documents page: the documents it lists and a tap on one.</summary>
+    public class JalvazaCaseDocumentsView : TestView, IJalvazaCaseDocumentsView
+    {
+        public event EventHandler<HitListRowDocument> OnItemSelected;
+
+        public CaseDataSet Data { get; private set; }
+
+        public void UpdateUI(CaseDataSet data) => Data = data;
+
+        public void Tap(HitListRowDocument row) => OnItemSelected?.Invoke(this, row);
+    }
+
+    /// <summary>The viewer's workflow actions page (the Android fragment's part, see ActionsView).</summary>
+    public class JalvazaActionsView : ActionsView, IJalvazaWorkflowActions
+    {
+    }
+}
