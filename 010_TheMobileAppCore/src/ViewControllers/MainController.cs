@@ -61,6 +61,7 @@ namespace TheMobileApp.Core.ViewControllers
         private readonly ICertificateManager _certificateManager;
         private readonly IWebApiClient _webApiClient;
         private readonly IDocumentUtil _documentUtil;
+        private readonly IServerCompatibilityManager _compatibilityManager;
 
         /// <summary>
         /// The content the main view reported last; its view id hosts the features opened on top.
@@ -98,6 +99,7 @@ namespace TheMobileApp.Core.ViewControllers
             _certificateManager = certificateManager;
             _webApiClient = webApiClient;
             _documentUtil = documentUtil;
+            _compatibilityManager = compatibilityManager;
 
             _runtimeCoordinator = new RuntimeCoordinator(messagingService, credentialManager, applicationSettings, loginContext,
                 fileProcessContext, saveContext, clientDiscoveryService, webApiClient, compatibilityManager);
@@ -257,12 +259,30 @@ namespace TheMobileApp.Core.ViewControllers
             {
                 // The stored credentials keep the DB token but not the JWT; the session monitor, or
                 // the first request, gets a new JWT with it.
-                _runtimeCoordinator.ActivateSession(false);
+                ResumeSession();
                 return;
             }
 
             _loginContext.ReasonForLogin = LoginReason.FirstLogin;
             View.NavigateToLogin();
+        }
+
+        /// <summary>
+        /// What the server supports is known before the resumed session's monitor and screens ask
+        /// for it (the login screen loads it otherwise); a server out of reach asks for the login.
+        /// </summary>
+        private async void ResumeSession()
+        {
+            try
+            {
+                await _compatibilityManager.UpdateCompatibilityStatus();
+                _runtimeCoordinator.ActivateSession(false);
+            }
+            catch (Exception)
+            {
+                _loginContext.ReasonForLogin = LoginReason.ContentCouldNotBeLoaded;
+                View?.NavigateToLogin();
+            }
         }
 
         private void OnSessionReady(LoginSucceededArgs args)
