@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -55,7 +56,8 @@ namespace TheMobileApp.Tests.Jobs
         /// <param name="termsAccepted">The device remembers that the user accepted the latest terms.</param>
         /// <param name="trustCertificate">The server's self-signed certificate is registered as trusted at start.</param>
         /// <param name="serverSet">The server's address is in the app's settings.</param>
-        public AppHost(bool termsAccepted = true, bool trustCertificate = true, bool serverSet = true)
+        /// <param name="deviceLanguage">The language and region the device is set to.</param>
+        public AppHost(bool termsAccepted = true, bool trustCertificate = true, bool serverSet = true, string deviceLanguage = "en-US")
         {
             Server = ThereforeServer.Program.Start(0);
             using (var ready = new ManualResetEventSlim())
@@ -63,6 +65,7 @@ namespace TheMobileApp.Tests.Jobs
                 _mainThread = new Thread(() =>
                 {
                     Looper.PrepareMainLooper();
+                    CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo(deviceLanguage);
                     ready.Set();
                     // An exception on the main thread would end the app (and the test run): it is
                     // kept in Crashes and the looper goes on.
@@ -346,6 +349,8 @@ namespace TheMobileApp.Tests.Jobs
                 typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
                 ((IDictionary)Field(typeof(ControllerCache), "_dictionary").GetValue(null)).Clear();
                 EFormURIAssistant.ResetUrl();
+                // The app sets the process's default culture from the device's language.
+                CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = null;
                 foreach (var dir in new[] { App.FilesDir, App.CacheDir })
                 {
                     Directory.Delete(dir.AbsolutePath, true);

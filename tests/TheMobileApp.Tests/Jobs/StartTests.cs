@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Widget;
+using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Droid;
 using Xunit;
@@ -47,6 +48,8 @@ namespace TheMobileApp.Tests.Jobs
                 host.Restart();
                 await host.WaitForScreenAsync("Search");
                 Assert.Single(host.StartedActivities);
+                // The session monitor and the screens ask what the server supports.
+                Assert.True(host.Resolve<IServerCompatibilityManager>().IsAvailable(ServerCompatibilityFeature.JwtTokensIntroduced));
                 // The stored DB token gets the resumed session a new JWT.
                 var user = await host.Resolve<IWebApiClient>().GetConnectedUser();
                 Assert.Equal("test", user.User.UserName);
