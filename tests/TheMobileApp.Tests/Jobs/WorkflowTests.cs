@@ -58,6 +58,8 @@ namespace TheMobileApp.Tests.Jobs
                 var instance = host.Store.Instances.Single(i => i.No == 1);
                 Assert.Equal((3, "Amount checked", 0), (instance.Task, instance.Text, instance.ClaimedBy));
                 Assert.Equal(new[] { 2 }, instance.Assigned);
+                // The remark was saved on its own before the routing.
+                Assert.Equal(new[] { WSWFHistoryEntryType.ClaimEntry, WSWFHistoryEntryType.SaveEntry, WSWFHistoryEntryType.RoutingEntry }, instance.History.Skip(1).Select(h => h.Type));
                 // The list is read again: the instance now waits at the sign-off.
                 await AppHost.UntilAsync(() => list.LatestRows.Single(r => r.InstanceNo == 1).Propertires.Contains("Sign-off"), what: "the list to show the sign-off");
             }
