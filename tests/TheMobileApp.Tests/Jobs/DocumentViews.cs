@@ -96,7 +96,7 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>Waits for the data model the controller shows, once it holds fields.</summary>
-        public Task<UDataset> ModelAsync() => AppHost.UntilAsync(() => Model?.Fields.Count > 0 ? Model : null, what: "the index data");
+        public Task<UDataset> ModelAsync() => UntilAsync(() => Model?.Fields.Count > 0 ? Model : null, "the index data");
 
         public void SetSaveButtonStatus(bool isEnabled) => SaveEnabled = isEnabled;
         public void OnDocStateChanged(bool documentChanged) => Changed = documentChanged;
@@ -247,5 +247,27 @@ namespace TheMobileApp.Tests.Jobs
         public List<ThereforeFileStream> Files { get; private set; }
 
         public void SetModelAndUpdateUI(List<ThereforeFileStream> streams, bool savePreconditionFulfilled) => Files = new List<ThereforeFileStream>(streams);
+    }
+
+    /// <summary>The save screen: the pages it is told to show.</summary>
+    public class SaveFrame : TestView, ISaveNavigationFrame
+    {
+        public event EventHandler<MainViewContentAppearedArgs> OnMainViewContentAppeared;
+        public event EventHandler<SaveViewAppearedArgs> OnSaveViewAppeared;
+
+        public string Page { get; private set; }
+
+        public void NavigateToCategorySelection(string viewID) => Page = "Category";
+        public void NavigateToIndexData(string viewID) => Page = "IndexData";
+        public void NavigateToWaitingView(string viewID) => Page = "Waiting";
+        public void SetTitle(string title)
+        {
+        }
+    }
+
+    /// <summary>The save screen's category tree, with its cancel button.</summary>
+    public class SaveCategoryTreeView : TreeView, ISaveCategoryTreeView
+    {
+        public event EventHandler OnCancelButtonPressed;
     }
 }
