@@ -1,11 +1,15 @@
 using System.IO;
+using FileInfo = TheMobileApp.Core.Services.EventAggregator.FileInfo;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Android.Content;
 using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewControllers.Save;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using TheMobileApp.Droid.WrapperClasses;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using Xunit;
 
@@ -51,10 +55,19 @@ namespace TheMobileApp.Tests.Jobs
         /// Shares the file, picks the category on the save screen and opens its index data page,
         /// then its files page (which shows once the index data is there).
         /// </summary>
-        static async Task<(SaveIndexDataView form, SaveAttachmentsView files)> StartSaveAsync(AppHost host, (string name, byte[] data) file, params string[] category)
+        static async Task<(SaveIndexDataView form, SaveAttachmentsView files)> StartSaveAsync(AppHost host, (string name, byte[] data)? file, params string[] category)
         {
             await host.LogInAsync();
-            await ShareAsync(host, file);
+            if (file != null)
+            {
+                await ShareAsync(host, file.Value);
+            }
+            else
+            {
+                // The menu's "new document" item.
+                host.Resolve<TheActivityTracker>().ReportSaveRequest(new DataWrapperSaveRequest(FileInfo.GetEmptyFileInfo(FileInfo.FileSource.PHONE)));
+                await host.WaitForScreenAsync("SaveUIActivity");
+            }
             var frame = new SaveFrame();
             host.Resolve<SaveNavigationController>().AttachView(frame);
             await AppHost.UntilAsync(() => frame.Page == "Category", what: "the category page");
@@ -128,6 +141,29 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal(count, host.Store.Documents.Count);
                 Assert.Equal(new[] { "delivery-500.txt", "pallet.txt" }, existing.Streams.Select(s => s.Name));
                 Assert.Equal(2, existing.Version);
+            }
+        }
+
+        /// <summary>
+        /// A new document started from the menu has no file yet: the photo taken on its files page
+        /// is added and saved with it.
+        /// </summary>
+        [Fact]
+        public async Task ANewDocumentFromTheMenuIsSavedWithThePhotoTakenForIt()
+        {
+            using (var host = new AppHost())
+            {
+                var (form, files) = await StartSaveAsync(host, null, "Finance", "Delivery notes");
+                Assert.Empty(files.Files);
+                files.AddFiles(DocumentTests.LocalCopies(host, ("photo.jpg", new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 })));
+                await files.UntilAsync(() => files.Files.Count == 1, "the photo on the files page");
+                form.Type(401, "DN-501");
+                form.PressSave();
+                await form.UntilAsync(() => form.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
+
+                var saved = host.Store.Documents.Last();
+                Assert.Equal((3, "DN-501", "Paper Supply Co"), (saved.Category, (string)saved.V[401], (string)saved.V[402]));
+                Assert.Equal("photo.jpg", saved.Streams.Single().Name);
             }
         }
     }
