@@ -71,6 +71,8 @@ namespace Android.Views
 					return found;
 				var made = (T) Activator.CreateInstance (typeof (T), Context);
 				made.Id = id;
+				// It stands in the layout under this view.
+				made.Parent = this as ViewGroup;
 				children [id] = made;
 				return made;
 			}
