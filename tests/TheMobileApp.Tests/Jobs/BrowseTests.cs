@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.Widget;
+using AndroidX.AppCompat.App;
 using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
@@ -9,6 +11,9 @@ using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.ViewControllers.Search;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.Adapters;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -16,64 +21,98 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 4: browse the category and folder tree.</summary>
     public class BrowseTests
     {
-        [Fact]
-        public async Task TheTreeShowsFoldersCategoriesAndCaseDefinitionsAndFollowsTheSelection()
-        {
-            using (var host = new AppHost())
-            {
-                await host.LogInAsync();
-                var view = new CategoryTreeView();
-                var controller = host.Resolve<CategoryTreeController>();
-                controller.AttachView(view);
-
-                var root = await view.NextTreeAsync();
-                Assert.Equal(new[] { "Customers", "Finance" }, root.Where(n => n.TreeItemType == TreeItemType.Child).Select(n => n.Name).OrderBy(n => n));
-
-                view.Select(root.Single(n => n.Name == "Finance"));
-                var finance = await view.NextTreeAsync();
-                Assert.Contains(finance, n => n.Name == "Invoices" && n.ItemType == TreeItemObjectType.Folder);
-                Assert.Contains(finance, n => n.Name == "Delivery notes" && n.ItemType == TreeItemObjectType.Category);
-                var selected = host.Resolve<ISearchContext>().SelectedCategoryTreeViewItem;
-                Assert.Equal(("Finance", WSCategoryTreeItemType.Folder), (selected.ItemName, selected.ItemType));
-                controller.DetachView(view);
-            }
-        }
-
         /// <summary>
-        /// Coming back to the tree shows what was fetched before; only pull-to-refresh asks the
-        /// server again, and the selection then returns to the root.
+        /// On the app's own search screen (the tree fragment runs on the stand-in): folders open
+        /// level by level, and a tapped category is the one searched.
         /// </summary>
         [Fact]
-        public async Task OnlyARefreshFetchesTheTreeAgainAndItReturnsToTheRoot()
+        public async Task TheTreeScreenOpensFolderByFolderAndATappedCategoryOpensItsSearch()
         {
             using (var host = new AppHost())
             {
                 await host.LogInAsync();
-                var view = new CategoryTreeView();
-                var controller = host.Resolve<CategoryTreeController>();
-                controller.AttachView(view);
-                view.Select((await view.NextTreeAsync()).Single(n => n.Name == "Finance"));
-                await view.NextTreeAsync();
-                controller.DetachView(view);
-                host.Store.Category(3).Name = "Delivery slips";
+                await host.WaitForScreenAsync("Search");
+                var screen = await host.StartScreenAsync(host.StartedActivities.Last());
+                var tree = await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree);
+                await ShownAsync(host, tree, "Categories: Customers, Finance");
 
-                controller.AttachView(view);
-                var shown = await view.NextTreeAsync();
-                Assert.Contains(shown, n => n.Name == "Delivery notes");
+                await TapAsync(host, tree, "Customers");
+                await ShownAsync(host, tree, "Categories: | Customers: Customer file, Correspondence");
+                await TapAsync(host, tree, "Categories");
+                await TapAsync(host, tree, "Finance");
+                await ShownAsync(host, tree, "Categories: | Finance: Invoices, Delivery notes");
+                await TapAsync(host, tree, "Invoices");
+                await ShownAsync(host, tree, "Categories: | Finance: | Invoices: Invoices");
 
-                view.PullToRefresh();
-                shown = await view.NextTreeAsync();
-                Assert.Equal(TreeItemType.Root, shown[0].TreeItemType);
-                Assert.Equal(WSCategoryTreeItemType.Root, host.Resolve<ISearchContext>().SelectedCategoryTreeViewItem.ItemType);
-                view.Select(shown.Single(n => n.Name == "Finance"));
-                Assert.Contains(await view.NextTreeAsync(), n => n.Name == "Delivery slips");
+                await TapAsync(host, tree, "Invoices", child: true);
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.Fragments
+                    .Any(f => f is SearchFragmentWithViewpager)).Result, what: "the search page");
+                var selected = host.Resolve<ISearchContext>().SelectedCategoryTreeViewItem;
+                Assert.Equal((1, "Invoices", WSCategoryTreeItemType.Category), (selected.ItemNo, selected.ItemName, selected.ItemType));
+                Assert.Empty(host.Crashes);
             }
         }
 
         /// <summary>
-        /// Picks a category (or case definition) as the user does on the tree screen: opens the
-        /// folders on the path and presses the select button of the last node (of the root if
-        /// there is no path).
+        /// Coming back to the tree shows what was fetched before, without asking the server; on a
+        /// phone it shows the level that holds the chosen category.
+        /// </summary>
+        [Fact]
+        public async Task ComingBackShowsTheFetchedTreeAtTheLevelOfTheChosenCategory()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                await OpenAsync(host, "Finance", "Delivery notes");
+                host.Store.Category(3).Name = "Delivery slips";
+
+                var view = new CategoryTreeView();
+                host.Resolve<CategoryTreeController>().AttachView(view);
+                var shown = await view.NextTreeAsync();
+                Assert.Equal("Finance", shown.Single(n => n.TreeItemType == TreeItemType.Current).Name);
+                Assert.Contains(shown, n => n.Name == "Delivery notes" && n.TreeItemType == TreeItemType.Child);
+            }
+        }
+
+        /// <summary>The tree's rows as the list shows them: each group with its children.</summary>
+        static string Rows(ExpandableListView tree)
+        {
+            var rows = (TreeViewExpandableListAdapter)tree.ExpandableListAdapter;
+            return rows == null ? "" : string.Join(" | ", Enumerable.Range(0, rows.GroupCount).Select(g => rows.GetGroupAsJavaCategoryTreeNode(g).TreeNode.Name + ":" +
+                string.Concat(Enumerable.Range(0, rows.GetChildrenCount(g)).Select(c => (c == 0 ? " " : ", ") + rows.GetChildAsJavacategoryTreeNode(g, c).TreeNode.Name))));
+        }
+
+        static async Task ShownAsync(AppHost host, ExpandableListView tree, string rows)
+        {
+            try
+            {
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Rows(tree) == rows).Result, 10);
+            }
+            catch (TimeoutException)
+            {
+                Assert.Equal(rows, await host.RunOnMainAsync(() => Rows(tree)));
+            }
+        }
+
+        /// <summary>Taps the row with the name: a group's, else a child's (a child's first, if asked).</summary>
+        static Task TapAsync(AppHost host, ExpandableListView tree, string name, bool child = false) => host.RunOnMainAsync(() =>
+        {
+            var rows = (TreeViewExpandableListAdapter)tree.ExpandableListAdapter;
+            var groups = Enumerable.Range(0, rows.GroupCount);
+            int group = child ? -1 : groups.FirstOrDefault(g => rows.GetGroupAsJavaCategoryTreeNode(g).TreeNode.Name == name, -1);
+            if (group >= 0)
+            {
+                return tree.PerformGroupClick(null, group);
+            }
+            var (g, c) = groups.SelectMany(g => Enumerable.Range(0, rows.GetChildrenCount(g)).Select(c => (g, c)))
+                .First(row => rows.GetChildAsJavacategoryTreeNode(row.g, row.c).TreeNode.Name == name);
+            return tree.PerformChildClick(null, g, c);
+        });
+
+        /// <summary>
+        /// Picks a category (or case definition) as the user does on the tree screen (with a
+        /// minimal view of it): opens the folders on the path and picks the last node, or the root
+        /// if there is no path.
         /// </summary>
         public static async Task OpenAsync(AppHost host, params string[] path)
         {
@@ -86,13 +125,21 @@ namespace TheMobileApp.Tests.Jobs
                 view.Select(tree.Single(n => n.Name == name && n.TreeItemType == TreeItemType.Child));
                 tree = await view.NextTreeAsync();
             }
-            // No path: the root, searching everywhere.
-            view.PressSelectButton(path.Length == 0 ? tree[0] : tree.Single(n => n.Name == path.Last() && n.TreeItemType == TreeItemType.Child));
+            // A category is tapped; the root (no path) and a case definition have a select button.
+            var last = path.Length == 0 ? tree[0] : tree.Single(n => n.Name == path.Last() && n.TreeItemType == TreeItemType.Child);
+            if (last.ItemType == TreeItemObjectType.Category)
+            {
+                view.Select(last);
+            }
+            else
+            {
+                view.PressSelectButton(last);
+            }
             controller.DetachView(view);
         }
     }
 
-    /// <summary>A tree screen (the Android list fragment does not run on the stand-in): keeps the trees it shows, raises taps and pull-to-refresh.</summary>
+    /// <summary>A minimal tree screen: keeps the trees it is shown and raises taps.</summary>
     public class TreeView : TestView, IBaseTreeView
     {
         readonly List<List<TreeViewNode>> _trees = new List<List<TreeViewNode>>();
@@ -117,7 +164,6 @@ namespace TheMobileApp.Tests.Jobs
         }, what: "the tree");
 
         public void Select(TreeViewNode node) => OnNodeSelected?.Invoke(this, node);
-        public void PullToRefresh() => OnUserWantsTreeViewRefresh?.Invoke(this, EventArgs.Empty);
     }
 
     /// <summary>The category tree, with a select button on each node.</summary>
