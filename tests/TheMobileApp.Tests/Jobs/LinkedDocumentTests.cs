@@ -47,6 +47,59 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>A document filed in a case links to its case, which opens in the viewer's case pages.</summary>
+        [Fact]
+        public async Task TheCaseOfADocumentOpensAsALinkedCase()
+        {
+            using (var host = new AppHost())
+            {
+                var actions = await OpenDocumentAsync(host, 5, "Customers", "Correspondence");
+                var link = Assert.Single(actions.Links);
+                Assert.Equal((2, WSLinkedObjectType.CaseLink), (link.LinkedDocNo, link.LinkedDocType));
+                Assert.Contains("Globex Corp", link.Title);
+
+                actions.TapLink(link);
+                await host.WaitForScreenAsync("LinkedDoc");
+                var frame = new LinkedDocFrame();
+                host.Resolve<LinkedDocumentNavigationController>().AttachView(frame);
+                await frame.WaitForPageAsync(LinkedDocumentViewType.LinkedCase);
+                var header = new LinkedCaseHeaderView();
+                host.Resolve<LinkedDocumentCaseHeaderController>().AttachView(header);
+                var model = await header.ModelAsync();
+                Assert.Equal("C002", ((UFieldSingleValue)model.FindFieldToGetValue(301, null)).GetValueAsString());
+            }
+        }
+
+        /// <summary>
+        /// A link followed inside the linked document viewer (links go both ways) shows the next
+        /// document in the same viewer.
+        /// </summary>
+        [Fact]
+        public async Task ALinkFollowedInTheViewerShowsTheNextDocumentThere()
+        {
+            using (var host = new AppHost())
+            {
+                var actions = await OpenDocumentAsync(host, 1, "Finance", "Invoices", "Invoices");
+                actions.TapLink(actions.Links.Single());
+                await host.WaitForScreenAsync("LinkedDoc");
+                var frame = new LinkedDocFrame();
+                host.Resolve<LinkedDocumentNavigationController>().AttachView(frame);
+                await frame.WaitForPageAsync(LinkedDocumentViewType.LinkedDocument);
+                var screen = new LinkedCombinedView();
+                host.Resolve<LinkedDocumentCombinedController>().AttachView(screen);
+                var linkedActions = new LinkActionsView();
+                host.Resolve<LinkedDocumentActionsController>().AttachView(linkedActions);
+                var back = Assert.Single(await AppHost.UntilAsync(() => linkedActions.Links, what: "the links"));
+                Assert.Equal(1, back.LinkedDocNo);
+
+                linkedActions.TapLink(back);
+                var context = host.Resolve<ILinkedDocumentContext>();
+                await AppHost.UntilAsync(() => context.DocProperties?.Content.DocProperties.DocNo == 1 && screen.Reloads > 0, what: "the next document");
+                Assert.Equal(new[] { LinkedDocumentViewType.LinkedDocument }, frame.Pages);
+                Assert.Equal(1, frame.NewDocs);
+            }
+        }
+
         /// <summary>
         /// Finds the document in the category on the path and taps it in the hit list, as the user
         /// does; gives the document's actions page once its files and links are shown.
@@ -122,5 +175,18 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>The index data page of the linked document viewer.</summary>
     public class LinkedIndexDataView : DocScreen, ILinkedDocumentIndexDataView
     {
+    }
+
+    /// <summary>The header page of a linked case.</summary>
+    public class LinkedCaseHeaderView : DocScreen, ILinkedDocumentCaseHeaderView
+    {
+    }
+
+    /// <summary>The linked document viewer's document screen around its pages; it reloads when another document is shown.</summary>
+    public class LinkedCombinedView : CombinedDocumentView, ILinkedDocumentCombinedView
+    {
+        public int Reloads { get; private set; }
+
+        public void ReloadView() => Reloads++;
     }
 }
