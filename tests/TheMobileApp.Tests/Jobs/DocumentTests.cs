@@ -20,18 +20,12 @@ namespace TheMobileApp.Tests.Jobs
     public class DocumentTests
     {
         /// <summary>
-        /// Finds the invoice by its number and taps it in the hit list, as the user does on the
+        /// Logs in, lists the invoices and taps the one in the hit list, as the user does on the
         /// search screens; returns once the app shows the document screen.
         /// </summary>
         public static async Task OpenInvoiceAsync(AppHost host, int docNo)
         {
-            var frame = new SearchFrame();
-            host.Resolve<SearchNavigationPhoneController>().AttachView(frame);
-            await BrowseTests.OpenAsync(host, "Finance", "Invoices", "Invoices");
-            await frame.WaitForPageAsync("Search");
-            var form = new IndexSearchView();
-            host.Resolve<IndexDataSearchController>().AttachView(form);
-            await form.FormAsync();
+            var (frame, form) = await IndexSearchTests.OpenFormAsync(host, "Finance", "Invoices", "Invoices");
             form.PressSearch();
             await frame.WaitForPageAsync("IndexDataHitList");
             var hits = new IndexHitListView();
@@ -45,7 +39,6 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
                 await OpenInvoiceAsync(host, 3);
 
                 var screen = new CombinedDocumentView();
@@ -89,7 +82,6 @@ namespace TheMobileApp.Tests.Jobs
             {
                 var test = host.Store.Users.Single(u => u.Name == "test");
                 test.Denied.AddRange(new[] { "DocExportSendPermission", "DocViewDocPermission" });
-                await host.LogInAsync();
                 await OpenInvoiceAsync(host, 1);
 
                 var viewer = new DocumentViewerView();
@@ -118,7 +110,6 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
                 await OpenInvoiceAsync(host, 2);
                 var screen = new CombinedDocumentView();
                 host.Resolve<CombinedDocumentPhoneController>().AttachView(screen);

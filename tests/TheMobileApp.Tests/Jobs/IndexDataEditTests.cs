@@ -17,7 +17,6 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
                 await DocumentTests.OpenInvoiceAsync(host, 1);
                 var view = new IndexDataEditView();
                 host.Resolve<IndexDataEditController>().AttachView(view);
@@ -124,10 +123,9 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
-        /// <summary>Logs in, opens the invoice and its index data page.</summary>
+        /// <summary>Opens the invoice and its index data page.</summary>
         static async Task<IndexDataEditView> OpenIndexDataAsync(AppHost host, int docNo)
         {
-            await host.LogInAsync();
             await DocumentTests.OpenInvoiceAsync(host, docNo);
             var view = new IndexDataEditView();
             host.Resolve<IndexDataEditController>().AttachView(view);
