@@ -75,14 +75,14 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>The tree's rows as the list shows them: each group with its children.</summary>
-        static string Rows(ExpandableListView tree)
+        internal static string Rows(ExpandableListView tree)
         {
             var rows = (TreeViewExpandableListAdapter)tree.ExpandableListAdapter;
             return rows == null ? "" : string.Join(" | ", Enumerable.Range(0, rows.GroupCount).Select(g => rows.GetGroupAsJavaCategoryTreeNode(g).TreeNode.Name + ":" +
                 string.Concat(Enumerable.Range(0, rows.GetChildrenCount(g)).Select(c => (c == 0 ? " " : ", ") + rows.GetChildAsJavacategoryTreeNode(g, c).TreeNode.Name))));
         }
 
-        static async Task ShownAsync(AppHost host, ExpandableListView tree, string rows)
+        internal static async Task ShownAsync(AppHost host, ExpandableListView tree, string rows)
         {
             try
             {
@@ -95,7 +95,7 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>Taps the row with the name: a group's, else a child's (a child's first, if asked).</summary>
-        static Task TapAsync(AppHost host, ExpandableListView tree, string name, bool child = false) => host.RunOnMainAsync(() =>
+        internal static Task TapAsync(AppHost host, ExpandableListView tree, string name, bool child = false) => host.RunOnMainAsync(() =>
         {
             var rows = (TreeViewExpandableListAdapter)tree.ExpandableListAdapter;
             var groups = Enumerable.Range(0, rows.GroupCount);

@@ -1,36 +1,31 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
 using Android.Content;
-using TheMobileApp.Core.Controls.TreeView;
-using TheMobileApp.Core.Controls.TreeView.Model;
-using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.ViewControllers.EForms;
-using TheMobileApp.Core.ViewInterfaces.EForms;
+using Android.Widget;
+using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 14: the eForms tree and the user's submissions.</summary>
+    /// <summary>Job 14: the eForms tree and the user's submissions, on the app's own eForms screen (its tree fragment runs on the stand-in).</summary>
     public class EFormsTests
     {
         [Fact]
-        public async Task TheTreeShowsTheFormsInTheirFoldersAndAPickedFormOpensInTheBrowser()
+        public async Task TheEFormsScreenShowsTheFormsInTheirFoldersAndAPickedFormOpensInTheBrowser()
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var tree = await OpenAsync(host);
-                var nodes = await tree.NextTreeAsync();
-                tree.Select(nodes.Single(n => n.Name == "Requests"));
-                nodes = await tree.NextTreeAsync();
-                Assert.Equal(new[] { "Expense claim", "Leave request" }, nodes.Where(n => n.ItemType == TreeItemObjectType.eForm).Select(n => n.Name));
+                var (screen, tree) = await OpenAsync(host);
+                await BrowseTests.ShownAsync(host, tree, "eForms: Drafts, Requests");
 
-                tree.Select(nodes.Single(n => n.Name == "Leave request"));
+                await BrowseTests.TapAsync(host, tree, "Requests");
+                await BrowseTests.ShownAsync(host, tree, "eForms: | Requests: Expense claim, Leave request");
+                await BrowseTests.TapAsync(host, tree, "Leave request");
                 var url = await BrowserAsync(host);
                 Assert.Matches("^https://webaccess.docs.example/client/forms/embed/1/\\?token=[^&]+&postAction=thankyou$", url);
+                Assert.Empty(host.Crashes);
             }
         }
 
@@ -40,15 +35,12 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var tree = await OpenAsync(host);
-                var nodes = await tree.NextTreeAsync();
-                tree.Select(nodes.Single(n => n.ItemType == TreeItemObjectType.SubmissionRoot));
-                nodes = await tree.NextTreeAsync();
-                var draft = Assert.Single(nodes, n => n.ItemType == TreeItemObjectType.Submission);
-                Assert.Equal("Summer holiday", draft.Name);
+                var (screen, tree) = await OpenAsync(host);
+                await BrowseTests.ShownAsync(host, tree, "eForms: Drafts, Requests");
+                await BrowseTests.TapAsync(host, tree, "Drafts");
+                await BrowseTests.ShownAsync(host, tree, "eForms: | Drafts: Summer holiday");
 
-                tree.Select(draft);
+                await BrowseTests.TapAsync(host, tree, "Summer holiday");
                 var url = await BrowserAsync(host);
                 Assert.Matches("^https://webaccess.docs.example/client/forms/embed/1/\\?token=[^&]+&submissionId=5b0c8e0e-2f57-4c4e-9a55-0d0a4a6c1a01$", url);
             }
@@ -63,56 +55,30 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
+                var (screen, tree) = await OpenAsync(host);
                 host.Store.Settings.Remove(102);
-                var frame = new EFormFrame();
-                var tree = await OpenAsync(host, frame);
-                tree.Select((await tree.NextTreeAsync()).Single(n => n.Name == "Requests"));
-                tree.Select((await tree.NextTreeAsync()).Single(n => n.Name == "Expense claim"));
-                var alert = await AppHost.UntilAsync(() => frame.Alerts.FirstOrDefault(), what: "an alert");
-                Assert.Contains("No Web Access URL", alert.Message + alert.TechMessage);
+                await BrowseTests.ShownAsync(host, tree, "eForms: Drafts, Requests");
+                await BrowseTests.TapAsync(host, tree, "Requests");
+                await BrowseTests.ShownAsync(host, tree, "eForms: | Requests: Expense claim, Leave request");
+                await BrowseTests.TapAsync(host, tree, "Expense claim");
+                var alert = await host.WaitForAlertAsync(screen);
+                Assert.Contains("No Web Access URL", alert.Message);
                 Assert.DoesNotContain(host.StartedActivities, i => i.Action == Intent.ActionView);
             }
         }
 
-        /// <summary>Opens eForms from the main menu, with minimal views of the eForms screen and its tree.</summary>
-        static async Task<EFormTreeView> OpenAsync(AppHost host, EFormFrame frame = null)
+        /// <summary>Logs in and opens eForms from the main menu; gives the eForms screen and its tree.</summary>
+        static async Task<(Activity screen, ExpandableListView tree)> OpenAsync(AppHost host)
         {
+            await host.LogInAsync();
             host.Resolve<TheActivityTracker>().ReportEFormsRequest();
             await host.WaitForScreenAsync("EForms");
-            frame = frame ?? new EFormFrame();
-            host.Resolve<EFormNavigationController>().AttachView(frame);
-            await AppHost.UntilAsync(() => frame.TreeShown, what: "the eForms tree page");
-            var tree = new EFormTreeView();
-            host.Resolve<EFormTreeController>().AttachView(tree);
-            return tree;
+            var screen = await host.StartScreenAsync(host.StartedActivities.Last());
+            return (screen, await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree));
         }
 
         /// <summary>The address the app asked the browser to open.</summary>
         static Task<string> BrowserAsync(AppHost host) => AppHost.UntilAsync(() =>
             host.StartedActivities.LastOrDefault(i => i.Action == Intent.ActionView)?.Data?.ToString(), what: "the browser");
-    }
-
-    /// <summary>The eForms screen around the tree.</summary>
-    public class EFormFrame : TestView, IEFormNavigationFrame
-    {
-        public event EventHandler<EFormViewAppearedArgs> OnEFormViewAppeared;
-        public event EventHandler<MainViewContentAppearedArgs> OnMainViewContentAppeared;
-
-        public bool TreeShown { get; private set; }
-
-        public void NavigateToEFormTreeView(string viewID) => TreeShown = true;
-
-        public void SetTitle(string title)
-        {
-        }
-    }
-
-    /// <summary>The eForms tree: forms in their folders and the user's drafts.</summary>
-    public class EFormTreeView : TreeView, IEFormTreeView
-    {
-        public event EventHandler OnCancelButtonPressed;
-
-        public void PressCancel() => OnCancelButtonPressed?.Invoke(this, EventArgs.Empty);
     }
 }
