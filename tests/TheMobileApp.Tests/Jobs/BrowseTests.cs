@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
 using Android.Widget;
 using AndroidX.AppCompat.App;
 using TheMobileApp.Core.Controls.TreeView;
@@ -45,8 +46,7 @@ namespace TheMobileApp.Tests.Jobs
                 await ShownAsync(host, tree, "Categories: | Finance: | Invoices: Invoices");
 
                 await TapAsync(host, tree, "Invoices", child: true);
-                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.Fragments
-                    .Any(f => f is SearchFragmentWithViewpager)).Result, what: "the search page");
+                await FragmentAsync<SearchFragmentWithViewpager>(host, screen);
                 var selected = host.Resolve<ISearchContext>().SelectedCategoryTreeViewItem;
                 Assert.Equal((1, "Invoices", WSCategoryTreeItemType.Category), (selected.ItemNo, selected.ItemName, selected.ItemType));
                 Assert.Empty(host.Crashes);
@@ -94,20 +94,55 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
-        /// <summary>Taps the row with the name: a group's, else a child's (a child's first, if asked).</summary>
-        internal static Task TapAsync(AppHost host, ExpandableListView tree, string name, bool child = false) => host.RunOnMainAsync(() =>
+        /// <summary>Taps the row with the name, once the list shows it: a group's, else a child's (a child's only, if asked).</summary>
+        internal static Task TapAsync(AppHost host, ExpandableListView tree, string name, bool child = false) => AppHost.UntilAsync(() => host.RunOnMainAsync(() =>
         {
             var rows = (TreeViewExpandableListAdapter)tree.ExpandableListAdapter;
-            var groups = Enumerable.Range(0, rows.GroupCount);
+            var groups = Enumerable.Range(0, rows?.GroupCount ?? 0);
             int group = child ? -1 : groups.FirstOrDefault(g => rows.GetGroupAsJavaCategoryTreeNode(g).TreeNode.Name == name, -1);
             if (group >= 0)
             {
-                return tree.PerformGroupClick(null, group);
+                return tree.PerformGroupClick(null, group) || true;
             }
-            var (g, c) = groups.SelectMany(g => Enumerable.Range(0, rows.GetChildrenCount(g)).Select(c => (g, c)))
-                .First(row => rows.GetChildAsJavacategoryTreeNode(row.g, row.c).TreeNode.Name == name);
-            return tree.PerformChildClick(null, g, c);
-        });
+            var row = groups.SelectMany(g => Enumerable.Range(0, rows.GetChildrenCount(g)).Select(c => (g, c)))
+                .FirstOrDefault(r => rows.GetChildAsJavacategoryTreeNode(r.g, r.c).TreeNode.Name == name, (g: -1, c: -1));
+            return row.g >= 0 && (tree.PerformChildClick(null, row.g, row.c) || true);
+        }).Result, what: "row " + name);
+
+        /// <summary>
+        /// Logs in, opens the app's own search screen and picks the category (or case definition)
+        /// on the path in its tree: each folder is opened in turn, the last node is tapped.
+        /// </summary>
+        internal static async Task<Activity> SearchScreenAsync(AppHost host, params string[] path)
+        {
+            await host.LogInAsync();
+            await host.WaitForScreenAsync("Search");
+            var screen = await host.StartScreenAsync(host.StartedActivities.Last());
+            var tree = await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree);
+            foreach (var folder in path.Take(path.Length - 1))
+            {
+                await TapAsync(host, tree, folder);
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Rows(tree).Contains(" | " + folder + ":")).Result, what: "folder " + folder);
+            }
+            await TapAsync(host, tree, path.Last(), child: true);
+            return screen;
+        }
+
+        /// <summary>Waits until the screen shows a fragment of the type, and gives it.</summary>
+        internal static Task<T> FragmentAsync<T>(AppHost host, Activity screen) where T : AndroidX.Fragment.App.Fragment =>
+            AppHost.UntilAsync(() => host.RunOnMainAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.Fragments.OfType<T>().FirstOrDefault(f => f.View != null)).Result,
+                what: typeof(T).Name + " on " + screen.GetType().Name);
+
+        /// <summary>The rows of a hit list fragment, once it shows some.</summary>
+        internal static Task<List<T>> RowsAsync<T>(AppHost host, AndroidX.Fragment.App.ListFragment list) => AppHost.UntilAsync(() => host.RunOnMainAsync(() =>
+        {
+            var rows = (ParentArrayAdapter)list.ListAdapter;
+            return rows?.Count > 0 ? Enumerable.Range(0, rows.Count).Select(i => (T)rows.GetItem(i)).ToList() : null;
+        }).Result, what: "the hit list's rows");
+
+        /// <summary>Taps a row of a hit list fragment.</summary>
+        internal static Task TapRowAsync(AppHost host, AndroidX.Fragment.App.ListFragment list, int position) =>
+            host.RunOnMainAsync(() => list.ListView.PerformItemClick(null, position, position));
 
         /// <summary>
         /// Picks a category (or case definition) as the user does on the tree screen (with a

@@ -55,8 +55,8 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var (screen, tree) = await OpenAsync(host);
                 host.Store.Settings.Remove(102);
+                var (screen, tree) = await OpenAsync(host);
                 await BrowseTests.ShownAsync(host, tree, "eForms: Drafts, Requests");
                 await BrowseTests.TapAsync(host, tree, "Requests");
                 await BrowseTests.ShownAsync(host, tree, "eForms: | Requests: Expense claim, Leave request");

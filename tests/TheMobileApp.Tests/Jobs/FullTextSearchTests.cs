@@ -3,6 +3,8 @@ using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.ViewControllers.Search;
+using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -10,25 +12,30 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 6: full-text search and its hit list.</summary>
     public class FullTextSearchTests
     {
+        /// <summary>
+        /// On the app's own search screen; its full-text form is a page of a view pager, which the
+        /// stand-in does not make, so a minimal form takes the page's place.
+        /// </summary>
         [Fact]
         public async Task WordsFindTheDocumentsOfTheCategoryThatHoldThemAndATapOpensOne()
         {
             using (var host = new AppHost())
             {
-                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                var screen = await BrowseTests.SearchScreenAsync(host, "Finance", "Invoices", "Invoices");
+                var form = new FullTextSearchView();
+                host.Resolve<FullTextSearchController>().AttachView(form);
                 form.PressSearch("toner");
-                await frame.WaitForPageAsync("FullTextHitList");
 
-                var hits = new TextHitListView();
-                host.Resolve<SearchTextHitListController>().AttachView(hits);
-                var row = Assert.Single(await hits.RowsAsync());
+                var hits = await BrowseTests.FragmentAsync<HitListFragmentFtSearch>(host, screen);
+                var row = Assert.Single(await BrowseTests.RowsAsync<HitListRowDocumentFullText>(host, hits));
                 Assert.Equal(2, row.ItemNo);
                 Assert.Contains("Toner", row.Context);
                 Assert.Contains("INV-1002", row.RecordHeader);
 
-                hits.Tap(row);
-                await frame.WaitForPageAsync("DocumentViewer");
+                await BrowseTests.TapRowAsync(host, hits, 0);
+                await BrowseTests.FragmentAsync<DocFragmentWithViewpagerSearchPhone>(host, screen);
                 Assert.Equal(2, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
+                Assert.Empty(host.Crashes);
             }
         }
 

@@ -7,6 +7,7 @@ using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Search;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -14,25 +15,31 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 5: index-data search and its hit list.</summary>
     public class IndexSearchTests
     {
+        /// <summary>
+        /// On the app's own search screen; its search form is a page of a view pager, which the
+        /// stand-in does not make, so a minimal form takes the page's place.
+        /// </summary>
         [Fact]
         public async Task ACriterionFindsTheMatchingDocumentsAndATapOpensOne()
         {
             using (var host = new AppHost())
             {
-                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                var screen = await BrowseTests.SearchScreenAsync(host, "Finance", "Invoices", "Invoices");
+                var form = new IndexSearchView();
+                host.Resolve<IndexDataSearchController>().AttachView(form);
+                await form.FormAsync();
                 form.Type(102, "C001");
                 form.PressSearch();
-                await frame.WaitForPageAsync("IndexDataHitList");
 
-                var hits = new IndexHitListView();
-                host.Resolve<SearchIndexHitListController>().AttachView(hits);
-                var rows = await hits.RowsAsync();
+                var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
+                var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
                 Assert.Equal(new[] { 1, 3 }, rows.Select(r => r.ItemNo));
                 Assert.Contains("INV-1003", rows[1].RecordHeader);
 
-                hits.Tap(rows[1]);
-                await frame.WaitForPageAsync("DocumentViewer");
+                await BrowseTests.TapRowAsync(host, hits, 1);
+                await BrowseTests.FragmentAsync<DocFragmentWithViewpagerSearchPhone>(host, screen);
                 Assert.Equal(3, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
+                Assert.Empty(host.Crashes);
             }
         }
 
