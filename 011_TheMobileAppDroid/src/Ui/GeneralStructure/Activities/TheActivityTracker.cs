@@ -385,8 +385,9 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         }
 
         /// <summary>
-        /// Runs the action on the activity in front now, or, in order of request, on the next one that
-        /// resumes.
+        /// Runs the action on the activity in front, on the UI thread (requests come from any
+        /// thread, and a screen is only touched there), or, in order of request, on the next one
+        /// that resumes.
         /// </summary>
         private void OnFrontActivity(Action<BaseActivity> action)
         {
@@ -400,7 +401,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
                     return;
                 }
             }
-            action(front);
+            front.RunOnUiThread(() => action(front));
         }
 
         /// <summary>
