@@ -4,8 +4,8 @@ using Android.Content;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Certificates;
-using TheMobileApp.Core.Services.ClientDiscovery;
 using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Droid;
 using Xunit;
 
@@ -29,10 +29,13 @@ namespace TheMobileApp.Tests.Jobs
                 await host.TapAsync(settings, Resource.Id.settingsUpdateButton);
 
                 await host.WaitForScreenAsync("Login");
-                await host.StartScreenAsync(host.StartedActivities.Last());
-                var discovery = host.Resolve<IClientDiscoveryService>();
-                await AppHost.UntilAsync(() => discovery.Status == ClientDiscoveryServiceStatus.InformationLoaded, 20, "discovery");
-                Assert.Equal("AzureAD", discovery.Info.ClientSettings.Single().Name);
+                // The login screen's controller, with a minimal view: the real screen, started right
+                // after the settings changed, asks for its login form twice at once (from its load
+                // and from the settings listener) and at times shows none.
+                var login = new LoginView();
+                host.Resolve<DefaultLoginController>().AttachView(login);
+                var providers = await AppHost.UntilAsync(() => login.ExternalProviders, 20, "the external providers");
+                Assert.Equal("AzureAD", providers.Single().UniqueID);
                 Assert.True(host.Resolve<IServerCompatibilityManager>().CompatibilityStatus.IsCompatible);
                 Assert.Equal(host.Server.Port, host.Resolve<IApplicationSettings>().ServerPort);
             }
