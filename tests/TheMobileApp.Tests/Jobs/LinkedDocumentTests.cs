@@ -1,23 +1,21 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.App;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
-using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers.LinkedDocument;
 using TheMobileApp.Core.ViewControllers.Search;
-using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Core.ViewInterfaces.LinkedDocument;
-using TheMobileApp.Core.ViewInterfaces.LinkedDocument.Enums;
 using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces.Search;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -25,6 +23,12 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 13: linked documents.</summary>
     public class LinkedDocumentTests
     {
+        /// <summary>
+        /// On the app's own screens: the document is found and opened on the search screen, its
+        /// link tapped on the document's actions page (a page of a view pager, which the stand-in
+        /// does not make, so a minimal one takes its place; so for the other pages), and the
+        /// linked document shows on the linked document viewer.
+        /// </summary>
         [Fact]
         public async Task ALinkedDocumentOfAnOpenedDocumentOpensInTheLinkedDocumentViewer()
         {
@@ -35,15 +39,14 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal((3, WSLinkedObjectType.ManualDocumentLink), (link.LinkedDocNo, link.LinkedDocType));
                 Assert.Contains("INV-1003", link.Title);
 
-                actions.TapLink(link);
-                await host.WaitForScreenAsync("LinkedDoc");
-                var frame = new LinkedDocFrame();
-                host.Resolve<LinkedDocumentNavigationController>().AttachView(frame);
-                await frame.WaitForPageAsync(LinkedDocumentViewType.LinkedDocument);
+                var viewer = await FollowAsync(host, actions, link);
+                await BrowseTests.FragmentAsync<DocFragmentWithViewPagerLinkedDoc>(host, viewer);
+                Assert.Equal(3, host.Resolve<ILinkedDocumentContext>().DocProperties.Content.DocProperties.DocNo);
                 var data = new LinkedIndexDataView();
                 host.Resolve<LinkedDocumentIndexDataContoller>().AttachView(data);
                 var model = await data.ModelAsync();
                 Assert.Equal("INV-1003", ((UFieldSingleValue)model.FindFieldToGetValue(101, null)).GetValueAsString());
+                Assert.Empty(host.Crashes);
             }
         }
 
@@ -58,15 +61,13 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal((2, WSLinkedObjectType.CaseLink), (link.LinkedDocNo, link.LinkedDocType));
                 Assert.Contains("Globex Corp", link.Title);
 
-                actions.TapLink(link);
-                await host.WaitForScreenAsync("LinkedDoc");
-                var frame = new LinkedDocFrame();
-                host.Resolve<LinkedDocumentNavigationController>().AttachView(frame);
-                await frame.WaitForPageAsync(LinkedDocumentViewType.LinkedCase);
+                var viewer = await FollowAsync(host, actions, link);
+                await BrowseTests.FragmentAsync<CaseFragmentWithViewPagerLinkedDoc>(host, viewer);
                 var header = new LinkedCaseHeaderView();
                 host.Resolve<LinkedDocumentCaseHeaderController>().AttachView(header);
                 var model = await header.ModelAsync();
                 Assert.Equal("C002", ((UFieldSingleValue)model.FindFieldToGetValue(301, null)).GetValueAsString());
+                Assert.Empty(host.Crashes);
             }
         }
 
@@ -80,13 +81,8 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 var actions = await OpenDocumentAsync(host, 1, "Finance", "Invoices", "Invoices");
-                actions.TapLink(actions.Links.Single());
-                await host.WaitForScreenAsync("LinkedDoc");
-                var frame = new LinkedDocFrame();
-                host.Resolve<LinkedDocumentNavigationController>().AttachView(frame);
-                await frame.WaitForPageAsync(LinkedDocumentViewType.LinkedDocument);
-                var screen = new LinkedCombinedView();
-                host.Resolve<LinkedDocumentCombinedController>().AttachView(screen);
+                var viewer = await FollowAsync(host, actions, actions.Links.Single());
+                var document = await BrowseTests.FragmentAsync<DocFragmentWithViewPagerLinkedDoc>(host, viewer);
                 var linkedActions = new LinkActionsView();
                 host.Resolve<LinkedDocumentActionsController>().AttachView(linkedActions);
                 var back = Assert.Single(await AppHost.UntilAsync(() => linkedActions.Links, what: "the links"));
@@ -94,29 +90,39 @@ namespace TheMobileApp.Tests.Jobs
 
                 linkedActions.TapLink(back);
                 var context = host.Resolve<ILinkedDocumentContext>();
-                await AppHost.UntilAsync(() => context.DocProperties?.Content.DocProperties.DocNo == 1 && screen.Reloads > 0, what: "the next document");
-                Assert.Equal(new[] { LinkedDocumentViewType.LinkedDocument }, frame.Pages);
-                Assert.Equal(1, frame.NewDocs);
+                await AppHost.UntilAsync(() => context.DocProperties?.Content.DocProperties.DocNo == 1, what: "the next document");
+                Assert.Same(document, await BrowseTests.FragmentAsync<DocFragmentWithViewPagerLinkedDoc>(host, viewer));
+                Assert.Empty(host.Crashes);
             }
         }
 
         /// <summary>
-        /// Finds the document in the category on the path and taps it in the hit list, as the user
-        /// does; gives the document's actions page once its files and links are shown.
+        /// Finds the document in the category on the path on the app's search screen and taps it
+        /// in the hit list; gives the document's actions page once its files and links are shown.
         /// </summary>
         static async Task<LinkActionsView> OpenDocumentAsync(AppHost host, int docNo, params string[] path)
         {
-            var (frame, form) = await IndexSearchTests.OpenFormAsync(host, path);
+            var search = await BrowseTests.SearchScreenAsync(host, path);
+            var form = new IndexSearchView();
+            host.Resolve<IndexDataSearchController>().AttachView(form);
+            await form.FormAsync();
             form.PressSearch();
-            await frame.WaitForPageAsync("IndexDataHitList");
-            var hits = new IndexHitListView();
-            host.Resolve<SearchIndexHitListController>().AttachView(hits);
-            hits.Tap((await hits.RowsAsync()).Single(r => r.ItemNo == docNo));
-            await frame.WaitForPageAsync("DocumentViewer");
+            var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, search);
+            var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
+            await BrowseTests.TapRowAsync(host, hits, rows.FindIndex(r => r.ItemNo == docNo));
+            await BrowseTests.FragmentAsync<DocFragmentWithViewpagerSearchPhone>(host, search);
             var actions = new LinkActionsView();
             host.Resolve<DocumentActionsController>().AttachView(actions);
             await AppHost.UntilAsync(() => actions.Links, what: "the links");
             return actions;
+        }
+
+        /// <summary>Taps the link; gives the linked document viewer the app opens for it.</summary>
+        static async Task<Activity> FollowAsync(AppHost host, LinkActionsView actions, LinkedDocInfo link)
+        {
+            actions.TapLink(link);
+            await host.WaitForScreenAsync("LinkedDoc");
+            return await host.StartScreenAsync(host.StartedActivities.Last());
         }
     }
 
@@ -136,42 +142,6 @@ namespace TheMobileApp.Tests.Jobs
             OnLinkedDocumentSelected?.Invoke(this, new LinkedDocumentSelectedArgs { DocNo = link.LinkedDocNo, Title = link.Title, LinkedDocType = link.LinkedDocType });
     }
 
-    /// <summary>The linked document viewer's screen: the page it shows tells the screen it appeared, as the Android pages do.</summary>
-    public class LinkedDocFrame : TestView, ILinkedDocumentNavigationFrame
-    {
-        readonly List<LinkedDocumentViewType> _pages = new List<LinkedDocumentViewType>();
-
-        public event EventHandler<LinkedDocumentViewAppearedArgs> OnLinkedDocumentViewAppeared;
-        public event EventHandler<MainViewContentAppearedArgs> OnMainViewContentAppeared;
-
-        public int NewDocs { get; private set; }
-
-        public IReadOnlyList<LinkedDocumentViewType> Pages
-        {
-            get { lock (_pages) return _pages.ToArray(); }
-        }
-
-        public Task WaitForPageAsync(LinkedDocumentViewType page, int count = 1) =>
-            AppHost.UntilAsync(() => Pages.Count(p => p == page) >= count, what: "page " + page + " (shown: " + string.Join(", ", Pages) + ")");
-
-        void Show(LinkedDocumentViewType page)
-        {
-            lock (_pages) _pages.Add(page);
-            OnLinkedDocumentViewAppeared?.Invoke(this, new LinkedDocumentViewAppearedArgs(page, ViewID));
-        }
-
-        public void NavigateToLinkedDocumentViewer(string viewId, bool isChainedLinkedDoc, EnabledDocViewsInSearchJalvazaLinkedDocument enabledViews, SearchJalvazaLinkedDocumentViewType activeView) =>
-            Show(LinkedDocumentViewType.LinkedDocument);
-
-        public void NavigateToLinkedCaseViewer(string viewId, bool isChainedLinkedDoc) => Show(LinkedDocumentViewType.LinkedCase);
-
-        public void NewDocSelected() => NewDocs++;
-
-        public void SetTitle(string title)
-        {
-        }
-    }
-
     /// <summary>The index data page of the linked document viewer.</summary>
     public class LinkedIndexDataView : DocScreen, ILinkedDocumentIndexDataView
     {
@@ -180,13 +150,5 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>The header page of a linked case.</summary>
     public class LinkedCaseHeaderView : DocScreen, ILinkedDocumentCaseHeaderView
     {
-    }
-
-    /// <summary>The linked document viewer's document screen around its pages; it reloads when another document is shown.</summary>
-    public class LinkedCombinedView : CombinedDocumentView, ILinkedDocumentCombinedView
-    {
-        public int Reloads { get; private set; }
-
-        public void ReloadView() => Reloads++;
     }
 }
