@@ -110,8 +110,8 @@ namespace TheMobileApp.Tests.Jobs
         }).Result, what: "row " + name);
 
         /// <summary>
-        /// Logs in, opens the app's own search screen and picks the category (or case definition)
-        /// on the path in its tree: each folder is opened in turn, the last node is tapped.
+        /// Logs in, opens the app's own search screen and picks the category on the path in its
+        /// tree: each folder is opened in turn, then the category is tapped.
         /// </summary>
         internal static async Task<Activity> SearchScreenAsync(AppHost host, params string[] path)
         {
