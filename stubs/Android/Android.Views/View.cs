@@ -78,8 +78,24 @@ namespace Android.Views
 			}
 		}
 
-		// This view if it has the id; a ViewGroup also looks through the views added to it.
-		internal virtual View FindViewTraversal (int id) => Id == id && id != 0 ? this : null;
+		// This view if it has the id, else the views made under it (with what was added to them);
+		// a ViewGroup also looks through the views added to it.
+		internal virtual View FindViewTraversal (int id)
+		{
+			if (Id == id && id != 0)
+				return this;
+			View[] made;
+			lock (children) {
+				made = new View [children.Count];
+				children.Values.CopyTo (made, 0);
+			}
+			foreach (var child in made) {
+				var found = child.FindViewTraversal (id);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
 
 		public int Id { get; set; }
 
