@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Widget;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.Localization;
+using TheMobileApp.Core.ViewControllers.Account;
+using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using Xunit;
+
+namespace TheMobileApp.Tests.Jobs
+{
+    /// <summary>
+    /// Job 16: the general (on Android also the user's) settings screen, the terms the settings
+    /// open, and the app's language taken from the device.
+    /// </summary>
+    public class SettingsTests
+    {
+        [Fact]
+        public async Task TheWorkflowChoiceOfTheSettingsScreenIsStoredAndKeptOverARestart()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                // The main menu's settings entry.
+                host.Resolve<TheActivityTracker>().ReportNavigationRequest(MainViewContentType.GeneralSettingsView);
+                await host.WaitForScreenAsync("GeneralSettings");
+                var settings = await host.StartScreenAsync(host.StartedActivities.Last());
+
+                var sections = await host.WaitForViewAsync<ListView>(settings, Resource.Id.settings_listView);
+                await host.RunOnMainAsync(() => sections.PerformItemClick(null, 1, 1));
+                var loadAll = await AppHost.UntilAsync(() => host.WaitForViewAsync<Spinner>(settings, Resource.Id.loadwfinstances_spinner).Result is var s && s.Adapter != null ? s : null, 20, "the workflow page");
+                await host.RunOnMainAsync(() => loadAll.SetSelection(2));
+
+                Assert.False(host.Resolve<IApplicationSettings>().ShouldLoadAllWFProcessesValue());
+                host.Restart();
+                Assert.False(host.Resolve<IApplicationSettings>().ShouldLoadAllWFProcessesValue());
+            }
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public async Task TheTermsShownAreThoseOfTheServersLicenceRegionElseTheDefaultPage(bool regionPublic)
+        {
+            using (var host = new AppHost(termsAccepted: false))
+            {
+                if (!regionPublic)
+                {
+                    host.Store.PublicSettings.Clear();
+                }
+                await host.WaitForScreenAsync("TermsConditions");
+                var terms = await host.StartScreenAsync(host.StartedActivities.Last());
+
+                var url = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => terms.FindViewById<TextView>(Resource.Id.terms_conditions_view_url).Text).Result is var t && t != "" ? t : null, 20, "the terms address");
+                Assert.Equal(regionPublic ? TermsConditionsURLBuilder.GetDefaultUrl() + "?region=EU" : TermsConditionsURLBuilder.GetDefaultUrl(), url);
+            }
+        }
+
+        [Fact]
+        public async Task TheAppTakesTheDevicesLanguageForDatesAndNumbers()
+        {
+            using (var host = new AppHost(deviceLanguage: "de-DE"))
+            {
+                var localization = host.Resolve<ILocalizationManager>();
+                Assert.Equal("de-DE", localization.UsedCulture.Name);
+                Assert.Equal("01.03.2024", localization.FormatDateToString(new DateTime(2024, 3, 1)));
+                Assert.Equal(1234.5m, localization.FormatObjectToDecimal("1.234,5"));
+                // The requests speak the device's language too.
+                await host.LogInAsync();
+            }
+        }
+    }
+}
