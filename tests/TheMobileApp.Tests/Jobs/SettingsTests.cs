@@ -68,7 +68,7 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal("de-DE", localization.UsedCulture.Name);
                 Assert.Equal("01.03.2024", localization.FormatDateToString(new DateTime(2024, 3, 1)));
                 Assert.Equal(1234.5m, localization.FormatObjectToDecimal("1.234,5"));
-                // The requests speak the device's language too.
+                // Requests and their answers (dates, tokens) still work in that language.
                 await host.LogInAsync();
             }
         }
