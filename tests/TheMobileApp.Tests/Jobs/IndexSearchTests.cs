@@ -103,6 +103,25 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// A criterion can be picked from the field's referenced table, filtered by what was typed
+        /// (a dependent field shows its own column), or from a keyword field's keywords.
+        /// </summary>
+        [Fact]
+        public async Task ACriterionIsPickedFromTheFieldsTableFilteredByTheTypedTextOrFromItsKeywords()
+        {
+            using (var host = new AppHost())
+            {
+                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                Assert.Equal(new[] { "2,Paid" }, Rows(await form.LookUp(107, "Pa")));
+                Assert.Equal(new[] { "archive", "internal", "urgent" }, Rows(await form.LookUp(109, null)));
+                Assert.Empty(form.Alerts);
+            }
+        }
+
+        static string[] Rows(UFieldTable table) =>
+            Enumerable.Range(0, table.NumberOfRows).Select(r => string.Join(",", table.Cells.Select(column => column[r].GetValueAsString()))).ToArray();
+
         /// <summary>Logs in and opens the search form of the category or case definition on the path.</summary>
         internal static async Task<(SearchFrame frame, IndexSearchView form)> OpenFormAsync(AppHost host, params string[] path)
         {
