@@ -7,12 +7,6 @@ namespace Android.Runtime
 {
 	public static class InputStreamInvoker
 	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return value as Stream;
-		}
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as Stream;
 	}
 }

@@ -11,9 +11,7 @@ namespace Android.Runtime
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
 		{
-			var o = JniHandles.Get (value);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				DeleteLocalRef (value);
+			var o = JniHandles.Take (value, transfer);
 			return o == null ? null : o as string ?? o.ToString ();
 		}
 
@@ -29,9 +27,7 @@ namespace Android.Runtime
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
-			var array = JniHandles.Get (array_ptr) as Array;
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				DeleteLocalRef (array_ptr);
+			var array = JniHandles.Take (array_ptr, transfer) as Array;
 			if (array == null || element_type == null || element_type.IsAssignableFrom (array.GetType ().GetElementType ()))
 				return array;
 			var copy = Array.CreateInstance (element_type, array.Length);

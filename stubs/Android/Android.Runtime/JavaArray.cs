@@ -12,13 +12,7 @@ namespace Android.Runtime
 		{
 		}
 
-		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return value as IList<T>;
-		}
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as IList<T>;
 
 		public static IntPtr ToLocalJniHandle (IList<T> value) => JniHandles.ToHandle (value);
 	}

@@ -13,13 +13,7 @@ namespace Android.Runtime
 		{
 		}
 
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return value as ICollection;
-		}
+		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as ICollection;
 
 		public static IntPtr ToLocalJniHandle (ICollection items) => JniHandles.ToHandle (items);
 	}

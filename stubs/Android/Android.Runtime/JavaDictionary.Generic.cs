@@ -13,13 +13,7 @@ namespace Android.Runtime
 		{
 		}
 
-		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return value as IDictionary<K, V>;
-		}
+		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as IDictionary<K, V>;
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> items) => JniHandles.ToHandle (items);
 	}

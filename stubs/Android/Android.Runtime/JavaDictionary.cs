@@ -13,13 +13,7 @@ namespace Android.Runtime
 		{
 		}
 
-		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return value as IDictionary;
-		}
+		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as IDictionary;
 
 		public static IntPtr ToLocalJniHandle (IDictionary items) => JniHandles.ToHandle (items);
 	}

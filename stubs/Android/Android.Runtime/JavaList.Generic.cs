@@ -36,13 +36,7 @@ namespace Android.Runtime
 		public void CopyTo (T [] array, int arrayIndex) => items.Cast<T> ().ToList ().CopyTo (array, arrayIndex);
 		public new IEnumerator<T> GetEnumerator () => items.Cast<T> ().GetEnumerator ();
 
-		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return value as IList<T>;
-		}
+		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as IList<T>;
 
 		public static IntPtr ToLocalJniHandle (IList<T> items) => JniHandles.ToHandle (items);
 	}

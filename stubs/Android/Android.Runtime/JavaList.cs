@@ -53,13 +53,7 @@ namespace Android.Runtime
 		public void CopyTo (Array array, int index) => ((ICollection) items).CopyTo (array, index);
 		public IEnumerator GetEnumerator () => items.GetEnumerator ();
 
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var list = JniHandles.Get (handle) as IList;
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return list;
-		}
+		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as IList;
 
 		public static IntPtr ToLocalJniHandle (IList items) => JniHandles.ToHandle (items);
 		public int Size () => Count;

@@ -13,13 +13,7 @@ namespace Android.Runtime
 		{
 		}
 
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JNIEnv.DeleteLocalRef (handle);
-			return value as ICollection<T>;
-		}
+		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JniHandles.Take (handle, transfer) as ICollection<T>;
 
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JniHandles.ToHandle (items);
 	}

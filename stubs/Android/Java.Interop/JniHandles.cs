@@ -45,6 +45,15 @@ namespace Java.Interop
 			return value is WeakReference weak ? weak.Target : value;
 		}
 
+		// What a handle received from a call names; a local reference handed over is freed here.
+		public static object Take (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		{
+			var value = Get (handle);
+			if (transfer == Android.Runtime.JniHandleOwnership.TransferLocalRef)
+				Delete (handle);
+			return value;
+		}
+
 		// Frees a value handle; a peer's handle lives until the peer is disposed.
 		public static void Delete (IntPtr handle)
 		{
@@ -54,10 +63,13 @@ namespace Java.Interop
 			}
 		}
 
-		public static void UnregisterPeer (IntPtr handle)
+		// Frees a disposed peer's handle, if it still names that peer.
+		public static void UnregisterPeer (IntPtr handle, object peer)
 		{
-			lock (table)
-				table.Remove (handle);
+			lock (table) {
+				if (table.TryGetValue (handle, out var value) && (value is WeakReference weak ? weak.Target : value) == peer)
+					table.Remove (handle);
+			}
 		}
 	}
 }

@@ -52,8 +52,7 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing)
 		{
-			if (handle != IntPtr.Zero && JniHandles.Get (handle) == this)
-				JniHandles.UnregisterPeer (handle);
+			JniHandles.UnregisterPeer (handle, this);
 			handle = IntPtr.Zero;
 		}
 
@@ -61,9 +60,7 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
-			var value = JniHandles.Get (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				JniHandles.Delete (handle);
+			var value = JniHandles.Take (handle, transfer);
 			if (value is string text)
 				value = new String (text);
 			return value as T;

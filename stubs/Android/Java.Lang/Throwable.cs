@@ -75,8 +75,7 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing)
 		{
-			if (handle != IntPtr.Zero && JniHandles.Get (handle) == this)
-				JniHandles.UnregisterPeer (handle);
+			JniHandles.UnregisterPeer (handle, this);
 			handle = IntPtr.Zero;
 		}
 	}
