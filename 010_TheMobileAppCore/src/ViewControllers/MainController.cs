@@ -604,23 +604,14 @@ namespace TheMobileApp.Core.ViewControllers
             View?.NavigateToSave(fileInfo.RequestId);
         }
 
-        private async void FinishSave(PhotoAction photoAction)
+        private void FinishSave(PhotoAction photoAction)
         {
-            try
+            var saveInfo = _saveContext.SaveInProgress;
+            FinishDialogFeature(() => saveInfo == null ? Task.CompletedTask : View.TidyUpSave(saveInfo, photoAction), () =>
             {
-                var saveInfo = _saveContext.SaveInProgress;
-                if (View != null && saveInfo != null)
-                {
-                    await View.TidyUpSave(saveInfo, photoAction);
-                }
                 ControllerCache.ResetSaveControllers();
                 _saveContext.Reset();
-                _runtimeCoordinator.ResetCurrentFeature();
-            }
-            catch (Exception ex)
-            {
-                CoordinateException(ex);
-            }
+            });
         }
 
         /// <summary>
@@ -668,22 +659,14 @@ namespace TheMobileApp.Core.ViewControllers
             return true;
         }
 
-        private async void FinishJalvaza()
+        private void FinishJalvaza()
         {
-            try
+            FinishDialogFeature(() => _jalvazaContext.JalvazaInProgress == null ? Task.CompletedTask
+                : View.TidyUpJalvazaViewer(_jalvazaContext.JalvazaInProgress, _jalvazaContext.DetermineFileStreamsToTidyUp(), PhotoAction.AskUser), () =>
             {
-                if (View != null && _jalvazaContext.JalvazaInProgress != null)
-                {
-                    await View.TidyUpJalvazaViewer(_jalvazaContext.JalvazaInProgress, _jalvazaContext.DetermineFileStreamsToTidyUp(), PhotoAction.AskUser);
-                }
                 ControllerCache.ResetJalvazaControllers();
                 _jalvazaContext.Reset();
-                _runtimeCoordinator.ResetCurrentFeature();
-            }
-            catch (Exception ex)
-            {
-                CoordinateException(ex);
-            }
+            });
         }
 
         /// <summary>
@@ -714,22 +697,13 @@ namespace TheMobileApp.Core.ViewControllers
             View?.NavigateToLinkedDocument(_currentContent?.ViewID);
         }
 
-        private async void FinishLinkedDocument()
+        private void FinishLinkedDocument()
         {
-            try
+            FinishDialogFeature(() => View.TidyUpLinkedDocumentViewer(_linkedDocumentContext.DetermineFileStreamsToTidyUp(), PhotoAction.AskUser), () =>
             {
-                if (View != null)
-                {
-                    await View.TidyUpLinkedDocumentViewer(_linkedDocumentContext.DetermineFileStreamsToTidyUp(), PhotoAction.AskUser);
-                }
                 ControllerCache.ResetLinkedDocumentControllers();
                 _linkedDocumentContext.Reset();
-                _runtimeCoordinator.ResetCurrentFeature();
-            }
-            catch (Exception ex)
-            {
-                CoordinateException(ex);
-            }
+            });
         }
 
         /// <summary>
@@ -749,22 +723,13 @@ namespace TheMobileApp.Core.ViewControllers
             View?.NavigateToPdfEditor(_currentContent?.ViewID);
         }
 
-        private async void FinishPdfEditor()
+        private void FinishPdfEditor()
         {
-            try
+            FinishDialogFeature(() => View.TidyUpPdfEditor(), () =>
             {
-                if (View != null)
-                {
-                    await View.TidyUpPdfEditor();
-                }
                 ControllerCache.ResetPdfEditControllers();
                 _pdfAnnotationContext.Reset();
-                _runtimeCoordinator.ResetCurrentFeature();
-            }
-            catch (Exception ex)
-            {
-                CoordinateException(ex);
-            }
+            });
         }
 
         private void StartEForms()
@@ -778,20 +743,36 @@ namespace TheMobileApp.Core.ViewControllers
         /// <summary>
         /// An eForm to fill in is opened in the browser; cancelling only closes the feature.
         /// </summary>
-        private async void FinishEForms(string eFormUrl)
+        private void FinishEForms(string eFormUrl)
+        {
+            FinishDialogFeature(async () =>
+            {
+                await View.TidyUpEForms();
+                if (!string.IsNullOrEmpty(eFormUrl))
+                {
+                    View.OpenUriInExtBrowser(eFormUrl, AppResources.EFORMS_NO_BROWSER);
+                }
+            }, () =>
+            {
+                ControllerCache.ResetEFormControllers();
+                _eFormsContext.Reset();
+            });
+        }
+
+        /// <summary>
+        /// Closes a dialog feature: the main view, when attached, tidies up what the feature left
+        /// on it; then the feature's controllers and context are reset and the feature it was
+        /// opened over is in front again.
+        /// </summary>
+        private async void FinishDialogFeature(Func<Task> tidyUpView, Action resetFeature)
         {
             try
             {
                 if (View != null)
                 {
-                    await View.TidyUpEForms();
-                    if (!string.IsNullOrEmpty(eFormUrl))
-                    {
-                        View.OpenUriInExtBrowser(eFormUrl, AppResources.EFORMS_NO_BROWSER);
-                    }
+                    await tidyUpView();
                 }
-                ControllerCache.ResetEFormControllers();
-                _eFormsContext.Reset();
+                resetFeature();
                 _runtimeCoordinator.ResetCurrentFeature();
             }
             catch (Exception ex)
