@@ -1,7 +1,5 @@
 using System;
-using System.Linq;
 using System.Threading.Tasks;
-using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.AppSettings.DiscoveryInfo;
 using TheMobileApp.Core.Services.ClientDiscovery;
 using TheMobileApp.Core.Services.Context.Login;
@@ -19,15 +17,13 @@ namespace TheMobileApp.Core.ViewControllers.Account
     public class ProviderSettingsController : BaseInteractionController<IProviderSettingsView>
     {
         private IClientDiscoveryService _clientDiscoveryService;
-        private IApplicationSettings _applicationSettings;
         private ILoginContext _loginContext;
 
         public ProviderSettingsController(IUserInteractionCoordinator uiCoordinator, IMessagingService messagingService,
-            IClientDiscoveryService clientDiscoveryService, IApplicationSettings applicationSettings, ILoginContext loginContext)
+            IClientDiscoveryService clientDiscoveryService, ILoginContext loginContext)
             : base(uiCoordinator, messagingService)
         {
             _clientDiscoveryService = clientDiscoveryService;
-            _applicationSettings = applicationSettings;
             _loginContext = loginContext;
         }
 
@@ -68,7 +64,8 @@ namespace TheMobileApp.Core.ViewControllers.Account
         }
 
         /// <summary>
-        /// Drops the stored override by loading the provider list from the server again.
+        /// Loads the provider list from the server again; the discovery service applies the stored
+        /// override to it, as on every load.
         /// </summary>
         private async void View_OnUpdateFromServerPressed(object sender, EventArgs e)
         {
@@ -77,16 +74,8 @@ namespace TheMobileApp.Core.ViewControllers.Account
             {
                 backgroundTask = StartBackgroundTask(GetFeatureType(), BackgroundTaskType.Other);
                 SetControllerBusyState(true);
-                var id = _loginContext.SelectedExternalProviderSettingsID;
-                var stored = _applicationSettings.GetCustomClientConnectionSettings().FirstOrDefault(s => s.UniqueId == id);
                 _clientDiscoveryService.Reset();
                 await _clientDiscoveryService.LoadInfoIfNeeded();
-                var fromServer = _clientDiscoveryService.GetClientSettingsOnName(id);
-                if (stored != null && fromServer != null)
-                {
-                    // Writing the server's values back replaces the stored override.
-                    _applicationSettings.SaveCustomClientConnectionSettings(new CustomClientConnectionSettings(id, fromServer.ClientId, fromServer.UseSystemBrowser, fromServer.AdditionalParams));
-                }
                 View?.UpdateUI(CreateSettingsOnProvider());
                 _messagingService.Send<object>(this, MessageKeys.UpdateExternalLoginProviders);
             }
