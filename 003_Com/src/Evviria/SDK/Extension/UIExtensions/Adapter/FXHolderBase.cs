@@ -5,8 +5,8 @@ using AndroidX.RecyclerView.Widget;
 namespace Evviria.SDK.Extension.UIExtensions.Adapter
 {
     /// <summary>
-    /// Base of the list row holders: keeps the row view, finds its child views and wires its
-    /// listeners once (Init), and reports taps and long presses with the row's position.
+    /// Base of the list row holders: keeps the row view and reports taps and long presses with
+    /// the row's position.
     /// </summary>
     public abstract class FXHolderBase : RecyclerView.ViewHolder
     {
@@ -18,16 +18,6 @@ namespace Evviria.SDK.Extension.UIExtensions.Adapter
 
         protected FXHolderBase(View itemView) : base(itemView)
         {
-        }
-
-        /// <summary>
-        /// Runs once the subclass constructor has filled its fields: looks up the child views,
-        /// then sets up the listeners.
-        /// </summary>
-        public void Init()
-        {
-            BindViewsWithId();
-            OnInit();
         }
 
         protected abstract void BindViewsWithId();
