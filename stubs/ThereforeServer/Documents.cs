@@ -21,7 +21,7 @@ namespace ThereforeServer
         /// <summary>Refuses a user without the permission (named as the caller wrote it: document and workflow permissions share bits).</summary>
         public static void Require(UserRec u, WSPermissionType permission, [CallerArgumentExpression("permission")] string name = null)
         {
-            if ((u.Mask & (ulong)permission) != (ulong)permission)
+            if (!u.Has(permission))
             {
                 throw new ApiException(APIErrorCode.AccessDenied, $"{u.Name} lacks the permission {name.Replace("WSPermissionType.", "")}.");
             }
@@ -96,11 +96,10 @@ namespace ThereforeServer
                     items = Enumerable.Empty<WSFolderItem>();
                     break;
             }
-            bool permitted = (u.Mask & (ulong)p.PermType) == (ulong)p.PermType;
             var folderType = p.Type == WSObjectType.CaseDefinition ? WSObjectType.Category : p.Type;
             return new GetObjectsResponse
             {
-                ItemList = permitted ? items.ToArray() : new WSFolderItem[0],
+                ItemList = u.Has(p.PermType) ? items.ToArray() : new WSFolderItem[0],
                 FolderList = p.Flags == WSGetObjectFlags.GetNoFolders ? new WSFolder[0] : Folders.Where(f => f.Type == folderType)
                     .Select(f => new WSFolder { FolderNo = f.No, Name = f.Name, ParentFolderNo = f.Parent, Guid = f.Guid }).ToArray()
             };
@@ -152,8 +151,7 @@ namespace ThereforeServer
 
         string Title(OwnerRec owner, Dictionary<int, object> values, RecordRec r)
         {
-            var title = string.Join(", ", owner.Fields.Where(f => !f.Hidden && f.Pos > 0 && f.Table == 0).OrderBy(f => f.Pos)
-                .Select(f => Text(f, values.GetValueOrDefault(f.No))).Where(t => !string.IsNullOrEmpty(t)).Take(3));
+            var title = string.Join(", ", owner.ListedFields.Select(f => Text(f, values.GetValueOrDefault(f.No))).Where(t => !string.IsNullOrEmpty(t)).Take(3));
             return title.Length > 0 ? title : $"{owner.Name} {r?.No}";
         }
 
@@ -249,7 +247,7 @@ namespace ThereforeServer
         public ExecuteDependentFieldsQueryResponse DependentFields(UserRec u, ExecuteDependentFieldsQueryParams p)
         {
             var owner = Owner(p.CategoryNo, p.CaseDefinitionNo);
-            var field = owner.Field(p.FieldNo) ?? throw new ApiException(APIErrorCode.IndexDataInvalid, $"Field {p.FieldNo} is not a field of {owner.Name}.");
+            var field = owner.FieldOrFail(p.FieldNo);
             var primary = PrimaryOf(owner, field);
             var group = new[] { primary }.Concat(owner.Fields.Where(f => f.BelongsTo == primary.No)).ToList();
             var (columns, rows) = Source(owner, primary);
@@ -284,7 +282,7 @@ namespace ThereforeServer
         public GetKeywordsByFieldNoResponse Keywords(UserRec u, GetKeywordsByFieldNoParams p)
         {
             var owner = p.CategoryNo > 0 ? Category(p.CategoryNo) : p.CaseDefinitionNo > 0 ? CaseDefinition(p.CaseDefinitionNo) : FieldAnywhere(p.FieldNo).owner;
-            var field = owner.Field(p.FieldNo) ?? throw new ApiException(APIErrorCode.IndexDataInvalid, $"Field {p.FieldNo} is not a field of {owner.Name}.");
+            var field = owner.FieldOrFail(p.FieldNo);
             var keywords = KeywordsOf(owner, field);
             return new GetKeywordsByFieldNoResponse
             {
@@ -347,7 +345,7 @@ namespace ThereforeServer
                 records = records.Where(r => Satisfies(owner, r, condition)).ToList();
             }
             var selected = q.SelectedFieldsNoOrNames?.Count > 0 ? q.SelectedFieldsNoOrNames.ToList()
-                : owner.Fields.Where(f => !f.Hidden && f.Pos > 0 && f.Table == 0).OrderBy(f => f.Pos).Select(f => f.No.ToString()).ToList();
+                : owner.ListedFields.Select(f => f.No.ToString()).ToList();
             var fields = selected.Select(s => FieldByNoOrName(owner, s)).ToList();
             return new WSQueryResult
             {
@@ -358,7 +356,7 @@ namespace ThereforeServer
                 {
                     DocNo = r.No,
                     VersionNo = r.Version,
-                    Size = r.Streams.Sum(s => (long)s.Data.Length),
+                    Size = r.Size,
                     Status = Status(u, r),
                     AccessMask = MaskOf(u),
                     IndexValues = ToList<IndexValueList>(fields.Select(f => f == null ? Text(null, r.Changed) : Text(f, ValueOf(owner, r, f))))
@@ -410,8 +408,8 @@ namespace ThereforeServer
                     Context = q.ContextMode == WSFullTextContext.FTContextOff ? null : text.Substring(from, Math.Min(text.Length - from, first.Length + 80)).Replace('\n', ' ').Trim(),
                     HitCount = words.Sum(w => w.Matches(text).Count),
                     Modified = d.Changed,
-                    DocSize = d.Streams.Sum(s => (long)s.Data.Length),
-                    Extension = d.Streams.Count > 0 ? System.IO.Path.GetExtension(d.Streams[0].Name).TrimStart('.') : "",
+                    DocSize = d.Size,
+                    Extension = d.Extension,
                     AccessMask = MaskOf(u),
                     IndexData = p.IncludeIndexData == true ? IndexData(u, d) : null,
                 });
@@ -430,8 +428,7 @@ namespace ThereforeServer
 
         public GetDocumentResponse GetDocument(UserRec u, GetDocumentParams p)
         {
-            var d = Document(p.DocNo);
-            CheckVersion(d, p.VersionNo);
+            var d = Document(p.DocNo, p.VersionNo);
             return new GetDocumentResponse
             {
                 DocNo = d.No,
@@ -444,18 +441,20 @@ namespace ThereforeServer
             };
         }
 
-        static void CheckVersion(RecordRec d, int versionNo)
+        /// <summary>The document at the version asked for (0: the current one); older versions are not kept.</summary>
+        RecordRec Document(int no, int versionNo)
         {
+            var d = Document(no);
             if (versionNo != 0 && versionNo != d.Version)
             {
                 throw new ApiException(APIErrorCode.DocumentNotFound, $"Version {versionNo} of document {d.No} is not kept; the current version is {d.Version}.");
             }
+            return d;
         }
 
         public GetDocumentPropertiesResponse DocumentProperties(UserRec u, GetDocumentPropertiesParams p)
         {
-            var d = Document(p.DocNo);
-            CheckVersion(d, p.VersionNo);
+            var d = Document(p.DocNo, p.VersionNo);
             return new GetDocumentPropertiesResponse
             {
                 DocumentProperties = new WSDocumentProperties
@@ -464,8 +463,8 @@ namespace ThereforeServer
                     VersionNo = d.Version,
                     HasOldVersion = d.Version > 1,
                     FileCount = d.Streams.Count,
-                    DocSize = d.Streams.Sum(s => (long)s.Data.Length),
-                    Extension = d.Streams.Count > 0 ? System.IO.Path.GetExtension(d.Streams[0].Name).TrimStart('.') : "",
+                    DocSize = d.Size,
+                    Extension = d.Extension,
                     CreatedBy = FullName(d.CreatedBy), CreatedByDisplayName = DisplayName(d.CreatedBy), CreatedByUserNo = d.CreatedBy, CreatedOn = d.Created,
                     ModifiedBy = FullName(d.ChangedBy), ModifiedByDisplayName = DisplayName(d.ChangedBy), ModifiedByUserNo = d.ChangedBy, LastModified = d.Changed,
                     // Empty, not missing, when nobody holds the document (the app reads a missing holder as an error).
@@ -476,8 +475,7 @@ namespace ThereforeServer
 
         public byte[] StreamRaw(UserRec u, GetDocumentStreamRawParams p)
         {
-            var d = Document(p.DocNo);
-            CheckVersion(d, p.VersionNo);
+            var d = Document(p.DocNo, p.VersionNo);
             Require(u, WSPermissionType.DocViewDocPermission);
             return (d.Streams.FirstOrDefault(s => s.No == p.StreamNo) ?? throw new ApiException(APIErrorCode.FileNotFound, $"Document {d.No} has no stream {p.StreamNo}.")).Data;
         }
@@ -488,8 +486,7 @@ namespace ThereforeServer
         /// </summary>
         public byte[] ConvertedStreams(UserRec u, GetConvertedDocStreamsRawParams p)
         {
-            var d = Document(p.DocNo);
-            CheckVersion(d, p.VersionNo);
+            var d = Document(p.DocNo, p.VersionNo);
             Require(u, WSPermissionType.DocViewDocPermission);
             var streams = d.Streams.Where(s => p.StreamNos == null || p.StreamNos.Count == 0 || p.StreamNos.Contains(s.No)).ToList();
             if (streams.Count == 1 && streams[0].Name.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))

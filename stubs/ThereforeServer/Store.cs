@@ -40,6 +40,8 @@ namespace ThereforeServer
 
         /// <summary>Every permission bit, less the denied ones.</summary>
         public ulong Mask => Denied.Aggregate(ulong.MaxValue, (mask, name) => mask & ~(ulong)Enum.Parse<WSPermissionType>(name));
+
+        public bool Has(WSPermissionType permission) => (Mask & (ulong)permission) == (ulong)permission;
     }
 
     public class FolderRec
@@ -78,6 +80,12 @@ namespace ThereforeServer
         public Guid Guid = Guid.NewGuid();
 
         public FieldRec Field(int no) => Fields.FirstOrDefault(f => f.No == no);
+
+        /// <summary>A field the client names, which must be one of these.</summary>
+        public FieldRec FieldOrFail(int no) => Field(no) ?? throw new ApiException(APIErrorCode.IndexDataInvalid, $"Field {no} is not a field of {Name}.");
+
+        /// <summary>The fields hit lists and titles show, in their display order.</summary>
+        public IEnumerable<FieldRec> ListedFields => Fields.Where(f => !f.Hidden && f.Pos > 0 && f.Table == 0).OrderBy(f => f.Pos);
     }
 
     public class StreamRec
@@ -96,6 +104,10 @@ namespace ThereforeServer
         public List<StreamRec> Streams = new List<StreamRec>();
         [JsonIgnore] public Dictionary<int, object> V = new Dictionary<int, object>();
         [JsonIgnore] public int Case;
+
+        [JsonIgnore] public long Size => Streams.Sum(s => (long)s.Data.Length);
+        /// <summary>The extension of the first file, without its dot ("" without files).</summary>
+        [JsonIgnore] public string Extension => Streams.Count > 0 ? Path.GetExtension(Streams[0].Name).TrimStart('.') : "";
     }
 
     public class TaskRec
@@ -495,7 +507,7 @@ namespace ThereforeServer
             foreach (var item in items ?? Enumerable.Empty<WSIndexDataItem>())
             {
                 var (no, raw) = Read(item);
-                var f = owner.Field(no) ?? throw new ApiException(APIErrorCode.IndexDataInvalid, $"Field {no} is not a field of {owner.Name}.");
+                var f = owner.FieldOrFail(no);
                 if (raw is WSIndexDataTable table)
                 {
                     var old = values.TryGetValue(no, out var o) ? (List<Dictionary<int, object>>)o ?? new List<Dictionary<int, object>>() : new List<Dictionary<int, object>>();

@@ -53,7 +53,7 @@ namespace ThereforeServer
             bool wanted = flags == WSWorkflowFlags.DefaultInstances ? running
                 : (flags & WSWorkflowFlags.RunningInstances) != 0 && running || (flags & WSWorkflowFlags.FinishedInstances) != 0 && !running
                   || (flags & WSWorkflowFlags.OverdueInstances) != 0 && running && i.Due < DateTime.UtcNow;
-            return wanted && (i.Assigned.Contains(u.No) || i.ClaimedBy == u.No || (u.Mask & (ulong)WSPermissionType.WfViewAllPermission) != 0);
+            return wanted && (i.Assigned.Contains(u.No) || i.ClaimedBy == u.No || u.Has(WSPermissionType.WfViewAllPermission));
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace ThereforeServer
         WSWorkflowQueryResult WorkflowResult(UserRec u, ProcessRec x, WSWorkflowFlags flags)
         {
             var owner = OwnerOf(x);
-            var fields = owner.Fields.Where(f => !f.Hidden && f.Pos > 0 && f.Table == 0).OrderBy(f => f.Pos).ToList();
+            var fields = owner.ListedFields.ToList();
             return new WSWorkflowQueryResult
             {
                 ProcessNo = x.No,
