@@ -17,6 +17,7 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
+using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
 using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
 using TheMobileApp.Core.ViewInterfaces.Save;
@@ -162,21 +163,30 @@ namespace TheMobileApp.Tests.Jobs
         public void Reset() => Preview = null;
     }
 
-    /// <summary>The document actions page: the document's files and linked documents.</summary>
-    public class DocumentActionsView : DocScreen, IDocumentActionsView
+    /// <summary>
+    /// A document's actions page (of the search or of the linked document viewer): the document's
+    /// files and linked documents, a tap on a link, a PDF file picked to annotate.
+    /// </summary>
+    public class DocumentActionsView : DocScreen, IDocumentActionsView, ILinkedDocumentActionsView
     {
         public event EventHandler OnUpdateUIRequested;
         public event LinkedDocumentSelectedEventHandler OnLinkedDocumentSelected;
         public event PdfDocumentSelectedEventHandler OnPdfDocumentSelected;
 
         public List<ThereforeFileStream> Files { get; private set; }
+        /// <summary>The links, once the files and links are loaded (the empty lists shown before the load leave it null).</summary>
         public List<LinkedDocInfo> Links { get; private set; }
 
         public void UpdateUI(IEnumerable<ThereforeFileStream> fileStreamList, IEnumerable<LinkedDocInfo> linkedObjects)
         {
-            Links = linkedObjects == null ? null : new List<LinkedDocInfo>(linkedObjects);
             Files = new List<ThereforeFileStream>(fileStreamList);
+            Links = linkedObjects?.Any() == true || Files.Count > 0 ? linkedObjects?.ToList() : null;
         }
+
+        public void TapLink(LinkedDocInfo link) =>
+            OnLinkedDocumentSelected?.Invoke(this, new LinkedDocumentSelectedArgs { DocNo = link.LinkedDocNo, Title = link.Title, LinkedDocType = link.LinkedDocType });
+
+        public void Annotate(int streamNo) => OnPdfDocumentSelected?.Invoke(this, new PdfDocumentSelectedArgs(streamNo, null));
     }
 
     /// <summary>The document screen around the pages: the checked-out banner.</summary>
@@ -214,8 +224,8 @@ namespace TheMobileApp.Tests.Jobs
     {
     }
 
-    /// <summary>The documents page of a case, grouped by category.</summary>
-    public class CaseDocumentsView : TestView, ICaseDocumentsView
+    /// <summary>The documents page of a case (on the search screen or in the file-link viewer), grouped by category.</summary>
+    public class CaseDocumentsView : TestView, ICaseDocumentsView, IJalvazaCaseDocumentsView
     {
         public event EventHandler<HitListRowDocument> OnItemSelected;
 

@@ -1,12 +1,9 @@
-using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
-using TheMobileApp.Core.Controls.Case.Model;
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.ViewControllers.Jalvaza;
@@ -76,7 +73,7 @@ namespace TheMobileApp.Tests.Jobs
                 var viewer = (JalvazaViewer)await host.StartScreenAsync(host.StartedActivities.Last(i => i.Component.ClassName.EndsWith("JalvazaViewer")));
                 await AppHost.UntilAsync(() => viewer.FragmentsWithoutDuplicates.OfType<CaseFragmentWithViewPagerJalvaza>().Any(), what: "the case");
 
-                var documents = new JalvazaCaseDocumentsView();
+                var documents = new CaseDocumentsView();
                 host.Resolve<JalvazaCaseDocumentsController>().AttachView(documents);
                 var rows = await AppHost.UntilAsync(() => documents.Data?.Items.SelectMany(g => g.Rows).ToList(), what: "the case documents");
                 Assert.Equal(new[] { 4 }, rows.Select(r => r.ItemNo));
@@ -104,18 +101,6 @@ namespace TheMobileApp.Tests.Jobs
             intent.Component = new ComponentName(host.App.PackageName, typeof(FileReceiverLauncher).FullName);
             return host.StartScreenAsync(intent);
         }
-    }
-
-    /// <summary>The viewer's case documents page: the documents it lists and a tap on one.</summary>
-    public class JalvazaCaseDocumentsView : TestView, IJalvazaCaseDocumentsView
-    {
-        public event EventHandler<HitListRowDocument> OnItemSelected;
-
-        public CaseDataSet Data { get; private set; }
-
-        public void UpdateUI(CaseDataSet data) => Data = data;
-
-        public void Tap(HitListRowDocument row) => OnItemSelected?.Invoke(this, row);
     }
 
     /// <summary>The viewer's workflow actions page (the Android fragment's part, see ActionsView).</summary>

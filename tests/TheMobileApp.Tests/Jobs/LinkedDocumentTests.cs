@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using System.Threading.Tasks;
@@ -10,9 +8,6 @@ using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Core.ViewControllers.LinkedDocument;
 using TheMobileApp.Core.ViewControllers.Search;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
-using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
@@ -83,7 +78,7 @@ namespace TheMobileApp.Tests.Jobs
                 var actions = await OpenDocumentAsync(host, 1, "Finance", "Invoices", "Invoices");
                 var viewer = await FollowAsync(host, actions, actions.Links.Single());
                 var document = await BrowseTests.FragmentAsync<DocFragmentWithViewPagerLinkedDoc>(host, viewer);
-                var linkedActions = new LinkActionsView();
+                var linkedActions = new DocumentActionsView();
                 host.Resolve<LinkedDocumentActionsController>().AttachView(linkedActions);
                 var back = Assert.Single(await AppHost.UntilAsync(() => linkedActions.Links, what: "the links"));
                 Assert.Equal(1, back.LinkedDocNo);
@@ -100,7 +95,7 @@ namespace TheMobileApp.Tests.Jobs
         /// Finds the document in the category on the path on the app's search screen and taps it
         /// in the hit list; gives the document's actions page once its files and links are shown.
         /// </summary>
-        static async Task<LinkActionsView> OpenDocumentAsync(AppHost host, int docNo, params string[] path)
+        static async Task<DocumentActionsView> OpenDocumentAsync(AppHost host, int docNo, params string[] path)
         {
             var search = await BrowseTests.SearchScreenAsync(host, path);
             var form = new IndexSearchView();
@@ -111,35 +106,18 @@ namespace TheMobileApp.Tests.Jobs
             var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
             await BrowseTests.TapRowAsync(host, hits, rows.FindIndex(r => r.ItemNo == docNo));
             await BrowseTests.FragmentAsync<DocFragmentWithViewpagerSearchPhone>(host, search);
-            var actions = new LinkActionsView();
+            var actions = new DocumentActionsView();
             host.Resolve<DocumentActionsController>().AttachView(actions);
             await AppHost.UntilAsync(() => actions.Links, what: "the links");
             return actions;
         }
 
         /// <summary>Taps the link; gives the linked document viewer the app opens for it.</summary>
-        static async Task<Activity> FollowAsync(AppHost host, LinkActionsView actions, LinkedDocInfo link)
+        static async Task<Activity> FollowAsync(AppHost host, DocumentActionsView actions, LinkedDocInfo link)
         {
             actions.TapLink(link);
-            await host.WaitForScreenAsync("LinkedDoc");
-            return await host.StartScreenAsync(host.StartedActivities.Last());
+            return await host.OpenScreenAsync("LinkedDoc");
         }
-    }
-
-    /// <summary>A document's actions page (of the search or of the linked document viewer): its files and links, and a tap on a link.</summary>
-    public class LinkActionsView : DocScreen, IDocumentActionsView, ILinkedDocumentActionsView
-    {
-        public event EventHandler OnUpdateUIRequested;
-        public event LinkedDocumentSelectedEventHandler OnLinkedDocumentSelected;
-        public event PdfDocumentSelectedEventHandler OnPdfDocumentSelected;
-
-        public List<LinkedDocInfo> Links { get; private set; }
-
-        public void UpdateUI(IEnumerable<ThereforeFileStream> fileStreamList, IEnumerable<LinkedDocInfo> linkedObjects) =>
-            Links = linkedObjects?.Any() == true || fileStreamList.Any() ? linkedObjects?.ToList() : null;
-
-        public void TapLink(LinkedDocInfo link) =>
-            OnLinkedDocumentSelected?.Invoke(this, new LinkedDocumentSelectedArgs { DocNo = link.LinkedDocNo, Title = link.Title, LinkedDocType = link.LinkedDocType });
     }
 
     /// <summary>The index data page of the linked document viewer.</summary>

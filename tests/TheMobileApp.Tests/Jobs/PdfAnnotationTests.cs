@@ -8,11 +8,7 @@ using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.PdfAnnotation;
 using TheMobileApp.Core.ViewControllers.PdfAnnotation.Classes;
-using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
-using TheMobileApp.Core.ViewInterfaces.Search;
-using System.Collections.Generic;
 using TheMobileApp.Core.ViewControllers.Search;
 using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
 using Xunit;
@@ -98,13 +94,13 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>Opens the invoice from the search, with its preview page (shown first) and its files page.</summary>
-        static async Task<(AnnotatingActionsView, ThereforeFileStream)> OpenFilesAsync(AppHost host, int docNo)
+        static async Task<(DocumentActionsView, ThereforeFileStream)> OpenFilesAsync(AppHost host, int docNo)
         {
             await DocumentTests.OpenInvoiceAsync(host, docNo);
             var viewer = new DocumentViewerView();
             host.Resolve<DocumentViewerController>().AttachView(viewer);
             await AppHost.UntilAsync(() => viewer.Preview, what: "the preview");
-            var actions = new AnnotatingActionsView();
+            var actions = new DocumentActionsView();
             host.Resolve<DocumentActionsController>().AttachView(actions);
             var files = await AppHost.UntilAsync(() => actions.Files?.Count > 0 ? actions.Files : null, what: "the files");
             return (actions, files.Single());
@@ -136,19 +132,5 @@ namespace TheMobileApp.Tests.Jobs
 
         public void UpdateUi(PdfAnnotationDataSet dataSet) => Shown = dataSet;
         public void Reset() => Shown = null;
-    }
-
-    /// <summary>The document actions page with its files, where the user picks a PDF file to annotate.</summary>
-    public class AnnotatingActionsView : DocScreen, IDocumentActionsView
-    {
-        public event EventHandler OnUpdateUIRequested;
-        public event LinkedDocumentSelectedEventHandler OnLinkedDocumentSelected;
-        public event PdfDocumentSelectedEventHandler OnPdfDocumentSelected;
-
-        public List<ThereforeFileStream> Files { get; private set; }
-
-        public void UpdateUI(IEnumerable<ThereforeFileStream> fileStreamList, IEnumerable<LinkedDocInfo> linkedObjects) => Files = new List<ThereforeFileStream>(fileStreamList);
-
-        public void Annotate(int streamNo) => OnPdfDocumentSelected?.Invoke(this, new PdfDocumentSelectedArgs(streamNo, null));
     }
 }
