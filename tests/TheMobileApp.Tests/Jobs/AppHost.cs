@@ -167,6 +167,13 @@ namespace TheMobileApp.Tests.Jobs
             return activity;
         }
 
+        /// <summary>Waits until the app asks for a screen whose class name starts with the prefix, and opens it as Android does.</summary>
+        public async Task<Activity> OpenScreenAsync(string prefix)
+        {
+            await WaitForScreenAsync(prefix);
+            return await StartScreenAsync(StartedActivities.Last());
+        }
+
         /// <summary>Types the text into a text field of a screen, on the main looper, as the keyboard does.</summary>
         public async Task TypeAsync(Activity screen, int textFieldId, string text)
         {

@@ -32,8 +32,7 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 await host.LogInAsync();
-                await host.WaitForScreenAsync("Search");
-                var screen = await host.StartScreenAsync(host.StartedActivities.Last());
+                var screen = await host.OpenScreenAsync("Search");
                 var tree = await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree);
                 await ShownAsync(host, tree, "Categories: Customers, Finance");
 
@@ -116,8 +115,7 @@ namespace TheMobileApp.Tests.Jobs
         internal static async Task<Activity> SearchScreenAsync(AppHost host, params string[] path)
         {
             await host.LogInAsync();
-            await host.WaitForScreenAsync("Search");
-            var screen = await host.StartScreenAsync(host.StartedActivities.Last());
+            var screen = await host.OpenScreenAsync("Search");
             var tree = await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree);
             foreach (var folder in path.Take(path.Length - 1))
             {

@@ -22,8 +22,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost(serverSet: false))
             {
-                await host.WaitForScreenAsync("ConnectionSettings");
-                var settings = await host.StartScreenAsync(host.StartedActivities.Last());
+                var settings = await host.OpenScreenAsync("ConnectionSettings");
                 await host.TypeAsync(settings, Resource.Id.settingsLayoutServerTextField, "127.0.0.1");
                 await host.TypeAsync(settings, Resource.Id.settingsLayoutPortTextField, host.Server.Port.ToString());
                 await host.TapAsync(settings, Resource.Id.settingsUpdateButton);
@@ -48,8 +47,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost(serverSet: false))
             {
-                await host.WaitForScreenAsync("ConnectionSettings");
-                var settings = await host.StartScreenAsync(host.StartedActivities.Last());
+                var settings = await host.OpenScreenAsync("ConnectionSettings");
                 await host.TypeAsync(settings, Resource.Id.settingsLayoutServerTextField, server);
                 await host.TypeAsync(settings, Resource.Id.settingsLayoutPortTextField, port);
                 await host.TapAsync(settings, Resource.Id.settingsUpdateButton);
@@ -65,11 +63,8 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost(trustCertificate: false))
             {
-                await host.WaitForScreenAsync("Login");
-                var login = await host.StartScreenAsync(host.StartedActivities.Last());
-                await host.TypeAsync(login, Resource.Id.login_user_name, "test");
-                await host.TypeAsync(login, Resource.Id.login_editbox, "test123");
-                await host.TapAsync(login, Resource.Id.login_btn_login);
+                var login = await host.OpenScreenAsync("Login");
+                await LoginTests.TypeCredentialsAndLogInAsync(host, login, "test", "test123");
 
                 var question = await host.WaitForAlertAsync(login);
                 Assert.Contains(host.Server.Certificate.Thumbprint, question.Message, System.StringComparison.OrdinalIgnoreCase);
@@ -87,11 +82,8 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 host.Store.ServiceVersion = "14.0.7.0";
-                await host.WaitForScreenAsync("Login");
-                var login = await host.StartScreenAsync(host.StartedActivities.Last());
-                await host.TypeAsync(login, Resource.Id.login_user_name, "test");
-                await host.TypeAsync(login, Resource.Id.login_editbox, "test123");
-                await host.TapAsync(login, Resource.Id.login_btn_login);
+                var login = await host.OpenScreenAsync("Login");
+                await LoginTests.TypeCredentialsAndLogInAsync(host, login, "test", "test123");
 
                 var alert = await host.WaitForAlertAsync(login);
                 Assert.Equal(AppResources.LOGIN_ERROR_INCOMPATIBLE_SERVER_MESSAGE, alert.Message);

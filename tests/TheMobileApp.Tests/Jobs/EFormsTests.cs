@@ -72,8 +72,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             await host.LogInAsync();
             host.Resolve<TheActivityTracker>().ReportEFormsRequest();
-            await host.WaitForScreenAsync("EForms");
-            var screen = await host.StartScreenAsync(host.StartedActivities.Last());
+            var screen = await host.OpenScreenAsync("EForms");
             return (screen, await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree));
         }
 

@@ -25,13 +25,7 @@ namespace TheMobileApp.Tests.Jobs
     /// </summary>
     public class LoginTests
     {
-        static async Task<Activity> LoginScreenAsync(AppHost host)
-        {
-            await host.WaitForScreenAsync("Login");
-            return await host.StartScreenAsync(host.StartedActivities.Last());
-        }
-
-        static async Task TypeCredentialsAndLogInAsync(AppHost host, Activity login, string user, string password)
+        internal static async Task TypeCredentialsAndLogInAsync(AppHost host, Activity login, string user, string password)
         {
             await host.TypeAsync(login, Resource.Id.login_user_name, user);
             await host.TypeAsync(login, Resource.Id.login_editbox, password);
@@ -43,7 +37,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var login = await LoginScreenAsync(host);
+                var login = await host.OpenScreenAsync("Login");
                 await TypeCredentialsAndLogInAsync(host, login, "test", "test123");
                 await host.WaitForScreenAsync("Search");
                 var session = Assert.IsType<BearerTokenBasedCredentials>(host.Resolve<ICredentialManager>().Credentials);
@@ -66,7 +60,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var login = await LoginScreenAsync(host);
+                var login = await host.OpenScreenAsync("Login");
                 await TypeCredentialsAndLogInAsync(host, login, "test", "wrong");
 
                 var alert = await host.WaitForAlertAsync(login);
@@ -81,7 +75,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var login = await LoginScreenAsync(host);
+                var login = await host.OpenScreenAsync("Login");
                 await TypeCredentialsAndLogInAsync(host, login, "roaming", "roam123");
 
                 var question = await host.WaitForAlertAsync(login);
@@ -100,7 +94,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var login = await LoginScreenAsync(host);
+                var login = await host.OpenScreenAsync("Login");
                 var section = await host.WaitForViewAsync<LinearLayout>(login, Resource.Id.login_section_ext_log);
                 var provider = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Buttons(section).FirstOrDefault(b => b.Text == AppResources.LOGIN_EXT_PROVIDER_MS)).Result, 20, "the provider button");
                 await host.RunOnMainAsync(() => provider.PerformClick());

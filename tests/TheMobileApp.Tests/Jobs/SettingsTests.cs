@@ -26,8 +26,7 @@ namespace TheMobileApp.Tests.Jobs
                 await host.LogInAsync();
                 // The main menu's settings entry.
                 host.Resolve<TheActivityTracker>().ReportNavigationRequest(MainViewContentType.GeneralSettingsView);
-                await host.WaitForScreenAsync("GeneralSettings");
-                var settings = await host.StartScreenAsync(host.StartedActivities.Last());
+                var settings = await host.OpenScreenAsync("GeneralSettings");
 
                 var sections = await host.WaitForViewAsync<ListView>(settings, Resource.Id.settings_listView);
                 await host.RunOnMainAsync(() => sections.PerformItemClick(null, 1, 1));
@@ -51,8 +50,7 @@ namespace TheMobileApp.Tests.Jobs
                 {
                     host.Store.PublicSettings.Clear();
                 }
-                await host.WaitForScreenAsync("TermsConditions");
-                var terms = await host.StartScreenAsync(host.StartedActivities.Last());
+                var terms = await host.OpenScreenAsync("TermsConditions");
 
                 var url = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => terms.FindViewById<TextView>(Resource.Id.terms_conditions_view_url).Text).Result is var t && t != "" ? t : null, 20, "the terms address");
                 Assert.Equal(regionPublic ? TermsConditionsURLBuilder.GetDefaultUrl() + "?region=EU" : TermsConditionsURLBuilder.GetDefaultUrl(), url);
