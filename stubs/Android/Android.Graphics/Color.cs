@@ -18,8 +18,6 @@ namespace Android.Graphics
 		public byte G => (byte) (color >> 8);
 		public byte B => (byte) color;
 
-		public int ToArgb () => color;
-
 		// "#RRGGBB" or "#AARRGGBB", as android.graphics.Color.parseColor reads them.
 		public static Color ParseColor (string colorString)
 		{

@@ -13,7 +13,5 @@ namespace Android.Util
 		}
 
 		public DisplayMetricsDensity DensityDpi { get; set; } = DisplayMetricsDensity.Mdpi;
-
-		public float Density => (int) DensityDpi / 160f;
 	}
 }

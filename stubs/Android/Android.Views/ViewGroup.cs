@@ -122,14 +122,6 @@ namespace Android.Views
 			public int RightMargin { get; set; }
 
 			public int BottomMargin { get; set; }
-
-			public void SetMargins (int left, int top, int right, int bottom)
-			{
-				LeftMargin = left;
-				TopMargin = top;
-				RightMargin = right;
-				BottomMargin = bottom;
-			}
 		}
 
 		protected ViewGroup (Context context)

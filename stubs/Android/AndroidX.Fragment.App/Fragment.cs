@@ -52,8 +52,6 @@ namespace AndroidX.Fragment.App
 
 		public FragmentManager FragmentManager => ParentFragmentManager;
 
-		public Fragment ParentFragment => ParentFragmentManager?.Parent;
-
 		public FragmentManager ChildFragmentManager => childFragmentManager ?? (childFragmentManager = new FragmentManager (Activity, this));
 
 		public virtual void OnAttach (Context context)

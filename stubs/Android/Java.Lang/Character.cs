@@ -19,8 +19,6 @@ namespace Java.Lang
 		{
 		}
 
-		public char CharValue () => value;
-
 		public override string ToString () => value.ToString ();
 		public override bool Equals (object obj) => obj is Character other && other.value.Equals (value);
 		public override int GetHashCode () => value.GetHashCode ();

@@ -50,10 +50,6 @@ namespace Java.Lang
 
 		protected virtual Type ThresholdType => _members.ManagedPeerType;
 
-		public Throwable Cause => InnerException as Throwable;
-
-		public virtual string LocalizedMessage => Message;
-
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			if (value != IntPtr.Zero)
