@@ -44,11 +44,6 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         /// </summary>
         private readonly Dictionary<MainViewContentType, string> _viewIds = new Dictionary<MainViewContentType, string>();
 
-        /// <summary>
-        /// The screens that are waiting for another app (a file picker or the camera) to return.
-        /// </summary>
-        private readonly List<ExternalAppTriggerInfo> _externalApps = new List<ExternalAppTriggerInfo>();
-
         private Application _application;
         private BaseActivity _resumed;
         private readonly Queue<Action<BaseActivity>> _pending = new Queue<Action<BaseActivity>>();
@@ -80,7 +75,6 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
             {
                 _activities.Clear();
                 _viewIds.Clear();
-                _externalApps.Clear();
                 _resumed = null;
                 _pending.Clear();
             }
@@ -136,19 +130,14 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 
         public void ExternalActivityStarted(ExternalAppTriggerInfo info)
         {
-            lock (_lock)
-            {
-                _externalApps.Add(info);
-            }
             Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, LogTag, "Screen " + info.ViewId + " waits for another app");
         }
 
+        /// <summary>
+        /// Nothing is kept per waiting screen: its result comes back to the screen itself.
+        /// </summary>
         public void ExternalActivityStopped(ExternalAppTriggerInfo info)
         {
-            lock (_lock)
-            {
-                _externalApps.RemoveAll(i => i.ViewId == info.ViewId);
-            }
         }
 
         #endregion
@@ -413,11 +402,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
             if (info != null)
             {
                 var util = Resolver.Resolve<IDocumentUtilAndroid>();
-                var toDelete = await util.DetermineFilesToDelete(info, action, AskToDeletePhotos);
-                if (toDelete != null)
-                {
-                    util.DeleteLocalCopyOfGivenFiles(toDelete);
-                }
+                util.DeleteLocalCopyOfGivenFiles(await util.DetermineFilesToDelete(info, action, AskToDeletePhotos));
             }
 
             if (screensToClose.HasValue)
