@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Controls.TreeView.Model;
+using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;

@@ -1,3 +1,12 @@
+using TheMobileApp.Core.Controls.TreeView.Model;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core;
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
+using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Services.Context;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Util.Notification;

@@ -1,3 +1,7 @@
+using TheMobileApp.Core.Controls.TreeView.Model;
+using TheMobileApp.Core.IndexFields.Model;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Util;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context;

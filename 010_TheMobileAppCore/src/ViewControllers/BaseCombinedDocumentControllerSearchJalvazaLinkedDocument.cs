@@ -1,3 +1,6 @@
+using TheMobileApp.Core.Coordination.Enums;
+using TheMobileApp.Core.Services.WebAPI.Exceptions;
+using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;

@@ -1,3 +1,7 @@
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.Context.Login;
+using TheMobileApp.Core.ViewControllers.Classes;
+using TheMobileApp.Core.ViewControllers.Enums;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,3 +1,6 @@
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.WebAPI;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;

@@ -1,3 +1,8 @@
+using System.Diagnostics;
+using TheMobileApp.Core.Services;
+using TheMobileApp.Core.ViewControllers;
+using TheMobileApp.Core.Coordination.Enums;
+using TheMobileApp.Core.Coordination;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;

@@ -1,3 +1,8 @@
+using TheMobileApp.Core.Model;
+using TheMobileApp.Core.Services;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.WebAPI.Exceptions;
+using TheMobileApp.Core.ViewControllers.Account;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Model.WebAPIContact;

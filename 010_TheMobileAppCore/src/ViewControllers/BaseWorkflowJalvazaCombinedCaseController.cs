@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.Localization;
+using TheMobileApp.Core.ViewControllers;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Certificates;

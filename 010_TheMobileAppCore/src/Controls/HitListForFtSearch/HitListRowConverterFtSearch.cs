@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.WebAPI;
 using System.Collections.Generic;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;

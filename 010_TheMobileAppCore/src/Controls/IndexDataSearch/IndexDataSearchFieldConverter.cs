@@ -1,3 +1,5 @@
+using System;
+using TheMobileApp.Core.Util;
 using System.Collections.Generic;
 using TheMobileApp.Core.Controls.IndexDataSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using System.Threading.Tasks;
 
 using TheMobileApp.Core.IndexFields.Model.Fields;

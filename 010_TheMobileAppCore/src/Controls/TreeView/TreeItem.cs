@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Model.WebAPIContact;
 namespace TheMobileApp.Core.Controls.TreeView
 {
 	public enum TreeItemType

@@ -1,3 +1,11 @@
+using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Util.Document;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
+using TheMobileApp.Core.Services.FilesUpload;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
+using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

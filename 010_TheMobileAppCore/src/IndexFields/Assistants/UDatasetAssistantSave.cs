@@ -1,3 +1,6 @@
+using System.Linq;
+using TheMobileApp.Core.ViewInterfaces;
+using System.Threading;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

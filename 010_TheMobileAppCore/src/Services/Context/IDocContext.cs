@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Util;
 using System.Collections.Generic;
 using TheMobileApp.Core.ViewControllers;
 

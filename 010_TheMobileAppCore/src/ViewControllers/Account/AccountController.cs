@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Resources;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Coordination.Enums;

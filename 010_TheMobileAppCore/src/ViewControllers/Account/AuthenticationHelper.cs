@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.Context.Login;
 using System;
 using System.Collections.Generic;
 using System.Linq;

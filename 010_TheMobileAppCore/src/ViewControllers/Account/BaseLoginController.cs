@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewControllers.Enums;
 using System;
 using System.Net;
 using System.Net.Http;

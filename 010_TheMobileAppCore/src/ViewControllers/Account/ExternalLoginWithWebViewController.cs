@@ -1,3 +1,5 @@
+using System;
+using TheMobileApp.Core.Resources;
 using System.Threading.Tasks;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.Services.WebAPI;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;

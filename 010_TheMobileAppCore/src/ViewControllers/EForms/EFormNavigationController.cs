@@ -1,3 +1,7 @@
+using TheMobileApp.Core.Controls.TreeView;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Classes;
+using TheMobileApp.Core.ViewControllers.EForms;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.EForms;

@@ -1,3 +1,6 @@
+using TheMobileApp.Core.Controls;
+using TheMobileApp.Core.Extensions;
+using TheMobileApp.Core.Model;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;

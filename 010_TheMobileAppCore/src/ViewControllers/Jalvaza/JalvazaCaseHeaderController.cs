@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Resources;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;

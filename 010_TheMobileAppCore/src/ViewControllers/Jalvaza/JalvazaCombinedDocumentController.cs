@@ -1,3 +1,7 @@
+using TheMobileApp.Core.Controls;
+using TheMobileApp.Core.IndexFields;
+using TheMobileApp.Core.IndexFields.Assistants;
+using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

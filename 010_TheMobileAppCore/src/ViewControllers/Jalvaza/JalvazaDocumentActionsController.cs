@@ -1,3 +1,5 @@
+using TheMobileApp.Core.ViewControllers.Enums;
+using System;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.Services.Context;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Model.WebAPIContact;
+using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;

@@ -1,3 +1,5 @@
+using System;
+using TheMobileApp.Core.IndexFields.Assistants;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,3 +1,6 @@
+using TheMobileApp.Core.Util.Document;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
+using TheMobileApp.Core.Services.WebAPI;
 using System;
 
 using TheMobileApp.Core.Services.EventAggregator;

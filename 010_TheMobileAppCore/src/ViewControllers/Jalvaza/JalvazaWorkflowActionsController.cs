@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.UserInteraction;

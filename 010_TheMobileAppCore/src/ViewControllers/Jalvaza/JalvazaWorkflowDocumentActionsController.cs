@@ -1,3 +1,9 @@
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.Device.Enums;
+using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.ViewInterfaces.Jalvaza.Enums;
 using System;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.IndexFields.Assistants;

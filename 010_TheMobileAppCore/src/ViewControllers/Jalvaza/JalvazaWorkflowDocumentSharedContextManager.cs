@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Resources;
 using System;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Jalvaza;

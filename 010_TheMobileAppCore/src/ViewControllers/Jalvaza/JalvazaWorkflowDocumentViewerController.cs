@@ -1,3 +1,7 @@
+using System;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.Services.ContextCheck.Impl;
+using TheMobileApp.Core.ViewInterfaces.Search;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Resources;

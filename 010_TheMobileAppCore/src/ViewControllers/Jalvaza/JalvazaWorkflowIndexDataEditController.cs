@@ -1,3 +1,8 @@
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewInterfaces.Search;
+using TheMobileApp.Core.ViewInterfaces.Jalvaza.Enums;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Jalvaza;

@@ -1,3 +1,6 @@
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Util;
 using System;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;

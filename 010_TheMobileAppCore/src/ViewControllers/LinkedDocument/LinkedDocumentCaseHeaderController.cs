@@ -1,3 +1,5 @@
+using System;
+using TheMobileApp.Core.Services.Logging;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Core.Services.WebAPI;

@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using System;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Util.Notification;

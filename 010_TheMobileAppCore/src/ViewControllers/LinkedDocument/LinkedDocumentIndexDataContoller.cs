@@ -1,3 +1,7 @@
+using TheMobileApp.Core.IndexFields.Assistants;
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.LinkedDocument;

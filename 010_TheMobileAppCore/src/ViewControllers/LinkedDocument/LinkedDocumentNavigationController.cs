@@ -1,3 +1,6 @@
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Util.Notification;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.LinkedDocuments;

@@ -1,3 +1,8 @@
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Core.Services.Credentials;

@@ -1,3 +1,5 @@
+using System;
+using TheMobileApp.Core.Model.WebAPIContact;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;

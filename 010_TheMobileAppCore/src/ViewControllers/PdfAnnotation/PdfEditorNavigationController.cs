@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

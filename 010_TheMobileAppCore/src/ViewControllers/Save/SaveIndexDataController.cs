@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Model;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

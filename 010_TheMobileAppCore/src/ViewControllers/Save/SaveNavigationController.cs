@@ -1,3 +1,7 @@
+using System;
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.Device;
+using TheMobileApp.Core.ViewControllers.Save;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Save;

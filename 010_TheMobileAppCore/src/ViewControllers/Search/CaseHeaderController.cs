@@ -1,3 +1,6 @@
+using System;
+using TheMobileApp.Core.IndexFields.Assistants;
+using TheMobileApp.Core.Resources;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.Context.PdfAnnotation;
+using TheMobileApp.Core.Services.Context.Jalvaza;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;

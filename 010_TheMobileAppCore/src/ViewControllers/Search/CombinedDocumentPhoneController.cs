@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.Context.Search;
+using TheMobileApp.Core.Util;
 #region
 
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Resources;
 #region
 
 using System;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.IOC;
 using System;
 using System.Collections.Generic;
 using System.Linq;

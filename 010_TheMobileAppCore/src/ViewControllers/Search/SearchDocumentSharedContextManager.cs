@@ -1,3 +1,6 @@
+using TheMobileApp.Core.IndexFields.Model;
+using TheMobileApp.Core.IndexFields.Model.Classes;
+using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Credentials;

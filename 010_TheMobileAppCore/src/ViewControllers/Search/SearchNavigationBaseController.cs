@@ -1,3 +1,7 @@
+using TheMobileApp.Core.Controls.HitList;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using System;
 using TheMobileApp.Core.Controls.HitListForFtSearch;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;

@@ -1,3 +1,5 @@
+using System;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;

@@ -1,3 +1,7 @@
+using System;
+using TheMobileApp.Core.Model;
+using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;

@@ -1,3 +1,11 @@
+using TheMobileApp.Core.Controls.HitList;
+using TheMobileApp.Core.Model;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Services.UserInteraction;
+using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.ViewInterfaces;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Device;

@@ -1,3 +1,10 @@
+using TheMobileApp.Core.Model;
+using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;

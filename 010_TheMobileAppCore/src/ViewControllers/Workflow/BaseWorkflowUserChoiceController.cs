@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services;
+using TheMobileApp.Core.ViewInterfaces.Workflow;
 using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.Workflow.Model;

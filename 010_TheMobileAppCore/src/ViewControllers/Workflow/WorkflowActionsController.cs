@@ -1,3 +1,5 @@
+using Newtonsoft.Json.Linq;
+using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
 using System;
 using TheMobileApp.Core.Resources;
 using System.Threading.Tasks;

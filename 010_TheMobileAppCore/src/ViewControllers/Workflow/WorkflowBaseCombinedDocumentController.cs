@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

@@ -1,3 +1,6 @@
+using System;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Util.Document;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,3 +1,6 @@
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.Credentials;

@@ -1,3 +1,8 @@
+using System;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.IndexFields.Model;
+using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Util;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;

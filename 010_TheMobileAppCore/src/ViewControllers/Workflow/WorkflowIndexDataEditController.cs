@@ -1,3 +1,9 @@
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.IndexFields.Assistants;
+using TheMobileApp.Core.IndexFields.Model;
+using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
+using TheMobileApp.Core.Services;
+using TheMobileApp.Core.Util;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Workflow;

@@ -1,3 +1,5 @@
+using System.Linq;
+using TheMobileApp.Core.Services.ContextCheck;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.ViewControllers.Workflow;
+using TheMobileApp.Core.Util;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;

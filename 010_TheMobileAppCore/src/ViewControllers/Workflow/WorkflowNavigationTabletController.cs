@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewControllers.Enums;
 using System;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using System.Threading.Tasks;

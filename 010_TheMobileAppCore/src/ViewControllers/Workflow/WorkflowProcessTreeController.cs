@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;

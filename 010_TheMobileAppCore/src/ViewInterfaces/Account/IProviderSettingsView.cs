@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.EventAggregator;
 using System;
 using TheMobileApp.Core.Services.AppSettings.DiscoveryInfo;
 

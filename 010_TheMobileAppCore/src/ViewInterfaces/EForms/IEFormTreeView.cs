@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewInterfaces;
 using System;
 
 namespace TheMobileApp.Core.ViewInterfaces.EForms

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewControllers.Save.Classes;
 namespace TheMobileApp.Core.ViewInterfaces.PdfAnnotation
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.IndexFields.Model.Fields;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewInterfaces.Search.Classes;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search

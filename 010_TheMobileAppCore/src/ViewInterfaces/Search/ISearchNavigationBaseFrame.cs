@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search

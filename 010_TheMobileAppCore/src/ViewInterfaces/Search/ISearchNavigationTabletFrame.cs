@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using System;
 using TheMobileApp.Core.Services.EventAggregator;
 

@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewInterfaces.Search.Classes;
 using System;
 using System.Collections.Generic;
 using TheMobileApp.Core.Util.Alert;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using System;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.EventAggregator;
 using System;
 using TheMobileApp.Core.Controls.Workflow;
 using TheMobileApp.Core.Model.WebAPIContact;

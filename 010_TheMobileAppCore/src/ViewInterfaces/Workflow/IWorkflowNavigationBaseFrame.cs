@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Workflow

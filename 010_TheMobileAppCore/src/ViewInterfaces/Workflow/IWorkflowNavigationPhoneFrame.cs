@@ -1,3 +1,5 @@
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
+using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using System;
 using TheMobileApp.Core.Services.EventAggregator;
 

@@ -1,3 +1,6 @@
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
+using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 namespace TheMobileApp.Core.ViewInterfaces.Workflow
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using static Android.Views.ViewTreeObserver;
 using System;
 using Android.App;
 using Android.Content;

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Controls.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,6 @@
+using System;
+using TheMobileApp.Core.Controls.Common;
+using TheMobileApp.Core.Util;
 using System.Collections.Generic;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;

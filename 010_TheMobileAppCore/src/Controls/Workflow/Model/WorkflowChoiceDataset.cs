@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Model.WebAPIContact;
 using System;
 using System.Collections.Generic;
 

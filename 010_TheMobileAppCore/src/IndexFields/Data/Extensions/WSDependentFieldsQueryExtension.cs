@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Extensions;
 using System.Collections.Generic;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;

@@ -1,3 +1,4 @@
+using System;
 namespace TheMobileApp.Core.IndexFields.Model.Fields
 {
     /// <summary>

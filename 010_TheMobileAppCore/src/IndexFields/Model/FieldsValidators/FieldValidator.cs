@@ -1,3 +1,4 @@
+using Newtonsoft.Json.Linq;
 using System.Threading.Tasks;
 
 using TheMobileApp.Core.IndexFields.Model.Fields;

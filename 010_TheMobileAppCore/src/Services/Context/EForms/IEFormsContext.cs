@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewControllers;
 using System;
 
 namespace TheMobileApp.Core.Services.Context.EForms

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.ViewControllers;
 
 namespace TheMobileApp.Core.Services.Context.LinkedDocument

@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewControllers;
 using System;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.EventAggregator;

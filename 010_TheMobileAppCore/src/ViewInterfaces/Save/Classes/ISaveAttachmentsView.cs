@@ -1,3 +1,4 @@
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes
 {
     /// <summary>

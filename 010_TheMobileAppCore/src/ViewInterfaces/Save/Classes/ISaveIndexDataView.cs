@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Services.FileHolder;
+using TheMobileApp.Core.ViewInterfaces.Save.Enums;
 using System.Threading.Tasks;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes

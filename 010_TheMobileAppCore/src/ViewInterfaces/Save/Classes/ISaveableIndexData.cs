@@ -1,3 +1,5 @@
+using TheMobileApp.Core.ViewControllers;
+using TheMobileApp.Core.ViewControllers.Enums;
 using System.Threading.Tasks;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes

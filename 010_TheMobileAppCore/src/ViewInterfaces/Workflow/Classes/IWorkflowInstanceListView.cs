@@ -1,3 +1,5 @@
+using TheMobileApp.Core.Controls.Workflow;
+using TheMobileApp.Core.Model.WebAPIContact;
 namespace TheMobileApp.Core.ViewInterfaces.Workflow.Classes
 {
     /// <summary>

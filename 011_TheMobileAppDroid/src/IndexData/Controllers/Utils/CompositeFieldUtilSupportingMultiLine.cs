@@ -1,3 +1,4 @@
+using AndroidX.Core.Graphics.Drawable;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;

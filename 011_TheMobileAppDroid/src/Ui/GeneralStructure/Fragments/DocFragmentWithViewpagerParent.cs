@@ -1,3 +1,4 @@
+using Google.Android.Material.Tabs;
 using System;
 using System.Threading.Tasks;
 using Android.Content;

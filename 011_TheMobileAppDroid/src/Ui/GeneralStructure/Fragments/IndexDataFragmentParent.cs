@@ -1,3 +1,4 @@
+using Microsoft.AppCenter.Crashes;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,3 +1,4 @@
+using Google.Android.Material.Tabs;
 using Android.Content.Res;
 using Android.Graphics.Drawables;
 using Android.Views;

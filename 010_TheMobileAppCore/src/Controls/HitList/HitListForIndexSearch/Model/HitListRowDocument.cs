@@ -1,3 +1,4 @@
+using TheMobileApp.Core.Util;
 using System;
 using TheMobileApp.Core.Controls.Common;
 using TheMobileApp.Core.Model.WebAPIContact;

@@ -1,3 +1,4 @@
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.EForms;
 using System;
 using System.Collections.Generic;
 using Android.App;

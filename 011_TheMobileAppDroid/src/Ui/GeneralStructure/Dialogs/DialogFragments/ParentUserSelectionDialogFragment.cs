@@ -1,3 +1,4 @@
+using Google.Android.Material.Tabs;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
