@@ -1,5 +1,7 @@
 // Stand-in for Android.Runtime.JNIEnv: the JNI calls of the bindings. No Java VM runs here: strings and arrays
-// handed across live in the stand-in's handle table, and a call into a Java class returns the default value.
+// handed across live in the stand-in's handle table, and a call into a Java class returns the default value. An
+// object handed across passes an invoker's class check, so that a bound object a call hands back (see
+// Java.Interop.JniPeerMembers) gets its plain peer; nothing is rendered, opened or called back.
 using System;
 using Java.Interop;
 
@@ -53,7 +55,7 @@ namespace Android.Runtime
 		public static void CopyArray<T> (T[] src, IntPtr dest) => CopyArray ((Array) src, dest);
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
-		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => false;
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj != IntPtr.Zero;
 		public static string GetClassNameFromInstance (IntPtr jobject) => JniHandles.Get (jobject)?.GetType ().FullName;
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
 

@@ -1,7 +1,9 @@
 // The stand-in's own table of JNI handles, in place of the Java VM's references: a handle names a managed
-// peer (held weakly, until it is disposed) or a plain value handed across (string, array, collection, stream).
+// peer (held weakly, until it is disposed), a plain value handed across (string, array, collection, stream), or
+// an object of a bound class that a call handed back, until its peer is made on it.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Threading;
 
 namespace Java.Interop
@@ -33,6 +35,29 @@ namespace Java.Interop
 			lock (table)
 				table [handle] = value;
 			return handle;
+		}
+
+		// What a handle names for an object of a bound class that a call handed back, before its peer is made.
+		public static readonly object Returned = new object ();
+
+		public static IntPtr NewReturned ()
+		{
+			var handle = Next ();
+			lock (table)
+				table [handle] = Returned;
+			return handle;
+		}
+
+		// The peer of a returned object, made through the type's (IntPtr, JniHandleOwnership) constructor; the
+		// handle names it from then on. No type (an interface without an invoker) makes no peer.
+		public static object MakePeer (IntPtr handle, Type type, Android.Runtime.JniHandleOwnership transfer)
+		{
+			if (type == null)
+				return null;
+			var peer = Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			lock (table)
+				table [handle] = new WeakReference (peer);
+			return peer;
 		}
 
 		public static object Get (IntPtr handle)

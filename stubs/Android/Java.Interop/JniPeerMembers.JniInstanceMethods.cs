@@ -1,5 +1,6 @@
 // Stand-in for Java.Interop.JniPeerMembers.JniInstanceMethods: constructors and instance methods of a bound Java class.
-// No Java class exists here: creating gives no Java object (the peer gets its own handle), a call returns the default value.
+// No Java class exists here: creating gives no Java object (the peer gets its own handle), a call returns the default value;
+// an object of a class that a binding declares comes back as a plain new one (see JniPeerMembers.Returned).
 using System;
 
 namespace Java.Interop
@@ -29,9 +30,9 @@ namespace Java.Interop
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Members.Returned (encodedMember);
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Members.Returned (encodedMember);
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Members.Returned (encodedMember);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for Java.Interop.JniPeerMembers.JniStaticMethods: static methods of a bound Java class.
-// No Java class exists here: a call returns the default value.
+// No Java class exists here: a call returns the default value; an object of a class that a binding declares comes back
+// as a plain new one (see JniPeerMembers.Returned).
 namespace Java.Interop
 {
 	public partial class JniPeerMembers
@@ -18,7 +19,7 @@ namespace Java.Interop
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => default;
 			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => default;
 			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => default;
-			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => default;
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Members.Returned (encodedMember);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for Java.Lang.Object (java.lang.Object): the base of every bound Java class. Each peer gets its own
-// handle in the stand-in's handle table, so that GetObject finds it again by its handle.
+// handle in the stand-in's handle table, so that GetObject finds it again by its handle. An object of a bound class
+// that a call hands back (see Java.Interop.JniPeerMembers) gets a plain peer there, whose calls again do nothing.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -56,13 +57,17 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
-		// The peer that a handle names, if it is a T; a Java string handed across becomes a Java.Lang.String.
+		// The peer that a handle names, if it is a T; a Java string handed across becomes a Java.Lang.String. An
+		// object of a bound class that a call handed back gets a plain peer of T, or of its invoker where T is an
+		// interface or an abstract class (named as the bindings name them).
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
 			var value = JniHandles.Take (handle, transfer);
 			if (value is string text)
 				value = new String (text);
+			else if (value == JniHandles.Returned)
+				value = JniHandles.MakePeer (handle, typeof (T).IsInterface || typeof (T).IsAbstract ? typeof (T).Assembly.GetType (typeof (T).FullName + "Invoker") : typeof (T), transfer);
 			return value as T;
 		}
 
