@@ -784,9 +784,10 @@ namespace TheMobileApp.Core.ViewControllers
         }
         
         /// <summary>
-        /// Replaces the preview holder with a clone of the annotation holder flagged for preview,
-        /// so the preview shows the annotated PDF. When the document is not a single PDF, no clone
-        /// is made, and the next preview request loads the file again.
+        /// Replaces the preview holder, where the viewer page or an export loaded one, with a clone
+        /// of the annotation holder flagged for preview, so the preview shows the annotated PDF.
+        /// When the document is not a single PDF, no clone is made, and the next preview request
+        /// loads the file again.
         /// </summary>
         public void UpdatePreviewFileHolderAfterAnnotation()
         {
@@ -795,7 +796,7 @@ namespace TheMobileApp.Core.ViewControllers
 
             ITempFileHolder d = _tempFileHolders.FirstOrDefault(f => f.FilePurpose.HasFlag(FilePurposeCore.ForPreview));
             _tempFileHolders.Remove(d);
-            d.Dispose();
+            d?.Dispose();
 
             ITempFileHolder annotationFileHolder = this.ClonePDFFileHolderForDifferentPurpose(
                 fileHolderExpectedId,
