@@ -1,27 +1,26 @@
-using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
+using AndroidX.AppCompat.App;
+using PDFViewCtrl = Com.Evviria.Sdk.PDFViewCtrl;
+using Com.Evviria.Uiextensions;
+using Com.Evviria.Uiextensions.Annots;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.PdfAnnotation;
-using TheMobileApp.Core.ViewControllers.PdfAnnotation.Classes;
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Core.ViewControllers.Search;
-using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.PdfAnnotations;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 15: a PDF file of a document is opened in the app's annotation editor and the annotated
-    /// copy is saved back to the document. The editor's screen (PdfAnnotationActivity with its
-    /// editor fragment) builds the PDF SDK's view control and trims the toolbars of its UI
-    /// extensions, which the stand-in SDK does not provide (its calls return nothing), so the test
-    /// passes minimal views of the editor screen and its page; it also does the SDK's part: the
-    /// annotations are written into the file the editor opened, and closing reports the change.
+    /// Job 15: a PDF file of a document is opened in the app's annotation editor (PdfAnnotationActivity
+    /// with its PdfEditorFragment, on the PDF SDK's stand-in) and the annotated copy is saved back to
+    /// the document. The test does only the SDK's part, through the listeners the app hands the SDK
+    /// (see Sdk): it writes the annotations into the file the editor opened, reports the document
+    /// modified, and the editor finished and the document closed.
     /// </summary>
     public class PdfAnnotationTests
     {
@@ -33,24 +32,24 @@ namespace TheMobileApp.Tests.Jobs
                 await host.LogInAsync();
                 var (actions, pdf) = await OpenFilesAsync(host, 1);
                 actions.Annotate(pdf.ThereforeStreamNo.Value);
-                await host.WaitForScreenAsync("PdfAnnotation");
-
-                var frame = new PdfEditorFrame();
-                host.Resolve<PdfEditorNavigationController>().AttachView(frame);
-                await AppHost.UntilAsync(() => frame.EditorShown, what: "the editor page");
-                var editor = new PdfEditorView();
-                host.Resolve<PdfEditorController>().AttachView(editor);
-                var opened = await AppHost.UntilAsync(() => editor.Shown, what: "the document in the editor");
-                Assert.Equal(("Test User", true), (opened.AnnotationAuthor, opened.Permissions.HasDeletePermission));
-                var copy = new Uri(opened.DocumentStream.LocalURI).LocalPath;
+                var (screen, sdk) = await OpenEditorAsync(host);
+                Assert.Equal(("Test User", true), (sdk.Get<string>("_author"), sdk.Permission.CanDelete(null)));
                 Assert.True(pdf.IsPDFBeingAnnotated);
-                Assert.Equal(opened.DocumentStream.LocalURI, pdf.LocalUri);
+                Assert.Equal(pdf.LocalUri, sdk.Opened.ToString());
 
-                File.WriteAllText(copy, "%PDF-1.4 annotated");
-                frame.Close(documentChanged: true);
+                await host.RunOnMainAsync(() =>
+                {
+                    sdk.Events.OnDocOpened(null, 0);
+                    sdk.Modified.OnDocModified(null);
+                    sdk.Finish.OnFinish();
+                    File.WriteAllText(sdk.Opened.Path, "%PDF-1.4 annotated");
+                    sdk.Events.OnDocClosed(null, 0);
+                });
                 await AppHost.UntilAsync(() => pdf.ContentChanged && actions.SaveEnabled == true, what: "the changed file");
+                await AppHost.UntilAsync(() => screen.IsFinishing, what: "the editor closed");
                 actions.PressSave();
                 await AppHost.UntilAsync(() => Encoding.UTF8.GetString(host.Store.Documents.Single(d => d.No == 1).Streams[0].Data) == "%PDF-1.4 annotated", what: "the annotated file on the server");
+                Assert.Empty(host.Crashes);
             }
         }
 
@@ -63,18 +62,18 @@ namespace TheMobileApp.Tests.Jobs
                 var (actions, pdf) = await OpenFilesAsync(host, 1);
                 var before = host.Store.Documents.Single(d => d.No == 1).Streams[0].Data;
                 actions.Annotate(pdf.ThereforeStreamNo.Value);
-                var frame = new PdfEditorFrame();
-                host.Resolve<PdfEditorNavigationController>().AttachView(frame);
-                var editor = new PdfEditorView();
-                host.Resolve<PdfEditorController>().AttachView(editor);
-                await AppHost.UntilAsync(() => editor.Shown, what: "the document in the editor");
+                var (screen, sdk) = await OpenEditorAsync(host);
 
-                frame.Close(documentChanged: false);
-                await AppHost.UntilAsync(() => !pdf.IsPDFBeingAnnotated, what: "the file no longer in the editor");
+                await host.RunOnMainAsync(() =>
+                {
+                    sdk.Finish.OnFinish();
+                    sdk.Events.OnDocClosed(null, 0);
+                });
+                await AppHost.UntilAsync(() => !pdf.IsPDFBeingAnnotated && screen.IsFinishing, what: "the file no longer in the editor");
                 Assert.False(pdf.ContentChanged);
                 Assert.NotEqual(true, actions.SaveEnabled);
                 Assert.Same(before, host.Store.Documents.Single(d => d.No == 1).Streams[0].Data);
-                Assert.Empty(frame.Alerts);
+                Assert.Empty(host.Crashes);
             }
         }
 
@@ -93,44 +92,50 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
-        /// <summary>Opens the invoice from the search, with its preview page (shown first) and its files page.</summary>
+        /// <summary>
+        /// Opens the invoice from the search and its files page. The stand-in's view pager makes no
+        /// pages yet, so a minimal actions page (DocumentActionsView) stands for the document screen's
+        /// actions page; once the pager makes it, only this start changes.
+        /// </summary>
         static async Task<(DocumentActionsView, ThereforeFileStream)> OpenFilesAsync(AppHost host, int docNo)
         {
             await DocumentTests.OpenInvoiceAsync(host, docNo);
-            var viewer = new DocumentViewerView();
-            host.Resolve<DocumentViewerController>().AttachView(viewer);
-            await AppHost.UntilAsync(() => viewer.Preview, what: "the preview");
             var actions = new DocumentActionsView();
             host.Resolve<DocumentActionsController>().AttachView(actions);
             var files = await AppHost.UntilAsync(() => actions.Files?.Count > 0 ? actions.Files : null, what: "the files");
             return (actions, files.Single());
         }
-    }
 
-    /// <summary>The editor screen's part: the page it shows, closing with or without changes.</summary>
-    public class PdfEditorFrame : TestView, IPdfEditorNavigationFrame
-    {
-        public event EventHandler<PdfEditorViewAppearedArgs> OnPdfEditorViewAppeared;
-        public event EventHandler<PdfEditorClosingArgs> OnPdfEditorClosing;
-        public event EventHandler<MainViewContentAppearedArgs> OnMainViewContentAppeared;
-
-        public bool EditorShown { get; private set; }
-
-        public void NavigateToPdfEditorView(string viewID) => EditorShown = true;
-        public void Close(bool documentChanged) => OnPdfEditorClosing?.Invoke(this, new PdfEditorClosingArgs(documentChanged));
-        public Task TidyUpFile(BasicFileInfo fileInfo, PhotoAction action) => Task.CompletedTask;
-
-        public void SetTitle(string title)
+        /// <summary>Opens the editor screen the app asked for, as Android does, and waits until its page opened the file.</summary>
+        static async Task<(AppCompatActivity, Sdk)> OpenEditorAsync(AppHost host)
         {
+            var screen = (AppCompatActivity)await host.OpenScreenAsync("PdfAnnotation");
+            var editor = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => screen.SupportFragmentManager.Fragments.OfType<PdfEditorFragment>().FirstOrDefault()).Result, what: "the editor page");
+            var sdk = new Sdk(editor);
+            await AppHost.UntilAsync(() => sdk.Opened, what: "the document in the editor");
+            return (screen, sdk);
         }
-    }
 
-    /// <summary>The editor page's part: the document, author and permissions it is given.</summary>
-    public class PdfEditorView : TestView, IPdfEditorView
-    {
-        public PdfAnnotationDataSet Shown { get; private set; }
+        /// <summary>
+        /// What the PDF SDK holds of the editor page: the listeners and the annotation permission the
+        /// page registered with it, and the file it was told to open (private to the page's
+        /// PdfUtilAnnotation; the SDK's stand-in keeps nothing).
+        /// </summary>
+        class Sdk
+        {
+            readonly object _util;
 
-        public void UpdateUi(PdfAnnotationDataSet dataSet) => Shown = dataSet;
-        public void Reset() => Shown = null;
+            public Sdk(PdfEditorFragment editor) => _util = Field(editor, "_pdfUtil");
+
+            public PDFViewCtrl.IDocEventListener Events => (PDFViewCtrl.IDocEventListener)_util;
+            public UIExtensionsManager.IOnFinishListener Finish => (UIExtensionsManager.IOnFinishListener)_util;
+            public IAnnotationPermission Permission => (IAnnotationPermission)_util;
+            public UIExtensionsManager.IDocModifiedEventListener Modified => Get<UIExtensionsManager.IDocModifiedEventListener>("_docModifiedListener");
+            public Android.Net.Uri Opened => Get<Android.Net.Uri>("_uri");
+
+            public T Get<T>(string name) => (T)Field(_util, name);
+
+            static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
     }
 }
