@@ -74,6 +74,8 @@ namespace Android.Views
 				// It stands in the layout under this view.
 				made.Parent = this as ViewGroup;
 				children [id] = made;
+				if (IsAttachedToWindow)
+					made.DispatchAttachedToWindow ();
 				return made;
 			}
 		}
@@ -95,6 +97,29 @@ namespace Android.Views
 					return found;
 			}
 			return null;
+		}
+
+		// Whether the view is on the screen: a fragment's views are from when the fragment has started.
+		internal bool IsAttachedToWindow { get; private set; }
+
+		internal virtual void OnAttachedToWindow ()
+		{
+		}
+
+		// Attaches the view and the views made under it (a ViewGroup also those added to it).
+		internal virtual void DispatchAttachedToWindow ()
+		{
+			if (IsAttachedToWindow)
+				return;
+			IsAttachedToWindow = true;
+			OnAttachedToWindow ();
+			View[] made;
+			lock (children) {
+				made = new View [children.Count];
+				children.Values.CopyTo (made, 0);
+			}
+			foreach (var child in made)
+				child.DispatchAttachedToWindow ();
 		}
 
 		public int Id { get; set; }

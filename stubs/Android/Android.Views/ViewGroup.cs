@@ -42,6 +42,8 @@ namespace Android.Views
 					added.Insert (index, child);
 			}
 			child.Parent = this;
+			if (IsAttachedToWindow)
+				child.DispatchAttachedToWindow ();
 		}
 
 		public void RemoveView (View view)
@@ -62,6 +64,18 @@ namespace Android.Views
 			}
 			foreach (var view in all)
 				view.Parent = null;
+		}
+
+		internal override void DispatchAttachedToWindow ()
+		{
+			if (IsAttachedToWindow)
+				return;
+			base.DispatchAttachedToWindow ();
+			View[] all;
+			lock (added)
+				all = added.ToArray ();
+			foreach (var child in all)
+				child.DispatchAttachedToWindow ();
 		}
 
 		internal override View FindViewTraversal (int id)

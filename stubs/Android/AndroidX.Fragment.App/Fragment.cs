@@ -128,8 +128,11 @@ namespace AndroidX.Fragment.App
 				}
 				CurrentState++;
 				childFragmentManager?.MoveHostTo (CurrentState);
-				if (CurrentState == State.Started)
+				if (CurrentState == State.Started) {
 					manager.DispatchFragmentStarted (this);
+					// Its view is on the screen from now on.
+					View?.DispatchAttachedToWindow ();
+				}
 			}
 			while (CurrentState > target) {
 				childFragmentManager?.MoveHostTo (CurrentState - 1);

@@ -24,5 +24,18 @@ namespace AndroidX.Fragment.App
 		public abstract Fragment GetItem (int position);
 
 		public override bool IsViewFromObject (View view, Java.Lang.Object @object) => (@object as Fragment)?.View == view;
+
+		// The page is the fragment GetItem gives, added at once into the pager's id through the fragment manager.
+		public override Java.Lang.Object InstantiateItem (ViewGroup container, int position)
+		{
+			var fragment = GetItem (position);
+			FragmentManager.BeginTransaction ().Add (container.Id, fragment, null).CommitNowAllowingStateLoss ();
+			return fragment;
+		}
+
+		public override void DestroyItem (ViewGroup container, int position, Java.Lang.Object @object)
+		{
+			FragmentManager.BeginTransaction ().Remove ((Fragment) @object).CommitNowAllowingStateLoss ();
+		}
 	}
 }

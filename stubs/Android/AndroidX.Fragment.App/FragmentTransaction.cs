@@ -82,6 +82,9 @@ namespace AndroidX.Fragment.App
 
 		public int CommitAllowingStateLoss () => Commit ();
 
+		// Runs the changes at once, on the calling thread.
+		public void CommitNowAllowingStateLoss () => Run ();
+
 		void Run ()
 		{
 			foreach (var op in ops)

@@ -41,5 +41,17 @@ namespace AndroidX.ViewPager.Widget
 		}
 
 		public abstract bool IsViewFromObject (View view, Java.Lang.Object @object);
+
+		// Makes the page at the position in the pager and gives the object that stands for it.
+		public virtual Java.Lang.Object InstantiateItem (ViewGroup container, int position)
+		{
+			throw new Java.Lang.UnsupportedOperationException ("Required method instantiateItem was not overridden");
+		}
+
+		// Takes the page at the position out of the pager.
+		public virtual void DestroyItem (ViewGroup container, int position, Java.Lang.Object @object)
+		{
+			throw new Java.Lang.UnsupportedOperationException ("Required method destroyItem was not overridden");
+		}
 	}
 }

@@ -11,6 +11,7 @@ namespace Google.Android.Material.Tabs
 	{
 		readonly List<Tab> tabs = new List<Tab> ();
 		AndroidX.ViewPager.Widget.PagerAdapter adapter;
+		AndroidX.ViewPager.Widget.ViewPager viewPager;
 
 		public TabLayout (Context context)
 			: base (context)
@@ -36,8 +37,10 @@ namespace Google.Android.Material.Tabs
 		}
 
 		// One tab per page of the pager's adapter, titled by the adapter; made again when the adapter's pages change.
+		// A tab selected shows its page in the pager.
 		public void SetupWithViewPager (AndroidX.ViewPager.Widget.ViewPager viewPager)
 		{
+			this.viewPager = viewPager;
 			if (adapter != null)
 				adapter.DataSetChanged -= Adapter_DataSetChanged;
 			adapter = viewPager?.Adapter;
@@ -55,7 +58,7 @@ namespace Google.Android.Material.Tabs
 				if (adapter == null)
 					return;
 				for (int i = 0; i < adapter.Count; i++)
-					tabs.Add (new Tab { Text = adapter.GetPageTitleFormatted (i)?.ToString () });
+					tabs.Add (new Tab { Text = adapter.GetPageTitleFormatted (i)?.ToString (), parent = this, position = i });
 			}
 		}
 
@@ -71,7 +74,13 @@ namespace Google.Android.Material.Tabs
 			{
 			}
 
+			internal TabLayout parent;
+			internal int position;
+
 			public string Text { get; set; }
+
+			// As a tap on the tab does.
+			public void Select () => parent?.viewPager?.SetCurrentItem (position, true);
 
 			public global::Android.Graphics.Drawables.Drawable Icon { get; private set; }
 
