@@ -10,7 +10,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
     /// <summary>
     /// Case Documents View
     /// </summary>
-    public class CaseDocumentsFragmentSearch : CaseDocumentsFragmentParent
+    public class CaseDocumentsFragmentSearch : CaseDocumentsFragmentParent, Core.ViewInterfaces.Search.ICaseDocumentsView
     {
         /// <summary>
         /// Enables the context menu on the case document list in the search flow.
