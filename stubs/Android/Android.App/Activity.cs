@@ -108,7 +108,33 @@ namespace Android.App
 		{
 		}
 
+		// The options menu (the toolbar's overflow): made by OnCreateOptionsMenu when it is first shown and
+		// again after InvalidateOptionsMenu, prepared by OnPrepareOptionsMenu each time it is shown.
+		IMenu optionsMenu;
+
+		public MenuInflater MenuInflater => new MenuInflater (this);
+
+		public virtual bool OnCreateOptionsMenu (IMenu menu) => true;
+
 		public virtual bool OnPrepareOptionsMenu (IMenu menu) => true;
+
+		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
+
+		// The user opens the options menu and chooses the item: only an item shown and enabled can be chosen.
+		internal bool PerformOptionsMenuItem (int id)
+		{
+			var menu = optionsMenu;
+			if (menu == null) {
+				menu = new PlainMenu ();
+				if (!OnCreateOptionsMenu (menu))
+					return false;
+				optionsMenu = menu;
+			}
+			if (!OnPrepareOptionsMenu (menu))
+				return false;
+			var item = menu.FindItem (id);
+			return item.IsVisible && item.IsEnabled && OnOptionsItemSelected (item);
+		}
 
 		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
 		{
@@ -121,6 +147,7 @@ namespace Android.App
 
 		public void InvalidateOptionsMenu ()
 		{
+			optionsMenu = null;
 		}
 
 		// Nothing takes the focus here.

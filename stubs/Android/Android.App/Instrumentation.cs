@@ -27,5 +27,8 @@ namespace Android.App
 		public void CallActivityOnStop (Activity activity) => activity.OnStop ();
 
 		public void CallActivityOnDestroy (Activity activity) => activity.OnDestroy ();
+
+		// Chooses the item of the activity's options menu as the user does; false when it is not there to choose.
+		public bool InvokeMenuActionSync (Activity targetActivity, int id, int flag) => targetActivity.PerformOptionsMenuItem (id);
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Views.IMenu (android.view.Menu): the options menu of an activity.
+// Stand-in for Android.Views.IMenu (android.view.Menu): the options menu of an activity, or a popup menu.
 using System;
 using Android.Runtime;
 
@@ -8,5 +8,7 @@ namespace Android.Views
 	public partial interface IMenu : IJavaObject
 	{
 		IMenuItem Add (string title);
+
+		IMenuItem FindItem (int id);
 	}
 }

@@ -7,5 +7,16 @@ namespace Android.Views
 	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
 	public partial interface IMenuItem : IJavaObject
 	{
+		int ItemId { get; }
+
+		bool IsVisible { get; }
+
+		bool IsEnabled { get; }
+
+		IMenuItem SetVisible (bool visible);
+
+		IMenuItem SetEnabled (bool enabled);
+
+		IMenuItem SetTitle (string title);
 	}
 }

@@ -1,7 +1,6 @@
 // Stand-in for Android.Widget.PopupMenu (android.widget.PopupMenu): a small menu shown next to a view.
 // Nothing is shown: the menu keeps its items, and it is open from Show until Dismiss.
 using System;
-using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
@@ -23,7 +22,7 @@ namespace Android.Widget
 
 		public View Anchor { get; }
 
-		public IMenu Menu { get; } = new ItemList ();
+		public IMenu Menu { get; } = new PlainMenu ();
 
 		public bool IsShowing { get; private set; }
 
@@ -74,30 +73,6 @@ namespace Android.Widget
 			}
 
 			public PopupMenu Menu { get; }
-		}
-
-		sealed class ItemList : Java.Lang.Object, IMenu
-		{
-			readonly List<IMenuItem> items = new List<IMenuItem> ();
-
-			public IMenuItem Add (string title)
-			{
-				var item = new Item (title);
-				items.Add (item);
-				return item;
-			}
-		}
-
-		sealed class Item : Java.Lang.Object, IMenuItem
-		{
-			public Item (string title)
-			{
-				Title = title;
-			}
-
-			public string Title { get; }
-
-			public override string ToString () => Title;
 		}
 	}
 }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Android.OS;
+using Android.Views;
 using AndroidX.Fragment.App;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
@@ -117,6 +119,62 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
             IsExportViewSendVisible = isVisible;
             IsExportViewSendEnabled = isEnabled;
             InvalidateOptionsMenu();
+        }
+
+        /// <summary>
+        /// The overflow menu: saving the index data, and the document's actions.
+        /// </summary>
+        public override bool OnCreateOptionsMenu(IMenu menu)
+        {
+            MenuInflater.Inflate(Resource.Menu.MenuMain, menu);
+            menu.FindItem(Resource.Id.document_save).SetTitle(AppResources.INDEX_DATA_SAVE);
+            menu.FindItem(Resource.Id.document_context).SetTitle(AppResources.DOC_VIEWING_ACTIONS);
+            return base.OnCreateOptionsMenu(menu);
+        }
+
+        /// <summary>
+        /// The items are shown while a page of a document that takes its actions is in front, and
+        /// enabled while the document's state allows them.
+        /// </summary>
+        public override bool OnPrepareOptionsMenu(IMenu menu)
+        {
+            var isDocShown = _docContextOwnerId != null;
+            menu.FindItem(Resource.Id.document_save).SetVisible(isDocShown).SetEnabled(IsSaveEnabled);
+            menu.FindItem(Resource.Id.document_context).SetVisible(isDocShown)
+                .SetEnabled(AreAddButtonsEnabled || IsCheckoutEnabled || IsExportViewSendEnabled);
+            return base.OnPrepareOptionsMenu(menu);
+        }
+
+        /// <summary>
+        /// Save goes to the document's page; the actions item offers the document's actions in a
+        /// dialog, whose choice comes back in ProcessDialogResult.
+        /// </summary>
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            if (item.ItemId == Resource.Id.document_save)
+            {
+                ForEachDocContextButtonOwner(owner => owner.OnSaveButtonPressed());
+                return true;
+            }
+            if (item.ItemId == Resource.Id.document_context)
+            {
+                var options = new List<DocActionsDialogOption>();
+                if (PackageManager.HasSystemFeature(Android.Content.PM.PackageManager.FeatureCameraAny))
+                {
+                    options.Add(new DocActionsDialogOption(DocActionsChoice.Camera, AreAddButtonsEnabled));
+                }
+                options.Add(new DocActionsDialogOption(DocActionsChoice.OtherLocations, AreAddButtonsEnabled));
+                options.Add(new DocActionsDialogOption(DocActionsChoice.UndoCheckOut, IsCheckoutEnabled));
+                if (IsExportViewSendVisible)
+                {
+                    options.Add(new DocActionsDialogOption(DocActionsChoice.View, IsExportViewSendEnabled));
+                    options.Add(new DocActionsDialogOption(DocActionsChoice.Send, IsExportViewSendEnabled));
+                }
+                ShowDocumentActionsDialog(RestoreUtil.RestorationId, AppResources.DOC_VIEWING_ACTIONS, string.Empty, options,
+                    new AddFileProcessWrapper(Guid.NewGuid().ToString(), DocActionsOrigin.DocumentContextMenu));
+                return true;
+            }
+            return base.OnOptionsItemSelected(item);
         }
 
         /// <summary>
