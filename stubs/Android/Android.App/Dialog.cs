@@ -34,9 +34,13 @@ namespace Android.App
 
 		public event EventHandler ShowEvent;
 
+		// Told when the dialog goes away: the dialog fragment that shows it listens here.
+		internal event EventHandler Dismissed;
+
 		public virtual void Dismiss ()
 		{
 			IsShowing = false;
+			Dismissed?.Invoke (this, EventArgs.Empty);
 		}
 
 		public virtual void Cancel ()

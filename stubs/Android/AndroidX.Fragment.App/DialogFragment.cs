@@ -29,6 +29,8 @@ namespace AndroidX.Fragment.App
 		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			Dialog = OnCreateDialog (savedInstanceState);
+			// A dialog dismissed (a button tapped) dismisses its fragment, as android's does.
+			Dialog.Dismissed += (sender, e) => Dismiss ();
 			return base.OnCreateView (inflater, container, savedInstanceState);
 		}
 
@@ -45,11 +47,14 @@ namespace AndroidX.Fragment.App
 			manager.BeginTransaction ().Add (this, tag).Commit ();
 		}
 
+		bool dismissed;
+
 		public virtual void Dismiss ()
 		{
 			var manager = ParentFragmentManager;
-			if (manager == null)
+			if (manager == null || dismissed)
 				return;
+			dismissed = true;
 			OnDismiss (Dialog);
 			manager.BeginTransaction ().Remove (this).Commit ();
 		}
