@@ -30,6 +30,13 @@ namespace Android.Widget
 
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
+		// A tap toggles the checked state (a radio button it only checks), then tells the click listeners.
+		public override bool PerformClick ()
+		{
+			Checked = !Checked || this is RadioButton;
+			return base.PerformClick ();
+		}
+
 		public class CheckedChangeEventArgs : EventArgs
 		{
 			public CheckedChangeEventArgs (bool isChecked)
