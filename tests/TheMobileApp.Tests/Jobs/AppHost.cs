@@ -200,6 +200,66 @@ namespace TheMobileApp.Tests.Jobs
             return await RunOnMainAsync(() => fragment.View.FindViewById<T>(id));
         }
 
+        /// <summary>
+        /// Waits until the screen shows a fragment of the type that holds a view, also among the pages
+        /// of its view pagers (the fragments of its fragments), and gives it.
+        /// </summary>
+        public Task<T> PageAsync<T>(Activity screen, int timeoutSeconds = 20) where T : AndroidX.Fragment.App.Fragment
+        {
+            T Find(IEnumerable<AndroidX.Fragment.App.Fragment> fragments) => fragments.OfType<T>().FirstOrDefault(f => f.View != null)
+                ?? fragments.Where(f => f.IsAdded).Select(f => Find(f.ChildFragmentManager.Fragments)).FirstOrDefault(f => f != null);
+            return UntilAsync(() => RunOnMainAsync(() => Find(((AppCompatActivity)screen).SupportFragmentManager.Fragments)).Result, timeoutSeconds, typeof(T).Name + " on " + screen.GetType().Name);
+        }
+
+        /// <summary>Taps the tab with the text (or, for a tab that shows an icon, the content description) over a view pager.</summary>
+        public Task TapTabAsync(AndroidX.Fragment.App.Fragment pager, int tabsId, string text) => UntilAsync(() => RunOnMainAsync(() =>
+        {
+            var tabs = pager.View.FindViewById<Google.Android.Material.Tabs.TabLayout>(tabsId);
+            var tab = Enumerable.Range(0, tabs.TabCount).Select(tabs.GetTabAt).FirstOrDefault(t => t.Text == text || t.ContentDescription == text);
+            tab?.Select();
+            return tab != null;
+        }).Result, what: "the tab " + text);
+
+        /// <summary>
+        /// Waits until an index data page shows the index field with the number in its form (the
+        /// layout with the id), and gives the field's text field.
+        /// </summary>
+        public Task<EditText> FieldAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo) => UntilAsync(() =>
+            RunOnMainAsync(() => FieldOf(page.View?.FindViewById<LinearLayout>(formId), fieldNo.ToString(), false)).Result, what: "the field " + fieldNo);
+
+        /// <summary>Types the text into the index field of a page and presses the keyboard's done key, on the main looper.</summary>
+        public async Task TypeAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo, string text)
+        {
+            var field = await FieldAsync(page, formId, fieldNo);
+            await RunOnMainAsync(() =>
+            {
+                field.Text = text;
+                field.OnEditorAction(Android.Views.InputMethods.ImeAction.Done);
+            });
+        }
+
+        /// <summary>The text field in the views of an index field (they carry its number as content description).</summary>
+        static EditText FieldOf(Android.Views.View view, string fieldNo, bool inField)
+        {
+            inField |= view?.ContentDescription == fieldNo;
+            if (inField && view is EditText text)
+            {
+                return text;
+            }
+            var group = view as Android.Views.ViewGroup;
+            return Enumerable.Range(0, group?.ChildCount ?? 0).Select(i => FieldOf(group.GetChildAt(i), fieldNo, inField)).FirstOrDefault(f => f != null);
+        }
+
+        /// <summary>Types the text into a text field of a page, on the main looper, as the keyboard does.</summary>
+        public Task TypeAsync(AndroidX.Fragment.App.Fragment page, int textFieldId, string text) =>
+            RunOnMainAsync(() => page.View.FindViewById<TextInputLayout>(textFieldId).EditText.Text = text);
+
+        /// <summary>Taps a view of a page (a button, a check box), on the main looper.</summary>
+        public Task TapAsync(AndroidX.Fragment.App.Fragment page, int viewId) => RunOnMainAsync(() => page.View.FindViewById(viewId).PerformClick());
+
+        /// <summary>Opens the screen's overflow menu and chooses the item, on the main looper; false if it was not there to choose.</summary>
+        public Task<bool> ChooseMenuItemAsync(Activity screen, int itemId) => RunOnMainAsync(() => _instrumentation.InvokeMenuActionSync(screen, itemId, 0));
+
         /// <summary>Waits for the alert dialog the screen shows (AlertDialogFragment), and gives its dialog.</summary>
         public Task<AlertDialog> WaitForAlertAsync(Activity screen, int timeoutSeconds = 20) => UntilAsync(() =>
             ((screen as AppCompatActivity)?.SupportFragmentManager.FindFragmentByTag(UiConstants.AlertDialog) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog,

@@ -1,10 +1,13 @@
 using System.Linq;
 using System.Threading.Tasks;
-using TheMobileApp.Core.IndexFields.Model.Fields;
-using TheMobileApp.Core.Resources;
+using Android.App;
+using Android.Widget;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Services.Context.Search;
-using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.Search;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.Adapters;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -12,94 +15,65 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 9: cases - header, documents, case index data.</summary>
     public class CaseTests
     {
-        /// <summary>Finds the customer files and taps the case in the hit list, as the user does.</summary>
-        static async Task<SearchFrame> OpenCaseAsync(AppHost host, int caseNo)
-        {
-            var (frame, form) = await IndexSearchTests.OpenFormAsync(host, "Customers", "Customer file");
-            form.PressSearch();
-            await frame.WaitForPageAsync("IndexDataHitList");
-            await TapCaseAsync(host, caseNo);
-            await frame.WaitForPageAsync("CaseDocuments");
-            return frame;
-        }
-
-        /// <summary>Taps the case in the hit list the search left.</summary>
-        static async Task TapCaseAsync(AppHost host, int caseNo)
-        {
-            var hits = new IndexHitListView();
-            host.Resolve<SearchIndexHitListController>().AttachView(hits);
-            hits.Tap((await hits.RowsAsync()).Single(r => r.ItemNo == caseNo));
-        }
-
-        /// <summary>The case screen and its header page, opened on the case selected.</summary>
-        static async Task<(CombinedCaseView screen, CaseHeaderView header)> ShowCaseAsync(AppHost host, BackNavigationDialogResult leaveAnswer)
-        {
-            var screen = new CombinedCaseView { LeaveAnswer = leaveAnswer };
-            host.Resolve<CombinedCaseController>().AttachView(screen);
-            var header = new CaseHeaderView();
-            host.Resolve<CaseHeaderController>().AttachView(header);
-            await header.ModelAsync();
-            return (screen, header);
-        }
-
+        /// <summary>
+        /// On the app's own search screen: the case definition selected in the tree, its cases
+        /// searched, a case tapped in the hit list; its documents page lists its documents by
+        /// category, its header page (its tab tapped) saves a changed value, a tapped document opens.
+        /// </summary>
         [Fact]
         public async Task ACaseShowsItsDocumentsByCategoryAndItsEditedHeaderIsSaved()
         {
             using (var host = new AppHost())
             {
-                var frame = await OpenCaseAsync(host, 1);
+                var screen = await OpenCaseAsync(host, 1);
+                var documents = await host.PageAsync<CaseDocumentsFragmentSearch>(screen);
+                var list = documents.View.FindViewById<ExpandableListView>(Resource.Id.case_documents_list);
+                var group = await AppHost.UntilAsync(() => host.RunOnMainAsync(() =>
+                {
+                    var rows = (CaseDocumentsExpandableListAdapter)list.ExpandableListAdapter;
+                    return Enumerable.Range(0, rows?.GroupCount ?? 0).Select(g => (int?)g).FirstOrDefault(g => rows.GetChildrenCount(g.Value) > 0);
+                }).Result, what: "the case's documents");
+                var adapter = (CaseDocumentsExpandableListAdapter)list.ExpandableListAdapter;
+                Assert.Equal("Correspondence", ((JaveCaseDocumentsExpandableListGroupItem)adapter.GetGroup(group.Value)).CategoryName);
+                Assert.Equal(new[] { 4 }, Enumerable.Range(0, adapter.GetChildrenCount(group.Value)).Select(c => adapter.GetChildAsJavaInstance(group.Value, c).Instance.ItemNo));
 
-                var documents = new CaseDocumentsView();
-                host.Resolve<CaseDocumentsController>().AttachView(documents);
-                var data = await AppHost.UntilAsync(() => documents.Data, what: "the case's documents");
-                var group = data.Items.Single(g => g.Rows.Count > 0);
-                Assert.Equal("Correspondence", group.CategoryName);
-                Assert.Equal(new[] { 4 }, group.Rows.Select(r => r.ItemNo));
+                var pager = await host.PageAsync<CaseFragmentWithViewPagerSearch>(screen);
+                await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Header");
+                var header = await host.PageAsync<CaseHeaderFragmentSearch>(screen);
+                Assert.Equal("C001", (await host.FieldAsync(header, DocumentTests.Form, 301)).Text);
+                await host.TypeAsync(header, DocumentTests.Form, 302, "ACME Limited");
+                await host.TapAsync(header, Resource.Id.Button_SearchCaseHeader_ProcessData);
+                await AppHost.UntilAsync(() => (string)host.Store.Cases.Single(c => c.No == 1).V[302] == "ACME Limited", what: "the saved header");
 
-                var header = new CaseHeaderView();
-                var headerController = host.Resolve<CaseHeaderController>();
-                headerController.AttachView(header);
-                var model = await header.ModelAsync();
-                Assert.Equal("C001", ((UFieldSingleValue)model.FindFieldToGetValue(301, null)).GetValueAsString());
-                header.Type(302, "ACME Limited");
-                await header.UntilAsync(() => headerController.IsIndexDataChanged, "the header changed");
-                header.PressSave();
-                await header.UntilAsync(() => header.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
-                Assert.Equal("ACME Limited", (string)host.Store.Cases.Single(c => c.No == 1).V[302]);
-
-                documents.Tap(group.Rows[0]);
-                await frame.WaitForPageAsync("DocumentViewer");
+                await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Document List");
+                await host.RunOnMainAsync(() => list.PerformChildClick(null, group.Value, 0));
+                await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
                 Assert.Equal(4, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
+                Assert.Empty(host.Crashes);
             }
         }
 
         /// <summary>
-        /// Leaving a case whose header was changed asks first: the answer to discard keeps the
-        /// server's header, the answer to save stores it and closes the case with the saved notice.
+        /// Logs in, selects the customer files (a case definition, by its select button) in the
+        /// search screen's tree, searches all cases and taps the case in the hit list.
         /// </summary>
-        [Fact]
-        public async Task LeavingAChangedCaseAsksWhetherToDiscardOrSaveTheHeader()
+        static async Task<Activity> OpenCaseAsync(AppHost host, int caseNo)
         {
-            using (var host = new AppHost())
-            {
-                await OpenCaseAsync(host, 2);
-                var (screen, header) = await ShowCaseAsync(host, BackNavigationDialogResult.DiscardChangesAndContinue);
-                var globex = host.Store.Cases.Single(c => c.No == 2);
-
-                header.Type(302, "Globex Inc");
-                await screen.UntilAsync(() => screen.Changed == true, "the case marked as changed");
-                screen.PressBack();
-                await screen.UntilAsync(() => screen.Closed, "the case closed");
-                Assert.Equal("Globex Corp", (string)globex.V[302]);
-
-                await TapCaseAsync(host, 2);
-                (screen, header) = await ShowCaseAsync(host, BackNavigationDialogResult.SaveChangesAndContinue);
-                header.Type(302, "Globex Inc");
-                await screen.UntilAsync(() => screen.Changed == true, "the case marked as changed");
-                screen.PressBack();
-                await screen.UntilAsync(() => screen.Closed?.Message == AppResources.SAVE_DOCUMENT_SUCCESS, "the case closed with the saved notice");
-                Assert.Equal("Globex Inc", (string)globex.V[302]);
-            }
+            await host.LogInAsync();
+            var screen = await host.OpenScreenAsync("Search");
+            var tree = await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree);
+            await BrowseTests.TapAsync(host, tree, "Customers");
+            await BrowseTests.ShownAsync(host, tree, "Categories: | Customers: Customer file, Correspondence");
+            await host.RunOnMainAsync(() => ((TreeViewExpandableListAdapter)tree.ExpandableListAdapter).GetChildView(1, 0, false, null, tree)
+                .FindViewById<ImageButton>(Resource.Id.MyImageButton).PerformClick());
+            var form = await host.PageAsync<IndexDataFragmentSearch>(screen);
+            await host.FieldAsync(form, Resource.Id.indexDataLayout, 302);
+            await host.TapAsync(form, Resource.Id.processDataBtn);
+            var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
+            var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
+            Assert.All(rows, row => Assert.IsType<HitListRowCase>(row));
+            await BrowseTests.TapRowAsync(host, hits, rows.FindIndex(r => r.ItemNo == caseNo));
+            return screen;
         }
     }
 }

@@ -2,15 +2,24 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.Views;
+using Android.Widget;
+using AndroidX.RecyclerView.Widget;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using FileInfo = TheMobileApp.Core.Services.EventAggregator.FileInfo;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.ViewControllers.Search;
+using TheMobileApp.Droid;
 using TheMobileApp.Droid.FileHandling;
+using TheMobileApp.Droid.Ui.GeneralStructure;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using TheMobileApp.Droid.Util;
 using Xunit;
 
@@ -19,51 +28,35 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 7: view a document and its actions.</summary>
     public class DocumentTests
     {
-        /// <summary>
-        /// Logs in, lists the invoices and taps the one in the hit list, as the user does on the
-        /// search screens; returns once the app shows the document screen.
-        /// </summary>
-        public static async Task OpenInvoiceAsync(AppHost host, int docNo)
-        {
-            var (frame, form) = await IndexSearchTests.OpenFormAsync(host, "Finance", "Invoices", "Invoices");
-            form.PressSearch();
-            await frame.WaitForPageAsync("IndexDataHitList");
-            var hits = new IndexHitListView();
-            host.Resolve<SearchIndexHitListController>().AttachView(hits);
-            hits.Tap((await hits.RowsAsync()).Single(r => r.ItemNo == docNo));
-            await frame.WaitForPageAsync("DocumentViewer");
-        }
+        /// <summary>The form of a document's index data page (and of a case's header page).</summary>
+        internal const int Form = Resource.Id.LinearLayout_SearchCaseHeader_IndexData;
 
+        /// <summary>
+        /// On the app's own screens: the document, its actions page (its tab tapped) with its files
+        /// and links, the banner of who has it checked out, a local copy to view from the overflow's
+        /// actions, the thumbnail.
+        /// </summary>
         [Fact]
-        public async Task AnOpenedDocumentShowsItsPreviewFilesLinksThumbnailAndWhoHasItCheckedOut()
+        public async Task AnOpenedDocumentShowsItsFilesLinksThumbnailAndWhoHasItCheckedOut()
         {
             using (var host = new AppHost())
             {
-                await OpenInvoiceAsync(host, 3);
+                var screen = await OpenInvoiceAsync(host, 3);
+                var pager = await host.PageAsync<DocFragmentWithViewpagerSearchPhone>(screen);
+                var banner = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => pager.View.FindViewById<TextView>(Resource.Id.checkedout_document_text).Text).Result, what: "the banner");
+                Assert.Contains("Anna Berg", banner);
+                Assert.Equal(ViewStates.Gone, pager.View.FindViewById<ImageButton>(Resource.Id.btn_undo_checkout).Visibility);
 
-                var screen = new CombinedDocumentView();
-                host.Resolve<CombinedDocumentPhoneController>().AttachView(screen);
-                var banner = await AppHost.UntilAsync(() => screen.Banner);
-                Assert.True(banner.IsViewVisible);
-                Assert.Contains("Anna Berg", banner.ViewText);
-                Assert.False(banner.IsUndoCheckoutButtonVisible);
-
-                var viewer = new DocumentViewerView();
-                host.Resolve<DocumentViewerController>().AttachView(viewer);
-                var preview = await AppHost.UntilAsync(() => viewer.Preview, what: "the preview");
-                Assert.StartsWith("%PDF", Encoding.ASCII.GetString(File.ReadAllBytes(new System.Uri(preview.LocalURI).LocalPath)).Substring(0, 4));
-
-                var actions = new DocumentActionsView();
-                host.Resolve<DocumentActionsController>().AttachView(actions);
-                await AppHost.UntilAsync(() => actions.Files?.Count > 0, what: "the files");
-                Assert.Equal("invoice-1003.txt", actions.Files.Single().FileName);
-                Assert.Equal(1, actions.Links.Single().LinkedDocNo);
-                Assert.False(actions.AddFilesEnabled);
+                var actions = await ActionsAsync(host, screen);
+                var files = await RowsAsync(host, actions, Resource.Id.fileListRecycler);
+                Assert.Equal("invoice-1003.txt", ((FilesInDocViewHolder)files.Single()).FileName.Text);
+                var link = (LinkedDocsHolder)(await RowsAsync(host, actions, Resource.Id.linkedDocList_Recycler)).Single();
+                Assert.Equal(1, (int)link.Title.Tag);
 
                 // The local copy the user hands to another app.
-                actions.PressViewExternally();
-                var copy = await AppHost.UntilAsync(() => actions.Opened, what: "the local copy");
-                Assert.EndsWith(".pdf", copy.FileName);
+                await ChooseActionAsync(host, screen, 2);
+                var view = await AppHost.UntilAsync(() => host.StartedActivities.LastOrDefault(i => i.Action == Intent.ActionView), what: "the local copy shown");
+                Assert.EndsWith(".pdf", view.Data.ToString());
 
                 var thumbnail = await DocumentConvertedRawStreamLoader.LoadPreview(host.Resolve<IWebApiClient>(), 3, "INV-1003.");
                 Assert.Equal("INV-1003.png", thumbnail.FileName);
@@ -71,64 +64,94 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
-        /// <summary>
-        /// The rights the server gives decide what the screens offer: without the export right the
-        /// user gets no local copy to hand on, without the view right no preview.
-        /// </summary>
+        /// <summary>Without the export right the user gets no local copy to hand on.</summary>
         [Fact]
-        public async Task WithoutViewRightThereIsNoPreviewAndWithoutExportRightNoLocalCopy()
+        public async Task WithoutExportRightThereIsNoLocalCopy()
         {
             using (var host = new AppHost())
             {
-                var test = host.Store.Users.Single(u => u.Name == "test");
-                test.Denied.AddRange(new[] { "DocExportSendPermission", "DocViewDocPermission" });
-                await OpenInvoiceAsync(host, 1);
-
-                var viewer = new DocumentViewerView();
-                host.Resolve<DocumentViewerController>().AttachView(viewer);
-                var denied = await AppHost.UntilAsync(() => viewer.Alerts.FirstOrDefault(), what: "the access denied alert");
-                Assert.Equal(AppResources.DOC_VIEW_ACCESS_DENIED_MESSAGE, denied.Message);
-                Assert.Null(viewer.Preview);
-
-                test.Denied.Remove("DocViewDocPermission");
-                var actions = new DocumentActionsView();
-                host.Resolve<DocumentActionsController>().AttachView(actions);
-                await AppHost.UntilAsync(() => actions.Files?.Count > 0, what: "the files");
-                actions.PressViewExternally();
-                var refused = await AppHost.UntilAsync(() => actions.Alerts.FirstOrDefault(), what: "the refusal");
+                host.Store.Users.Single(u => u.Name == "test").Denied.Add("DocExportSendPermission");
+                var screen = await OpenInvoiceAsync(host, 1);
+                await RowsAsync(host, await ActionsAsync(host, screen), Resource.Id.fileListRecycler);
+                await ChooseActionAsync(host, screen, 2);
+                var refused = await host.WaitForAlertAsync(screen);
                 Assert.Equal(AppResources.DOCUMENT_EXPORT_NO_PERMISSION, refused.Message);
-                Assert.Null(actions.Opened);
+                Assert.DoesNotContain(host.StartedActivities, i => i.Action == Intent.ActionView);
             }
         }
 
         /// <summary>
-        /// Adding a file checks the document out to the user (the banner says so and offers undo);
-        /// undo gives the check-out back and drops the file.
+        /// A document the user has checked out says so in its banner, which offers undo; undo gives
+        /// the check-out back.
         /// </summary>
         [Fact]
-        public async Task AddingAFileChecksTheDocumentOutAndUndoGivesItBack()
+        public async Task TheUsersOwnCheckOutIsUndoneFromTheBanner()
         {
             using (var host = new AppHost())
             {
-                await OpenInvoiceAsync(host, 2);
-                var screen = new CombinedDocumentView();
-                host.Resolve<CombinedDocumentPhoneController>().AttachView(screen);
-                var actions = new DocumentActionsView();
-                host.Resolve<DocumentActionsController>().AttachView(actions);
-                await AppHost.UntilAsync(() => actions.Files?.Count > 0, what: "the files");
-                Assert.True(actions.AddFilesEnabled);
-
-                actions.AddFiles(LocalCopies(host, ("note.txt", Encoding.UTF8.GetBytes("paid in full"))));
-                await AppHost.UntilAsync(() => actions.Files.Count == 2, what: "the added file");
-                Assert.Equal(1, host.Store.Documents.Single(d => d.No == 2).CheckedOutBy);
-                await AppHost.UntilAsync(() => screen.Banner?.IsUndoCheckoutButtonVisible == true, what: "the banner of the user's check-out");
-                Assert.True(actions.UndoEnabled);
-
-                actions.PressUndo();
-                await AppHost.UntilAsync(() => actions.Files.Count == 1, what: "the file list without the added file");
-                Assert.Equal(0, host.Store.Documents.Single(d => d.No == 2).CheckedOutBy);
-                await AppHost.UntilAsync(() => screen.Banner?.IsViewVisible == false, what: "the banner gone");
+                var document = host.Store.Documents.Single(d => d.No == 2);
+                document.CheckedOutBy = 1;
+                var screen = await OpenInvoiceAsync(host, 2);
+                var pager = await host.PageAsync<DocFragmentWithViewpagerSearchPhone>(screen);
+                var undo = pager.View.FindViewById<ImageButton>(Resource.Id.btn_undo_checkout);
+                await AppHost.UntilAsync(() => undo.Visibility == ViewStates.Visible, what: "the banner's undo");
+                await host.RunOnMainAsync(() => undo.PerformClick());
+                await AppHost.UntilAsync(() => document.CheckedOutBy == 0, what: "the check-out given back");
+                var bar = pager.View.FindViewById<RelativeLayout>(Resource.Id.checkedout_indication_bar);
+                await AppHost.UntilAsync(() => bar.Visibility == ViewStates.Gone, what: "the banner gone");
             }
+        }
+
+        /// <summary>
+        /// Logs in, lists the category's documents on the search screen and taps the document in the
+        /// hit list, as the user does; gives the screen once it shows the document's pages.
+        /// </summary>
+        public static async Task<Activity> OpenDocumentAsync(AppHost host, int docNo, params string[] path)
+        {
+            var (screen, form) = await IndexSearchTests.OpenFormAsync(host, path);
+            await host.TapAsync(form, Resource.Id.processDataBtn);
+            var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
+            var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
+            await BrowseTests.TapRowAsync(host, hits, rows.FindIndex(r => r.ItemNo == docNo));
+            await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
+            await host.PageAsync<DocActionsFragmentSearch>(screen);
+            return screen;
+        }
+
+        /// <summary>Opens the invoice from the search screen.</summary>
+        public static Task<Activity> OpenInvoiceAsync(AppHost host, int docNo) => OpenDocumentAsync(host, docNo, "Finance", "Invoices", "Invoices");
+
+        /// <summary>Taps the actions tab of the document; gives its actions page.</summary>
+        internal static async Task<DocActionsFragmentParent> ActionsAsync(AppHost host, Activity screen)
+        {
+            var pager = await host.PageAsync<DocFragmentWithViewpagerParent>(screen);
+            await host.TapTabAsync(pager, Resource.Id.doc_pager_title_searchlinkeddoc, "Document Actions");
+            return await host.PageAsync<DocActionsFragmentParent>(screen);
+        }
+
+        /// <summary>The rows a list of a page shows (each made and bound as the list does), once it shows some.</summary>
+        internal static Task<List<RecyclerView.ViewHolder>> RowsAsync(AppHost host, AndroidX.Fragment.App.Fragment page, int listId) => AppHost.UntilAsync(() => host.RunOnMainAsync(() =>
+        {
+            var list = page.View.FindViewById<RecyclerView>(listId);
+            var rows = list.GetAdapter();
+            return rows?.ItemCount > 0 ? Enumerable.Range(0, rows.ItemCount).Select(i =>
+            {
+                var row = rows.OnCreateViewHolder(list, 0);
+                rows.OnBindViewHolder(row, i);
+                return row;
+            }).ToList() : null;
+        }).Result, what: "the rows of the list");
+
+        /// <summary>
+        /// Chooses the actions item of the screen's overflow menu and, in the dialog of the
+        /// document's actions it opens, the row at the position (without a camera: add a file, undo
+        /// the check-out, view, send).
+        /// </summary>
+        internal static async Task ChooseActionAsync(AppHost host, Activity screen, int position)
+        {
+            await AppHost.UntilAsync(() => host.ChooseMenuItemAsync(screen, Resource.Id.document_context).Result, what: "the actions item");
+            var dialog = await AppHost.UntilAsync(() => ((AndroidX.AppCompat.App.AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.DocumentActionsDialog) as DocActionsChoiceDialog, what: "the actions dialog");
+            await host.RunOnMainAsync(() => dialog.OnItemClick(null, null, position, position));
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
+using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
@@ -28,9 +29,9 @@ using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    // Minimal views of the document, case and save screens (their Android fragments do not run on
-    // the stand-in): one class keeps what the controllers show and raises the events the screens
-    // raise; the screens below only name the interface of each.
+    // Minimal views of the document viewer, document actions, case documents and save screens, for
+    // the tests that do not yet go through the app's own pages: one class keeps what the controllers
+    // show and raises the events the screens raise; the screens below only name the interface of each.
 
     public class DocScreen : TestView, IBaseInteractionView
     {
@@ -163,76 +164,62 @@ namespace TheMobileApp.Tests.Jobs
         public void Reset() => Preview = null;
     }
 
-    /// <summary>
-    /// A document's actions page (of the search or of the linked document viewer): the document's
-    /// files and linked documents, a tap on a link, a PDF file picked to annotate.
-    /// </summary>
-    public class DocumentActionsView : DocScreen, IDocumentActionsView, ILinkedDocumentActionsView
+    /// <summary>A document's actions page: the document's files, a PDF file picked to annotate.</summary>
+    public class DocumentActionsView : DocScreen, IDocumentActionsView
     {
         public event EventHandler OnUpdateUIRequested;
         public event LinkedDocumentSelectedEventHandler OnLinkedDocumentSelected;
         public event PdfDocumentSelectedEventHandler OnPdfDocumentSelected;
 
         public List<ThereforeFileStream> Files { get; private set; }
-        /// <summary>The links, once the files and links are loaded (the empty lists shown before the load leave it null).</summary>
-        public List<LinkedDocInfo> Links { get; private set; }
 
-        public void UpdateUI(IEnumerable<ThereforeFileStream> fileStreamList, IEnumerable<LinkedDocInfo> linkedObjects)
-        {
-            Files = new List<ThereforeFileStream>(fileStreamList);
-            Links = linkedObjects?.Any() == true || Files.Count > 0 ? linkedObjects?.ToList() : null;
-        }
-
-        public void TapLink(LinkedDocInfo link) =>
-            OnLinkedDocumentSelected?.Invoke(this, new LinkedDocumentSelectedArgs { DocNo = link.LinkedDocNo, Title = link.Title, LinkedDocType = link.LinkedDocType });
+        public void UpdateUI(IEnumerable<ThereforeFileStream> fileStreamList, IEnumerable<LinkedDocInfo> linkedObjects) => Files = new List<ThereforeFileStream>(fileStreamList);
 
         public void Annotate(int streamNo) => OnPdfDocumentSelected?.Invoke(this, new PdfDocumentSelectedArgs(streamNo, null));
     }
 
-    /// <summary>The document screen around the pages: the checked-out banner.</summary>
-    public class CombinedDocumentView : DocScreen, ICombinedDocumentPhoneView
+    /// <summary>
+    /// The documents page of a case in the file-link viewer, grouped by category. The viewer's own
+    /// page, which the view pager makes, attaches to the controller when it starts and so takes it
+    /// from this view: while the controller has let go of it (it dropped its tap handler), reading
+    /// the data or tapping a row attaches this view again.
+    /// </summary>
+    public class CaseDocumentsView : TestView, IJalvazaCaseDocumentsView
     {
-        public event EventHandler<SearchJalvazaLinkedDocumentViewType> OnDocumentChildViewSelected;
-        public event EventHandler OnCloseCheckedOutIndicationRequest;
-        public event EventHandler<SearchPhoneViewAppearedArgs> OnSearchViewAppeared;
+        EventHandler<HitListRowDocument> _tapped;
+        IController<IJalvazaCaseDocumentsView> _controller;
+        CaseDataSet _data;
 
-        public CheckOutIndicationViewState Banner { get; private set; }
-
-        public void SetCheckOutIndicationState(CheckOutIndicationViewState state) => Banner = state;
-        public void EnableAndNavigateToChildView(EnabledDocViewsInSearchJalvazaLinkedDocument enabledViews, SearchJalvazaLinkedDocumentViewType activeView)
+        public event EventHandler<HitListRowDocument> OnItemSelected
         {
+            add { _tapped += value; _controller = value.Target as IController<IJalvazaCaseDocumentsView> ?? _controller; }
+            remove { _tapped -= value; }
         }
-    }
 
-    /// <summary>The case screen around the header and documents pages.</summary>
-    public class CombinedCaseView : DocScreen, ICombinedCaseView
-    {
-        public event EventHandler<SearchJalvazaLinkedDocumentCaseViewType> OnCaseChildViewSelected;
-
-        public void SwitchToChildView(SearchJalvazaLinkedDocumentCaseViewType childViewType)
+        public CaseDataSet Data
         {
+            get
+            {
+                AttachAgain();
+                return _data;
+            }
         }
-    }
 
-    /// <summary>The index data page of a document.</summary>
-    public class IndexDataEditView : DocScreen, IIndexDataEditView
-    {
-    }
+        public void UpdateUI(CaseDataSet data) => _data = data;
 
-    /// <summary>The header page of a case: its index data.</summary>
-    public class CaseHeaderView : DocScreen, ICaseHeaderView
-    {
-    }
+        public void Tap(HitListRowDocument row)
+        {
+            AttachAgain();
+            _tapped?.Invoke(this, row);
+        }
 
-    /// <summary>The documents page of a case (on the search screen or in the file-link viewer), grouped by category.</summary>
-    public class CaseDocumentsView : TestView, ICaseDocumentsView, IJalvazaCaseDocumentsView
-    {
-        public event EventHandler<HitListRowDocument> OnItemSelected;
-
-        public CaseDataSet Data { get; private set; }
-
-        public void UpdateUI(CaseDataSet data) => Data = data;
-        public void Tap(HitListRowDocument row) => OnItemSelected?.Invoke(this, row);
+        void AttachAgain()
+        {
+            if (_tapped == null)
+            {
+                _controller?.AttachView(this);
+            }
+        }
     }
 
     /// <summary>The index data page of the save screen.</summary>

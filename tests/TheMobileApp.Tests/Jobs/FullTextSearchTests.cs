@@ -1,9 +1,13 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.Widget;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
-using TheMobileApp.Core.ViewControllers.Search;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.Adapters;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
@@ -13,18 +17,17 @@ namespace TheMobileApp.Tests.Jobs
     public class FullTextSearchTests
     {
         /// <summary>
-        /// On the app's own search screen; its full-text form is a page of a view pager, which the
-        /// stand-in does not make, so a minimal form takes the page's place.
+        /// On the app's own search screen: the category picked in the tree, words typed into its
+        /// full-text search form (the page it shows first), the search button tapped, a hit tapped
+        /// opens the document.
         /// </summary>
         [Fact]
         public async Task WordsFindTheDocumentsOfTheCategoryThatHoldThemAndATapOpensOne()
         {
             using (var host = new AppHost())
             {
-                var screen = await BrowseTests.SearchScreenAsync(host, "Finance", "Invoices", "Invoices");
-                var form = new FullTextSearchView();
-                host.Resolve<FullTextSearchController>().AttachView(form);
-                form.PressSearch("toner");
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await SearchAsync(host, form, "toner");
 
                 var hits = await BrowseTests.FragmentAsync<HitListFragmentFtSearch>(host, screen);
                 var row = Assert.Single(await BrowseTests.RowsAsync<HitListRowDocumentFullText>(host, hits));
@@ -33,86 +36,101 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Contains("INV-1002", row.RecordHeader);
 
                 await BrowseTests.TapRowAsync(host, hits, 0);
-                await BrowseTests.FragmentAsync<DocFragmentWithViewpagerSearchPhone>(host, screen);
+                await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
                 Assert.Equal(2, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
                 Assert.Empty(host.Crashes);
             }
         }
 
-        /// <summary>Without a search text, or with neither scope switched on, the user gets a hint and no search runs.</summary>
+        /// <summary>Without a search text, or with neither scope ticked, the user gets a hint and no search runs.</summary>
         [Fact]
         public async Task NoTextOrNoScopeGivesAHintInsteadOfASearch()
         {
             using (var host = new AppHost())
             {
-                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
-                form.PressSearch("");
-                form.PressSearch("toner", inContent: false, inIndexData: false);
-                Assert.Equal(new[] { AppResources.SEARCH_MESSAGE_ENTER_SEARCHTEXT, AppResources.SEARCH_MESSAGE_OPTIONS_NOTE_SELECTED }, form.Alerts.Select(a => a.Message));
-                Assert.False(frame.Busy);
-                Assert.DoesNotContain("FullTextHitList", frame.Pages);
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await SearchAsync(host, form, "");
+                var noText = await host.WaitForAlertAsync(screen);
+                Assert.Equal(AppResources.SEARCH_MESSAGE_ENTER_SEARCHTEXT, noText.Message);
+                await host.PressAsync(noText, DialogButtonType.Positive);
+
+                await host.TapAsync(form, Resource.Id.searchInDocumentContent);
+                await host.TapAsync(form, Resource.Id.searchInIndexData);
+                await SearchAsync(host, form, "toner");
+                var noScope = await AppHost.UntilAsync(() => host.WaitForAlertAsync(screen).Result is var a && a != noText ? a : null, what: "the second hint");
+                Assert.Equal(AppResources.SEARCH_MESSAGE_OPTIONS_NOTE_SELECTED, noScope.Message);
+                Assert.DoesNotContain(((AndroidX.AppCompat.App.AppCompatActivity)screen).SupportFragmentManager.Fragments, f => f is HitListFragmentFtSearch);
             }
         }
 
         /// <summary>
         /// The scope decides where the words are looked for: a word only in a document's file is
-        /// not found in the index data (which tells the user so and opens no hit list), but in
-        /// the files.
+        /// not found in the index data (which tells the user so), but in the files.
         /// </summary>
         [Fact]
         public async Task TheScopeDecidesWhereTheWordsAreLookedFor()
         {
             using (var host = new AppHost())
             {
-                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
-                form.PressSearch("Vienna", inContent: false);
-                var alert = await AppHost.UntilAsync(() => frame.Alerts.FirstOrDefault(), what: "an alert");
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await host.TapAsync(form, Resource.Id.searchInDocumentContent);
+                await SearchAsync(host, form, "Vienna");
+                var alert = await host.WaitForAlertAsync(screen);
                 Assert.Equal(AppResources.COMMON_NO_DATA_FOUND_TEXT, alert.Message);
-                Assert.DoesNotContain("FullTextHitList", frame.Pages);
+                await host.PressAsync(alert, DialogButtonType.Positive);
 
-                form.PressSearch("Vienna", inIndexData: false);
-                await frame.WaitForPageAsync("FullTextHitList");
-                var hits = new TextHitListView();
-                host.Resolve<SearchTextHitListController>().AttachView(hits);
-                Assert.Equal(1, Assert.Single(await hits.RowsAsync()).ItemNo);
+                await host.TapAsync(form, Resource.Id.searchInDocumentContent);
+                await host.TapAsync(form, Resource.Id.searchInIndexData);
+                await SearchAsync(host, form, "Vienna");
+                var hits = await BrowseTests.FragmentAsync<HitListFragmentFtSearch>(host, screen);
+                Assert.Equal(1, Assert.Single(await BrowseTests.RowsAsync<HitListRowDocumentFullText>(host, hits)).ItemNo);
             }
         }
 
         /// <summary>
-        /// Searched from the root, the hits come from every category; a tapped hit gets the name
-        /// of its category before it opens.
+        /// Searched from the root (its select button in the tree), the hits come from every
+        /// category; a tapped hit gets the name of its category before it opens.
         /// </summary>
         [Fact]
         public async Task FromTheRootTheHitsOfEveryCategoryAreFoundAndATapNamesItsCategory()
         {
             using (var host = new AppHost())
             {
-                var (frame, form) = await OpenFormAsync(host);
-                form.PressSearch("toner");
-                await frame.WaitForPageAsync("FullTextHitList");
-                var hits = new TextHitListView();
-                host.Resolve<SearchTextHitListController>().AttachView(hits);
-                var rows = await hits.RowsAsync();
-                Assert.Equal(new[] { 2, 5 }, rows.Select(r => r.ItemNo).OrderBy(n => n));
+                await host.LogInAsync();
+                var screen = await host.OpenScreenAsync("Search");
+                var tree = await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree);
+                await BrowseTests.ShownAsync(host, tree, "Categories: Customers, Finance");
+                await host.RunOnMainAsync(() => ((TreeViewExpandableListAdapter)tree.ExpandableListAdapter).GetGroupView(0, true, null, tree)
+                    .FindViewById<ImageButton>(Resource.Id.MyImageButton).PerformClick());
+                var form = await host.PageAsync<FullTextSearchFragment>(screen);
+                await SearchAsync(host, form, "toner");
 
-                var letter = rows.Single(r => r.ItemNo == 5);
-                hits.Tap(letter);
-                await frame.WaitForPageAsync("DocumentViewer");
-                Assert.Equal("Correspondence", letter.ParentItemName);
+                var hits = await BrowseTests.FragmentAsync<HitListFragmentFtSearch>(host, screen);
+                var rows = await BrowseTests.RowsAsync<HitListRowDocumentFullText>(host, hits);
+                Assert.Equal(new[] { 2, 5 }, rows.Select(r => r.ItemNo).OrderBy(n => n));
+                var letter = rows.FindIndex(r => r.ItemNo == 5);
+                await BrowseTests.TapRowAsync(host, hits, letter);
+                await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
+                Assert.Equal("Correspondence", rows[letter].ParentItemName);
                 Assert.Equal(5, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
             }
         }
 
-        /// <summary>Logs in and opens the full-text search of the category on the path (the root if none).</summary>
-        static async Task<(SearchFrame frame, FullTextSearchView form)> OpenFormAsync(AppHost host, params string[] path)
+        /// <summary>Logs in and picks the category on the path in the search screen's tree; gives the screen and its full-text search form.</summary>
+        static async Task<(Activity screen, FullTextSearchFragment form)> OpenFormAsync(AppHost host, params string[] path)
         {
-            await host.LogInAsync();
-            var frame = new SearchFrame();
-            host.Resolve<SearchNavigationPhoneController>().AttachView(frame);
-            await BrowseTests.OpenAsync(host, path);
-            var form = new FullTextSearchView();
-            host.Resolve<FullTextSearchController>().AttachView(form);
-            return (frame, form);
+            var screen = await BrowseTests.SearchScreenAsync(host, path);
+            var form = await host.PageAsync<FullTextSearchFragment>(screen);
+            // The form shows the scopes the search keeps (both, at first).
+            await AppHost.UntilAsync(() => host.RunOnMainAsync(() => form.View.FindViewById<CheckBox>(Resource.Id.searchInIndexData).Checked).Result, what: "the scopes");
+            return (screen, form);
+        }
+
+        /// <summary>Types the words into the form and taps its search button.</summary>
+        static async Task SearchAsync(AppHost host, FullTextSearchFragment form, string words)
+        {
+            await host.TypeAsync(form, Resource.Id.ftSearchTextfield, words);
+            await host.TapAsync(form, Resource.Id.ftSearchButton);
         }
     }
 }

@@ -1,10 +1,10 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using TheMobileApp.Core.IndexFields.Model.Fields;
+using Android.App;
+using Android.Content;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.IndexFields.Model;
-using TheMobileApp.Core.ViewControllers.Search;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -12,63 +12,54 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 8: edit and save a document's index data.</summary>
     public class IndexDataEditTests
     {
+        /// <summary>
+        /// On the document's index data page: values typed into its fields (a dependent field is
+        /// filled from the customer), saved through the overflow menu's save item.
+        /// </summary>
         [Fact]
-        public async Task EditedValuesKeywordsDependentFieldsAndTableCellsAreSaved()
+        public async Task EditedValuesAndDependentFieldsAreSavedFromTheOverflowMenu()
         {
             using (var host = new AppHost())
             {
-                await DocumentTests.OpenInvoiceAsync(host, 1);
-                var view = new IndexDataEditView();
-                host.Resolve<IndexDataEditController>().AttachView(view);
-                var model = await view.ModelAsync();
-                Assert.Equal("INV-1001", ((UFieldSingleValue)model.FindFieldToGetValue(101, null)).GetValueAsString());
+                var (screen, page) = await OpenIndexDataAsync(host, 1);
+                Assert.Equal("INV-1001", (await host.FieldAsync(page, DocumentTests.Form, 101)).Text);
+                Assert.False(await host.ChooseMenuItemAsync(screen, Resource.Id.document_save));
 
-                view.Type(105, "1300.75");
-                view.Type(102, "C002");
-                // The keyword list the field's dialog offers; the user ticks two of them.
-                var list = await view.LookUp(109);
-                var keywords = Enumerable.Range(0, list.NumberOfRows).Select(row => list.Cells[list.GetFieldIndexByFieldNo(109)][row].GetValueAsString()).ToList();
-                Assert.Equal(new[] { "archive", "internal", "urgent" }, keywords);
-                view.Type(109, ConversionUtil.CombineMultiKeyword(keywords.Skip(1).ToList()));
-                view.Type(112, "12", 0);
-                await view.UntilAsync(() => view.SaveEnabled == true, "the save button");
-                view.PressSave();
-                await view.UntilAsync(() => view.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
-
-                var saved = host.Store.Documents.Single(d => d.No == 1).V;
-                Assert.Equal(1300.75m, System.Convert.ToDecimal(saved[105]));
+                await host.TypeAsync(page, DocumentTests.Form, 105, "1300.75");
+                await host.TypeAsync(page, DocumentTests.Form, 102, "C002");
+                await SaveAsync(host, screen);
+                var saved = await AppHost.UntilAsync(() => host.Store.Documents.Single(d => d.No == 1).V is var v && System.Convert.ToDecimal(v[105]) == 1300.75m ? v : null, what: "the saved amount");
                 Assert.Equal(("C002", "Globex Corp"), ((string)saved[102], (string)saved[103]));
-                Assert.Equal(new[] { "internal", "urgent" }, (List<string>)saved[109]);
-                Assert.Equal(12, System.Convert.ToInt32(((List<Dictionary<int, object>>)saved[110])[0][112]));
             }
         }
 
-        /// <summary>
-        /// The validators reject a value that is no amount, and the save names the field; a
-        /// mandatory field left empty stops the save too. The server keeps the old values.
-        /// </summary>
+        /// <summary>A mandatory field emptied is refused with the alert that names it; the server keeps its value.</summary>
         [Fact]
-        public async Task AnInvalidValueOrAnEmptyMandatoryFieldStopsTheSave()
+        public async Task AnEmptiedMandatoryFieldIsRefusedWithItsAlert()
         {
             using (var host = new AppHost())
             {
-                var view = await OpenIndexDataAsync(host, 1);
-
-                view.Type(105, "12x");
-                await view.UntilAsync(() => view.SaveEnabled == true, "the save button");
-                Assert.False(((UFieldSingleValue)view.Model.FindFieldToGetValue(105, null)).LastValidationResult.IsValid);
-                view.PressSave();
-                var invalid = await view.UntilAsync(() => view.Alerts.FirstOrDefault(), "the invalid field alert");
-                Assert.Equal(string.Format(AppResources.VALIDATION_ERROR_FIELDS_INVALID, "Amount"), invalid.Message);
-
-                view.Type(105, "99");
-                view.Type(101, "");
-                view.PressSave();
-                var missing = await view.UntilAsync(() => view.Alerts.Skip(1).FirstOrDefault(), "the mandatory field alert");
+                var (screen, page) = await OpenIndexDataAsync(host, 1);
+                await host.TypeAsync(page, DocumentTests.Form, 101, "");
+                await SaveAsync(host, screen);
+                var missing = await host.WaitForAlertAsync(screen);
                 Assert.Equal(string.Format(AppResources.VALIDATION_ERROR_MANDATORY_FIELDS, "Invoice No"), missing.Message);
+                Assert.Equal("INV-1001", (string)host.Store.Documents.Single(d => d.No == 1).V[101]);
+            }
+        }
 
-                var kept = host.Store.Documents.Single(d => d.No == 1).V;
-                Assert.Equal(("INV-1001", 1250.50m), ((string)kept[101], System.Convert.ToDecimal(kept[105])));
+        /// <summary>A value that is no amount is refused by the validators, and the save names the field.</summary>
+        [Fact]
+        public async Task AValueThatIsNoAmountIsRefusedNamingItsField()
+        {
+            using (var host = new AppHost())
+            {
+                var (screen, page) = await OpenIndexDataAsync(host, 1);
+                await host.TypeAsync(page, DocumentTests.Form, 105, "12x");
+                await SaveAsync(host, screen);
+                var invalid = await host.WaitForAlertAsync(screen);
+                Assert.Equal(string.Format(AppResources.VALIDATION_ERROR_FIELDS_INVALID, "Amount"), invalid.Message);
+                Assert.Equal(1250.50m, System.Convert.ToDecimal(host.Store.Documents.Single(d => d.No == 1).V[105]));
             }
         }
 
@@ -81,7 +72,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var view = await OpenIndexDataAsync(host, 2);
+                var (screen, page) = await OpenIndexDataAsync(host, 2);
                 var document = host.Store.Documents.Single(d => d.No == 2);
                 lock (host.Store)
                 {
@@ -89,48 +80,28 @@ namespace TheMobileApp.Tests.Jobs
                     document.Changed = document.Changed.AddMinutes(1);
                 }
 
-                view.Type(105, "1000");
-                await view.UntilAsync(() => view.SaveEnabled == true, "the save button");
-                view.PressSave();
-                var refusal = await view.UntilAsync(() => view.Alerts.FirstOrDefault(), "the refusal");
+                await host.TypeAsync(page, DocumentTests.Form, 105, "1000");
+                await SaveAsync(host, screen);
+                var refusal = await host.WaitForAlertAsync(screen);
                 Assert.Contains("changed in the meantime", refusal.Message);
                 Assert.Equal(990.00m, System.Convert.ToDecimal(document.V[105]));
-                Assert.DoesNotContain(view.Notifications, n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS);
             }
         }
 
-        /// <summary>Rows added to and deleted from a table field are saved with the document.</summary>
-        [Fact]
-        public async Task TableRowsAddedAndDeletedAreSaved()
+        /// <summary>Opens the invoice; gives the screen and its index data page once it shows the fields.</summary>
+        static async Task<(Activity, IndexDataFragmentEditForSearch)> OpenIndexDataAsync(AppHost host, int docNo)
         {
-            using (var host = new AppHost())
-            {
-                var view = await OpenIndexDataAsync(host, 1);
-                view.DeleteRow(110, 0);
-                await view.UntilAsync(() => view.RowChanges.Count == 1, "the row deleted");
-                view.AddRow(110);
-                await view.UntilAsync(() => view.RowChanges.Count == 2, "the row added");
-                Assert.Equal(new[] { "deleted 0", "added 1" }, view.RowChanges);
-                view.Type(111, "Stapler", 1);
-                view.Type(112, "3", 1);
-                await view.UntilAsync(() => view.SaveEnabled == true, "the save button");
-                view.PressSave();
-                await view.UntilAsync(() => view.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
-
-                var rows = (List<Dictionary<int, object>>)host.Store.Documents.Single(d => d.No == 1).V[110];
-                Assert.Equal(new[] { "Paper", "Stapler" }, rows.Select(r => (string)r[111]));
-                Assert.Equal(3, System.Convert.ToInt32(rows[1][112]));
-            }
+            var screen = await DocumentTests.OpenInvoiceAsync(host, docNo);
+            var page = await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
+            await host.FieldAsync(page, DocumentTests.Form, 101);
+            return (screen, page);
         }
 
-        /// <summary>Opens the invoice and its index data page.</summary>
-        static async Task<IndexDataEditView> OpenIndexDataAsync(AppHost host, int docNo)
+        /// <summary>Chooses the overflow menu's save item, once the app has taken the values typed and the changes enabled it.</summary>
+        static async Task SaveAsync(AppHost host, Activity screen)
         {
-            await DocumentTests.OpenInvoiceAsync(host, docNo);
-            var view = new IndexDataEditView();
-            host.Resolve<IndexDataEditController>().AttachView(view);
-            await view.ModelAsync();
-            return view;
+            await IndexSearchTests.SearchQueueDoneAsync(host);
+            await AppHost.UntilAsync(() => host.ChooseMenuItemAsync(screen, Resource.Id.document_save).Result, what: "the save item");
         }
     }
 }

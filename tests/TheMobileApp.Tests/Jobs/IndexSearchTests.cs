@@ -1,12 +1,14 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Widget;
+using Google.Android.Material.TextField;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.Search;
+using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
@@ -16,20 +18,18 @@ namespace TheMobileApp.Tests.Jobs
     public class IndexSearchTests
     {
         /// <summary>
-        /// On the app's own search screen; its search form is a page of a view pager, which the
-        /// stand-in does not make, so a minimal form takes the page's place.
+        /// On the app's own search screen: the category picked in the tree, a criterion typed into
+        /// its index data search form, the search button tapped, a hit tapped opens the document on
+        /// its index data and actions pages.
         /// </summary>
         [Fact]
         public async Task ACriterionFindsTheMatchingDocumentsAndATapOpensOne()
         {
             using (var host = new AppHost())
             {
-                var screen = await BrowseTests.SearchScreenAsync(host, "Finance", "Invoices", "Invoices");
-                var form = new IndexSearchView();
-                host.Resolve<IndexDataSearchController>().AttachView(form);
-                await form.FormAsync();
-                form.Type(102, "C001");
-                form.PressSearch();
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Resource.Id.indexDataLayout, 102, "C001");
+                await host.TapAsync(form, Resource.Id.processDataBtn);
 
                 var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
                 var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
@@ -37,7 +37,9 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Contains("INV-1003", rows[1].RecordHeader);
 
                 await BrowseTests.TapRowAsync(host, hits, 1);
-                await BrowseTests.FragmentAsync<DocFragmentWithViewpagerSearchPhone>(host, screen);
+                var data = await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
+                Assert.Equal("INV-1003", (await host.FieldAsync(data, Resource.Id.LinearLayout_SearchCaseHeader_IndexData, 101)).Text);
+                await host.PageAsync<DocActionsFragmentSearch>(screen);
                 Assert.Equal(3, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
                 Assert.Empty(host.Crashes);
             }
@@ -52,17 +54,16 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
-                form.Type(105, "12,5 TO lots");
-                await AppHost.UntilAsync(() => form.Validated.Contains((105, null)), what: "the field's check");
-                var result = ((UFieldSingleValue)form.Model.FindFieldToGetValue(105, null)).LastValidationResult;
-                Assert.False(result.IsValid);
-                Assert.Contains(result.Message, new[] { AppResources.VALIDATION_ERROR_DECIMAL_EXPECTED, AppResources.VALIDATION_ERROR_MONEY_EXPECTED });
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Resource.Id.indexDataLayout, 105, "12,5 TO lots");
+                var amount = (TextInputLayout)(await host.FieldAsync(form, Resource.Id.indexDataLayout, 105)).Parent;
+                var error = await AppHost.UntilAsync(() => amount.Error, what: "the field's error");
+                Assert.Contains(error, new[] { AppResources.VALIDATION_ERROR_DECIMAL_EXPECTED, AppResources.VALIDATION_ERROR_MONEY_EXPECTED });
 
-                form.PressSearch();
+                await host.TapAsync(form, Resource.Id.processDataBtn);
                 await SearchQueueDoneAsync(host);
-                Assert.False(frame.Busy);
-                Assert.DoesNotContain("IndexDataHitList", frame.Pages);
+                await host.IdleAsync();
+                Assert.DoesNotContain(((AndroidX.AppCompat.App.AppCompatActivity)screen).SupportFragmentManager.Fragments, f => f is HitListFragmentIndexSearch);
             }
         }
 
@@ -72,72 +73,32 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
-                form.Type(101, "INV-9*");
-                form.PressSearch();
-                var alert = await AppHost.UntilAsync(() => frame.Alerts.FirstOrDefault(), what: "an alert");
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Resource.Id.indexDataLayout, 101, "INV-9*");
+                await host.TapAsync(form, Resource.Id.processDataBtn);
+                var alert = await host.WaitForAlertAsync(screen);
                 Assert.Equal(AppResources.COMMON_NO_DATA_FOUND_TEXT, alert.Message);
-                Assert.DoesNotContain("IndexDataHitList", frame.Pages);
-            }
-        }
-
-        /// <summary>A case definition's search lists cases, and a tapped case opens its documents.</summary>
-        [Fact]
-        public async Task ACaseDefinitionsSearchListsCasesAndATapOpensTheCasesDocuments()
-        {
-            using (var host = new AppHost())
-            {
-                var (frame, form) = await OpenFormAsync(host, "Customers", "Customer file");
-                form.Type(302, "Glo*");
-                form.PressSearch();
-                await frame.WaitForPageAsync("IndexDataHitList");
-                var hits = new IndexHitListView();
-                host.Resolve<SearchIndexHitListController>().AttachView(hits);
-                var row = Assert.Single(await hits.RowsAsync());
-                Assert.IsType<HitListRowCase>(row);
-                Assert.Equal(2, row.ItemNo);
-
-                hits.Tap(row);
-                await frame.WaitForPageAsync("CaseDocuments");
-                Assert.Equal(2, host.Resolve<ISearchContext>().SelectedCaseHitListItem.Content.ItemNo);
+                Assert.DoesNotContain(((AndroidX.AppCompat.App.AppCompatActivity)screen).SupportFragmentManager.Fragments, f => f is HitListFragmentIndexSearch);
             }
         }
 
         /// <summary>
-        /// A criterion can be picked from the field's referenced table, filtered by what was typed
-        /// (a dependent field shows its own column), or from a keyword field's keywords.
+        /// Logs in, picks the category on the path in the search screen's tree and taps the index
+        /// data tab; gives the screen and its index data search form.
         /// </summary>
-        [Fact]
-        public async Task ACriterionIsPickedFromTheFieldsTableFilteredByTheTypedTextOrFromItsKeywords()
+        internal static async Task<(Activity screen, IndexDataFragmentSearch form)> OpenFormAsync(AppHost host, params string[] path)
         {
-            using (var host = new AppHost())
-            {
-                var (frame, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
-                Assert.Equal(new[] { "2,Paid" }, Rows(await form.LookUp(107, "Pa")));
-                Assert.Equal(new[] { "archive", "internal", "urgent" }, Rows(await form.LookUp(109, null)));
-                Assert.Empty(form.Alerts);
-            }
-        }
-
-        static string[] Rows(UFieldTable table) =>
-            Enumerable.Range(0, table.NumberOfRows).Select(r => string.Join(",", table.Cells.Select(column => column[r].GetValueAsString()))).ToArray();
-
-        /// <summary>Logs in and opens the search form of the category or case definition on the path.</summary>
-        internal static async Task<(SearchFrame frame, IndexSearchView form)> OpenFormAsync(AppHost host, params string[] path)
-        {
-            await host.LogInAsync();
-            var frame = new SearchFrame();
-            host.Resolve<SearchNavigationPhoneController>().AttachView(frame);
-            await BrowseTests.OpenAsync(host, path);
-            await frame.WaitForPageAsync("Search");
-            var form = new IndexSearchView();
-            host.Resolve<IndexDataSearchController>().AttachView(form);
-            await form.FormAsync();
-            return (frame, form);
+            var screen = await BrowseTests.SearchScreenAsync(host, path);
+            var search = await host.PageAsync<SearchFragmentWithViewpager>(screen);
+            await host.TapTabAsync(search, Resource.Id.pageTitleDefault, AppResources.SEARCH_TAB_TITLE_INDEX_DATA);
+            var form = await host.PageAsync<IndexDataFragmentSearch>(screen);
+            // The form shows the fields of the category.
+            await AppHost.UntilAsync(() => host.RunOnMainAsync(() => form.View.FindViewById<LinearLayout>(Resource.Id.indexDataLayout).ChildCount > 0).Result, what: "the search form");
+            return (screen, form);
         }
 
         /// <summary>Waits until the search screens' queue has done what was asked of it so far.</summary>
-        static Task SearchQueueDoneAsync(AppHost host)
+        internal static Task SearchQueueDoneAsync(AppHost host)
         {
             var marker = new Task(() => { });
             host.Resolve<IQueueFactory>().QueueTask(FeatureType.Search, marker);

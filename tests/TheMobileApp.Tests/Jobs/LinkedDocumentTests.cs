@@ -1,16 +1,11 @@
 using System.Linq;
-using Android.App;
 using System.Threading.Tasks;
-using TheMobileApp.Core.IndexFields.Model.Fields;
+using Android.App;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
-using TheMobileApp.Core.ViewControllers.LinkedDocument;
-using TheMobileApp.Core.ViewControllers.Search;
-using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -18,29 +13,28 @@ namespace TheMobileApp.Tests.Jobs
     /// <summary>Job 13: linked documents.</summary>
     public class LinkedDocumentTests
     {
+        /// <summary>The form of the linked document viewer's index data and case header pages.</summary>
+        const int Form = Resource.Id.caseHeader_base_layout;
+
         /// <summary>
         /// On the app's own screens: the document is found and opened on the search screen, its
-        /// link tapped on the document's actions page (a page of a view pager, which the stand-in
-        /// does not make, so a minimal one takes its place; so for the other pages), and the
-        /// linked document shows on the linked document viewer.
+        /// link tapped on the document's actions page, and the linked document shows on the linked
+        /// document viewer's index data page.
         /// </summary>
         [Fact]
         public async Task ALinkedDocumentOfAnOpenedDocumentOpensInTheLinkedDocumentViewer()
         {
             using (var host = new AppHost())
             {
-                var actions = await OpenDocumentAsync(host, 1, "Finance", "Invoices", "Invoices");
-                var link = Assert.Single(actions.Links);
-                Assert.Equal((3, WSLinkedObjectType.ManualDocumentLink), (link.LinkedDocNo, link.LinkedDocType));
-                Assert.Contains("INV-1003", link.Title);
+                var search = await DocumentTests.OpenInvoiceAsync(host, 1);
+                var link = await LinkAsync(host, search);
+                Assert.Equal(3, (int)link.Title.Tag);
+                Assert.Contains("INV-1003", link.Title.Text);
 
-                var viewer = await FollowAsync(host, actions, link);
-                await BrowseTests.FragmentAsync<DocFragmentWithViewPagerLinkedDoc>(host, viewer);
+                var viewer = await FollowAsync(host, link);
+                var data = await host.PageAsync<IndexDataFragmentLinkedDocs>(viewer);
+                Assert.Equal("INV-1003", (await host.FieldAsync(data, Form, 101)).Text);
                 Assert.Equal(3, host.Resolve<ILinkedDocumentContext>().DocProperties.Content.DocProperties.DocNo);
-                var data = new LinkedIndexDataView();
-                host.Resolve<LinkedDocumentIndexDataContoller>().AttachView(data);
-                var model = await data.ModelAsync();
-                Assert.Equal("INV-1003", ((UFieldSingleValue)model.FindFieldToGetValue(101, null)).GetValueAsString());
                 Assert.Empty(host.Crashes);
             }
         }
@@ -51,17 +45,16 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var actions = await OpenDocumentAsync(host, 5, "Customers", "Correspondence");
-                var link = Assert.Single(actions.Links);
-                Assert.Equal((2, WSLinkedObjectType.CaseLink), (link.LinkedDocNo, link.LinkedDocType));
-                Assert.Contains("Globex Corp", link.Title);
+                var search = await DocumentTests.OpenDocumentAsync(host, 5, "Customers", "Correspondence");
+                var link = await LinkAsync(host, search);
+                Assert.Equal(2, (int)link.Title.Tag);
+                Assert.Contains("Globex Corp", link.Title.Text);
 
-                var viewer = await FollowAsync(host, actions, link);
-                await BrowseTests.FragmentAsync<CaseFragmentWithViewPagerLinkedDoc>(host, viewer);
-                var header = new LinkedCaseHeaderView();
-                host.Resolve<LinkedDocumentCaseHeaderController>().AttachView(header);
-                var model = await header.ModelAsync();
-                Assert.Equal("C002", ((UFieldSingleValue)model.FindFieldToGetValue(301, null)).GetValueAsString());
+                var viewer = await FollowAsync(host, link);
+                var pager = await host.PageAsync<CaseFragmentWithViewPagerLinkedDoc>(viewer);
+                await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Header");
+                var header = await host.PageAsync<CaseHeaderFragmentLinkedDoc>(viewer);
+                Assert.Equal("C002", (await host.FieldAsync(header, Form, 301)).Text);
                 Assert.Empty(host.Crashes);
             }
         }
@@ -75,58 +68,28 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var actions = await OpenDocumentAsync(host, 1, "Finance", "Invoices", "Invoices");
-                var viewer = await FollowAsync(host, actions, actions.Links.Single());
-                var document = await BrowseTests.FragmentAsync<DocFragmentWithViewPagerLinkedDoc>(host, viewer);
-                var linkedActions = new DocumentActionsView();
-                host.Resolve<LinkedDocumentActionsController>().AttachView(linkedActions);
-                var back = Assert.Single(await AppHost.UntilAsync(() => linkedActions.Links, what: "the links"));
-                Assert.Equal(1, back.LinkedDocNo);
+                var viewer = await FollowAsync(host, await LinkAsync(host, await DocumentTests.OpenInvoiceAsync(host, 1)));
+                var document = await host.PageAsync<DocFragmentWithViewPagerLinkedDoc>(viewer);
+                var back = await LinkAsync(host, viewer);
+                Assert.Equal(1, (int)back.Title.Tag);
 
-                linkedActions.TapLink(back);
+                await host.RunOnMainAsync(() => back.Title.PerformClick());
                 var context = host.Resolve<ILinkedDocumentContext>();
                 await AppHost.UntilAsync(() => context.DocProperties?.Content.DocProperties.DocNo == 1, what: "the next document");
-                Assert.Same(document, await BrowseTests.FragmentAsync<DocFragmentWithViewPagerLinkedDoc>(host, viewer));
+                Assert.Same(document, await host.PageAsync<DocFragmentWithViewPagerLinkedDoc>(viewer));
                 Assert.Empty(host.Crashes);
             }
         }
 
-        /// <summary>
-        /// Finds the document in the category on the path on the app's search screen and taps it
-        /// in the hit list; gives the document's actions page once its files and links are shown.
-        /// </summary>
-        static async Task<DocumentActionsView> OpenDocumentAsync(AppHost host, int docNo, params string[] path)
-        {
-            var search = await BrowseTests.SearchScreenAsync(host, path);
-            var form = new IndexSearchView();
-            host.Resolve<IndexDataSearchController>().AttachView(form);
-            await form.FormAsync();
-            form.PressSearch();
-            var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, search);
-            var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
-            await BrowseTests.TapRowAsync(host, hits, rows.FindIndex(r => r.ItemNo == docNo));
-            await BrowseTests.FragmentAsync<DocFragmentWithViewpagerSearchPhone>(host, search);
-            var actions = new DocumentActionsView();
-            host.Resolve<DocumentActionsController>().AttachView(actions);
-            await AppHost.UntilAsync(() => actions.Links, what: "the links");
-            return actions;
-        }
+        /// <summary>The one link the actions page of the screen's document shows (its tab tapped).</summary>
+        static async Task<LinkedDocsHolder> LinkAsync(AppHost host, Activity screen) =>
+            (LinkedDocsHolder)Assert.Single(await DocumentTests.RowsAsync(host, await DocumentTests.ActionsAsync(host, screen), Resource.Id.linkedDocList_Recycler));
 
         /// <summary>Taps the link; gives the linked document viewer the app opens for it.</summary>
-        static async Task<Activity> FollowAsync(AppHost host, DocumentActionsView actions, LinkedDocInfo link)
+        static async Task<Activity> FollowAsync(AppHost host, LinkedDocsHolder link)
         {
-            actions.TapLink(link);
+            await host.RunOnMainAsync(() => link.Title.PerformClick());
             return await host.OpenScreenAsync("LinkedDoc");
         }
-    }
-
-    /// <summary>The index data page of the linked document viewer.</summary>
-    public class LinkedIndexDataView : DocScreen, ILinkedDocumentIndexDataView
-    {
-    }
-
-    /// <summary>The header page of a linked case.</summary>
-    public class LinkedCaseHeaderView : DocScreen, ILinkedDocumentCaseHeaderView
-    {
     }
 }
