@@ -227,10 +227,14 @@ namespace TheMobileApp.Tests.Jobs
         public Task<EditText> FieldAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo) => UntilAsync(() =>
             RunOnMainAsync(() => FieldOf(page.View?.FindViewById<LinearLayout>(formId), fieldNo.ToString(), false)).Result, what: "the field " + fieldNo);
 
-        /// <summary>Types the text into the index field of a page and presses the keyboard's done key, on the main looper.</summary>
+        /// <summary>
+        /// Types the text into the index field of a page and presses the keyboard's done key, on the
+        /// main looper, once the field takes input (the page disables its fields while it is busy).
+        /// </summary>
         public async Task TypeAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo, string text)
         {
             var field = await FieldAsync(page, formId, fieldNo);
+            await UntilAsync(() => field.Enabled && ((Android.Views.View)field.Parent).Enabled, what: "the field " + fieldNo + " to take input");
             await RunOnMainAsync(() =>
             {
                 field.Text = text;

@@ -27,6 +27,8 @@ namespace TheMobileApp.Tests.Jobs
 
                 await host.TypeAsync(page, DocumentTests.Form, 105, "1300.75");
                 await host.TypeAsync(page, DocumentTests.Form, 102, "C002");
+                var name = await host.FieldAsync(page, DocumentTests.Form, 103);
+                await AppHost.UntilAsync(() => name.Text == "Globex Corp", what: "the customer's name filled in");
                 await SaveAsync(host, screen);
                 var saved = await AppHost.UntilAsync(() => host.Store.Documents.Single(d => d.No == 1).V is var v && System.Convert.ToDecimal(v[105]) == 1300.75m ? v : null, what: "the saved amount");
                 Assert.Equal(("C002", "Globex Corp"), ((string)saved[102], (string)saved[103]));
