@@ -191,12 +191,13 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>
         /// Waits until the screen shows its content fragment (fragments come on the main looper,
         /// some after a load) and gives the view with the id in it. The stand-in makes a plain view
-        /// for any id looked up, so the id alone tells nothing: the fragment is what is waited for.
+        /// for any id looked up, so the id alone tells nothing: the fragment is what is waited for
+        /// (an empty placeholder pane is none).
         /// </summary>
         public async Task<T> WaitForViewAsync<T>(Activity screen, int id, int timeoutSeconds = 20) where T : Android.Views.View
         {
             var fragment = await UntilAsync(() => RunOnMainAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.Fragments
-                .LastOrDefault(f => f.View != null && !(f is AndroidX.Fragment.App.DialogFragment))).Result, timeoutSeconds, "the content of " + screen.GetType().Name);
+                .LastOrDefault(f => f.View != null && !(f is AndroidX.Fragment.App.DialogFragment) && !(f is TheMobileApp.Droid.Ui.GeneralStructure.Fragments.EmptyFragment))).Result, timeoutSeconds, "the content of " + screen.GetType().Name);
             return await RunOnMainAsync(() => fragment.View.FindViewById<T>(id));
         }
 

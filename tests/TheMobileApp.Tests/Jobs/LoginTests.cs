@@ -48,10 +48,16 @@ namespace TheMobileApp.Tests.Jobs
                 var account = new AccountView();
                 host.Resolve<AccountController>().AttachView(account);
                 account.SignOut();
-                await host.WaitForScreenAsync("Login");
+                login = await host.OpenScreenAsync("Login");
                 Assert.Null(host.Resolve<ICredentialManager>().Credentials);
                 // The server no longer takes the session's token.
                 Assert.ThrowsAny<Exception>(() => host.Store.Authenticate("Bearer " + session.Token, out _));
+
+                // The login screen that follows shows its form and logs in again.
+                int screens = host.StartedActivities.Count;
+                await TypeCredentialsAndLogInAsync(host, login, "anna", "anna123");
+                await AppHost.UntilAsync(() => host.StartedActivities.Count > screens, 20, "the main menu");
+                Assert.Equal("anna", (await host.Resolve<IWebApiClient>().GetConnectedUser()).User.UserName);
             }
         }
 

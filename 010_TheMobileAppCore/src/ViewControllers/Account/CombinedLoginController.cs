@@ -33,6 +33,13 @@ namespace TheMobileApp.Core.ViewControllers.Account
         {
             base.OnAttachView();
 
+            // After a reset (sign-out) the login screen that comes back starts on the built-in
+            // login again, as at start.
+            if (_currentLoginType == LoginViewType.Undefined)
+            {
+                DoResetLoginTypeAndId();
+            }
+
             View.OnMainViewContentAppeared += View_OnMainViewContentAppeared;
             View.OnLoginViewAppeared += View_OnLoginViewAppeared;
 
@@ -163,8 +170,8 @@ namespace TheMobileApp.Core.ViewControllers.Account
                 case LoginViewType.External:
                     View?.NavigateToExternalLogin(DetermineViewId(_currentLoginType));
                     break;
-                // Undefined, which OnResetController sets, throws here. The type must be set again
-                // before the next navigation.
+                // Undefined, which OnResetController sets, throws here. The next attached view sets
+                // the type again.
                 default:
                     throw new System.Exception("Unknown login type: " + _currentLoginType.ToString());
             }
