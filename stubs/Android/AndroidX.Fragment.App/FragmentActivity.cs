@@ -21,10 +21,12 @@ namespace AndroidX.Fragment.App
 
 		public FragmentManager SupportFragmentManager => supportFragmentManager ?? (supportFragmentManager = new FragmentManager (this, null));
 
-		// The fragments follow the activity's lifecycle.
+		// The fragments follow the activity's lifecycle; on its start, the transactions committed
+		// since its creation run first, as android's does.
 		protected internal override void OnStart ()
 		{
 			base.OnStart ();
+			SupportFragmentManager.ExecutePendingTransactions ();
 			SupportFragmentManager.MoveHostTo (Fragment.State.Started);
 		}
 

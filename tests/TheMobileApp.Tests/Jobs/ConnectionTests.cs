@@ -1,11 +1,9 @@
-using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.ServerCompatibility;
-using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Droid;
 using Xunit;
 
@@ -27,14 +25,9 @@ namespace TheMobileApp.Tests.Jobs
                 await host.TypeAsync(settings, Resource.Id.settingsLayoutPortTextField, host.Server.Port.ToString());
                 await host.TapAsync(settings, Resource.Id.settingsUpdateButton);
 
-                await host.WaitForScreenAsync("Login");
-                // The login screen's controller, with a minimal view: the real screen, started right
-                // after the settings changed, asks for its login form twice at once (from its load
-                // and from the settings listener) and at times shows none.
-                var login = new LoginView();
-                host.Resolve<DefaultLoginController>().AttachView(login);
-                var providers = await AppHost.UntilAsync(() => login.ExternalProviders, 20, "the external providers");
-                Assert.Equal("AzureAD", providers.Single().UniqueID);
+                var login = await host.OpenScreenAsync("Login");
+                await LoginTests.TypeCredentialsAndLogInAsync(host, login, "test", "test123");
+                await host.WaitForScreenAsync("Search");
                 Assert.True(host.Resolve<IServerCompatibilityManager>().CompatibilityStatus.IsCompatible);
                 Assert.Equal(host.Server.Port, host.Resolve<IApplicationSettings>().ServerPort);
             }
