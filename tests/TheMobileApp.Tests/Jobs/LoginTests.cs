@@ -12,8 +12,6 @@ using Google.Android.Material.TextField;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.ViewControllers.Account;
-using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Droid;
 using Xunit;
 
@@ -44,19 +42,19 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal(3, session.Token.Split('.').Length);
                 Assert.Equal("test", (await host.Resolve<IWebApiClient>().GetConnectedUser()).User.UserName);
 
+                // Once the main screen shows its tree, "Log out" in its drawer.
                 var main = await host.StartScreenAsync(host.StartedActivities.Last());
-                var account = new AccountView();
-                host.Resolve<AccountController>().AttachView(account);
-                account.SignOut();
+                var tree = await host.WaitForViewAsync<ExpandableListView>(main, Resource.Id.expandable_tree);
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => BrowseTests.Rows(tree) != "").Result, 20, "the main screen's tree");
+                await host.RunOnMainAsync(() => main.FindViewById<ListView>(Resource.Id.left_drawer).PerformItemClick(null, 7, 7));
                 login = await host.OpenScreenAsync("Login");
                 Assert.Null(host.Resolve<ICredentialManager>().Credentials);
                 // The server no longer takes the session's token.
                 Assert.ThrowsAny<Exception>(() => host.Store.Authenticate("Bearer " + session.Token, out _));
 
                 // The login screen that follows shows its form and logs in again.
-                int screens = host.StartedActivities.Count;
                 await TypeCredentialsAndLogInAsync(host, login, "anna", "anna123");
-                await AppHost.UntilAsync(() => host.StartedActivities.Count > screens, 20, "the main menu");
+                await host.WaitForScreenAsync("Search");
                 Assert.Equal("anna", (await host.Resolve<IWebApiClient>().GetConnectedUser()).User.UserName);
             }
         }
@@ -128,17 +126,6 @@ namespace TheMobileApp.Tests.Jobs
         static IEnumerable<Button> Buttons(View view) =>
             view is Button b ? new[] { b } :
             view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Buttons(g.GetChildAt(i))) : Enumerable.Empty<Button>();
-    }
-
-    /// <summary>
-    /// The sign-out entry of the main screen's drawer (AccountDialogFragment forwards it); a
-    /// minimal view, since the main screen's lists do not run on the stand-in.
-    /// </summary>
-    class AccountView : TestView, IAccountView
-    {
-        public event EventHandler OnLogoutButtonPressed;
-
-        public void SignOut() => OnLogoutButtonPressed?.Invoke(this, EventArgs.Empty);
     }
 
     /// <summary>The sign-in page's navigation back to the app (the redirect address with its result).</summary>
