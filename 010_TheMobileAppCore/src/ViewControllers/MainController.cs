@@ -402,9 +402,18 @@ namespace TheMobileApp.Core.ViewControllers
 
         #region Runtime coordinator events
 
+        /// <summary>
+        /// The terms come before the login while their latest version is not accepted (on a first
+        /// run the connection settings lead here); accepting them routes on to the login.
+        /// </summary>
         private void RuntimeCoordinator_OnLoginRequired(object sender, LoginRequiredArgs args)
         {
             _loginContext.ReasonForLogin = args.Reason;
+            if (!_applicationSettings.AreLatestTermsConditionsConfirmed())
+            {
+                _messagingService.Send<object, TermsConditionsRequiredArgs>(this, MessageKeys.TermsConditionsConfirmationRequired, new TermsConditionsRequiredArgs());
+                return;
+            }
             View?.NavigateToLogin();
         }
 

@@ -30,11 +30,19 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         [Fact]
-        public async Task WithoutAServerTheStartAsksForTheConnectionSettings()
+        public async Task AFirstRunWithNoServerShowsTheTermsAfterTheConnectionSettingsAndBeforeTheLogin()
         {
-            using (var host = new AppHost(serverSet: false))
+            using (var host = new AppHost(termsAccepted: false, serverSet: false))
             {
-                Assert.StartsWith("ConnectionSettingsActivity", await host.WaitForScreenAsync("ConnectionSettings"));
+                var settings = await host.OpenScreenAsync("ConnectionSettings");
+                await host.TypeAsync(settings, Resource.Id.settingsLayoutServerTextField, "127.0.0.1");
+                await host.TypeAsync(settings, Resource.Id.settingsLayoutPortTextField, host.Server.Port.ToString());
+                await host.TapAsync(settings, Resource.Id.settingsUpdateButton);
+
+                var terms = await host.OpenScreenAsync("TermsConditions");
+                Assert.DoesNotContain(host.StartedActivities, i => i.Component.ClassName.EndsWith("LoginActivity"));
+                await host.RunOnMainAsync(() => terms.FindViewById<Button>(Resource.Id.terms_conditions_view_thumbnail_btn).PerformClick());
+                Assert.Equal("LoginActivity", await host.WaitForScreenAsync("Login"));
             }
         }
 
