@@ -4,7 +4,6 @@ using Android.App;
 using Android.Content;
 using Android.Widget;
 using TheMobileApp.Droid;
-using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -67,12 +66,12 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
-        /// <summary>Logs in and opens eForms from the main menu; gives the eForms screen and its tree.</summary>
+        /// <summary>Logs in and opens eForms from the main screen's side menu; gives the eForms screen and its tree.</summary>
         static async Task<(Activity screen, ExpandableListView tree)> OpenAsync(AppHost host)
         {
             await host.LogInAsync();
-            host.Resolve<TheActivityTracker>().ReportEFormsRequest();
-            var screen = await host.OpenScreenAsync("EForms");
+            // The row "eForms", tapped as soon as the main screen shows (its category tree still loading).
+            var screen = await host.OpenFromDrawerAsync(3, "EForms");
             return (screen, await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree));
         }
 
