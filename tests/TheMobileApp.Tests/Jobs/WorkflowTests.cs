@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Widget;
+using AndroidX.AppCompat.App;
 using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Controls.Workflow;
 using TheMobileApp.Core.Controls.Workflow.Model;
@@ -13,15 +16,19 @@ using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewControllers.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Classes;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.Adapters;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 11: workflow. The process tree, the instance list, the actions of the selected instance
-    /// (claim, disclaim, route, delegate, delete, text information) and the user choice of the next
-    /// task, each controller from the app's container with a minimal view of its own (the Android
-    /// fragments do not run on the stand-in).
+    /// Job 11: workflow. The process tree and the instance list on the app's own workflow screen,
+    /// opened from the main screen's side menu; the actions of the selected instance (claim,
+    /// disclaim, route, delegate, delete, text information) and the user choice of the next task
+    /// with minimal views of their own (the actions are a page of the document viewer's view
+    /// pager, which the stand-in does not make).
     /// </summary>
     public class WorkflowTests
     {
@@ -30,18 +37,10 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var list = new InstanceListView();
-                host.Resolve<WorkflowInstanceListController>().AttachView(list);
-                var tree = new ProcessTreeView();
-                host.Resolve<WorkflowProcessTreeController>().AttachView(tree);
-                var root = await tree.NextTreeAsync();
-                tree.Select(root.Single(n => n.Name == "Finance workflows"));
-                tree.Select((await tree.NextTreeAsync()).Single(n => n.Name == "Invoice approval"));
-                var rows = await list.NextRowsAsync();
-                Assert.Equal(new[] { 1, 2 }, rows.Select(r => r.InstanceNo));
+                var screen = await InstancesAsync(host, "test", "test123", "Finance workflows", "Invoice approval");
+                Assert.Equal(new[] { 1, 2 }, (await RowsAsync(host, screen)).Select(r => r.InstanceNo));
 
-                var actions = await OpenAsync(host, list, rows[0]);
+                var actions = await OpenAsync(host, screen, 1);
                 Assert.Equal(new[] { -2 }, actions.Ids(await actions.NextAsync()));
                 actions.Press(-2);
                 Assert.Equal(new[] { 3, 5, -3, -4, -5 }, actions.Ids(await actions.NextAsync()));
@@ -61,7 +60,7 @@ namespace TheMobileApp.Tests.Jobs
                 // The remark was saved on its own before the routing.
                 Assert.Equal(new[] { WSWFHistoryEntryType.ClaimEntry, WSWFHistoryEntryType.SaveEntry, WSWFHistoryEntryType.RoutingEntry }, instance.History.Skip(1).Select(h => h.Type));
                 // The list is read again: the instance now waits at the sign-off.
-                await AppHost.UntilAsync(() => list.LatestRows.Single(r => r.InstanceNo == 1).Propertires.Contains("Sign-off"), what: "the list to show the sign-off");
+                await AppHost.UntilAsync(() => Rows(host, screen).SingleOrDefault(r => r.InstanceNo == 1)?.Propertires.Contains("Sign-off"), what: "the list to show the sign-off");
             }
         }
 
@@ -70,8 +69,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync("anna", "anna123");
-                var actions = await OpenAsync(host, 2);
+                var actions = await OpenAsync(host, await InstancesAsync(host, "anna", "anna123"), 2);
                 Assert.Equal(new[] { -2 }, actions.Ids(await actions.NextAsync()));
                 actions.Press(-2);
                 var alert = await AppHost.UntilAsync(() => actions.Alerts.FirstOrDefault(), what: "the alert");
@@ -87,8 +85,7 @@ namespace TheMobileApp.Tests.Jobs
             {
                 var signOff = host.Store.Instances.Single(i => i.No == 1);
                 (signOff.Task, signOff.Assigned) = (3, new List<int> { 3 });
-                await host.LogInAsync("bob", "bob123");
-                var actions = await OpenAsync(host, 1);
+                var actions = await OpenAsync(host, await InstancesAsync(host, "bob", "bob123"), 1);
                 await actions.NextAsync();
                 actions.Press(-2);
                 Assert.Equal(new[] { 4, -3 }, actions.Ids(await actions.NextAsync()));
@@ -103,8 +100,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var actions = await OpenAsync(host, 2);
+                var actions = await OpenAsync(host, await InstancesAsync(host), 2);
                 Assert.Contains(5, actions.Ids(await actions.NextAsync()));
                 actions.Press(5);
                 var alert = await AppHost.UntilAsync(() => actions.Alerts.FirstOrDefault(), what: "the alert");
@@ -122,8 +118,8 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var actions = await OpenAsync(host, 2);
+                var screen = await InstancesAsync(host);
+                var actions = await OpenAsync(host, screen, 2);
                 await actions.NextAsync();
                 actions.Press(-4);
                 await AppHost.UntilAsync(() => actions.NavigatedTo == "Delegation", what: "the delegation");
@@ -136,7 +132,7 @@ namespace TheMobileApp.Tests.Jobs
                 var instance = host.Store.Instances.Single(i => i.No == 2);
                 Assert.Equal((0, 2), (instance.ClaimedBy, instance.Assigned.Single()));
 
-                actions = await OpenAsync(host, 3);
+                actions = await OpenAsync(host, screen, 3);
                 await actions.NextAsync();
                 actions.ConfirmDelete = false;
                 actions.Press(-5);
@@ -149,78 +145,66 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// Opens the instance from the instance list as the user does, and attaches the actions
-        /// screen once the list reports the selection.
+        /// Logs in, opens the workflow screen from the main screen's side menu and taps the nodes
+        /// of its process tree (all processes, if none are given), which shows their instances.
         /// </summary>
-        static async Task<ActionsView> OpenAsync(AppHost host, InstanceListView list, WorkflowInstanceListRow row)
+        static async Task<Activity> InstancesAsync(AppHost host, string user = "test", string password = "test123", params string[] path)
         {
+            await host.LogInAsync(user, password);
+            // The row "Workflow".
+            var screen = await host.OpenFromDrawerAsync(1, "Workflow");
+            var processes = await BrowseTests.FragmentAsync<ProcessListFragment>(host, screen);
+            var tree = await host.RunOnMainAsync(() => processes.View.FindViewById<ExpandableListView>(Resource.Id.expandable_tree));
+            foreach (var node in path.Length > 0 ? path : new[] { "<" + AppResources.WORKFLOW_ALL_PROCESSES + ">" })
+            {
+                await BrowseTests.TapAsync(host, tree, node, child: true);
+            }
+            return screen;
+        }
+
+        /// <summary>The instance list the screen shows, or null.</summary>
+        static ExpandableListView List(Activity screen) => ((AppCompatActivity)screen).SupportFragmentManager.Fragments.OfType<WorkflowInstanceListFragment>()
+            .FirstOrDefault(f => f.View != null)?.View.FindViewById<ExpandableListView>(Resource.Id.expandable_list_wf_instances);
+
+        /// <summary>The rows of the instance list the screen shows, group by group (none while it shows none).</summary>
+        static List<WorkflowInstanceListRow> Rows(AppHost host, Activity screen) => host.RunOnMainAsync(() =>
+        {
+            var rows = (WfInstanceExpandableListAdapter)List(screen)?.ExpandableListAdapter;
+            return Enumerable.Range(0, rows?.GroupCount ?? 0).SelectMany(g => Enumerable.Range(0, rows.GetChildrenCount(g))
+                .Select(c => rows.GetChildAsJavaJavaWorkflowInstance(g, c).Instance)).ToList();
+        }).Result;
+
+        static Task<List<WorkflowInstanceListRow>> RowsAsync(AppHost host, Activity screen) =>
+            AppHost.UntilAsync(() => Rows(host, screen) is var rows && rows.Count > 0 ? rows : null, what: "the instance list");
+
+        /// <summary>
+        /// Taps the instance in the screen's list, and attaches the actions page once the list
+        /// reports the selection.
+        /// </summary>
+        static async Task<ActionsView> OpenAsync(AppHost host, Activity screen, int instanceNo)
+        {
+            int row = (await RowsAsync(host, screen)).FindIndex(r => r.InstanceNo == instanceNo);
             var selected = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             var subscriber = new object();
             var messages = host.Resolve<IMessagingService>();
             messages.Subscribe<WorkflowInstanceListController>(subscriber, MessageKeys.WorkflowInstanceInListSelected, sender => selected.TrySetResult(true));
-            list.Open(row);
+            await host.RunOnMainAsync(() =>
+            {
+                // The row's group and place in it.
+                var list = List(screen);
+                int group = 0;
+                for (; row >= list.ExpandableListAdapter.GetChildrenCount(group); group++)
+                {
+                    row -= list.ExpandableListAdapter.GetChildrenCount(group);
+                }
+                list.PerformChildClick(null, group, row);
+            });
             await selected.Task.WaitAsync(TimeSpan.FromSeconds(20));
             messages.Unsubscribe<WorkflowInstanceListController>(subscriber, MessageKeys.WorkflowInstanceInListSelected);
             var actions = new ActionsView();
             host.Resolve<WorkflowActionsController>().AttachView(actions);
             return actions;
         }
-
-        /// <summary>Opens an instance from the list of all processes.</summary>
-        static async Task<ActionsView> OpenAsync(AppHost host, int instanceNo)
-        {
-            var list = new InstanceListView();
-            host.Resolve<WorkflowInstanceListController>().AttachView(list);
-            var tree = new ProcessTreeView();
-            host.Resolve<WorkflowProcessTreeController>().AttachView(tree);
-            tree.Select((await tree.NextTreeAsync()).Single(n => n.ItemType == TreeItemObjectType.AllProcesses));
-            return await OpenAsync(host, list, (await list.NextRowsAsync()).Single(r => r.InstanceNo == instanceNo));
-        }
-    }
-
-    /// <summary>The process tree screen's part (the Android tree fragment does not run on the stand-in).</summary>
-    public class ProcessTreeView : CategoryTreeView, IWorkflowProcessTreeView
-    {
-    }
-
-    /// <summary>The instance list screen's part: the rows it shows, grouped as the Android list groups them, and a tap on one.</summary>
-    public class InstanceListView : TestView, IWorkflowInstanceListView
-    {
-        readonly List<WSWorkflowQueryResult[]> _shown = new List<WSWorkflowQueryResult[]>();
-        int _read;
-
-        public event EventHandler<WorkflowInstanceListRow> OnItemSelected;
-
-        public void UpdateUI(WSWorkflowQueryResult[] data, bool enableNoDataLabel)
-        {
-            lock (_shown) _shown.Add(data);
-        }
-
-        /// <summary>The rows of the next list shown with data.</summary>
-        public Task<List<WorkflowInstanceListRow>> NextRowsAsync() => AppHost.UntilAsync(() =>
-        {
-            lock (_shown)
-            {
-                while (_shown.Count > _read)
-                {
-                    var data = _shown[_read++];
-                    if (data != null)
-                    {
-                        return Rows(data);
-                    }
-                }
-                return null;
-            }
-        }, what: "the instance list");
-
-        public List<WorkflowInstanceListRow> LatestRows
-        {
-            get { lock (_shown) return Rows(_shown.Last(d => d != null)); }
-        }
-
-        static List<WorkflowInstanceListRow> Rows(WSWorkflowQueryResult[] data) => WorkflowQueryResponseConverter.ConvertToGroupedList(data).Items.SelectMany(g => g.Rows).ToList();
-
-        public void Open(WorkflowInstanceListRow row) => OnItemSelected?.Invoke(this, row);
     }
 
     /// <summary>The actions screen's part: the actions it lists, the process button, and the dialogs and screens it opens.</summary>
