@@ -258,26 +258,4 @@ namespace TheMobileApp.Tests.Jobs
 
         public void SetModelAndUpdateUI(List<ThereforeFileStream> streams, bool savePreconditionFulfilled) => Files = new List<ThereforeFileStream>(streams);
     }
-
-    /// <summary>The save screen: the pages it is told to show.</summary>
-    public class SaveFrame : TestView, ISaveNavigationFrame
-    {
-        public event EventHandler<MainViewContentAppearedArgs> OnMainViewContentAppeared;
-        public event EventHandler<SaveViewAppearedArgs> OnSaveViewAppeared;
-
-        public string Page { get; private set; }
-
-        public void NavigateToCategorySelection(string viewID) => Page = "Category";
-        public void NavigateToIndexData(string viewID) => Page = "IndexData";
-        public void NavigateToWaitingView(string viewID) => Page = "Waiting";
-        public void SetTitle(string title)
-        {
-        }
-    }
-
-    /// <summary>The save screen's category tree, with its cancel button.</summary>
-    public class SaveCategoryTreeView : TreeView, ISaveCategoryTreeView
-    {
-        public event EventHandler OnCancelButtonPressed;
-    }
 }

@@ -1,16 +1,16 @@
 using System.IO;
-using FileInfo = TheMobileApp.Core.Services.EventAggregator.FileInfo;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using Android.App;
 using Android.Content;
-using TheMobileApp.Core.Controls.TreeView;
+using Android.Widget;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewControllers.Save;
-using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
-using TheMobileApp.Droid.WrapperClasses;
+using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -19,60 +19,49 @@ namespace TheMobileApp.Tests.Jobs
     public class SaveTests
     {
         /// <summary>
-        /// Another app shares the files with this one: Android starts the file receiver with them,
-        /// which copies them and asks for the save screen.
+        /// From the main screen, the user shares the file of another app with this one: Android
+        /// starts the file receiver with it, which copies it and asks for the save screen, which
+        /// Android opens.
         /// </summary>
-        static async Task ShareAsync(AppHost host, params (string name, byte[] data)[] files)
+        static Task<Activity> ShareAsync(AppHost host, string name, byte[] data)
         {
-            var uris = files.Select(f =>
+            var path = Path.Combine(Path.GetTempPath(), name);
+            File.WriteAllBytes(path, data);
+            var intent = new Intent(host.App, typeof(FileReceiverLauncher)) { Action = Intent.ActionSend }.PutExtra(Intent.ExtraStream, Android.Net.Uri.FromFile(new Java.IO.File(path)));
+            return host.LeaveMainScreenAsync(async main =>
             {
-                var path = Path.Combine(Path.GetTempPath(), f.name);
-                File.WriteAllBytes(path, f.data);
-                return Android.Net.Uri.FromFile(new Java.IO.File(path));
-            }).ToList();
-            var intent = new Intent(host.App, typeof(FileReceiverLauncher)) { Action = Intent.ActionSend }.PutExtra(Intent.ExtraStream, uris[0]);
-            await host.StartScreenAsync(intent);
-            await host.WaitForScreenAsync("SaveUIActivity");
+                await host.StartScreenAsync(intent);
+                return await host.OpenScreenAsync("SaveUIActivity");
+            });
         }
 
-        /// <summary>Picks the category on the save screen's tree: opens the folders on the path and taps it.</summary>
-        static async Task PickCategoryAsync(AppHost host, params string[] path)
+        /// <summary>Picks the category in the save screen's tree: opens the folders on the path and taps it.</summary>
+        static async Task PickCategoryAsync(AppHost host, Activity screen, params string[] path)
         {
-            var tree = new SaveCategoryTreeView();
-            host.Resolve<SaveCategoryTreeViewController>().AttachView(tree);
-            var nodes = await tree.NextTreeAsync();
-            for (int i = 0; i < path.Length; i++)
+            var fragment = await BrowseTests.FragmentAsync<SaveCategoryTreeViewFragment>(host, screen);
+            var tree = await host.RunOnMainAsync(() => fragment.View.FindViewById<ExpandableListView>(Resource.Id.expandable_tree));
+            foreach (var folder in path.Take(path.Length - 1))
             {
-                tree.Select(nodes.Single(n => n.Name == path[i] && n.TreeItemType == TreeItemType.Child));
-                if (i < path.Length - 1)
-                {
-                    nodes = await tree.NextTreeAsync();
-                }
+                await BrowseTests.TapAsync(host, tree, folder);
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => BrowseTests.Rows(tree).Contains(" | " + folder + ":")).Result, what: "folder " + folder);
             }
+            await BrowseTests.TapAsync(host, tree, path.Last(), child: true);
         }
 
         /// <summary>
-        /// Shares the file, picks the category on the save screen and opens its index data page,
+        /// Logs in, opens the save screen with the shared file (or, without one, from the main
+        /// screen's side menu), picks the category in its tree and waits for its index data page,
         /// then its files page (which shows once the index data is there).
         /// </summary>
         static async Task<(SaveIndexDataView form, SaveAttachmentsView files)> StartSaveAsync(AppHost host, (string name, byte[] data)? file, params string[] category)
         {
             await host.LogInAsync();
-            if (file != null)
-            {
-                await ShareAsync(host, file.Value);
-            }
-            else
-            {
-                // The menu's "new document" item.
-                host.Resolve<TheActivityTracker>().ReportSaveRequest(new DataWrapperSaveRequest(FileInfo.GetEmptyFileInfo(FileInfo.FileSource.PHONE)));
-                await host.WaitForScreenAsync("SaveUIActivity");
-            }
-            var frame = new SaveFrame();
-            host.Resolve<SaveNavigationController>().AttachView(frame);
-            await AppHost.UntilAsync(() => frame.Page == "Category", what: "the category page");
-            await PickCategoryAsync(host, category);
-            await AppHost.UntilAsync(() => frame.Page == "IndexData", what: "the index data page");
+            // Without a file: the row "New document".
+            var screen = file != null ? await ShareAsync(host, file.Value.name, file.Value.data) : await host.OpenFromDrawerAsync(2, "SaveUIActivity");
+            await PickCategoryAsync(host, screen, category);
+            await BrowseTests.FragmentAsync<IndexDataFragmentWithViewpager>(host, screen);
+            // The index data and files pages are pages of the view pager, which the stand-in does
+            // not make yet: minimal views stand for them until it does.
             var form = new SaveIndexDataView();
             host.Resolve<SaveIndexDataController>().AttachView(form);
             await form.ModelAsync();
