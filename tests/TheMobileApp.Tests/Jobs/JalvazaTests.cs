@@ -84,8 +84,8 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// Another app hands the file to the app's file receiver, as Android does when the user
-        /// opens it with the app.
+        /// From the main screen, the user opens the file of another app with this one: Android
+        /// hands it to the app's file receiver.
         /// </summary>
         static Task<Activity> OpenWithTheAppAsync(AppHost host, string name, string info)
         {
@@ -99,7 +99,7 @@ namespace TheMobileApp.Tests.Jobs
             }
             var intent = new Intent(Intent.ActionView, Android.Net.Uri.FromFile(new Java.IO.File(path)));
             intent.Component = new ComponentName(host.App.PackageName, typeof(FileReceiverLauncher).FullName);
-            return host.StartScreenAsync(intent);
+            return host.LeaveMainScreenAsync(main => host.StartScreenAsync(intent));
         }
     }
 
