@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Widget;
 using AndroidX.AppCompat.App;
-using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Controls.Workflow;
 using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
