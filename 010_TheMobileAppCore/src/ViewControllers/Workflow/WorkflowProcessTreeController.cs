@@ -192,7 +192,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             {
                 SetControllerBusyState(false);
                 FinishBackgroundTask(backgroundTask);
-                View?.SetTreeViewRefreshingIndicator(false);
+                View.SetTreeViewRefreshingIndicator(false);
             }
             // The view is updated only after the finally block has run, and only when the request
             // succeeded and the converter was rebuilt.
