@@ -212,7 +212,7 @@ namespace TheMobileApp.Core.ViewControllers
             }
             finally
             {
-                View?.SetTreeViewRefreshingIndicator(false);
+                View.SetTreeViewRefreshingIndicator(false);
                 FinishBackgroundTask(backgroundTask);
             }
         }
