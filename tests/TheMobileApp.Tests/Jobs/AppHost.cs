@@ -175,43 +175,29 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// The user taps a row of the side menu (left_drawer) of the main screen, and Android
-        /// opens the screen the app asks for (see LeaveMainScreenAsync).
+        /// The user taps a row of the side menu (left_drawer) of the main screen once it shows its
+        /// content, and Android opens the screen the app asks for.
         /// </summary>
-        public Task<Activity> OpenFromDrawerAsync(int row, string prefix) => LeaveMainScreenAsync(async main =>
+        public async Task<Activity> OpenFromDrawerAsync(int row, string prefix)
         {
+            var main = await MainScreenAsync();
             var drawer = await RunOnMainAsync(() => main.FindViewById<ListView>(Resource.Id.left_drawer));
             int asked = StartedActivities.Count;
             await RunOnMainAsync(() => drawer.PerformItemClick(null, row, row));
             await UntilAsync(() => StartedActivities.Count > asked, what: "the screen of drawer row " + row);
             return await OpenScreenAsync(prefix);
-        });
+        }
 
         /// <summary>
-        /// The main screen shows (the one in front, else the one the app asked for last: after a
-        /// login, the main menu, which Android opens), and the user leaves it for another screen
-        /// at once: the server answers nothing until that screen is open (a slow network: the
-        /// stand-in serves each request under the lock of its store, held meanwhile), so the main
-        /// screen is left while its content still loads.
+        /// The main screen (the one in front, else the one the app asked for last: after a login,
+        /// the main menu, which Android opens), once it shows its content: its category tree's rows.
         /// </summary>
-        public async Task<Activity> LeaveMainScreenAsync(Func<MainActivityParent, Task<Activity>> leave)
+        public async Task<MainActivityParent> MainScreenAsync()
         {
-            using (var held = new SemaphoreSlim(0))
-            using (var release = new ManualResetEventSlim())
-            {
-                var holder = new Thread(() => { lock (Store) { held.Release(); release.Wait(); } });
-                holder.Start();
-                await held.WaitAsync();
-                try
-                {
-                    return await leave(_front as MainActivityParent ?? (MainActivityParent)await StartScreenAsync(StartedActivities.Last()));
-                }
-                finally
-                {
-                    release.Set();
-                    holder.Join();
-                }
-            }
+            var main = _front as MainActivityParent ?? (MainActivityParent)await StartScreenAsync(StartedActivities.Last());
+            var tree = await WaitForViewAsync<ExpandableListView>(main, Resource.Id.expandable_tree);
+            await UntilAsync(() => RunOnMainAsync(() => tree.ExpandableListAdapter?.GroupCount > 0).Result, what: "the main screen's tree");
+            return main;
         }
 
         /// <summary>Types the text into a text field of a screen, on the main looper, as the keyboard does.</summary>

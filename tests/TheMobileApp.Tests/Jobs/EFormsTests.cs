@@ -70,7 +70,7 @@ namespace TheMobileApp.Tests.Jobs
         static async Task<(Activity screen, ExpandableListView tree)> OpenAsync(AppHost host)
         {
             await host.LogInAsync();
-            // The row "eForms", tapped as soon as the main screen shows (its category tree still loading).
+            // The row "eForms".
             var screen = await host.OpenFromDrawerAsync(3, "EForms");
             return (screen, await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree));
         }

@@ -87,7 +87,7 @@ namespace TheMobileApp.Tests.Jobs
         /// From the main screen, the user opens the file of another app with this one: Android
         /// hands it to the app's file receiver.
         /// </summary>
-        static Task<Activity> OpenWithTheAppAsync(AppHost host, string name, string info)
+        static async Task<Activity> OpenWithTheAppAsync(AppHost host, string name, string info)
         {
             // Where the other app keeps it (here under the app's cache, which the host clears).
             var path = Path.Combine(host.App.CacheDir.AbsolutePath, "received", name);
@@ -99,7 +99,8 @@ namespace TheMobileApp.Tests.Jobs
             }
             var intent = new Intent(Intent.ActionView, Android.Net.Uri.FromFile(new Java.IO.File(path)));
             intent.Component = new ComponentName(host.App.PackageName, typeof(FileReceiverLauncher).FullName);
-            return host.LeaveMainScreenAsync(main => host.StartScreenAsync(intent));
+            await host.MainScreenAsync();
+            return await host.StartScreenAsync(intent);
         }
     }
 

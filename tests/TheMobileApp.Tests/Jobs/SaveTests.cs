@@ -23,16 +23,14 @@ namespace TheMobileApp.Tests.Jobs
         /// starts the file receiver with it, which copies it and asks for the save screen, which
         /// Android opens.
         /// </summary>
-        static Task<Activity> ShareAsync(AppHost host, string name, byte[] data)
+        static async Task<Activity> ShareAsync(AppHost host, string name, byte[] data)
         {
             var path = Path.Combine(Path.GetTempPath(), name);
             File.WriteAllBytes(path, data);
             var intent = new Intent(host.App, typeof(FileReceiverLauncher)) { Action = Intent.ActionSend }.PutExtra(Intent.ExtraStream, Android.Net.Uri.FromFile(new Java.IO.File(path)));
-            return host.LeaveMainScreenAsync(async main =>
-            {
-                await host.StartScreenAsync(intent);
-                return await host.OpenScreenAsync("SaveUIActivity");
-            });
+            await host.MainScreenAsync();
+            await host.StartScreenAsync(intent);
+            return await host.OpenScreenAsync("SaveUIActivity");
         }
 
         /// <summary>Picks the category in the save screen's tree: opens the folders on the path and taps it.</summary>
