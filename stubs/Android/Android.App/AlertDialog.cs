@@ -110,6 +110,7 @@ namespace Android.App
 				dialog.SetCancelable (cancelable);
 				dialog.SetMessage (message);
 				dialog.Title = title;
+				dialog.ContentView = view;
 				// A tap on a button tells its listener which button it was, and closes the dialog.
 				foreach (var button in buttons) {
 					var which = (int) button.Key;

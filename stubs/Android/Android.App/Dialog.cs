@@ -54,9 +54,14 @@ namespace Android.App
 		}
 		readonly Dictionary<int, View> views = new Dictionary<int, View> ();
 
-		// One plain view per id, made on the first look-up.
+		// The view set on the dialog (an alert's own view), part of its window as in android's.
+		internal View ContentView { get; set; }
+
+		// A view of the dialog's own view, else one plain view per id, made on the first look-up.
 		public View FindViewById (int id)
 		{
+			if (ContentView != null)
+				return ContentView.FindViewById (id);
 			lock (views) {
 				if (!views.TryGetValue (id, out var view))
 					views [id] = view = new View (Context);

@@ -1,5 +1,6 @@
 // Stand-in for Android.Views.LayoutInflater (android.view.LayoutInflater): makes the view of a layout.
-// Nothing is drawn: a layout becomes a plain view group whose views are made when the code looks them up.
+// Nothing is drawn: a layout becomes a plain linear layout (the root of nearly all of the app's layouts, and the one
+// the code casts an inflated view to) whose views are made when the code looks them up.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -27,7 +28,7 @@ namespace Android.Views
 
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot)
 		{
-			var view = new Android.Widget.FrameLayout (Context);
+			var view = new Android.Widget.LinearLayout (Context);
 			return attachToRoot ? root : view;
 		}
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
