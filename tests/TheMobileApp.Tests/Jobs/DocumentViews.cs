@@ -221,28 +221,4 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
     }
-
-    /// <summary>The index data page of the save screen.</summary>
-    public class SaveIndexDataView : DocScreen, ISaveIndexDataView
-    {
-        public event EventHandler<WSAutoAppendMode> OnAutoAppendModeChange;
-        public event EventHandler OnUndoButtonPressed;
-        public event EventHandler OnCancelButtonPressed;
-
-        public WSAutoAppendMode? AutoAppend { get; private set; }
-
-        public void SetAutoAppendAndUpdateUI(Dictionary<WSAutoAppendMode, string> aaModes, WSAutoAppendMode defaultMode) => AutoAppend = defaultMode;
-        public void CancelAutoAppend() => AutoAppend = null;
-    }
-
-    /// <summary>The files page of the save screen.</summary>
-    public class SaveAttachmentsView : DocScreen, ISaveAttachmentsView
-    {
-        public event RemoveAttachmentRequestEventHandler OnRemoveAttachmentRequest;
-        public event ReorderAttachmentsRequestEventHandler OnReorderAttachmentsRequest;
-
-        public List<ThereforeFileStream> Files { get; private set; }
-
-        public void SetModelAndUpdateUI(List<ThereforeFileStream> streams, bool savePreconditionFulfilled) => Files = new List<ThereforeFileStream>(streams);
-    }
 }

@@ -5,17 +5,23 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Widget;
+using Android.Views;
+using AndroidX.AppCompat.App;
+using AndroidX.Fragment.App;
+using AndroidX.RecyclerView.Widget;
+using Google.Android.Material.TextField;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.ViewControllers.Save;
 using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 10: save a new document.</summary>
+    /// <summary>Job 10: save a new document, on the app's save screen: its category tree, then the index data and files pages of its view pager.</summary>
     public class SaveTests
     {
         /// <summary>
@@ -48,40 +54,61 @@ namespace TheMobileApp.Tests.Jobs
 
         /// <summary>
         /// Logs in, opens the save screen with the shared file (or, without one, from the main
-        /// screen's side menu), picks the category in its tree and waits for its index data page,
-        /// then its files page (which shows once the index data is there).
+        /// screen's side menu), picks the category in its tree and waits for the index data page of
+        /// the pager that follows.
         /// </summary>
-        static async Task<(SaveIndexDataView form, SaveAttachmentsView files)> StartSaveAsync(AppHost host, (string name, byte[] data)? file, params string[] category)
+        static async Task<(Activity screen, IndexDataFragmentEditForSave form)> StartSaveAsync(AppHost host, (string name, byte[] data)? file, params string[] category)
         {
             await host.LogInAsync();
             // Without a file: the row "New document".
             var screen = file != null ? await ShareAsync(host, file.Value.name, file.Value.data) : await host.OpenFromDrawerAsync(2, "SaveUIActivity");
             await PickCategoryAsync(host, screen, category);
-            await BrowseTests.FragmentAsync<IndexDataFragmentWithViewpager>(host, screen);
-            // The index data and files pages are pages of the view pager, which the stand-in does
-            // not make yet: minimal views stand for them until it does.
-            var form = new SaveIndexDataView();
-            host.Resolve<SaveIndexDataController>().AttachView(form);
-            await form.ModelAsync();
-            var files = new SaveAttachmentsView();
-            host.Resolve<SaveAttachmentsController>().AttachView(files);
-            await files.UntilAsync(() => files.Files, "the files");
-            return (form, files);
+            return (screen, await host.PageAsync<IndexDataFragmentEditForSave>(screen));
         }
 
+        /// <summary>The index data form of the save screen's index data page.</summary>
+        const int Form = Resource.Id.saveIndexDataDataContainer;
+
+        /// <summary>Taps the tab of the save screen's pager with the text, and gives its page.</summary>
+        static async Task<T> TabAsync<T>(AppHost host, Activity screen, string tab) where T : AndroidX.Fragment.App.Fragment
+        {
+            await host.TapTabAsync(await host.PageAsync<IndexDataFragmentWithViewpager>(screen), Resource.Id.caseDocsIndexDataViewPagerTitle, tab);
+            return await host.PageAsync<T>(screen);
+        }
+
+        /// <summary>The names of the files the files page lists, once it lists some.</summary>
+        static async Task<string[]> FileNamesAsync(AppHost host, AttachmentsFragment files) =>
+            (await DocumentTests.RowsAsync(host, files, Resource.Id.save_attachments_list)).Select(r => ((AttachmentsViewHolder)r).FileName.Text).ToArray();
+
+        /// <summary>Taps a page's save button once it is enabled; the save screen closes once the document is saved.</summary>
+        static async Task SaveAsync(AppHost host, Activity screen, AndroidX.Fragment.App.Fragment page, int saveButtonId, bool closes = true)
+        {
+            var save = await host.RunOnMainAsync(() => page.View.FindViewById<Button>(saveButtonId));
+            await AppHost.UntilAsync(() => save.Enabled, what: "the save button enabled");
+            await host.RunOnMainAsync(() => save.PerformClick());
+            if (closes)
+            {
+                await AppHost.UntilAsync(() => screen.IsFinishing, what: "the save screen closed");
+            }
+        }
+
+        /// <summary>
+        /// The index data typed on the index data page, the shared file on the files page, which
+        /// saves the new document into the picked category.
+        /// </summary>
         [Fact]
         public async Task ASharedFileIsSavedAsANewDocumentOfTheChosenCategory()
         {
             using (var host = new AppHost())
             {
                 var scan = Encoding.UTF8.GetBytes("Invoice INV-2001 from Initech");
-                var (form, files) = await StartSaveAsync(host, ("scan.txt", scan), "Finance", "Invoices", "Invoices");
-                Assert.EndsWith(".txt", files.Files.Single().FileName);
+                var (screen, form) = await StartSaveAsync(host, ("scan.txt", scan), "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Form, 101, "INV-2001");
+                await host.TypeAsync(form, Form, 102, "C003");
 
-                form.Type(101, "INV-2001");
-                form.Type(102, "C003");
-                form.PressSave();
-                await form.UntilAsync(() => form.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
+                var files = await TabAsync<AttachmentsFragment>(host, screen, string.Format(AppResources.VIEW_SELECTOR_CAPTION_ATTACHMENTS, 1));
+                Assert.EndsWith(".txt", (await FileNamesAsync(host, files)).Single());
+                await SaveAsync(host, screen, files, Resource.Id.save_attachments_save_btn);
 
                 var saved = host.Store.Documents.Last();
                 Assert.Equal((1, "INV-2001", "Initech"), (saved.Category, (string)saved.V[101], (string)saved.V[103]));
@@ -99,10 +126,9 @@ namespace TheMobileApp.Tests.Jobs
             {
                 var photo = new byte[5 * 1024 * 1024 + 1000];
                 new System.Random(7).NextBytes(photo);
-                var (form, files) = await StartSaveAsync(host, ("photo.jpg", photo), "Finance", "Invoices", "Invoices");
-                form.Type(101, "INV-2002");
-                form.PressSave();
-                await form.UntilAsync(() => form.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
+                var (screen, form) = await StartSaveAsync(host, ("photo.jpg", photo), "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Form, 101, "INV-2002");
+                await SaveAsync(host, screen, form, Resource.Id.saveIndexDataSaveBtn);
                 Assert.Equal(photo, host.Store.Documents.Last().Streams.Single().Data);
             }
         }
@@ -117,12 +143,18 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 var count = host.Store.Documents.Count;
-                var (form, files) = await StartSaveAsync(host, ("pallet.txt", Encoding.UTF8.GetBytes("Pallet 5")), "Finance", "Delivery notes");
-                form.CheckInComment = "fifth pallet";
-                form.Type(401, "DN-500");
-                await form.UntilAsync(() => form.AutoAppend, "the auto-append offer");
-                form.PressSave();
-                await form.UntilAsync(() => form.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
+                var (screen, form) = await StartSaveAsync(host, ("pallet.txt", Encoding.UTF8.GetBytes("Pallet 5")), "Finance", "Delivery notes");
+                await host.TypeAsync(form, Form, 401, "DN-500");
+                // The page offers to append, in its auto-append bar.
+                var bar = await host.RunOnMainAsync(() => form.View.FindViewById<LinearLayout>(Resource.Id.aaSelectionBar));
+                await AppHost.UntilAsync(() => bar.Visibility == ViewStates.Visible, what: "the auto-append offer");
+                await SaveAsync(host, screen, form, Resource.Id.saveIndexDataSaveBtn, closes: false);
+
+                // The check-in comment is asked for, typed in and checked in.
+                var comment = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.CheckInCommentDialog) as DialogFragment)?.Dialog as AlertDialog, what: "the check-in comment");
+                await host.RunOnMainAsync(() => ((TextInputLayout)comment.FindViewById(Resource.Id.frag_dialog_cic_et)).EditText.Text = "fifth pallet");
+                await host.PressAsync(comment, DialogButtonType.Positive);
+                await AppHost.UntilAsync(() => screen.IsFinishing, what: "the save screen closed");
 
                 var existing = host.Store.Documents.Single(d => d.No == 6);
                 Assert.Equal(count, host.Store.Documents.Count);
@@ -132,21 +164,29 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// A new document started from the menu has no file yet: the photo taken on its files page
-        /// is added and saved with it.
+        /// A new document started from the menu has no file yet: the files page's add button asks
+        /// for another app's file (the stand-in has no camera, so the document picker), and the
+        /// photo picked there is listed and saved with it.
         /// </summary>
         [Fact]
-        public async Task ANewDocumentFromTheMenuIsSavedWithThePhotoTakenForIt()
+        public async Task ANewDocumentFromTheMenuIsSavedWithThePhotoPickedForIt()
         {
             using (var host = new AppHost())
             {
-                var (form, files) = await StartSaveAsync(host, null, "Finance", "Delivery notes");
-                Assert.Empty(files.Files);
-                files.AddFiles(DocumentTests.LocalCopies(host, ("photo.jpg", new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 })));
-                await files.UntilAsync(() => files.Files.Count == 1, "the photo on the files page");
-                form.Type(401, "DN-501");
-                form.PressSave();
-                await form.UntilAsync(() => form.Notifications.Any(n => n.Message == AppResources.SAVE_DOCUMENT_SUCCESS), "the saved notice");
+                var (screen, form) = await StartSaveAsync(host, null, "Finance", "Delivery notes");
+                var files = await TabAsync<AttachmentsFragment>(host, screen, string.Format(AppResources.VIEW_SELECTOR_CAPTION_ATTACHMENTS, 0));
+                Assert.Equal(0, await host.RunOnMainAsync(() => files.View.FindViewById<RecyclerView>(Resource.Id.save_attachments_list).GetAdapter().ItemCount));
+                await host.TapAsync(files, Resource.Id.save_attachments_add_btn);
+                await AppHost.UntilAsync(() => host.StartedActivities.LastOrDefault()?.Action == Intent.ActionGetContent, what: "the document picker");
+                // The stand-in hands no activity's result back (its StartActivityForResult only
+                // starts it), so the picked photo is handed to the page as the screen does once the
+                // picker answers.
+                await host.RunOnMainAsync(() => files.NotifyFileBecameAvailable(DocumentTests.LocalCopies(host, ("photo.jpg", new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 }))));
+                Assert.Equal(new[] { "photo.jpg" }, await FileNamesAsync(host, files));
+
+                form = await TabAsync<IndexDataFragmentEditForSave>(host, screen, AppResources.VIEW_SELECTOR_CAPTION_INDEXDATA);
+                await host.TypeAsync(form, Form, 401, "DN-501");
+                await SaveAsync(host, screen, form, Resource.Id.saveIndexDataSaveBtn);
 
                 var saved = host.Store.Documents.Last();
                 Assert.Equal((3, "DN-501", "Paper Supply Co"), (saved.Category, (string)saved.V[401], (string)saved.V[402]));
