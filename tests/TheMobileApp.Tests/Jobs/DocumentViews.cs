@@ -177,48 +177,4 @@ namespace TheMobileApp.Tests.Jobs
 
         public void Annotate(int streamNo) => OnPdfDocumentSelected?.Invoke(this, new PdfDocumentSelectedArgs(streamNo, null));
     }
-
-    /// <summary>
-    /// The documents page of a case in the file-link viewer, grouped by category. The viewer's own
-    /// page, which the view pager makes, attaches to the controller when it starts and so takes it
-    /// from this view: while the controller has let go of it (it dropped its tap handler), reading
-    /// the data or tapping a row attaches this view again.
-    /// </summary>
-    public class CaseDocumentsView : TestView, IJalvazaCaseDocumentsView
-    {
-        EventHandler<HitListRowDocument> _tapped;
-        IController<IJalvazaCaseDocumentsView> _controller;
-        CaseDataSet _data;
-
-        public event EventHandler<HitListRowDocument> OnItemSelected
-        {
-            add { _tapped += value; _controller = value.Target as IController<IJalvazaCaseDocumentsView> ?? _controller; }
-            remove { _tapped -= value; }
-        }
-
-        public CaseDataSet Data
-        {
-            get
-            {
-                AttachAgain();
-                return _data;
-            }
-        }
-
-        public void UpdateUI(CaseDataSet data) => _data = data;
-
-        public void Tap(HitListRowDocument row)
-        {
-            AttachAgain();
-            _tapped?.Invoke(this, row);
-        }
-
-        void AttachAgain()
-        {
-            if (_tapped == null)
-            {
-                _controller?.AttachView(this);
-            }
-        }
-    }
 }

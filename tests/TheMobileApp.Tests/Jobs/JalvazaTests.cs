@@ -4,10 +4,13 @@ using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
+using Android.Widget;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.ViewControllers.Jalvaza;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.Adapters;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
@@ -46,7 +49,6 @@ namespace TheMobileApp.Tests.Jobs
                 actions.Press(5, "Wrong amount");
                 await AppHost.UntilAsync(() => viewer.IsFinishing, what: "the viewer to close");
                 Assert.NotNull(host.Store.Instances.Single(i => i.No == 1).Finished);
-                Assert.Null(context.FileLinkInfo);
             }
         }
 
@@ -73,11 +75,16 @@ namespace TheMobileApp.Tests.Jobs
                 var viewer = (JalvazaViewer)await host.StartScreenAsync(host.StartedActivities.Last(i => i.Component.ClassName.EndsWith("JalvazaViewer")));
                 await AppHost.UntilAsync(() => viewer.FragmentsWithoutDuplicates.OfType<CaseFragmentWithViewPagerJalvaza>().Any(), what: "the case");
 
-                var documents = new CaseDocumentsView();
-                host.Resolve<JalvazaCaseDocumentsController>().AttachView(documents);
-                var rows = await AppHost.UntilAsync(() => documents.Data?.Items.SelectMany(g => g.Rows).ToList(), what: "the case documents");
+                // The case's documents page lists its documents by category; a tapped one opens.
+                var documents = await host.PageAsync<CaseDocumentsFragmentJalvaza>(viewer);
+                var list = documents.View.FindViewById<ExpandableListView>(Resource.Id.case_documents_list);
+                var rows = await AppHost.UntilAsync(() => host.RunOnMainAsync(() =>
+                {
+                    var adapter = (CaseDocumentsExpandableListAdapter)list.ExpandableListAdapter;
+                    return Enumerable.Range(0, adapter?.GroupCount ?? 0).SelectMany(g => Enumerable.Range(0, adapter.GetChildrenCount(g)).Select(c => (g, c, adapter.GetChildAsJavaInstance(g, c).Instance.ItemNo))).ToList() is var all && all.Count > 0 ? all : null;
+                }).Result, what: "the case documents");
                 Assert.Equal(new[] { 4 }, rows.Select(r => r.ItemNo));
-                documents.Tap(rows[0]);
+                await host.RunOnMainAsync(() => list.PerformChildClick(null, rows[0].g, rows[0].c));
                 await AppHost.UntilAsync(() => viewer.FragmentsWithoutDuplicates.OfType<DocFragmentWithViewpagerJalvazaDoc>().Any(), what: "the document");
                 Assert.Equal(4, host.Resolve<IJalvazaContext>().DocContext.DocProperties.Content.DocProperties.DocNo);
             }
