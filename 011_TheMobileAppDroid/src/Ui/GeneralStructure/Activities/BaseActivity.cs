@@ -1287,7 +1287,9 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 			Type t = GetActivityType(contentType);
 		    // GetActivityType returns null for unknown content types, and the transition would
 		    // then fail when it builds the Intent.
-		    TransitionToNewActivity(t, flags, GetFinishFlag(contentType), GetBundle(contentType, infoProvider));
+		    // The PDF editor annotates the document of the screen that opens it, which stays beneath
+		    // it: the annotated copy is saved there once the editor closes.
+		    TransitionToNewActivity(t, flags, GetFinishFlag(contentType) && contentType != MainViewContentType.PdfAnnotation, GetBundle(contentType, infoProvider));
 		    return true;
 		}
 
