@@ -167,6 +167,25 @@ namespace TheMobileApp.Tests.Jobs
             return activity;
         }
 
+        /// <summary>
+        /// The screen in front has finished: Android pauses it, brings back the screen below it
+        /// (OnStart and OnResume on the main looper), then stops and destroys the finished one.
+        /// </summary>
+        public async Task ReturnToAsync(Activity below)
+        {
+            await RunOnMainAsync(() =>
+            {
+                var finished = _front;
+                _instrumentation.CallActivityOnPause(finished);
+                _front = below;
+                _instrumentation.CallActivityOnStart(below);
+                _instrumentation.CallActivityOnResume(below);
+                _instrumentation.CallActivityOnStop(finished);
+                _instrumentation.CallActivityOnDestroy(finished);
+            });
+            await IdleAsync();
+        }
+
         /// <summary>Waits until the app asks for a screen whose class name starts with the prefix, and opens it as Android does.</summary>
         public async Task<Activity> OpenScreenAsync(string prefix)
         {

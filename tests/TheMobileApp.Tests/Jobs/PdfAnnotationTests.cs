@@ -3,24 +3,28 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
+using Android.App;
 using AndroidX.AppCompat.App;
 using PDFViewCtrl = Com.Evviria.Sdk.PDFViewCtrl;
 using Com.Evviria.Uiextensions;
 using Com.Evviria.Uiextensions.Annots;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.ViewControllers.Search;
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
+using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.PdfAnnotations;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 15: a PDF file of a document is opened in the app's annotation editor (PdfAnnotationActivity
-    /// with its PdfEditorFragment, on the PDF SDK's stand-in) and the annotated copy is saved back to
-    /// the document. The test does only the SDK's part, through the listeners the app hands the SDK
-    /// (see Sdk): it writes the annotations into the file the editor opened, reports the document
-    /// modified, and the editor finished and the document closed.
+    /// Job 15: a PDF file on a document's actions page is annotated (the file's context button, then
+    /// annotate in its file actions) in the app's editor (PdfAnnotationActivity with its
+    /// PdfEditorFragment, on the PDF SDK's stand-in), and back on the document screen the annotated
+    /// copy is saved with the overflow's save item. The test does only the SDK's part, through the
+    /// listeners the app hands the SDK (see Sdk): it writes the annotations into the file the editor
+    /// opened, reports the document modified, and the editor finished and the document closed.
     /// </summary>
     public class PdfAnnotationTests
     {
@@ -29,13 +33,10 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var (actions, pdf) = await OpenFilesAsync(host, 1);
-                actions.Annotate(pdf.ThereforeStreamNo.Value);
-                var (screen, sdk) = await OpenEditorAsync(host);
+                var screen = await AnnotateAsync(host, 1);
+                var (editor, sdk) = await OpenEditorAsync(host);
                 Assert.Equal(("Test User", true), (sdk.Get<string>("_author"), sdk.Permission.CanDelete(null)));
-                Assert.True(pdf.IsPDFBeingAnnotated);
-                Assert.Equal(pdf.LocalUri, sdk.Opened.ToString());
+                Assert.Equal(host.Store.Documents.Single(d => d.No == 1).Streams[0].Data, File.ReadAllBytes(sdk.Opened.Path));
 
                 await host.RunOnMainAsync(() =>
                 {
@@ -45,9 +46,12 @@ namespace TheMobileApp.Tests.Jobs
                     File.WriteAllText(sdk.Opened.Path, "%PDF-1.4 annotated");
                     sdk.Events.OnDocClosed(null, 0);
                 });
-                await AppHost.UntilAsync(() => pdf.ContentChanged && actions.SaveEnabled == true, what: "the changed file");
-                await AppHost.UntilAsync(() => screen.IsFinishing, what: "the editor closed");
-                actions.PressSave();
+                await AppHost.UntilAsync(() => editor.IsFinishing, what: "the editor closed");
+                await host.ReturnToAsync(screen);
+                // The changed file enables the document's save item in the overflow menu, which
+                // checks it in with a comment.
+                await AppHost.UntilAsync(() => host.ChooseMenuItemAsync(screen, Resource.Id.document_save).Result, what: "the save item");
+                await SaveTests.CheckInAsync(host, screen, "annotated");
                 await AppHost.UntilAsync(() => Encoding.UTF8.GetString(host.Store.Documents.Single(d => d.No == 1).Streams[0].Data) == "%PDF-1.4 annotated", what: "the annotated file on the server");
                 Assert.Empty(host.Crashes);
             }
@@ -58,20 +62,19 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                await host.LogInAsync();
-                var (actions, pdf) = await OpenFilesAsync(host, 1);
                 var before = host.Store.Documents.Single(d => d.No == 1).Streams[0].Data;
-                actions.Annotate(pdf.ThereforeStreamNo.Value);
-                var (screen, sdk) = await OpenEditorAsync(host);
+                var screen = await AnnotateAsync(host, 1);
+                var (editor, sdk) = await OpenEditorAsync(host);
 
                 await host.RunOnMainAsync(() =>
                 {
                     sdk.Finish.OnFinish();
                     sdk.Events.OnDocClosed(null, 0);
                 });
-                await AppHost.UntilAsync(() => !pdf.IsPDFBeingAnnotated && screen.IsFinishing, what: "the file no longer in the editor");
-                Assert.False(pdf.ContentChanged);
-                Assert.NotEqual(true, actions.SaveEnabled);
+                await AppHost.UntilAsync(() => editor.IsFinishing, what: "the editor closed");
+                await host.ReturnToAsync(screen);
+                await DocumentTests.RowsAsync(host, await host.PageAsync<DocActionsFragmentParent>(screen), Resource.Id.fileListRecycler);
+                Assert.False(await host.ChooseMenuItemAsync(screen, Resource.Id.document_save));
                 Assert.Same(before, host.Store.Documents.Single(d => d.No == 1).Streams[0].Data);
                 Assert.Empty(host.Crashes);
             }
@@ -83,27 +86,27 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 host.Store.Users.Single(u => u.Name == "test").Denied.Add("DocAddAnnotationsPermission");
-                await host.LogInAsync();
-                var (actions, pdf) = await OpenFilesAsync(host, 1);
-                actions.Annotate(pdf.ThereforeStreamNo.Value);
-                var refused = await AppHost.UntilAsync(() => actions.Alerts.FirstOrDefault(), what: "the refusal");
+                var screen = await AnnotateAsync(host, 1);
+                var refused = await host.WaitForAlertAsync(screen);
                 Assert.Equal(AppResources.DOC_VIEWING_PDF_CANNOT_BE_ANNOTATED_PERMISSION, refused.Message);
                 Assert.DoesNotContain(host.StartedActivities, i => i.Component.ClassName.EndsWith("PdfAnnotationActivity"));
             }
         }
 
         /// <summary>
-        /// Opens the invoice from the search and its files page. The stand-in's view pager makes no
-        /// pages yet, so a minimal actions page (DocumentActionsView) stands for the document screen's
-        /// actions page; once the pager makes it, only this start changes.
+        /// Logs in, opens the invoice from the search and its actions page (its tab tapped), taps
+        /// the context button of its PDF file in the page's file list and chooses annotate in the
+        /// file actions it offers; gives the document screen.
         /// </summary>
-        static async Task<(DocumentActionsView, ThereforeFileStream)> OpenFilesAsync(AppHost host, int docNo)
+        static async Task<Activity> AnnotateAsync(AppHost host, int docNo)
         {
-            await DocumentTests.OpenInvoiceAsync(host, docNo);
-            var actions = new DocumentActionsView();
-            host.Resolve<DocumentActionsController>().AttachView(actions);
-            var files = await AppHost.UntilAsync(() => actions.Files?.Count > 0 ? actions.Files : null, what: "the files");
-            return (actions, files.Single());
+            var screen = await DocumentTests.OpenInvoiceAsync(host, docNo);
+            var actions = await DocumentTests.ActionsAsync(host, screen);
+            var pdf = (FilesInDocViewHolder)(await DocumentTests.RowsAsync(host, actions, Resource.Id.fileListRecycler)).Single();
+            await host.RunOnMainAsync(() => pdf.ContextIcon.PerformClick());
+            var fileActions = await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.DocumentActionsDialog) as FileActionsChoiceDialog, what: "the file actions");
+            await host.RunOnMainAsync(() => fileActions.OnItemClick(null, null, 0, 0));
+            return screen;
         }
 
         /// <summary>Opens the editor screen the app asked for, as Android does, and waits until its page opened the file.</summary>

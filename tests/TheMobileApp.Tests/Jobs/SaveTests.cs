@@ -92,6 +92,14 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>Waits for the screen's check-in comment dialog, types the comment in it and taps its check-in button.</summary>
+        internal static async Task CheckInAsync(AppHost host, Activity screen, string comment)
+        {
+            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.CheckInCommentDialog) as DialogFragment)?.Dialog as AlertDialog, what: "the check-in comment");
+            await host.RunOnMainAsync(() => ((TextInputLayout)dialog.FindViewById(Resource.Id.frag_dialog_cic_et)).EditText.Text = comment);
+            await host.PressAsync(dialog, DialogButtonType.Positive);
+        }
+
         /// <summary>
         /// The index data typed on the index data page, the shared file on the files page, which
         /// saves the new document into the picked category.
@@ -151,9 +159,7 @@ namespace TheMobileApp.Tests.Jobs
                 await SaveAsync(host, screen, form, Resource.Id.saveIndexDataSaveBtn, closes: false);
 
                 // The check-in comment is asked for, typed in and checked in.
-                var comment = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.CheckInCommentDialog) as DialogFragment)?.Dialog as AlertDialog, what: "the check-in comment");
-                await host.RunOnMainAsync(() => ((TextInputLayout)comment.FindViewById(Resource.Id.frag_dialog_cic_et)).EditText.Text = "fifth pallet");
-                await host.PressAsync(comment, DialogButtonType.Positive);
+                await CheckInAsync(host, screen, "fifth pallet");
                 await AppHost.UntilAsync(() => screen.IsFinishing, what: "the save screen closed");
 
                 var existing = host.Store.Documents.Single(d => d.No == 6);
