@@ -111,18 +111,36 @@ namespace Android.App
 				dialog.SetMessage (message);
 				dialog.Title = title;
 				dialog.ContentView = view;
-				// A tap on a button tells its listener which button it was, and closes the dialog.
+				// A tap on a button tells its listener which button it was, and closes the dialog: the
+				// dialog's handler is the button's click listener, which the app may replace with its own.
 				foreach (var button in buttons) {
 					var which = (int) button.Key;
 					var (text, listener) = button.Value;
 					var view = dialog.GetButton (which);
 					view.Text = text;
-					view.Click += (sender, e) => {
-						listener?.OnClick (dialog, which);
-						dialog.Dismiss ();
-					};
+					view.SetOnClickListener (new ButtonHandler (dialog, which, listener));
 				}
 				return dialog;
+			}
+
+			sealed class ButtonHandler : Java.Lang.Object, View.IOnClickListener
+			{
+				readonly AlertDialog dialog;
+				readonly int which;
+				readonly IDialogInterfaceOnClickListener listener;
+
+				public ButtonHandler (AlertDialog dialog, int which, IDialogInterfaceOnClickListener listener)
+				{
+					this.dialog = dialog;
+					this.which = which;
+					this.listener = listener;
+				}
+
+				public void OnClick (View v)
+				{
+					listener?.OnClick (dialog, which);
+					dialog.Dismiss ();
+				}
 			}
 		}
 	}
