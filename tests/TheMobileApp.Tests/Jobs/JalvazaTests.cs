@@ -40,13 +40,14 @@ namespace TheMobileApp.Tests.Jobs
                 await AppHost.UntilAsync(() => viewer.FragmentsWithoutDuplicates.OfType<DocFragmentWithViewpagerJalvazaWorkflow>().Any(), what: "the workflow document");
                 Assert.Equal(1, context.DocContext.DocProperties.Content.DocProperties.DocNo);
 
-                // The instance is claimed and rejected from the viewer's actions page, which closes the viewer.
-                var actions = new JalvazaActionsView();
-                host.Resolve<JalvazaWorkflowActionsController>().AttachView(actions);
-                await actions.NextAsync();
-                actions.Press(-2);
-                Assert.Contains(5, actions.Ids(await actions.NextAsync()));
-                actions.Press(5, "Wrong amount");
+                // The instance is claimed and rejected on the viewer's workflow actions page (its tab
+                // tapped), which closes the viewer.
+                var actions = await WorkflowTests.ActionsPageAsync<WorkflowActionsFragmentJalvaza>(host, viewer, await host.PageAsync<DocFragmentWithViewpagerJalvazaWorkflow>(viewer));
+                await WorkflowTests.OffersAsync(host, actions, -2);
+                await WorkflowTests.PressAsync(host, actions, -2);
+                await WorkflowTests.OffersAsync(host, actions, 3, 5, -3, -4, -5);
+                await WorkflowTests.PressAsync(host, actions, 5, "Wrong amount");
+                await WorkflowTests.ConfirmAsync(host, viewer, AppResources.WORKFLOW_SAVE_PROCESS_CONFIRMATION_MESSAGE);
                 await AppHost.UntilAsync(() => viewer.IsFinishing, what: "the viewer to close");
                 Assert.NotNull(host.Store.Instances.Single(i => i.No == 1).Finished);
             }
@@ -109,10 +110,5 @@ namespace TheMobileApp.Tests.Jobs
             await host.MainScreenAsync();
             return await host.StartScreenAsync(intent);
         }
-    }
-
-    /// <summary>The viewer's workflow actions page (the Android fragment's part, see ActionsView).</summary>
-    public class JalvazaActionsView : ActionsView, IJalvazaWorkflowActions
-    {
     }
 }

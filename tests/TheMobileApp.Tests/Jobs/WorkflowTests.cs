@@ -3,31 +3,32 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Content;
 using Android.Widget;
 using AndroidX.AppCompat.App;
+using Google.Android.Material.TextField;
 using TheMobileApp.Core.Controls.Workflow;
 using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewControllers.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Classes;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.Adapters;
+using TheMobileApp.Droid.Ui.GeneralStructure;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 11: workflow. The process tree and the instance list on the app's own workflow screen,
-    /// opened from the main screen's side menu; the actions of the selected instance (claim,
-    /// disclaim, route, delegate, delete, text information) and the user choice of the next task
-    /// with minimal views of their own (the actions are a page of the document viewer's view
-    /// pager, which the stand-in does not make).
+    /// Job 11: workflow, on the app's own workflow screen opened from the main screen's side menu:
+    /// the process tree's nodes tapped, the instance list's rows, a tapped instance's pages (its
+    /// workflow actions page: the actions as radio buttons, the remark, the process button) and
+    /// the dialogs its actions open (the user choice, the delegation, confirmations, alerts).
     /// </summary>
     public class WorkflowTests
     {
@@ -40,20 +41,18 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal(new[] { 1, 2 }, (await RowsAsync(host, screen)).Select(r => r.InstanceNo));
 
                 var actions = await OpenAsync(host, screen, 1);
-                Assert.Equal(new[] { -2 }, actions.Ids(await actions.NextAsync()));
-                actions.Press(-2);
-                Assert.Equal(new[] { 3, 5, -3, -4, -5 }, actions.Ids(await actions.NextAsync()));
+                await OffersAsync(host, actions, -2);
+                await PressAsync(host, actions, -2);
+                await OffersAsync(host, actions, 3, 5, -3, -4, -5);
 
                 // Approve leads to a task whose users the user chooses, with a remark typed in.
-                actions.Press(3, "Amount checked");
-                await AppHost.UntilAsync(() => actions.NavigatedTo == "UserChoice", what: "the user choice");
-                var choice = new UserSelectionView();
-                host.Resolve<WorkflowUserChoiceController>().AttachView(choice);
-                Assert.Equal(new[] { "DOCS\\anna", "DOCS\\bob" }, (await choice.NextAsync()).SimplifiedUserList.Select(u => u.DisplayName));
-                choice.Pick("DOCS\\anna");
-                await AppHost.UntilAsync(() => choice.Closed, what: "the choice to close");
+                await PressAsync(host, actions, 3, "Amount checked");
+                // The remark is a change, which the screen asks to save before the task is processed.
+                await ConfirmAsync(host, screen, AppResources.WORKFLOW_SAVE_PROCESS_CONFIRMATION_MESSAGE);
+                var choice = await UsersAsync(host, screen, UiConstants.UserChoiceDialog, "DOCS\\anna", "DOCS\\bob");
+                await PickAsync(host, choice, "DOCS\\anna");
 
-                var instance = host.Store.Instances.Single(i => i.No == 1);
+                var instance = await AppHost.UntilAsync(() => host.Store.Instances.SingleOrDefault(i => i.No == 1 && i.Task == 3), what: "the routing");
                 Assert.Equal((3, "Amount checked", 0), (instance.Task, instance.Text, instance.ClaimedBy));
                 Assert.Equal(new[] { 2 }, instance.Assigned);
                 // The remark was saved on its own before the routing.
@@ -68,10 +67,11 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var actions = await OpenAsync(host, await InstancesAsync(host, "anna", "anna123"), 2);
-                Assert.Equal(new[] { -2 }, actions.Ids(await actions.NextAsync()));
-                actions.Press(-2);
-                var alert = await AppHost.UntilAsync(() => actions.Alerts.FirstOrDefault(), what: "the alert");
+                var screen = await InstancesAsync(host, "anna", "anna123");
+                var actions = await OpenAsync(host, screen, 2);
+                await OffersAsync(host, actions, -2);
+                await PressAsync(host, actions, -2);
+                var alert = await host.WaitForAlertAsync(screen);
                 Assert.Equal(string.Format(AppResources.WORKFLOW_ALREADY_CLAIMED_MESSAGE, "Test User"), alert.Message);
                 Assert.Equal(1, host.Store.Instances.Single(i => i.No == 2).ClaimedBy);
             }
@@ -85,11 +85,10 @@ namespace TheMobileApp.Tests.Jobs
                 var signOff = host.Store.Instances.Single(i => i.No == 1);
                 (signOff.Task, signOff.Assigned) = (3, new List<int> { 3 });
                 var actions = await OpenAsync(host, await InstancesAsync(host, "bob", "bob123"), 1);
-                await actions.NextAsync();
-                actions.Press(-2);
-                Assert.Equal(new[] { 4, -3 }, actions.Ids(await actions.NextAsync()));
+                await PressAsync(host, actions, -2);
+                await OffersAsync(host, actions, 4, -3);
 
-                actions.Press(-3);
+                await PressAsync(host, actions, -3);
                 await AppHost.UntilAsync(() => host.Store.Instances.Single(i => i.No == 1).ClaimedBy == 0, what: "the disclaim");
             }
         }
@@ -99,14 +98,17 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost())
             {
-                var actions = await OpenAsync(host, await InstancesAsync(host), 2);
-                Assert.Contains(5, actions.Ids(await actions.NextAsync()));
-                actions.Press(5);
-                var alert = await AppHost.UntilAsync(() => actions.Alerts.FirstOrDefault(), what: "the alert");
-                Assert.Equal(AppResources.WORKFLOW_PROVIDE_ADDINFO, alert.Message);
+                var screen = await InstancesAsync(host);
+                var actions = await OpenAsync(host, screen, 2);
+                await OffersAsync(host, actions, 3, 5, -3, -4, -5);
+                await PressAsync(host, actions, 5);
+                var alert = await host.WaitForAlertAsync(screen);
+                Assert.Equal(AppResources.WORKFLOW_PROVIDE_ADDINFO, alert.Message.TrimEnd());
                 Assert.Null(host.Store.Instances.Single(i => i.No == 2).Finished);
+                await host.PressAsync(alert, DialogButtonType.Positive);
 
-                actions.Press(5, "Wrong amount");
+                await PressAsync(host, actions, 5, "Wrong amount");
+                await ConfirmAsync(host, screen, AppResources.WORKFLOW_SAVE_PROCESS_CONFIRMATION_MESSAGE);
                 var instance = await AppHost.UntilAsync(() => host.Store.Instances.SingleOrDefault(i => i.No == 2 && i.Finished != null), what: "the rejection");
                 Assert.Equal((5, "Wrong amount"), (instance.Task, instance.Text));
             }
@@ -119,25 +121,30 @@ namespace TheMobileApp.Tests.Jobs
             {
                 var screen = await InstancesAsync(host);
                 var actions = await OpenAsync(host, screen, 2);
-                await actions.NextAsync();
-                actions.Press(-4);
-                await AppHost.UntilAsync(() => actions.NavigatedTo == "Delegation", what: "the delegation");
-                var delegation = new UserSelectionView();
+                await PressAsync(host, actions, -4);
+                // The app asks for its delegation dialog, which does not run on the stand-in (see
+                // DelegationView): a minimal view stands for it.
+                await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.DelegateDialog), what: "the delegation dialog");
+                var delegation = new DelegationView();
                 host.Resolve<WorkflowDelegationController>().AttachView(delegation);
-                var users = await delegation.NextAsync();
-                Assert.Equal("DOCS", ((WorkflowDelegationDataset)users).SelectedDomain);
+                var users = await AppHost.UntilAsync(() => delegation.Users, what: "the users");
+                Assert.Equal("DOCS", users.SelectedDomain);
                 delegation.Pick("Anna Berg");
                 await AppHost.UntilAsync(() => delegation.Closed, what: "the delegation to close");
                 var instance = host.Store.Instances.Single(i => i.No == 2);
                 Assert.Equal((0, 2), (instance.ClaimedBy, instance.Assigned.Single()));
 
+                // Instance 3 is claimed, then deleted, which the screen asks to confirm first.
                 actions = await OpenAsync(host, screen, 3);
-                await actions.NextAsync();
-                actions.ConfirmDelete = false;
-                actions.Press(-5);
-                await AppHost.UntilAsync(() => actions.DeleteAsked, what: "the confirmation");
-                actions.ConfirmDelete = true;
-                actions.Press(-5);
+                await PressAsync(host, actions, -2);
+                await OffersAsync(host, actions, 3, -3, -4, -5);
+                await PressAsync(host, actions, -5);
+                var question = await host.WaitForAlertAsync(screen);
+                await host.PressAsync(question, DialogButtonType.Negative);
+                await PressAsync(host, actions, -5);
+                var confirmation = await AppHost.UntilAsync(() => host.WaitForAlertAsync(screen).Result is var a && a != question ? a : null, what: "the confirmation");
+                Assert.Contains(host.Store.Instances, i => i.No == 3);
+                await host.PressAsync(confirmation, DialogButtonType.Positive);
                 await AppHost.UntilAsync(() => host.Store.Instances.All(i => i.No != 3), what: "the deletion");
                 Assert.Equal(2, host.Store.Instances.Count);
             }
@@ -177,10 +184,10 @@ namespace TheMobileApp.Tests.Jobs
             AppHost.UntilAsync(() => Rows(host, screen) is var rows && rows.Count > 0 ? rows : null, what: "the instance list");
 
         /// <summary>
-        /// Taps the instance in the screen's list, and attaches the actions page once the list
-        /// reports the selection.
+        /// Taps the instance in the screen's list and, once the list reports the selection, the
+        /// workflow actions tab of the instance's pages; gives its workflow actions page.
         /// </summary>
-        static async Task<ActionsView> OpenAsync(AppHost host, Activity screen, int instanceNo)
+        static async Task<WorkflowActionsFragment> OpenAsync(AppHost host, Activity screen, int instanceNo)
         {
             int row = (await RowsAsync(host, screen)).FindIndex(r => r.InstanceNo == instanceNo);
             var selected = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
@@ -200,93 +207,138 @@ namespace TheMobileApp.Tests.Jobs
             });
             await selected.Task.WaitAsync(TimeSpan.FromSeconds(20));
             messages.Unsubscribe<WorkflowInstanceListController>(subscriber, MessageKeys.WorkflowInstanceInListSelected);
-            var actions = new ActionsView();
-            host.Resolve<WorkflowActionsController>().AttachView(actions);
-            return actions;
+            // The pages of the instance's document, or of its case.
+            return await ActionsPageAsync<WorkflowActionsFragment>(host, screen, await host.PageAsync<ParentViewPagerFragment>(screen));
+        }
+
+        /// <summary>
+        /// Taps the workflow actions tab of an instance's pages (a document's or a case's) and gives
+        /// its page once it shows the instance's actions. A newly selected instance's pages go to
+        /// their default tab as its load starts; a tap before that is undone, and the user taps the
+        /// tab again.
+        /// </summary>
+        internal static Task<T> ActionsPageAsync<T>(AppHost host, Activity screen, ParentViewPagerFragment pager) where T : WorkflowActionsFragmentParent => AppHost.UntilAsync(() =>
+        {
+            var (tabsId, pagerId, tab) = pager is CaseFragmentWithViewPagerParent ? (Resource.Id.case_pager_title_strip, Resource.Id.case_pager, "Case Workflow Actions")
+                : (Resource.Id.combined_object_view_tab_header, Resource.Id.combined_object_view_tab_pager, "Workflow Actions");
+            host.TapTabAsync(pager, tabsId, tab).Wait();
+            var page = host.PageAsync<T>(screen).Result;
+            try
+            {
+                AppHost.UntilAsync(() => host.RunOnMainAsync(() => Actions(page).Count > 0).Result, 5).Wait();
+            }
+            catch (AggregateException)
+            {
+                return null;
+            }
+            return host.RunOnMainAsync(() => pager.View.FindViewById<Google.Android.Material.Tabs.TabLayout>(tabsId)
+                .GetTabAt(pager.View.FindViewById<AndroidX.ViewPager.Widget.ViewPager>(pagerId).CurrentItem).ContentDescription == tab).Result ? page : null;
+        }, what: "the workflow actions page");
+
+        /// <summary>The radio buttons of the actions a workflow actions page offers, with the action ids their content descriptions carry.</summary>
+        static List<(int id, RadioButton button)> Actions(WorkflowActionsFragmentParent page)
+        {
+            var group = page.View?.FindViewById<RadioGroup>(Resource.Id.workflow_action_action_view);
+            return Enumerable.Range(0, group?.ChildCount ?? 0).Select(i => group.GetChildAt(i)).OfType<RadioButton>()
+                .Select(b => (int.Parse(b.ContentDescription.Substring("contentdescription_action_".Length)), b)).ToList();
+        }
+
+        /// <summary>Waits until the workflow actions page offers these actions, in this order.</summary>
+        internal static async Task OffersAsync(AppHost host, WorkflowActionsFragmentParent page, params int[] ids)
+        {
+            try
+            {
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Actions(page).Select(a => a.id).SequenceEqual(ids)).Result);
+            }
+            catch (TimeoutException)
+            {
+                Assert.Equal(ids, await host.RunOnMainAsync(() => Actions(page).Select(a => a.id).ToArray()));
+            }
+        }
+
+        /// <summary>
+        /// The user picks the action's radio button on the workflow actions page, types the remark
+        /// (if any) and taps the process button once it is enabled.
+        /// </summary>
+        internal static async Task PressAsync(AppHost host, WorkflowActionsFragmentParent page, int actionId, string remark = null)
+        {
+            await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Actions(page).FirstOrDefault(a => a.id == actionId && a.button.Enabled).button?.PerformClick() != null).Result, what: "the action " + actionId);
+            if (remark != null)
+            {
+                await host.RunOnMainAsync(() => page.View.FindViewById<TextInputLayout>(Resource.Id.textbox).EditText.Text = remark);
+            }
+            var process = await host.RunOnMainAsync(() => page.View.FindViewById<Button>(Resource.Id.workflow_action_process_btn));
+            await AppHost.UntilAsync(() => process.Enabled, what: "the process button enabled");
+            await host.RunOnMainAsync(() => process.PerformClick());
+        }
+
+        /// <summary>Waits for the screen's alert with the message and taps its positive button.</summary>
+        internal static async Task ConfirmAsync(AppHost host, Activity screen, string message)
+        {
+            var alert = await AppHost.UntilAsync(() => host.WaitForAlertAsync(screen).Result is var a && a.Message.TrimEnd() == message ? a : null, what: "the alert " + message);
+            await host.PressAsync(alert, DialogButtonType.Positive);
+        }
+
+        /// <summary>Waits for the screen's user choice or delegation dialog (by its tag) to list these users, and gives it.</summary>
+        static async Task<AlertDialog> UsersAsync(AppHost host, Activity screen, string tag, params string[] users)
+        {
+            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(tag) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog, what: "the dialog " + tag);
+            try
+            {
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Users(dialog).Select(u => u.name).SequenceEqual(users)).Result);
+            }
+            catch (TimeoutException)
+            {
+                Assert.Equal(users, await host.RunOnMainAsync(() => Users(dialog).Select(u => u.name).ToArray()));
+            }
+            return dialog;
+        }
+
+        /// <summary>The users a user selection dialog lists, with their group and place in it.</summary>
+        static List<(string name, int group, int child)> Users(AlertDialog dialog)
+        {
+            var list = (ExpandableListView)dialog.FindViewById(Resource.Id.user_selection_list);
+            var rows = (ExpandableUserSelectionListAdapter)list.ExpandableListAdapter;
+            return Enumerable.Range(0, rows?.GroupCount ?? 0).SelectMany(g => Enumerable.Range(0, rows.GetChildrenCount(g))
+                .Select(c => (rows.GetChildAsJavaUserItem(g, c).Instance.DisplayName, g, c))).ToList();
+        }
+
+        /// <summary>Taps the user's row in a user selection dialog, then its OK button once enabled.</summary>
+        static async Task PickAsync(AppHost host, AlertDialog dialog, string user)
+        {
+            await host.RunOnMainAsync(() =>
+            {
+                var row = Users(dialog).Single(u => u.name == user);
+                ((ExpandableListView)dialog.FindViewById(Resource.Id.user_selection_list)).PerformChildClick(null, row.group, row.child);
+            });
+            var ok = dialog.GetButton((int)DialogButtonType.Positive);
+            await AppHost.UntilAsync(() => ok.Enabled, what: "the OK button enabled");
+            await host.RunOnMainAsync(() => ok.PerformClick());
         }
     }
 
-    /// <summary>The actions screen's part: the actions it lists, the process button, and the dialogs and screens it opens.</summary>
-    public class ActionsView : TestView, IWorkflowActions
+    /// <summary>
+    /// The delegation dialog's part (the users of the chosen domain, a tap on one, closing). The
+    /// app's DelegateDialogFragment does not run on the stand-in: it looks up its domain spinner by
+    /// id without a type and casts the view, and the stand-in makes plain views, with no layout to
+    /// give them their types.
+    /// </summary>
+    public class DelegationView : TestView, IWorkflowDelegationView
     {
-        readonly List<WorkflowActionsDataset> _shown = new List<WorkflowActionsDataset>();
-        int _read;
-
-        public event WorkflowProcessTaskPressedEventHandler OnProcessTaskPressed;
-        public event EventHandler<int> OnActionItemChanged;
-        public event EventHandler<string> OnAdditionalInfoChanged;
-        public event WorkflowCheckListItemChangeEventHandler OnCheckListItemCheckChange;
-
-        public string NavigatedTo { get; private set; }
-        public bool ConfirmDelete { get; set; } = true;
-        public bool DeleteAsked { get; private set; }
-
-        public int[] Ids(WorkflowActionsDataset model) => model.ActionItems.Select(a => a.ID).ToArray();
-
-        /// <summary>The user picks the action, types the remark and presses the process button.</summary>
-        public void Press(int actionId, string additionalInfo = "")
-        {
-            OnActionItemChanged?.Invoke(this, actionId);
-            OnProcessTaskPressed?.Invoke(this, new WorkflowProcessTaskPressedArgs { SelectedActionID = actionId, AdditionalInfo = additionalInfo });
-        }
-
-        public void UpdateUI(WorkflowActionsDataset model)
-        {
-            lock (_shown) _shown.Add(model);
-        }
-
-        public Task<WorkflowActionsDataset> NextAsync() => AppHost.UntilAsync(() =>
-        {
-            lock (_shown) return _shown.Count > _read ? _shown[_read++] : null;
-        }, what: "the actions");
-
-        public Task<bool> ShowCheckAllBoxesView() => Task.FromResult(true);
-        public void NavigateToDelegationView() => NavigatedTo = "Delegation";
-        public void NavigateToUserChoiceView() => NavigatedTo = "UserChoice";
-
-        public Task<bool> ShowDeleteConfirmationView()
-        {
-            DeleteAsked = true;
-            return Task.FromResult(ConfirmDelete);
-        }
-
-        public Task<bool> ShowSaveAndProcessConfirmationView() => Task.FromResult(true);
-        public Task<TextfieldDialogResult> ShowReAuthenticationView() => Task.FromResult(new TextfieldDialogResult());
-        public Task<bool> ShowDeleteAllFilteredFieldsConfirmationDialog() => Task.FromResult(false);
-        public Task<TextfieldDialogResult> GetCheckInComment() => Task.FromResult(new TextfieldDialogResult());
-        public Task TidyUpFile(BasicFileInfo info, PhotoAction action) => Task.CompletedTask;
-    }
-
-    /// <summary>The user-choice and delegation dialogs' part: the users they list, a tap on one, closing.</summary>
-    public class UserSelectionView : TestView, IWorkflowUserChoiceView, IWorkflowDelegationView
-    {
-        readonly List<BaseWorkflowUserSelectionDataset> _shown = new List<BaseWorkflowUserSelectionDataset>();
-        int _read;
-        BaseWorkflowUserSelectionDataset _last;
-
         public event EventHandler<UserSelectedInUserSelectionArgs> OnUserSelected;
         public event EventHandler<string> OnSearchTermChanged;
         public event EventHandler OnUserSelectionCancelled;
         public event EventHandler<string> OnSelectedDomainChanged;
 
+        public WorkflowDelegationDataset Users { get; private set; }
+
         public bool Closed { get; private set; }
 
-        public void UpdateUI(WorkflowChoiceDataset model, bool enforceUpdatingSearchTerm) => Show(model);
-        public void UpdateUI(WorkflowDelegationDataset model, bool enforceUpdatingSearchTerm) => Show(model);
-
-        void Show(BaseWorkflowUserSelectionDataset model)
-        {
-            lock (_shown) _shown.Add(_last = model);
-        }
-
-        public Task<BaseWorkflowUserSelectionDataset> NextAsync() => AppHost.UntilAsync(() =>
-        {
-            lock (_shown) return _shown.Count > _read ? _shown[_read++] : null;
-        }, what: "the users");
+        public void UpdateUI(WorkflowDelegationDataset model, bool enforceUpdatingSearchTerm) => Users = model;
 
         public void Pick(string displayName) => OnUserSelected?.Invoke(this, new UserSelectedInUserSelectionArgs
         {
-            SelectedUsers = new List<UserItem> { _last.SimplifiedUserList.Single(u => u.DisplayName == displayName) }
+            SelectedUsers = new List<UserItem> { Users.SimplifiedUserList.Single(u => u.DisplayName == displayName) }
         });
 
         public void CloseView() => Closed = true;
