@@ -49,7 +49,7 @@ namespace TheMobileApp.Tests.Jobs
                 await PressAsync(host, actions, 3, "Amount checked");
                 // The remark is a change, which the screen asks to save before the task is processed.
                 await ConfirmAsync(host, screen, AppResources.WORKFLOW_SAVE_PROCESS_CONFIRMATION_MESSAGE);
-                var choice = await UsersAsync(host, screen, UiConstants.UserChoiceDialog, "DOCS\\anna", "DOCS\\bob");
+                var choice = await UsersAsync(host, screen, "DOCS\\anna", "DOCS\\bob");
                 await PickAsync(host, choice, "DOCS\\anna");
 
                 var instance = await AppHost.UntilAsync(() => host.Store.Instances.SingleOrDefault(i => i.No == 1 && i.Task == 3), what: "the routing");
@@ -279,10 +279,10 @@ namespace TheMobileApp.Tests.Jobs
             await host.PressAsync(alert, DialogButtonType.Positive);
         }
 
-        /// <summary>Waits for the screen's user choice or delegation dialog (by its tag) to list these users, and gives it.</summary>
-        static async Task<AlertDialog> UsersAsync(AppHost host, Activity screen, string tag, params string[] users)
+        /// <summary>Waits for the screen's user choice dialog to list these users, and gives it.</summary>
+        static async Task<AlertDialog> UsersAsync(AppHost host, Activity screen, params string[] users)
         {
-            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(tag) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog, what: "the dialog " + tag);
+            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.UserChoiceDialog) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog, what: "the user choice");
             try
             {
                 await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Users(dialog).Select(u => u.name).SequenceEqual(users)).Result);
@@ -294,7 +294,7 @@ namespace TheMobileApp.Tests.Jobs
             return dialog;
         }
 
-        /// <summary>The users a user selection dialog lists, with their group and place in it.</summary>
+        /// <summary>The users the user choice dialog lists, with their group and place in it.</summary>
         static List<(string name, int group, int child)> Users(AlertDialog dialog)
         {
             var list = (ExpandableListView)dialog.FindViewById(Resource.Id.user_selection_list);
@@ -303,7 +303,7 @@ namespace TheMobileApp.Tests.Jobs
                 .Select(c => (rows.GetChildAsJavaUserItem(g, c).Instance.DisplayName, g, c))).ToList();
         }
 
-        /// <summary>Taps the user's row in a user selection dialog, then its OK button once enabled.</summary>
+        /// <summary>Taps the user's row in the user choice dialog, then its OK button once enabled.</summary>
         static async Task PickAsync(AppHost host, AlertDialog dialog, string user)
         {
             await host.RunOnMainAsync(() =>
