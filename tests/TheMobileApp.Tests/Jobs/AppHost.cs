@@ -230,17 +230,22 @@ namespace TheMobileApp.Tests.Jobs
 
         /// <summary>
         /// Types the text into the index field of a page and presses the keyboard's done key, on the
-        /// main looper, once the field takes input (the page disables its fields while it is busy).
+        /// main looper, once the field takes input (the page disables its fields while it is busy):
+        /// as the keyboard does, it types only into a field that is enabled at that moment.
         /// </summary>
         public async Task TypeAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo, string text)
         {
             var field = await FieldAsync(page, formId, fieldNo);
-            await UntilAsync(() => field.Enabled && ((Android.Views.View)field.Parent).Enabled, what: "the field " + fieldNo + " to take input");
-            await RunOnMainAsync(() =>
+            await UntilAsync(() => RunOnMainAsync(() =>
             {
+                if (!field.Enabled || !((Android.Views.View)field.Parent).Enabled)
+                {
+                    return false;
+                }
                 field.Text = text;
                 field.OnEditorAction(Android.Views.InputMethods.ImeAction.Done);
-            });
+                return true;
+            }).Result, what: "the field " + fieldNo + " to take input");
         }
 
         /// <summary>The text field in the views of an index field (they carry its number as content description).</summary>
