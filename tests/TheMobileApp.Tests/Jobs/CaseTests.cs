@@ -26,16 +26,10 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 var screen = await OpenCaseAsync(host, 1);
-                var documents = await host.PageAsync<CaseDocumentsFragmentSearch>(screen);
-                var list = documents.View.FindViewById<ExpandableListView>(Resource.Id.case_documents_list);
-                var group = await AppHost.UntilAsync(() => host.RunOnMainAsync(() =>
-                {
-                    var rows = (CaseDocumentsExpandableListAdapter)list.ExpandableListAdapter;
-                    return Enumerable.Range(0, rows?.GroupCount ?? 0).Select(g => (int?)g).FirstOrDefault(g => rows.GetChildrenCount(g.Value) > 0);
-                }).Result, what: "the case's documents");
+                var (list, group) = await DocumentsAsync<CaseDocumentsFragmentSearch>(host, screen);
                 var adapter = (CaseDocumentsExpandableListAdapter)list.ExpandableListAdapter;
-                Assert.Equal("Correspondence", ((JaveCaseDocumentsExpandableListGroupItem)adapter.GetGroup(group.Value)).CategoryName);
-                Assert.Equal(new[] { 4 }, Enumerable.Range(0, adapter.GetChildrenCount(group.Value)).Select(c => adapter.GetChildAsJavaInstance(group.Value, c).Instance.ItemNo));
+                Assert.Equal("Correspondence", ((JaveCaseDocumentsExpandableListGroupItem)adapter.GetGroup(group)).CategoryName);
+                Assert.Equal(new[] { 4 }, Enumerable.Range(0, adapter.GetChildrenCount(group)).Select(c => adapter.GetChildAsJavaInstance(group, c).Instance.ItemNo));
 
                 var pager = await host.PageAsync<CaseFragmentWithViewPagerSearch>(screen);
                 await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Header");
@@ -46,11 +40,26 @@ namespace TheMobileApp.Tests.Jobs
                 await AppHost.UntilAsync(() => (string)host.Store.Cases.Single(c => c.No == 1).V[302] == "ACME Limited", what: "the saved header");
 
                 await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Document List");
-                await host.RunOnMainAsync(() => list.PerformChildClick(null, group.Value, 0));
+                await host.RunOnMainAsync(() => list.PerformChildClick(null, group, 0));
                 await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
                 Assert.Equal(4, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
                 Assert.Empty(host.Crashes);
             }
+        }
+
+        /// <summary>
+        /// Waits until the screen's case documents page lists the case's documents; gives its list
+        /// and the first group (category) that holds documents.
+        /// </summary>
+        internal static async Task<(ExpandableListView list, int group)> DocumentsAsync<T>(AppHost host, Activity screen) where T : CaseDocumentsFragmentParent
+        {
+            var list = (await host.PageAsync<T>(screen)).View.FindViewById<ExpandableListView>(Resource.Id.case_documents_list);
+            var group = await AppHost.UntilAsync(() => host.RunOnMainAsync(() =>
+            {
+                var rows = (CaseDocumentsExpandableListAdapter)list.ExpandableListAdapter;
+                return Enumerable.Range(0, rows?.GroupCount ?? 0).Select(g => (int?)g).FirstOrDefault(g => rows.GetChildrenCount(g.Value) > 0);
+            }).Result, what: "the case's documents");
+            return (list, group.Value);
         }
 
         /// <summary>

@@ -39,7 +39,10 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
-        /// <summary>A document filed in a case links to its case, which opens in the viewer's case pages.</summary>
+        /// <summary>
+        /// A document filed in a case links to its case, which opens in the viewer's case pages:
+        /// its documents, then its header (its tab tapped).
+        /// </summary>
         [Fact]
         public async Task TheCaseOfADocumentOpensAsALinkedCase()
         {
@@ -51,6 +54,7 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Contains("Globex Corp", link.Title.Text);
 
                 var viewer = await FollowAsync(host, link);
+                await CaseTests.DocumentsAsync<CaseDocumentsFragmentLinkedDoc>(host, viewer);
                 var pager = await host.PageAsync<CaseFragmentWithViewPagerLinkedDoc>(viewer);
                 await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Header");
                 var header = await host.PageAsync<CaseHeaderFragmentLinkedDoc>(viewer);
