@@ -118,8 +118,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
             {
                 await UpdateAfterItemSelected();
             }
-
-            if (_searchContext.SelectedCategoryTreeViewItem != null)
+            else if (_searchContext.SelectedCategoryTreeViewItem != null)
             {
                 UpdateChildViewsVisibility(_enabledViews, _activeSearchType, _indexSearchMode);
             }
