@@ -102,7 +102,7 @@ namespace TheMobileApp.Tests.Jobs
                 await BrowseTests.ShownAsync(host, tree, "Categories: Customers, Finance");
                 await host.RunOnMainAsync(() => ((TreeViewExpandableListAdapter)tree.ExpandableListAdapter).GetGroupView(0, true, null, tree)
                     .FindViewById<ImageButton>(Resource.Id.MyImageButton).PerformClick());
-                var form = await host.PageAsync<FullTextSearchFragment>(screen);
+                var form = await FormAsync(host, screen);
                 await SearchAsync(host, form, "toner");
 
                 var hits = await BrowseTests.FragmentAsync<HitListFragmentFtSearch>(host, screen);
@@ -120,10 +120,18 @@ namespace TheMobileApp.Tests.Jobs
         static async Task<(Activity screen, FullTextSearchFragment form)> OpenFormAsync(AppHost host, params string[] path)
         {
             var screen = await BrowseTests.SearchScreenAsync(host, path);
+            return (screen, await FormAsync(host, screen));
+        }
+
+        /// <summary>
+        /// The screen's full-text search form, once it shows the words and scopes the search keeps
+        /// (no words and both scopes, at first), as the user sees it before typing.
+        /// </summary>
+        static async Task<FullTextSearchFragment> FormAsync(AppHost host, Activity screen)
+        {
             var form = await host.PageAsync<FullTextSearchFragment>(screen);
-            // The form shows the scopes the search keeps (both, at first).
             await AppHost.UntilAsync(() => host.RunOnMainAsync(() => form.View.FindViewById<CheckBox>(Resource.Id.searchInIndexData).Checked).Result, what: "the scopes");
-            return (screen, form);
+            return form;
         }
 
         /// <summary>Types the words into the form and taps its search button.</summary>
