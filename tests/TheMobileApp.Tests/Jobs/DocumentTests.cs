@@ -104,7 +104,8 @@ namespace TheMobileApp.Tests.Jobs
 
         /// <summary>
         /// Logs in, lists the category's documents on the search screen and taps the document in the
-        /// hit list, as the user does; gives the screen once it shows the document's pages.
+        /// hit list, as the user does; gives the screen once it shows the document's pages and its
+        /// index data (while that loads, a progress dialog keeps the user off the screen).
         /// </summary>
         public static async Task<Activity> OpenDocumentAsync(AppHost host, int docNo, params string[] path)
         {
@@ -113,7 +114,8 @@ namespace TheMobileApp.Tests.Jobs
             var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
             var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
             await BrowseTests.TapRowAsync(host, hits, rows.FindIndex(r => r.ItemNo == docNo));
-            await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
+            var data = await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
+            await AppHost.UntilAsync(() => host.RunOnMainAsync(() => data.View.FindViewById<LinearLayout>(Form).ChildCount > 0).Result, what: "the document's index data");
             await host.PageAsync<DocActionsFragmentSearch>(screen);
             return screen;
         }

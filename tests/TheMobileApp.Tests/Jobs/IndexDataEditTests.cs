@@ -90,13 +90,11 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
-        /// <summary>Opens the invoice; gives the screen and its index data page once it shows the fields.</summary>
+        /// <summary>Opens the invoice; gives the screen and its index data page, which shows the fields.</summary>
         static async Task<(Activity, IndexDataFragmentEditForSearch)> OpenIndexDataAsync(AppHost host, int docNo)
         {
             var screen = await DocumentTests.OpenInvoiceAsync(host, docNo);
-            var page = await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
-            await host.FieldAsync(page, DocumentTests.Form, 101);
-            return (screen, page);
+            return (screen, await host.PageAsync<IndexDataFragmentEditForSearch>(screen));
         }
 
         /// <summary>Chooses the overflow menu's save item, once the app has taken the values typed and the changes enabled it.</summary>
