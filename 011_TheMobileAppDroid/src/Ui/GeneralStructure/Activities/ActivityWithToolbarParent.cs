@@ -223,19 +223,36 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         }
 
         /// <summary>
+        /// Back goes to the document or case pages on screen, which look after it themselves (with
+        /// changes they ask first) and end it through FinishBackNavigation; else back one fragment.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            var pages = SupportFragmentManager.BackStackEntryCount > 0 ? UiUtils.UiUtil.GetActiveFragmentsWithCustomizedBackNavigation(this) : null;
+            if (pages?.Count > 0)
+            {
+                pages.ForEach(page => page.OnBackButtonPressed());
+            }
+            else
+            {
+                base.OnBackPressed();
+            }
+        }
+
+        /// <summary>
         /// Goes back one fragment on the back stack.
         /// </summary>
         protected virtual void DoNavigateBack()
         {
             if (SupportFragmentManager.BackStackEntryCount >= 1)
             {
-                OnBackPressed();
+                base.OnBackPressed();
             }
         }
 
         /// <summary>
-        /// Completes a back navigation that a controller held: shows its notification, goes back
-        /// and then calls onComplete.
+        /// Completes a back navigation that a controller held, from any thread: shows its
+        /// notification, goes back on the UI thread and then calls onComplete.
         /// </summary>
         public virtual void FinishBackNavigation(NotificationParameters notification, Action onComplete = null)
         {
@@ -243,8 +260,11 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
             {
                 ShowNotification(notification);
             }
-            DoNavigateBack();
-            onComplete?.Invoke();
+            RunOnUiThread(() =>
+            {
+                DoNavigateBack();
+                onComplete?.Invoke();
+            });
         }
 
         /// <summary>
