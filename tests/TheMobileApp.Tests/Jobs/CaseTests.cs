@@ -1,8 +1,10 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Content;
 using Android.Widget;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.Adapters;
@@ -31,20 +33,54 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal("Correspondence", ((JaveCaseDocumentsExpandableListGroupItem)adapter.GetGroup(group)).CategoryName);
                 Assert.Equal(new[] { 4 }, Enumerable.Range(0, adapter.GetChildrenCount(group)).Select(c => adapter.GetChildAsJavaInstance(group, c).Instance.ItemNo));
 
-                var pager = await host.PageAsync<CaseFragmentWithViewPagerSearch>(screen);
-                await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Header");
-                var header = await host.PageAsync<CaseHeaderFragmentSearch>(screen);
+                var header = await HeaderAsync(host, screen);
                 Assert.Equal("C001", (await host.FieldAsync(header, DocumentTests.Form, 301)).Text);
                 await host.TypeAsync(header, DocumentTests.Form, 302, "ACME Limited");
                 await host.TapAsync(header, Resource.Id.Button_SearchCaseHeader_ProcessData);
                 await AppHost.UntilAsync(() => (string)host.Store.Cases.Single(c => c.No == 1).V[302] == "ACME Limited", what: "the saved header");
 
-                await host.TapTabAsync(pager, Resource.Id.case_pager_title_strip, "Case Document List");
+                await host.TapTabAsync(await host.PageAsync<CaseFragmentWithViewPagerSearch>(screen), Resource.Id.case_pager_title_strip, "Case Document List");
                 await host.RunOnMainAsync(() => list.PerformChildClick(null, group, 0));
                 await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
                 Assert.Equal(4, host.Resolve<ISearchContext>().DocProperties.Content.DocProperties.DocNo);
                 Assert.Empty(host.Crashes);
             }
+        }
+
+        /// <summary>
+        /// Leaving a case whose header was changed (back pressed) asks first: the answer no keeps the
+        /// server's header, the answer yes saves it; either way the case closes to the hit list.
+        /// </summary>
+        [Fact]
+        public async Task LeavingAChangedCaseAsksWhetherToDiscardOrSaveTheHeader()
+        {
+            using (var host = new AppHost())
+            {
+                var screen = await OpenCaseAsync(host, 2);
+                var globex = host.Store.Cases.Single(c => c.No == 2);
+                foreach (var (answer, header) in new[] { (DialogButtonType.Negative, "Globex Corp"), (DialogButtonType.Positive, "Globex Inc") })
+                {
+                    await host.TypeAsync(await HeaderAsync(host, screen), DocumentTests.Form, 302, "Globex Inc");
+                    await host.RunOnMainAsync(() => screen.OnBackPressed());
+                    var question = await host.WaitForAlertAsync(screen);
+                    Assert.Equal(AppResources.NAVIGATE_BACK_MESSAGE, question.Message);
+                    await host.PressAsync(question, answer);
+                    await TapCaseAsync(host, screen, 2);
+                    await AppHost.UntilAsync(() => (string)globex.V[302] == header, what: "the header " + header);
+                }
+                Assert.Empty(host.Crashes);
+            }
+        }
+
+        /// <summary>
+        /// Taps the header tab of the case on the screen once its documents page lists them, as a
+        /// user sees it; gives the header page.
+        /// </summary>
+        static async Task<CaseHeaderFragmentSearch> HeaderAsync(AppHost host, Activity screen)
+        {
+            await DocumentsAsync<CaseDocumentsFragmentSearch>(host, screen);
+            await host.TapTabAsync(await host.PageAsync<CaseFragmentWithViewPagerSearch>(screen), Resource.Id.case_pager_title_strip, "Case Header");
+            return await host.PageAsync<CaseHeaderFragmentSearch>(screen);
         }
 
         /// <summary>
@@ -78,11 +114,17 @@ namespace TheMobileApp.Tests.Jobs
             var form = await host.PageAsync<IndexDataFragmentSearch>(screen);
             await host.FieldAsync(form, Resource.Id.indexDataLayout, 302);
             await host.TapAsync(form, Resource.Id.processDataBtn);
+            await TapCaseAsync(host, screen, caseNo);
+            return screen;
+        }
+
+        /// <summary>Taps the case in the hit list of cases the screen shows.</summary>
+        static async Task TapCaseAsync(AppHost host, Activity screen, int caseNo)
+        {
             var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
             var rows = await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits);
             Assert.All(rows, row => Assert.IsType<HitListRowCase>(row));
             await BrowseTests.TapRowAsync(host, hits, rows.FindIndex(r => r.ItemNo == caseNo));
-            return screen;
         }
     }
 }
