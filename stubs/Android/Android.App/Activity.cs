@@ -190,9 +190,18 @@ namespace Android.App
 				new Handler (Looper.MainLooper).Post (action);
 		}
 
+		// The host's side of the activity, joined when the host creates it.
+		internal Instrumentation Instrumentation { get; set; }
+
+		// The result of the activity started comes back to OnActivityResult on the main looper, as android's
+		// does; here it comes from a monitor of the host that answers for the activity (else it is only started).
 		public void StartActivityForResult (Intent intent, int requestCode)
 		{
-			StartActivity (intent);
+			var result = Instrumentation?.ExecStartActivity (intent);
+			if (result == null)
+				StartActivity (intent);
+			else
+				new Handler (Looper.MainLooper).Post (() => OnActivityResult (requestCode, result.ResultCode, result.ResultData));
 		}
 
 		sealed class ActivityWindow : Window

@@ -16,7 +16,12 @@ namespace Android.App
 
 		public void CallApplicationOnCreate (Application app) => app.OnCreate ();
 
-		public void CallActivityOnCreate (Activity activity, Bundle icicle) => activity.OnCreate (icicle);
+		// The activity is joined to this host before its OnCreate, as android's attach does.
+		public void CallActivityOnCreate (Activity activity, Bundle icicle)
+		{
+			activity.Instrumentation = this;
+			activity.OnCreate (icicle);
+		}
 
 		public void CallActivityOnStart (Activity activity) => activity.OnStart ();
 
@@ -30,5 +35,44 @@ namespace Android.App
 
 		// Chooses the item of the activity's options menu as the user does; false when it is not there to choose.
 		public bool InvokeMenuActionSync (Activity targetActivity, int id, int flag) => targetActivity.PerformOptionsMenuItem (id);
+
+		readonly System.Collections.Generic.List<ActivityMonitor> monitors = new System.Collections.Generic.List<ActivityMonitor> ();
+
+		public void AddMonitor (ActivityMonitor monitor)
+		{
+			lock (monitors)
+				monitors.Add (monitor);
+		}
+
+		// The result a monitor gives for an activity the app starts, in place of starting it; null when none does.
+		internal ActivityResult ExecStartActivity (Android.Content.Intent intent)
+		{
+			lock (monitors)
+				foreach (var monitor in monitors)
+					if (monitor.OnStartActivity (intent) is ActivityResult result)
+						return result;
+			return null;
+		}
+
+		// Watches the activities the app starts; one it answers for is not started, the caller gets its result.
+		[Register ("android/app/Instrumentation$ActivityMonitor", DoNotGenerateAcw = true)]
+		public partial class ActivityMonitor : Java.Lang.Object
+		{
+			public virtual ActivityResult OnStartActivity (Android.Content.Intent intent) => null;
+		}
+
+		[Register ("android/app/Instrumentation$ActivityResult", DoNotGenerateAcw = true)]
+		public sealed partial class ActivityResult : Java.Lang.Object
+		{
+			public ActivityResult (Result resultCode, Android.Content.Intent resultData)
+			{
+				ResultCode = resultCode;
+				ResultData = resultData;
+			}
+
+			public Result ResultCode { get; }
+
+			public Android.Content.Intent ResultData { get; }
+		}
 	}
 }
