@@ -283,6 +283,9 @@ namespace TheMobileApp.Tests.Jobs
 
         public RunningServer Server { get; }
 
+        /// <summary>The host's side of the app; a test plays another app that the app starts for a result through its monitors.</summary>
+        public Instrumentation Instrumentation => _instrumentation;
+
         /// <summary>The server's data: what the tests' requests changed, or data a test sets up.</summary>
         public Store Store => Server.Store;
 

@@ -81,25 +81,48 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// A document the user has checked out says so in its banner, which offers undo; undo gives
-        /// the check-out back.
+        /// A file added through the overflow's actions (picked in another app) checks the document
+        /// out to the user: the actions page lists it, the banner says so and offers undo; undo gives
+        /// the check-out back and drops the file.
         /// </summary>
         [Fact]
-        public async Task TheUsersOwnCheckOutIsUndoneFromTheBanner()
+        public async Task AddingAFileChecksTheDocumentOutAndUndoGivesItBack()
         {
             using (var host = new AppHost())
             {
+                var note = Path.Combine(host.App.CacheDir.AbsolutePath, "note.txt");
+                File.WriteAllText(note, "paid in full");
+                host.Instrumentation.AddMonitor(new FilePicker(Android.Net.Uri.FromFile(new Java.IO.File(note))));
                 var document = host.Store.Documents.Single(d => d.No == 2);
-                document.CheckedOutBy = 1;
                 var screen = await OpenInvoiceAsync(host, 2);
+                var actions = await ActionsAsync(host, screen);
+                Assert.Single(await RowsAsync(host, actions, Resource.Id.fileListRecycler));
+
+                await ChooseActionAsync(host, screen, 0);
+                await AppHost.UntilAsync(() => RowsAsync(host, actions, Resource.Id.fileListRecycler).Result.Count == 2, what: "the added file");
+                Assert.Equal(1, document.CheckedOutBy);
                 var pager = await host.PageAsync<DocFragmentWithViewpagerSearchPhone>(screen);
                 var undo = pager.View.FindViewById<ImageButton>(Resource.Id.btn_undo_checkout);
                 await AppHost.UntilAsync(() => undo.Visibility == ViewStates.Visible, what: "the banner's undo");
+
                 await host.RunOnMainAsync(() => undo.PerformClick());
                 await AppHost.UntilAsync(() => document.CheckedOutBy == 0, what: "the check-out given back");
                 var bar = pager.View.FindViewById<RelativeLayout>(Resource.Id.checkedout_indication_bar);
                 await AppHost.UntilAsync(() => bar.Visibility == ViewStates.Gone, what: "the banner gone");
+                await AppHost.UntilAsync(() => RowsAsync(host, actions, Resource.Id.fileListRecycler).Result.Count == 1, what: "the file dropped");
+                Assert.Empty(host.Crashes);
             }
+        }
+
+        /// <summary>The app the user picks a file in: it gives back the picked file's address.</summary>
+        class FilePicker : Instrumentation.ActivityMonitor
+        {
+            readonly Android.Net.Uri _file;
+
+            public FilePicker(Android.Net.Uri file) => _file = file;
+
+            public override Instrumentation.ActivityResult OnStartActivity(Intent intent) =>
+                intent.Action == Intent.ActionGetContent ? new Instrumentation.ActivityResult(Result.Ok, new Intent { Data = _file }) : null;
         }
 
         /// <summary>
