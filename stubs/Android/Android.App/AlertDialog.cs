@@ -121,6 +121,20 @@ namespace Android.App
 						dialog.Dismiss ();
 					};
 				}
+				// The items are the dialog's list, checked as given; a tap on one checks or unchecks it and tells the listener.
+				if (items != null) {
+					var list = dialog.ListView;
+					list.Adapter = new Android.Widget.ArrayAdapter<string> (context, 0, items);
+					list.ChoiceMode = Android.Widget.ChoiceMode.Multiple;
+					for (int i = 0; i < items.Length; i++)
+						list.SetItemChecked (i, checkedItems != null && checkedItems [i]);
+					list.ItemClick += (sender, e) => {
+						bool isChecked = list.IsItemChecked (e.Position);
+						if (checkedItems != null)
+							checkedItems [e.Position] = isChecked;
+						multiChoiceListener?.OnClick (dialog, e.Position, isChecked);
+					};
+				}
 				return dialog;
 			}
 		}

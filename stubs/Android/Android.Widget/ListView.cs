@@ -41,5 +41,13 @@ namespace Android.Widget
 			lock (checkedItems)
 				return checkedItems.Contains (position);
 		}
+
+		// A tap on a row of a list whose rows are checked one by one checks or unchecks it before the click is told.
+		public override bool PerformItemClick (Android.Views.View view, int position, long id)
+		{
+			if (ChoiceMode == ChoiceMode.Multiple)
+				SetItemChecked (position, !IsItemChecked (position));
+			return base.PerformItemClick (view, position, id);
+		}
 	}
 }
