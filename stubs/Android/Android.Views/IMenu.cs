@@ -10,5 +10,7 @@ namespace Android.Views
 		IMenuItem Add (string title);
 
 		IMenuItem FindItem (int id);
+
+		IMenuItem GetItem (int index);
 	}
 }

@@ -18,6 +18,12 @@ namespace Android.Views
 			return item;
 		}
 
+		public IMenuItem GetItem (int index)
+		{
+			lock (items)
+				return items [index];
+		}
+
 		public IMenuItem FindItem (int id)
 		{
 			lock (items) {

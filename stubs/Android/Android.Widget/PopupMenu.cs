@@ -1,5 +1,5 @@
 // Stand-in for Android.Widget.PopupMenu (android.widget.PopupMenu): a small menu shown next to a view.
-// Nothing is shown: the menu keeps its items, and it is open from Show until Dismiss.
+// Nothing is shown: the menu keeps its items, and it is open from Show until Dismiss; Shown tells the host.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -30,9 +30,13 @@ namespace Android.Widget
 
 		public event EventHandler<DismissEventArgs> DismissEvent;
 
+		// The stand-in draws no popup: the popup shown is handed to whoever plays the host (the user who picks its items).
+		public static event EventHandler<PopupMenu> Shown;
+
 		public void Show ()
 		{
 			IsShowing = true;
+			Shown?.Invoke (this, this);
 		}
 
 		public void Dismiss ()
