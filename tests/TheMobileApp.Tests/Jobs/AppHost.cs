@@ -223,19 +223,19 @@ namespace TheMobileApp.Tests.Jobs
 
         /// <summary>
         /// Waits until an index data page shows the index field with the number in its form (the
-        /// layout with the id), and gives the field's text field.
+        /// layout with the id), in a table field the cell of the row, and gives its text field.
         /// </summary>
-        public Task<EditText> FieldAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo) => UntilAsync(() =>
-            RunOnMainAsync(() => FieldOf(page.View?.FindViewById<LinearLayout>(formId), fieldNo.ToString(), false)).Result, what: "the field " + fieldNo);
+        public Task<EditText> FieldAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo, int row = 0) => UntilAsync(() =>
+            RunOnMainAsync(() => FieldsOf(page.View?.FindViewById<LinearLayout>(formId), fieldNo.ToString(), false).ElementAtOrDefault(row)).Result, what: "the field " + fieldNo);
 
         /// <summary>
         /// Types the text into the index field of a page and presses the keyboard's done key, on the
         /// main looper, once the field takes input (the page disables its fields while it is busy):
         /// as the keyboard does, it types only into a field that is enabled at that moment.
         /// </summary>
-        public async Task TypeAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo, string text)
+        public async Task TypeAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo, string text, int row = 0)
         {
-            var field = await FieldAsync(page, formId, fieldNo);
+            var field = await FieldAsync(page, formId, fieldNo, row);
             await UntilAsync(() => RunOnMainAsync(() =>
             {
                 if (!field.Enabled || !((Android.Views.View)field.Parent).Enabled)
@@ -248,16 +248,19 @@ namespace TheMobileApp.Tests.Jobs
             }).Result, what: "the field " + fieldNo + " to take input");
         }
 
-        /// <summary>The text field in the views of an index field (they carry its number as content description).</summary>
-        static EditText FieldOf(Android.Views.View view, string fieldNo, bool inField)
+        /// <summary>
+        /// The text fields in the views of an index field (they carry its number as content
+        /// description), one for each row of a table field.
+        /// </summary>
+        static IEnumerable<EditText> FieldsOf(Android.Views.View view, string fieldNo, bool inField)
         {
             inField |= view?.ContentDescription == fieldNo;
             if (inField && view is EditText text)
             {
-                return text;
+                return new[] { text };
             }
             var group = view as Android.Views.ViewGroup;
-            return Enumerable.Range(0, group?.ChildCount ?? 0).Select(i => FieldOf(group.GetChildAt(i), fieldNo, inField)).FirstOrDefault(f => f != null);
+            return Enumerable.Range(0, group?.ChildCount ?? 0).SelectMany(i => FieldsOf(group.GetChildAt(i), fieldNo, inField));
         }
 
         /// <summary>Types the text into a text field of a page, on the main looper, as the keyboard does.</summary>

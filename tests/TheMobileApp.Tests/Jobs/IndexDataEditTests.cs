@@ -1,9 +1,16 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
+using Android.Views;
+using Android.Widget;
+using AndroidX.AppCompat.App;
+using AndroidX.Fragment.App;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
@@ -14,10 +21,11 @@ namespace TheMobileApp.Tests.Jobs
     {
         /// <summary>
         /// On the document's index data page: values typed into its fields (a dependent field is
-        /// filled from the customer), saved through the overflow menu's save item.
+        /// filled from the customer), keywords ticked in the keyword field's dialog and a table cell
+        /// typed, saved through the overflow menu's save item.
         /// </summary>
         [Fact]
-        public async Task EditedValuesAndDependentFieldsAreSavedFromTheOverflowMenu()
+        public async Task EditedValuesKeywordsDependentFieldsAndTableCellsAreSavedFromTheOverflowMenu()
         {
             using (var host = new AppHost())
             {
@@ -29,9 +37,65 @@ namespace TheMobileApp.Tests.Jobs
                 await host.TypeAsync(page, DocumentTests.Form, 102, "C002");
                 var name = await host.FieldAsync(page, DocumentTests.Form, 103);
                 await AppHost.UntilAsync(() => name.Text == "Globex Corp", what: "the customer's name filled in");
+                // The keyword dialog offers the field's keywords, the one it holds ticked; the user ticks another.
+                await host.RunOnMainAsync(() => ButtonsOf(FieldView(page, 109)).Single().PerformClick());
+                var keywords = await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.ListDialog) is DialogFragment d ? d.Dialog as AlertDialog : null, what: "the keyword dialog");
+                var list = keywords.ListView;
+                Assert.Equal(new[] { "archive", "internal", "urgent" }, Enumerable.Range(0, list.Adapter.Count).Select(i => list.Adapter.GetItem(i).ToString()));
+                Assert.True(list.IsItemChecked(2));
+                await host.RunOnMainAsync(() => list.PerformItemClick(null, 1, 1));
+                await host.PressAsync(keywords, DialogButtonType.Positive);
+                await host.TypeAsync(page, DocumentTests.Form, 112, "12");
                 await SaveAsync(host, screen);
+
                 var saved = await AppHost.UntilAsync(() => host.Store.Documents.Single(d => d.No == 1).V is var v && System.Convert.ToDecimal(v[105]) == 1300.75m ? v : null, what: "the saved amount");
                 Assert.Equal(("C002", "Globex Corp"), ((string)saved[102], (string)saved[103]));
+                Assert.Equal(new[] { "internal", "urgent" }, (List<string>)saved[109]);
+                Assert.Equal(12, System.Convert.ToInt32(((List<Dictionary<int, object>>)saved[110])[0][112]));
+            }
+        }
+
+        /// <summary>
+        /// A table row deleted (its select button's menu) and one added (the table's add button) and
+        /// filled in are saved with the document.
+        /// </summary>
+        [Fact]
+        public async Task TableRowsAddedAndDeletedAreSaved()
+        {
+            using (var host = new AppHost())
+            {
+                var (screen, page) = await OpenIndexDataAsync(host, 1);
+                PopupMenu menu = null;
+                EventHandler<PopupMenu> shown = (sender, popup) => menu = popup;
+                PopupMenu.Shown += shown;
+                try
+                {
+                    await host.RunOnMainAsync(() => ButtonsOf(FieldView(page, 110)).First().PerformClick());
+                    await AppHost.UntilAsync(() => menu, what: "the row's menu");
+                    var delete = menu.Menu.GetItem(0);
+                    Assert.Equal(AppResources.COMMON_BTN_DELETE_ROW, delete.ToString());
+                    await host.RunOnMainAsync(() => menu.PerformItemClick(delete));
+                }
+                finally
+                {
+                    PopupMenu.Shown -= shown;
+                }
+                await AppHost.UntilAsync(() => host.FieldAsync(page, DocumentTests.Form, 111).Result.Text == "Paper", what: "the first row deleted");
+
+                // The table's add button sits beside its label, the view before the table.
+                await host.RunOnMainAsync(() =>
+                {
+                    var table = FieldView(page, 110);
+                    var form = (ViewGroup)table.Parent;
+                    ButtonsOf(form.GetChildAt(Enumerable.Range(0, form.ChildCount).First(i => form.GetChildAt(i) == table) - 1)).Single().PerformClick();
+                });
+                await host.TypeAsync(page, DocumentTests.Form, 111, "Stapler", row: 1);
+                await host.TypeAsync(page, DocumentTests.Form, 112, "3", row: 1);
+                await SaveAsync(host, screen);
+
+                var rows = await AppHost.UntilAsync(() => host.Store.Documents.Single(d => d.No == 1).V[110] is List<Dictionary<int, object>> r && r.Count == 2 && (string)r[1][111] == "Stapler" ? r : null, what: "the saved rows");
+                Assert.Equal("Paper", (string)rows[0][111]);
+                Assert.Equal(3, System.Convert.ToInt32(rows[1][112]));
             }
         }
 
@@ -96,6 +160,20 @@ namespace TheMobileApp.Tests.Jobs
             var screen = await DocumentTests.OpenInvoiceAsync(host, docNo);
             return (screen, await host.PageAsync<IndexDataFragmentEditForSearch>(screen));
         }
+
+        /// <summary>
+        /// The views of the index field with the number on the page (they carry its number as content
+        /// description, as its label before them does).
+        /// </summary>
+        static View FieldView(AndroidX.Fragment.App.Fragment page, int fieldNo)
+        {
+            IEnumerable<View> Tree(View view) => new[] { view }.Concat(view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Tree(group.GetChildAt(i))) : Enumerable.Empty<View>());
+            return Tree(page.View.FindViewById<LinearLayout>(DocumentTests.Form)).Last(v => v.ContentDescription == fieldNo.ToString());
+        }
+
+        /// <summary>The image buttons in a view, in order: a keyword field's list button, a table's add button or its rows' select buttons.</summary>
+        static IEnumerable<ImageButton> ButtonsOf(View view) =>
+            view is ImageButton button ? new[] { button } : view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => ButtonsOf(group.GetChildAt(i))) : Enumerable.Empty<ImageButton>();
 
         /// <summary>Chooses the overflow menu's save item, once the app has taken the values typed and the changes enabled it.</summary>
         static async Task SaveAsync(AppHost host, Activity screen)
