@@ -110,6 +110,8 @@ namespace Android.App
 				dialog.SetCancelable (cancelable);
 				dialog.SetMessage (message);
 				dialog.Title = title;
+				if (view != null)
+					dialog.SetContentView (view);
 				// A tap on a button tells its listener which button it was, and closes the dialog.
 				foreach (var button in buttons) {
 					var which = (int) button.Key;

@@ -68,5 +68,26 @@ namespace Android.App
 		{
 			IsShowing = false;
 		}
+
+		Window window;
+
+		// The dialog's window: its decor view holds the content the dialog shows.
+		public Window Window => window ??= new DialogWindow (Context);
+
+		public void SetContentView (View view)
+		{
+			var decor = (ViewGroup) Window.DecorView;
+			decor.RemoveAllViews ();
+			decor.AddView (view);
+		}
+
+		sealed class DialogWindow : Window
+		{
+			public DialogWindow (Context context)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				DecorView = new Android.Widget.FrameLayout (context);
+			}
+		}
 	}
 }

@@ -13,6 +13,9 @@ namespace Android.Views
 		}
 		public SoftInput SoftInputMode { get; private set; }
 
+		// The view that holds the window's content (a dialog's); an activity's window has none here.
+		public View DecorView { get; protected set; }
+
 		public void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
 	}
 }
