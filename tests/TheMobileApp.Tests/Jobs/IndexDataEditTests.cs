@@ -38,8 +38,7 @@ namespace TheMobileApp.Tests.Jobs
                 var name = await host.FieldAsync(page, DocumentTests.Form, 103);
                 await AppHost.UntilAsync(() => name.Text == "Globex Corp", what: "the customer's name filled in");
                 // The keyword dialog offers the field's keywords, the one it holds ticked; the user ticks another.
-                await host.RunOnMainAsync(() => ButtonsOf(FieldView(page, 109)).Single().PerformClick());
-                var keywords = await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.ListDialog) is DialogFragment d ? d.Dialog as AlertDialog : null, what: "the keyword dialog");
+                var keywords = await OpenPickerAsync(host, screen, FieldView(page, 109), UiConstants.ListDialog);
                 var list = keywords.ListView;
                 Assert.Equal(new[] { "archive", "internal", "urgent" }, Enumerable.Range(0, list.Adapter.Count).Select(i => list.Adapter.GetItem(i).ToString()));
                 Assert.True(list.IsItemChecked(2));
@@ -165,15 +164,22 @@ namespace TheMobileApp.Tests.Jobs
         /// The views of the index field with the number on the page (they carry its number as content
         /// description, as its label before them does).
         /// </summary>
-        static View FieldView(AndroidX.Fragment.App.Fragment page, int fieldNo)
-        {
-            IEnumerable<View> Tree(View view) => new[] { view }.Concat(view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Tree(group.GetChildAt(i))) : Enumerable.Empty<View>());
-            return Tree(page.View.FindViewById<LinearLayout>(DocumentTests.Form)).Last(v => v.ContentDescription == fieldNo.ToString());
-        }
+        internal static View FieldView(AndroidX.Fragment.App.Fragment page, int fieldNo, int formId = DocumentTests.Form) =>
+            Tree(page.View.FindViewById<LinearLayout>(formId)).Last(v => v.ContentDescription == fieldNo.ToString());
+
+        /// <summary>A view and the views in it, in order.</summary>
+        internal static IEnumerable<View> Tree(View view) =>
+            new[] { view }.Concat(view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Tree(group.GetChildAt(i))) : Enumerable.Empty<View>());
 
         /// <summary>The image buttons in a view, in order: a keyword field's list button, a table's add button or its rows' select buttons.</summary>
-        static IEnumerable<ImageButton> ButtonsOf(View view) =>
-            view is ImageButton button ? new[] { button } : view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => ButtonsOf(group.GetChildAt(i))) : Enumerable.Empty<ImageButton>();
+        internal static IEnumerable<ImageButton> ButtonsOf(View view) => Tree(view).OfType<ImageButton>();
+
+        /// <summary>Taps the list button of an index field's views; gives the dialog it opens (the fragment with the tag shows it).</summary>
+        internal static async Task<AlertDialog> OpenPickerAsync(AppHost host, Activity screen, View field, string tag)
+        {
+            await host.RunOnMainAsync(() => ButtonsOf(field).Single().PerformClick());
+            return await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(tag) is DialogFragment d ? d.Dialog as AlertDialog : null, what: "the dialog " + tag);
+        }
 
         /// <summary>Chooses the overflow menu's save item, once the app has taken the values typed and the changes enabled it.</summary>
         static async Task SaveAsync(AppHost host, Activity screen)

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Content;
 using Android.Widget;
 using Google.Android.Material.TextField;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
@@ -9,6 +10,7 @@ using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
@@ -79,6 +81,32 @@ namespace TheMobileApp.Tests.Jobs
                 var alert = await host.WaitForAlertAsync(screen);
                 Assert.Equal(AppResources.COMMON_NO_DATA_FOUND_TEXT, alert.Message);
                 Assert.DoesNotContain(((AndroidX.AppCompat.App.AppCompatActivity)screen).SupportFragmentManager.Fragments, f => f is HitListFragmentIndexSearch);
+            }
+        }
+
+        /// <summary>
+        /// A criterion is picked in the dialog a field's list button opens on the search form: a
+        /// dependent field's referenced table, filtered by the text typed, shows the field's own
+        /// column and the row picked fills it in; a keyword field's dialog offers its keywords.
+        /// </summary>
+        [Fact]
+        public async Task ACriterionIsPickedFromTheFieldsTableFilteredByTheTypedTextOrFromItsKeywords()
+        {
+            using (var host = new AppHost())
+            {
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Resource.Id.indexDataLayout, 107, "Pa");
+                var table = await IndexDataEditTests.OpenPickerAsync(host, screen, await host.RunOnMainAsync(() => IndexDataEditTests.FieldView(form, 107, Resource.Id.indexDataLayout)), UiConstants.UserTypeDialog);
+                var rows = await host.RunOnMainAsync(() => IndexDataEditTests.Tree(table.Window.DecorView).OfType<TableRow>()
+                    .Select(row => string.Join(",", IndexDataEditTests.Tree(row).OfType<TextView>().Select(cell => cell.Text))).ToList());
+                Assert.Equal(new[] { "Status", "Paid" }, rows);
+                await host.PressAsync(table, DialogButtonType.Positive);
+                var status = await host.FieldAsync(form, Resource.Id.indexDataLayout, 107);
+                await AppHost.UntilAsync(() => status.Text == "Paid", what: "the status picked");
+
+                var keywords = await IndexDataEditTests.OpenPickerAsync(host, screen, await host.RunOnMainAsync(() => IndexDataEditTests.FieldView(form, 109, Resource.Id.indexDataLayout)), UiConstants.ListDialog);
+                Assert.Equal(new[] { "archive", "internal", "urgent" }, Enumerable.Range(0, keywords.ListView.Adapter.Count).Select(i => keywords.ListView.Adapter.GetItem(i).ToString()));
+                Assert.Empty(host.Crashes);
             }
         }
 
