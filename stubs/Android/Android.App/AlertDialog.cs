@@ -110,7 +110,8 @@ namespace Android.App
 				dialog.SetCancelable (cancelable);
 				dialog.SetMessage (message);
 				dialog.Title = title;
-				dialog.ContentView = view;
+				if (view != null)
+					dialog.SetContentView (view);
 				// A tap on a button tells its listener which button it was, and closes the dialog: the
 				// dialog's handler is the button's click listener, which the app may replace with its own.
 				foreach (var button in buttons) {
@@ -119,6 +120,20 @@ namespace Android.App
 					var view = dialog.GetButton (which);
 					view.Text = text;
 					view.SetOnClickListener (new ButtonHandler (dialog, which, listener));
+				}
+				// The items are the dialog's list, checked as given; a tap on one checks or unchecks it and tells the listener.
+				if (items != null) {
+					var list = dialog.ListView;
+					list.Adapter = new Android.Widget.ArrayAdapter<string> (context, 0, items);
+					list.ChoiceMode = Android.Widget.ChoiceMode.Multiple;
+					for (int i = 0; i < items.Length; i++)
+						list.SetItemChecked (i, checkedItems != null && checkedItems [i]);
+					list.ItemClick += (sender, e) => {
+						bool isChecked = list.IsItemChecked (e.Position);
+						if (checkedItems != null)
+							checkedItems [e.Position] = isChecked;
+						multiChoiceListener?.OnClick (dialog, e.Position, isChecked);
+					};
 				}
 				return dialog;
 			}

@@ -54,14 +54,11 @@ namespace Android.App
 		}
 		readonly Dictionary<int, View> views = new Dictionary<int, View> ();
 
-		// The view set on the dialog (an alert's own view), part of its window as in android's.
-		internal View ContentView { get; set; }
-
-		// A view of the dialog's own view, else one plain view per id, made on the first look-up.
+		// A view of the content set on the dialog (an alert's own view), else one plain view per id, made on the first look-up.
 		public View FindViewById (int id)
 		{
-			if (ContentView != null)
-				return ContentView.FindViewById (id);
+			if (window != null && ((ViewGroup) window.DecorView).ChildCount > 0)
+				return window.DecorView.FindViewById (id);
 			lock (views) {
 				if (!views.TryGetValue (id, out var view))
 					views [id] = view = new View (Context);
@@ -72,6 +69,27 @@ namespace Android.App
 		public void Hide ()
 		{
 			IsShowing = false;
+		}
+
+		Window window;
+
+		// The dialog's window: its decor view holds the content the dialog shows.
+		public Window Window => window ??= new DialogWindow (Context);
+
+		public void SetContentView (View view)
+		{
+			var decor = (ViewGroup) Window.DecorView;
+			decor.RemoveAllViews ();
+			decor.AddView (view);
+		}
+
+		sealed class DialogWindow : Window
+		{
+			public DialogWindow (Context context)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				DecorView = new Android.Widget.FrameLayout (context);
+			}
 		}
 	}
 }
