@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -11,11 +10,8 @@ using AndroidX.RecyclerView.Widget;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
-using TheMobileApp.Core.Services.EventAggregator;
-using FileInfo = TheMobileApp.Core.Services.EventAggregator.FileInfo;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Droid;
-using TheMobileApp.Droid.FileHandling;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
@@ -115,7 +111,7 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>The app the user picks a file in: it gives back the picked file's address.</summary>
-        class FilePicker : Instrumentation.ActivityMonitor
+        internal class FilePicker : Instrumentation.ActivityMonitor
         {
             readonly Android.Net.Uri _file;
 
@@ -177,25 +173,6 @@ namespace TheMobileApp.Tests.Jobs
             await AppHost.UntilAsync(() => host.ChooseMenuItemAsync(screen, Resource.Id.document_context).Result, what: "the actions item");
             var dialog = await AppHost.UntilAsync(() => ((AndroidX.AppCompat.App.AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.DocumentActionsDialog) as DocActionsChoiceDialog, what: "the actions dialog");
             await host.RunOnMainAsync(() => dialog.OnItemClick(null, null, position, position));
-        }
-
-        /// <summary>
-        /// Files the user picked, as the screens make them: a local copy of each, registered for
-        /// one request.
-        /// </summary>
-        public static FileInfo LocalCopies(AppHost host, params (string name, byte[] data)[] files)
-        {
-            var util = host.Resolve<IDocumentUtilAndroid>();
-            var copies = new List<IFileMetaDataSave>();
-            foreach (var (name, data) in files)
-            {
-                var path = Path.Combine(host.App.CacheDir.AbsolutePath, name);
-                File.WriteAllBytes(path, data);
-                copies.Add(util.SaveDocFromOtherApp(Android.Net.Uri.FromFile(new Java.IO.File(path))));
-            }
-            var requestId = Guid.NewGuid().ToString();
-            util.SaveMetaDataForRequest(requestId, copies);
-            return new FileInfo(requestId, copies.Select(util.CreateNewStream).ToList(), FileInfo.FileStatusCodes.OK, FileInfo.FileSource.LocalFile);
         }
     }
 }

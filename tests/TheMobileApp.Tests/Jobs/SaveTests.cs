@@ -182,13 +182,11 @@ namespace TheMobileApp.Tests.Jobs
                 var (screen, form) = await StartSaveAsync(host, null, "Finance", "Delivery notes");
                 var files = await TabAsync<AttachmentsFragment>(host, screen, string.Format(AppResources.VIEW_SELECTOR_CAPTION_ATTACHMENTS, 0));
                 Assert.Equal(0, await host.RunOnMainAsync(() => files.View.FindViewById<RecyclerView>(Resource.Id.save_attachments_list).GetAdapter().ItemCount));
+                var photo = Path.Combine(host.App.CacheDir.AbsolutePath, "photo.jpg");
+                File.WriteAllBytes(photo, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+                host.Instrumentation.AddMonitor(new DocumentTests.FilePicker(Android.Net.Uri.FromFile(new Java.IO.File(photo))));
                 await host.TapAsync(files, Resource.Id.save_attachments_add_btn);
-                await AppHost.UntilAsync(() => host.StartedActivities.LastOrDefault()?.Action == Intent.ActionGetContent, what: "the document picker");
-                // The stand-in hands no activity's result back (its StartActivityForResult only
-                // starts it), so the picked photo is handed to the page as the screen does once the
-                // picker answers.
-                await host.RunOnMainAsync(() => files.NotifyFileBecameAvailable(DocumentTests.LocalCopies(host, ("photo.jpg", new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 }))));
-                Assert.Equal(new[] { "photo.jpg" }, await FileNamesAsync(host, files));
+                await AppHost.UntilAsync(() => FileNamesAsync(host, files).Result.SequenceEqual(new[] { "photo.jpg" }), what: "the picked photo");
 
                 form = await TabAsync<IndexDataFragmentEditForSave>(host, screen, AppResources.VIEW_SELECTOR_CAPTION_INDEXDATA);
                 await host.TypeAsync(form, Form, 401, "DN-501");
