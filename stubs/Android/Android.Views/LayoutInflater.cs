@@ -1,7 +1,13 @@
 // Stand-in for Android.Views.LayoutInflater (android.view.LayoutInflater): makes the view of a layout.
 // Nothing is drawn: a layout becomes a plain linear layout (the root of nearly all of the app's layouts, and the one
-// the code casts an inflated view to) whose views are made when the code looks them up.
+// the code casts an inflated view to) whose views are made when the code looks them up, of the types that the app's
+// layout file (Resources/layout beside the app) declares for their ids.
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using Android.Content;
 using Android.Runtime;
 
@@ -28,9 +34,44 @@ namespace Android.Views
 
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot)
 		{
-			var view = new Android.Widget.LinearLayout (Context);
-			return attachToRoot ? root : view;
+			var view = attachToRoot ? root : new Android.Widget.LinearLayout (Context);
+			foreach (var declared in Declared (resource))
+				view.LayoutTypes [declared.Key] = declared.Value;
+			return view;
 		}
+
+		static readonly ConcurrentDictionary<int, Dictionary<int, Type>> layouts = new ConcurrentDictionary<int, Dictionary<int, Type>> ();
+
+		// The view types of the layout's file by id: the file is named by the app's Resource.Layout field of the id, and
+		// an element by its Java class (android.widget, android.view or android.webkit when unqualified).
+		static Dictionary<int, Type> Declared (int resource) => layouts.GetOrAdd (resource, _ => {
+			var field = AppDomain.CurrentDomain.GetAssemblies ()
+				.SelectMany (a => { try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where (t => t != null).ToArray (); } })
+				.Where (t => t.Name == "Layout" && t.DeclaringType?.Name == "Resource" && t != typeof (Android.Resource.Layout))
+				.SelectMany (t => t.GetFields ()).FirstOrDefault (f => f.FieldType == typeof (int) && (int) f.GetValue (null) == resource);
+			var folder = Path.Combine (AppContext.BaseDirectory, "Resources", "layout");
+			var file = field == null || !Directory.Exists (folder) ? null
+				: Directory.GetFiles (folder, "*.xml").FirstOrDefault (f => string.Equals (Path.GetFileNameWithoutExtension (f), field.Name, StringComparison.OrdinalIgnoreCase));
+			var types = new Dictionary<int, Type> ();
+			if (file == null)
+				return types;
+			var views = typeof (View).Assembly.GetTypes ().Where (t => typeof (View).IsAssignableFrom (t) && !t.IsAbstract)
+				.GroupBy (t => Java.Lang.Class.FromType (t).Name).ToDictionary (g => g.Key, g => g.First ());
+			var ids = field.DeclaringType.DeclaringType.GetNestedType ("Id");
+			XNamespace android = "http://schemas.android.com/apk/res/android";
+			foreach (var element in XDocument.Load (file).Descendants ()) {
+				// The app's own ids (@+id/name, @id/name).
+				var id = (string) element.Attribute (android + "id");
+				var idField = id != null && !id.StartsWith ("@android:") ? ids?.GetField (id.Substring (id.IndexOf ('/') + 1)) : null;
+				var name = element.Name.LocalName;
+				var type = (name.Contains ('.') ? new[] { name } : new[] { "android.widget.", "android.view.", "android.webkit." }.Select (p => p + name))
+					.Select (n => views.GetValueOrDefault (n)).FirstOrDefault (t => t != null);
+				if (idField != null && type != null)
+					types [(int) idField.GetValue (null)] = type;
+			}
+			return types;
+		});
+
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 	}
 }

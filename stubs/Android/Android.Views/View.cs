@@ -59,17 +59,29 @@ namespace Android.Views
 
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 
-		// One plain view per id below this one, made on the first look-up.
-		public View FindViewById (int id) => FindViewById<View> (id);
+		// The view types by id that a layout inflated into this view declares.
+		internal System.Collections.Generic.Dictionary<int, Type> LayoutTypes { get; } = new System.Collections.Generic.Dictionary<int, Type> ();
 
-		public T FindViewById<T> (int id) where T : View
+		// One view per id below this one, made on the first look-up: of the type that the layout inflated into this view
+		// or one above declares for the id, else a plain view.
+		public View FindViewById (int id)
 		{
-			if (FindViewTraversal (id) is T added)
+			for (var view = this; view != null; view = view.Parent as View)
+				if (view.LayoutTypes.TryGetValue (id, out var type))
+					return FindViewById (id, type);
+			return FindViewById<View> (id);
+		}
+
+		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id, typeof (T));
+
+		View FindViewById (int id, Type type)
+		{
+			if (FindViewTraversal (id) is View added && type.IsInstanceOfType (added))
 				return added;
 			lock (children) {
-				if (children.TryGetValue (id, out var view) && view is T found)
-					return found;
-				var made = (T) Activator.CreateInstance (typeof (T), Context);
+				if (children.TryGetValue (id, out var view) && type.IsInstanceOfType (view))
+					return view;
+				var made = (View) Activator.CreateInstance (type, Context);
 				made.Id = id;
 				// It stands in the layout under this view.
 				made.Parent = this as ViewGroup;

@@ -8,13 +8,10 @@ using Android.Widget;
 using AndroidX.AppCompat.App;
 using Google.Android.Material.TextField;
 using TheMobileApp.Core.Controls.Workflow;
-using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewControllers.Workflow;
-using TheMobileApp.Core.ViewInterfaces.Workflow;
-using TheMobileApp.Core.ViewInterfaces.Workflow.Classes;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.Adapters;
 using TheMobileApp.Droid.Ui.GeneralStructure;
@@ -49,7 +46,7 @@ namespace TheMobileApp.Tests.Jobs
                 await PressAsync(host, actions, 3, "Amount checked");
                 // The remark is a change, which the screen asks to save before the task is processed.
                 await ConfirmAsync(host, screen, AppResources.WORKFLOW_SAVE_PROCESS_CONFIRMATION_MESSAGE);
-                var choice = await UsersAsync(host, screen, "DOCS\\anna", "DOCS\\bob");
+                var choice = await UsersAsync(host, screen, UiConstants.UserChoiceDialog, "DOCS\\anna", "DOCS\\bob");
                 await PickAsync(host, choice, "DOCS\\anna");
 
                 var instance = await AppHost.UntilAsync(() => host.Store.Instances.SingleOrDefault(i => i.No == 1 && i.Task == 3), what: "the routing");
@@ -122,15 +119,13 @@ namespace TheMobileApp.Tests.Jobs
                 var screen = await InstancesAsync(host);
                 var actions = await OpenAsync(host, screen, 2);
                 await PressAsync(host, actions, -4);
-                // The app asks for its delegation dialog, which does not run on the stand-in (see
-                // DelegationView): a minimal view stands for it.
-                await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.DelegateDialog), what: "the delegation dialog");
-                var delegation = new DelegationView();
-                host.Resolve<WorkflowDelegationController>().AttachView(delegation);
-                var users = await AppHost.UntilAsync(() => delegation.Users, what: "the users");
-                Assert.Equal("DOCS", users.SelectedDomain);
-                delegation.Pick("Anna Berg");
-                await AppHost.UntilAsync(() => delegation.Closed, what: "the delegation to close");
+                // The delegation dialog lists the users of the domain its spinner shows.
+                var delegation = await UsersAsync(host, screen, UiConstants.DelegateDialog, "Anna Berg", "Bob Stone", "Roaming User", "Test User");
+                var domains = (Spinner)delegation.FindViewById(Resource.Id.spinner);
+                Assert.Equal("DOCS", await host.RunOnMainAsync(() => domains.GetItemAtPosition(domains.SelectedItemPosition)?.ToString()));
+                await PickAsync(host, delegation, "Anna Berg");
+                // The dialog hides while it works, and closes once the server has delegated.
+                await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.DelegateDialog) == null, what: "the delegation to close");
                 var instance = host.Store.Instances.Single(i => i.No == 2);
                 Assert.Equal((0, 2), (instance.ClaimedBy, instance.Assigned.Single()));
 
@@ -279,10 +274,10 @@ namespace TheMobileApp.Tests.Jobs
             await host.PressAsync(alert, DialogButtonType.Positive);
         }
 
-        /// <summary>Waits for the screen's user choice dialog to list these users, and gives it.</summary>
-        static async Task<AlertDialog> UsersAsync(AppHost host, Activity screen, params string[] users)
+        /// <summary>Waits for the screen's user choice or delegation dialog (by its tag) to list these users, and gives it.</summary>
+        static async Task<AlertDialog> UsersAsync(AppHost host, Activity screen, string tag, params string[] users)
         {
-            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.UserChoiceDialog) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog, what: "the user choice");
+            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(tag) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog, what: tag);
             try
             {
                 await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Users(dialog).Select(u => u.name).SequenceEqual(users)).Result);
@@ -294,7 +289,7 @@ namespace TheMobileApp.Tests.Jobs
             return dialog;
         }
 
-        /// <summary>The users the user choice dialog lists, with their group and place in it.</summary>
+        /// <summary>The users a user choice or delegation dialog lists, with their group and place in it.</summary>
         static List<(string name, int group, int child)> Users(AlertDialog dialog)
         {
             var list = (ExpandableListView)dialog.FindViewById(Resource.Id.user_selection_list);
@@ -303,7 +298,7 @@ namespace TheMobileApp.Tests.Jobs
                 .Select(c => (rows.GetChildAsJavaUserItem(g, c).Instance.DisplayName, g, c))).ToList();
         }
 
-        /// <summary>Taps the user's row in the user choice dialog, then its OK button once enabled.</summary>
+        /// <summary>Taps the user's row in a user choice or delegation dialog, then its OK button once enabled.</summary>
         static async Task PickAsync(AppHost host, AlertDialog dialog, string user)
         {
             await host.RunOnMainAsync(() =>
@@ -315,32 +310,5 @@ namespace TheMobileApp.Tests.Jobs
             await AppHost.UntilAsync(() => ok.Enabled, what: "the OK button enabled");
             await host.RunOnMainAsync(() => ok.PerformClick());
         }
-    }
-
-    /// <summary>
-    /// The delegation dialog's part (the users of the chosen domain, a tap on one, closing). The
-    /// app's DelegateDialogFragment does not run on the stand-in: it looks up its domain spinner by
-    /// id without a type and casts the view, and the stand-in makes plain views, with no layout to
-    /// give them their types.
-    /// </summary>
-    public class DelegationView : TestView, IWorkflowDelegationView
-    {
-        public event EventHandler<UserSelectedInUserSelectionArgs> OnUserSelected;
-        public event EventHandler<string> OnSearchTermChanged;
-        public event EventHandler OnUserSelectionCancelled;
-        public event EventHandler<string> OnSelectedDomainChanged;
-
-        public WorkflowDelegationDataset Users { get; private set; }
-
-        public bool Closed { get; private set; }
-
-        public void UpdateUI(WorkflowDelegationDataset model, bool enforceUpdatingSearchTerm) => Users = model;
-
-        public void Pick(string displayName) => OnUserSelected?.Invoke(this, new UserSelectedInUserSelectionArgs
-        {
-            SelectedUsers = new List<UserItem> { Users.SimplifiedUserList.Single(u => u.DisplayName == displayName) }
-        });
-
-        public void CloseView() => Closed = true;
     }
 }
