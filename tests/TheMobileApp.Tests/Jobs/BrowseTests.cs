@@ -5,13 +5,8 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Widget;
 using AndroidX.AppCompat.App;
-using TheMobileApp.Core.Controls.TreeView;
-using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Search;
-using TheMobileApp.Core.ViewControllers.Search;
-using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.Adapters;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
@@ -53,8 +48,8 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// Coming back to the tree shows what was fetched before, without asking the server; on a
-        /// phone it shows the level that holds the chosen category.
+        /// Back from the search of a category tapped on the main screen's tree shows the tree that was
+        /// fetched before, without asking the server; on a phone, at the level that holds the category.
         /// </summary>
         [Fact]
         public async Task ComingBackShowsTheFetchedTreeAtTheLevelOfTheChosenCategory()
@@ -62,14 +57,18 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 await host.LogInAsync();
-                await OpenAsync(host, "Finance", "Delivery notes");
+                var screen = await host.MainScreenAsync();
+                var tree = await host.WaitForViewAsync<ExpandableListView>(screen, Resource.Id.expandable_tree);
+                await TapAsync(host, tree, "Finance");
+                await TapAsync(host, tree, "Delivery notes", child: true);
+                await FragmentAsync<SearchFragmentWithViewpager>(host, screen);
                 host.Store.Category(3).Name = "Delivery slips";
 
-                var view = new CategoryTreeView();
-                host.Resolve<CategoryTreeController>().AttachView(view);
-                var shown = await view.NextTreeAsync();
-                Assert.Equal("Finance", shown.Single(n => n.TreeItemType == TreeItemType.Current).Name);
-                Assert.Contains(shown, n => n.Name == "Delivery notes" && n.TreeItemType == TreeItemType.Child);
+                await host.RunOnMainAsync(() => screen.OnBackPressed());
+                var list = await FragmentAsync<CategoryTreeViewFragment>(host, screen);
+                tree = await host.RunOnMainAsync(() => list.View.FindViewById<ExpandableListView>(Resource.Id.expandable_tree));
+                await ShownAsync(host, tree, "Categories: | Finance: Invoices, Delivery notes");
+                Assert.Empty(host.Crashes);
             }
         }
 
@@ -141,69 +140,5 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Taps a row of a hit list fragment.</summary>
         internal static Task TapRowAsync(AppHost host, AndroidX.Fragment.App.ListFragment list, int position) =>
             host.RunOnMainAsync(() => list.ListView.PerformItemClick(null, position, position));
-
-        /// <summary>
-        /// Picks a category (or case definition) as the user does on the tree screen (with a
-        /// minimal view of it): opens the folders on the path and picks the last node, or the root
-        /// if there is no path.
-        /// </summary>
-        public static async Task OpenAsync(AppHost host, params string[] path)
-        {
-            var view = new CategoryTreeView();
-            var controller = host.Resolve<CategoryTreeController>();
-            controller.AttachView(view);
-            var tree = await view.NextTreeAsync();
-            foreach (var name in path.Take(path.Length - 1))
-            {
-                view.Select(tree.Single(n => n.Name == name && n.TreeItemType == TreeItemType.Child));
-                tree = await view.NextTreeAsync();
-            }
-            // A category is tapped; the root (no path) and a case definition have a select button.
-            var last = path.Length == 0 ? tree[0] : tree.Single(n => n.Name == path.Last() && n.TreeItemType == TreeItemType.Child);
-            if (last.ItemType == TreeItemObjectType.Category)
-            {
-                view.Select(last);
-            }
-            else
-            {
-                view.PressSelectButton(last);
-            }
-            controller.DetachView(view);
-        }
-    }
-
-    /// <summary>A minimal tree screen: keeps the trees it is shown and raises taps.</summary>
-    public class TreeView : TestView, IBaseTreeView
-    {
-        readonly List<List<TreeViewNode>> _trees = new List<List<TreeViewNode>>();
-        int _read;
-
-        public event EventHandler<TreeViewNode> OnNodeSelected;
-        public event EventHandler OnUserWantsTreeViewRefresh;
-
-        public void UpdateUi(List<TreeViewNode> viewItems)
-        {
-            lock (_trees) _trees.Add(viewItems);
-        }
-
-        public void SetTreeViewRefreshingIndicator(bool visible)
-        {
-        }
-
-        /// <summary>The next tree the controller shows.</summary>
-        public Task<List<TreeViewNode>> NextTreeAsync() => AppHost.UntilAsync(() =>
-        {
-            lock (_trees) return _trees.Count > _read ? _trees[_read++] : null;
-        }, what: "the tree");
-
-        public void Select(TreeViewNode node) => OnNodeSelected?.Invoke(this, node);
-    }
-
-    /// <summary>The category tree, with a select button on each node.</summary>
-    public class CategoryTreeView : TreeView, ICategoryTreeView
-    {
-        public event EventHandler<TreeViewNode> OnNodeSelectButtonPressed;
-
-        public void PressSelectButton(TreeViewNode node) => OnNodeSelectButtonPressed?.Invoke(this, node);
     }
 }
