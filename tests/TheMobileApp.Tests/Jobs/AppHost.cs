@@ -25,11 +25,7 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers;
-using TheMobileApp.Core.ViewControllers.Account;
-using TheMobileApp.Core.ViewControllers.Account.Classes;
 using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewInterfaces.Account;
-using TheMobileApp.Core.ViewInterfaces.Account.Classes;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
@@ -319,9 +315,11 @@ namespace TheMobileApp.Tests.Jobs
         public Task<bool> ChooseMenuItemAsync(Activity screen, int itemId) => RunOnMainAsync(() => _instrumentation.InvokeMenuActionSync(screen, itemId, 0));
 
         /// <summary>Waits for the alert dialog the screen shows (AlertDialogFragment), and gives its dialog.</summary>
-        public Task<AlertDialog> WaitForAlertAsync(Activity screen, int timeoutSeconds = 20) => UntilAsync(() =>
-            ((screen as AppCompatActivity)?.SupportFragmentManager.FindFragmentByTag(UiConstants.AlertDialog) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog,
-            timeoutSeconds, "an alert on " + screen.GetType().Name);
+        public Task<AlertDialog> WaitForAlertAsync(Activity screen, int timeoutSeconds = 20) => UntilAsync(() => AlertOn(screen), timeoutSeconds, "an alert on " + screen.GetType().Name);
+
+        /// <summary>The alert dialog the screen shows, or null.</summary>
+        static AlertDialog AlertOn(Activity screen) =>
+            ((screen as AppCompatActivity)?.SupportFragmentManager.FindFragmentByTag(UiConstants.AlertDialog) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog;
 
         /// <summary>Taps a button of a dialog, on the main looper.</summary>
         public Task PressAsync(AlertDialog dialog, DialogButtonType button) => RunOnMainAsync(() => dialog.GetButton((int)button).PerformClick());
@@ -399,36 +397,39 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// Logs in as the login screen does: the default login controller gets a login view (a
-        /// minimal one, see LoginView, since the Android screen does not run on the stand-in) with
-        /// the name and password typed in, and the login button is pressed. Returns when the session
-        /// runs and the app asked for the main menu; fails with the alert the login screen showed.
+        /// Logs in on the app's login screen, as a user does: the screen the launcher asks for opens,
+        /// the name and password are typed in, automatic login is ticked if asked, and login is
+        /// tapped. Returns when the session runs and the app asked for the main menu; fails with the
+        /// alert the login screen showed.
         /// </summary>
         public async Task LogInAsync(string user = "test", string password = "test123", bool automaticLogin = false)
         {
-            var view = new LoginView();
-            var controller = Resolve<DefaultLoginController>();
-            controller.AttachView(view);
-            try
+            var login = await OpenScreenAsync("Login");
+            int screens = StartedActivities.Count;
+            await TypeCredentialsAndLogInAsync(login, user, password, automaticLogin);
+            await UntilAsync(() => AlertOn(login) != null || (Resolve<ICredentialManager>().Credentials is BearerTokenBasedCredentials c && !string.IsNullOrEmpty(c.Token)) && StartedActivities.Count > screens,
+                20, "login of " + user);
+            if (AlertOn(login) is AlertDialog alert)
             {
-                // The screen has loaded once it shows the external providers.
-                await UntilAsync(() => view.ExternalProviders != null || view.Alerts.Count > 0, 20, "login screen");
-                view.UserName = user;
-                view.Key = password;
-                view.IsAutomaticLoginOn = automaticLogin;
-                int screens = StartedActivities.Count;
-                view.PressLogin();
-                await UntilAsync(() => view.Alerts.Count > 0 || (Resolve<ICredentialManager>().Credentials is BearerTokenBasedCredentials c && !string.IsNullOrEmpty(c.Token)) && StartedActivities.Count > screens,
-                    20, "login of " + user);
-                if (view.Alerts.Count > 0)
-                {
-                    throw new InvalidOperationException($"Login of {user} failed: {view.Alerts[0].Title}: {view.Alerts[0].Message} {view.Alerts[0].TechMessage}");
-                }
+                throw new InvalidOperationException($"Login of {user} failed: {alert.Title}: {alert.Message}");
             }
-            finally
+        }
+
+        /// <summary>
+        /// Types the name and password into the login screen's form, ticks automatic login if asked
+        /// (once the screen enables the box, as it does for a secure connection) and taps login.
+        /// </summary>
+        public async Task TypeCredentialsAndLogInAsync(Activity login, string user, string password, bool automaticLogin = false)
+        {
+            await TypeAsync(login, Resource.Id.login_user_name, user);
+            await TypeAsync(login, Resource.Id.login_editbox, password);
+            if (automaticLogin)
             {
-                controller.DetachView(view);
+                var box = await WaitForViewAsync<CheckBox>(login, Resource.Id.login_cb_automatic_login);
+                await UntilAsync(() => RunOnMainAsync(() => box.Enabled).Result, what: "the automatic login box to take a tap");
+                await RunOnMainAsync(() => box.Checked || box.PerformClick());
             }
+            await TapAsync(login, Resource.Id.login_btn_login);
         }
 
         /// <summary>Polls the probe until it gives a value other than null/false, or fails after the timeout.</summary>
@@ -550,52 +551,5 @@ namespace TheMobileApp.Tests.Jobs
         public void ShowNotification(NotificationParameters parameters)
         {
         }
-    }
-
-    /// <summary>The login screen's part the default login controller uses: name, password, the login button.</summary>
-    public class LoginView : TestView, IDefaultLoginView
-    {
-        public string TextMessage { get; set; }
-        public string UserName { get; set; }
-        public string Key { get; set; }
-        public bool IsAutomaticLoginOn { get; set; }
-        public List<ExtLoginProviderWrapper> ExternalProviders { get; private set; }
-        public AuthParams OpenedInBrowser { get; private set; }
-
-        public event EventHandler<ExternalLoginReturnedEventArgs> OnLoginReturnedFormExternalProvider;
-        public event EventHandler OnExternalLoginCancelled;
-        public event EventHandler OnConnectionSettingButtonPressed;
-        public event EventHandler<ExternalLoginRelatedArgs> OnExtLoginProviderSettingsButtonPressed;
-        public event EventHandler OnLoginButtonPressed;
-        public event EventHandler<ExternalLoginRelatedArgs> OnExternalLoginRequested;
-
-        public void PressLogin() => OnLoginButtonPressed?.Invoke(this, EventArgs.Empty);
-        public void PressConnectionSettings() => OnConnectionSettingButtonPressed?.Invoke(this, EventArgs.Empty);
-        public void PickExternalProvider(string name) => OnExternalLoginRequested?.Invoke(this, new ExternalLoginRelatedArgs(name));
-        public void ReturnFromExternalProvider(ExternalLoginReturnedEventArgs args) => OnLoginReturnedFormExternalProvider?.Invoke(this, args);
-        public void CancelExternalLogin() => OnExternalLoginCancelled?.Invoke(this, EventArgs.Empty);
-        public void PressProviderSettings(string name) => OnExtLoginProviderSettingsButtonPressed?.Invoke(this, new ExternalLoginRelatedArgs(name));
-
-        public void UpdateAutomaticLoginControlStatus(bool enabled)
-        {
-        }
-
-        public void UpdateSectionForExtLogin(List<ExtLoginProviderWrapper> extProviders) => ExternalProviders = extProviders;
-
-        public void ResetAllInput()
-        {
-            UserName = null;
-            Key = null;
-        }
-
-        public void ResetKeyInput() => Key = null;
-
-        public Task<bool> NavigateToCertificateAcceptView(CertificateData cert) => Task.FromResult(false);
-
-        public void NavigateToExtLoginProviderSettings()
-        {
-        }
-
-        public void OpenExternalLoginInBrowser(AuthParams authParams) => OpenedInBrowser = authParams;
     }
 }

@@ -26,7 +26,7 @@ namespace TheMobileApp.Tests.Jobs
                 await host.TapAsync(settings, Resource.Id.settingsUpdateButton);
 
                 var login = await host.OpenScreenAsync("Login");
-                await LoginTests.TypeCredentialsAndLogInAsync(host, login, "test", "test123");
+                await host.TypeCredentialsAndLogInAsync(login, "test", "test123");
                 await host.WaitForScreenAsync("Search");
                 Assert.True(host.Resolve<IServerCompatibilityManager>().CompatibilityStatus.IsCompatible);
                 Assert.Equal(host.Server.Port, host.Resolve<IApplicationSettings>().ServerPort);
@@ -57,7 +57,7 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost(trustCertificate: false))
             {
                 var login = await host.OpenScreenAsync("Login");
-                await LoginTests.TypeCredentialsAndLogInAsync(host, login, "test", "test123");
+                await host.TypeCredentialsAndLogInAsync(login, "test", "test123");
 
                 var question = await host.WaitForAlertAsync(login);
                 Assert.Contains(host.Server.Certificate.Thumbprint, question.Message, System.StringComparison.OrdinalIgnoreCase);
@@ -76,7 +76,7 @@ namespace TheMobileApp.Tests.Jobs
             {
                 host.Store.ServiceVersion = "14.0.7.0";
                 var login = await host.OpenScreenAsync("Login");
-                await LoginTests.TypeCredentialsAndLogInAsync(host, login, "test", "test123");
+                await host.TypeCredentialsAndLogInAsync(login, "test", "test123");
 
                 var alert = await host.WaitForAlertAsync(login);
                 Assert.Equal(AppResources.LOGIN_ERROR_INCOMPATIBLE_SERVER_MESSAGE, alert.Message);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Android.App;
 using Android.Content;
 using Android.Views;
 using Android.Webkit;
@@ -23,20 +22,13 @@ namespace TheMobileApp.Tests.Jobs
     /// </summary>
     public class LoginTests
     {
-        internal static async Task TypeCredentialsAndLogInAsync(AppHost host, Activity login, string user, string password)
-        {
-            await host.TypeAsync(login, Resource.Id.login_user_name, user);
-            await host.TypeAsync(login, Resource.Id.login_editbox, password);
-            await host.TapAsync(login, Resource.Id.login_btn_login);
-        }
-
         [Fact]
         public async Task PasswordLoginOpensTheMainMenuWithAJwtSessionAndSignOutEndsIt()
         {
             using (var host = new AppHost())
             {
                 var login = await host.OpenScreenAsync("Login");
-                await TypeCredentialsAndLogInAsync(host, login, "test", "test123");
+                await host.TypeCredentialsAndLogInAsync(login, "test", "test123");
                 await host.WaitForScreenAsync("Search");
                 var session = Assert.IsType<BearerTokenBasedCredentials>(host.Resolve<ICredentialManager>().Credentials);
                 Assert.Equal(3, session.Token.Split('.').Length);
@@ -53,7 +45,7 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.ThrowsAny<Exception>(() => host.Store.Authenticate("Bearer " + session.Token, out _));
 
                 // The login screen that follows shows its form and logs in again.
-                await TypeCredentialsAndLogInAsync(host, login, "anna", "anna123");
+                await host.TypeCredentialsAndLogInAsync(login, "anna", "anna123");
                 await host.WaitForScreenAsync("Search");
                 Assert.Equal("anna", (await host.Resolve<IWebApiClient>().GetConnectedUser()).User.UserName);
             }
@@ -65,7 +57,7 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 var login = await host.OpenScreenAsync("Login");
-                await TypeCredentialsAndLogInAsync(host, login, "test", "wrong");
+                await host.TypeCredentialsAndLogInAsync(login, "test", "wrong");
 
                 var alert = await host.WaitForAlertAsync(login);
                 Assert.Equal(AppResources.LOGIN_ERROR_CREDENTIAL_MESSAGE, alert.Message);
@@ -80,7 +72,7 @@ namespace TheMobileApp.Tests.Jobs
             using (var host = new AppHost())
             {
                 var login = await host.OpenScreenAsync("Login");
-                await TypeCredentialsAndLogInAsync(host, login, "roaming", "roam123");
+                await host.TypeCredentialsAndLogInAsync(login, "roaming", "roam123");
 
                 var question = await host.WaitForAlertAsync(login);
                 Assert.Contains("another device", question.Message);
