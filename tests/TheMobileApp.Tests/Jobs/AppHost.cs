@@ -20,12 +20,8 @@ using TheMobileApp.Core.Services.AppSettings.Impl;
 using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.ControllerCache;
 using TheMobileApp.Core.Services.Credentials;
-using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
@@ -504,52 +500,5 @@ namespace TheMobileApp.Tests.Jobs
 
         static FieldInfo Field(Type type, string name) =>
             type.GetField(name, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
-    }
-
-    /// <summary>
-    /// A minimal view for a controller, where the Android view does not run on the stand-in: it
-    /// keeps the alerts it is shown; a retry prompt is answered with RetryAnswer.
-    /// </summary>
-    public class TestView : IBaseInteractionView
-    {
-        readonly List<AlertParameters> _alerts = new List<AlertParameters>();
-
-        public string ViewID { get; } = Guid.NewGuid().ToString();
-
-        public bool RetryAnswer { get; set; }
-
-        public bool Busy { get; private set; }
-
-        public IReadOnlyList<AlertParameters> Alerts
-        {
-            get { lock (_alerts) return _alerts.ToList(); }
-        }
-
-        public virtual void ShowAlert(AlertParameters parameters)
-        {
-            lock (_alerts) _alerts.Add(parameters);
-        }
-
-        public Task ShowAlertAndWaitForResult(AlertParameters parameters)
-        {
-            ShowAlert(parameters);
-            return Task.CompletedTask;
-        }
-
-        public Task<bool> ShowRetryAlert(AlertParameters parameters)
-        {
-            ShowAlert(parameters);
-            return Task.FromResult(RetryAnswer);
-        }
-
-        public void SetUserInteractionEnabled(bool enabled)
-        {
-        }
-
-        public void SetViewActivityIndicator(bool visible) => Busy = visible;
-
-        public void ShowNotification(NotificationParameters parameters)
-        {
-        }
     }
 }
