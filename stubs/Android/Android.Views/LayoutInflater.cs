@@ -40,23 +40,28 @@ namespace Android.Views
 			return view;
 		}
 
+		// The app's Resource.Layout classes, found once among the loaded assemblies.
+		static readonly Lazy<Type[]> appLayouts = new Lazy<Type[]> (() => AppDomain.CurrentDomain.GetAssemblies ()
+			.SelectMany (a => { try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where (t => t != null).ToArray (); } })
+			.Where (t => t.Name == "Layout" && t.DeclaringType?.Name == "Resource" && t != typeof (Android.Resource.Layout)).ToArray ());
+
+		// The stand-in's view classes by their Java names, found once.
+		static readonly Lazy<Dictionary<string, Type>> viewClasses = new Lazy<Dictionary<string, Type>> (() => typeof (View).Assembly.GetTypes ()
+			.Where (t => typeof (View).IsAssignableFrom (t) && !t.IsAbstract)
+			.GroupBy (t => Java.Lang.Class.FromType (t).Name).ToDictionary (g => g.Key, g => g.First ()));
+
 		static readonly ConcurrentDictionary<int, Dictionary<int, Type>> layouts = new ConcurrentDictionary<int, Dictionary<int, Type>> ();
 
 		// The view types of the layout's file by id: the file is named by the app's Resource.Layout field of the id, and
 		// an element by its Java class (android.widget, android.view or android.webkit when unqualified).
 		static Dictionary<int, Type> Declared (int resource) => layouts.GetOrAdd (resource, _ => {
-			var field = AppDomain.CurrentDomain.GetAssemblies ()
-				.SelectMany (a => { try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where (t => t != null).ToArray (); } })
-				.Where (t => t.Name == "Layout" && t.DeclaringType?.Name == "Resource" && t != typeof (Android.Resource.Layout))
-				.SelectMany (t => t.GetFields ()).FirstOrDefault (f => f.FieldType == typeof (int) && (int) f.GetValue (null) == resource);
+			var field = appLayouts.Value.SelectMany (t => t.GetFields ()).FirstOrDefault (f => f.FieldType == typeof (int) && (int) f.GetValue (null) == resource);
 			var folder = Path.Combine (AppContext.BaseDirectory, "Resources", "layout");
 			var file = field == null || !Directory.Exists (folder) ? null
 				: Directory.GetFiles (folder, "*.xml").FirstOrDefault (f => string.Equals (Path.GetFileNameWithoutExtension (f), field.Name, StringComparison.OrdinalIgnoreCase));
 			var types = new Dictionary<int, Type> ();
 			if (file == null)
 				return types;
-			var views = typeof (View).Assembly.GetTypes ().Where (t => typeof (View).IsAssignableFrom (t) && !t.IsAbstract)
-				.GroupBy (t => Java.Lang.Class.FromType (t).Name).ToDictionary (g => g.Key, g => g.First ());
 			var ids = field.DeclaringType.DeclaringType.GetNestedType ("Id");
 			XNamespace android = "http://schemas.android.com/apk/res/android";
 			foreach (var element in XDocument.Load (file).Descendants ()) {
@@ -65,7 +70,7 @@ namespace Android.Views
 				var idField = id != null && !id.StartsWith ("@android:") ? ids?.GetField (id.Substring (id.IndexOf ('/') + 1)) : null;
 				var name = element.Name.LocalName;
 				var type = (name.Contains ('.') ? new[] { name } : new[] { "android.widget.", "android.view.", "android.webkit." }.Select (p => p + name))
-					.Select (n => views.GetValueOrDefault (n)).FirstOrDefault (t => t != null);
+					.Select (n => viewClasses.Value.GetValueOrDefault (n)).FirstOrDefault (t => t != null);
 				if (idField != null && type != null)
 					types [(int) idField.GetValue (null)] = type;
 			}
