@@ -263,7 +263,7 @@ namespace TheMobileApp.Tests.Jobs
         /// layout with the id), in a table field the cell of the row, and gives its text field.
         /// </summary>
         public Task<EditText> FieldAsync(AndroidX.Fragment.App.Fragment page, int formId, int fieldNo, int row = 0) => UntilAsync(() =>
-            RunOnMainAsync(() => FieldsOf(page.View?.FindViewById<LinearLayout>(formId), fieldNo.ToString(), false).ElementAtOrDefault(row)).Result, what: "the field " + fieldNo);
+            RunOnMainAsync(() => FieldsOf(page.View?.FindViewById<LinearLayout>(formId), fieldNo.ToString()).ElementAtOrDefault(row)).Result, what: "the field " + fieldNo);
 
         /// <summary>
         /// Types the text into the index field of a page and presses the keyboard's done key, on the
@@ -289,16 +289,12 @@ namespace TheMobileApp.Tests.Jobs
         /// The text fields in the views of an index field (they carry its number as content
         /// description), one for each row of a table field.
         /// </summary>
-        static IEnumerable<EditText> FieldsOf(Android.Views.View view, string fieldNo, bool inField)
-        {
-            inField |= view?.ContentDescription == fieldNo;
-            if (inField && view is EditText text)
-            {
-                return new[] { text };
-            }
-            var group = view as Android.Views.ViewGroup;
-            return Enumerable.Range(0, group?.ChildCount ?? 0).SelectMany(i => FieldsOf(group.GetChildAt(i), fieldNo, inField));
-        }
+        static IEnumerable<EditText> FieldsOf(Android.Views.View view, string fieldNo) =>
+            Tree(view).Where(v => v.ContentDescription == fieldNo).SelectMany(Tree).OfType<EditText>().Distinct();
+
+        /// <summary>A view and the views in it, in order.</summary>
+        public static IEnumerable<Android.Views.View> Tree(Android.Views.View view) =>
+            view == null ? Enumerable.Empty<Android.Views.View>() : new[] { view }.Concat(view is Android.Views.ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Tree(group.GetChildAt(i))) : Enumerable.Empty<Android.Views.View>());
 
         /// <summary>Types the text into a text field of a page, on the main looper, as the keyboard does.</summary>
         public Task TypeAsync(AndroidX.Fragment.App.Fragment page, int textFieldId, string text) =>
@@ -313,9 +309,15 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Waits for the alert dialog the screen shows (AlertDialogFragment), and gives its dialog.</summary>
         public Task<AlertDialog> WaitForAlertAsync(Activity screen, int timeoutSeconds = 20) => UntilAsync(() => AlertOn(screen), timeoutSeconds, "an alert on " + screen.GetType().Name);
 
+        /// <summary>Waits for the dialog that the screen's dialog fragment with the tag shows, and gives it.</summary>
+        public static Task<AlertDialog> WaitForDialogAsync(Activity screen, string tag) => UntilAsync(() => AlertOn(screen, tag), what: "the dialog " + tag);
+
         /// <summary>The alert dialog the screen shows, or null.</summary>
-        static AlertDialog AlertOn(Activity screen) =>
-            ((screen as AppCompatActivity)?.SupportFragmentManager.FindFragmentByTag(UiConstants.AlertDialog) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog;
+        static AlertDialog AlertOn(Activity screen) => AlertOn(screen, UiConstants.AlertDialog);
+
+        /// <summary>The alert dialog the screen's dialog fragment with the tag shows, or null.</summary>
+        static AlertDialog AlertOn(Activity screen, string tag) =>
+            ((screen as AppCompatActivity)?.SupportFragmentManager.FindFragmentByTag(tag) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog;
 
         /// <summary>Taps a button of a dialog, on the main looper.</summary>
         public Task PressAsync(AlertDialog dialog, DialogButtonType button) => RunOnMainAsync(() => dialog.GetButton((int)button).PerformClick());

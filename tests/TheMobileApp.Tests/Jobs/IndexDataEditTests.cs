@@ -6,8 +6,6 @@ using Android.App;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using AndroidX.AppCompat.App;
-using AndroidX.Fragment.App;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure;
@@ -165,20 +163,16 @@ namespace TheMobileApp.Tests.Jobs
         /// description, as its label before them does).
         /// </summary>
         internal static View FieldView(AndroidX.Fragment.App.Fragment page, int fieldNo, int formId = DocumentTests.Form) =>
-            Tree(page.View.FindViewById<LinearLayout>(formId)).Last(v => v.ContentDescription == fieldNo.ToString());
-
-        /// <summary>A view and the views in it, in order.</summary>
-        internal static IEnumerable<View> Tree(View view) =>
-            new[] { view }.Concat(view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Tree(group.GetChildAt(i))) : Enumerable.Empty<View>());
+            AppHost.Tree(page.View.FindViewById<LinearLayout>(formId)).Last(v => v.ContentDescription == fieldNo.ToString());
 
         /// <summary>The image buttons in a view, in order: a keyword field's list button, a table's add button or its rows' select buttons.</summary>
-        internal static IEnumerable<ImageButton> ButtonsOf(View view) => Tree(view).OfType<ImageButton>();
+        internal static IEnumerable<ImageButton> ButtonsOf(View view) => AppHost.Tree(view).OfType<ImageButton>();
 
         /// <summary>Taps the list button of an index field's views; gives the dialog it opens (the fragment with the tag shows it).</summary>
         internal static async Task<AlertDialog> OpenPickerAsync(AppHost host, Activity screen, View field, string tag)
         {
             await host.RunOnMainAsync(() => ButtonsOf(field).Single().PerformClick());
-            return await AppHost.UntilAsync(() => ((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(tag) is DialogFragment d ? d.Dialog as AlertDialog : null, what: "the dialog " + tag);
+            return await AppHost.WaitForDialogAsync(screen, tag);
         }
 
         /// <summary>Chooses the overflow menu's save item, once the app has taken the values typed and the changes enabled it.</summary>

@@ -97,8 +97,8 @@ namespace TheMobileApp.Tests.Jobs
                 var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
                 await host.TypeAsync(form, Resource.Id.indexDataLayout, 107, "Pa");
                 var table = await IndexDataEditTests.OpenPickerAsync(host, screen, await host.RunOnMainAsync(() => IndexDataEditTests.FieldView(form, 107, Resource.Id.indexDataLayout)), UiConstants.UserTypeDialog);
-                var rows = await host.RunOnMainAsync(() => IndexDataEditTests.Tree(table.Window.DecorView).OfType<TableRow>()
-                    .Select(row => string.Join(",", IndexDataEditTests.Tree(row).OfType<TextView>().Select(cell => cell.Text))).ToList());
+                var rows = await host.RunOnMainAsync(() => AppHost.Tree(table.Window.DecorView).OfType<TableRow>()
+                    .Select(row => string.Join(",", AppHost.Tree(row).OfType<TextView>().Select(cell => cell.Text))).ToList());
                 Assert.Equal(new[] { "Status", "Paid" }, rows);
                 await host.PressAsync(table, DialogButtonType.Positive);
                 var status = await host.FieldAsync(form, Resource.Id.indexDataLayout, 107);

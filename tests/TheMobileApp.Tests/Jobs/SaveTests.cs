@@ -6,8 +6,6 @@ using Android.App;
 using Android.Content;
 using Android.Widget;
 using Android.Views;
-using AndroidX.AppCompat.App;
-using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
 using Google.Android.Material.TextField;
 using TheMobileApp.Core.Resources;
@@ -95,7 +93,7 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Waits for the screen's check-in comment dialog, types the comment in it and taps its check-in button.</summary>
         internal static async Task CheckInAsync(AppHost host, Activity screen, string comment)
         {
-            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(UiConstants.CheckInCommentDialog) as DialogFragment)?.Dialog as AlertDialog, what: "the check-in comment");
+            var dialog = await AppHost.WaitForDialogAsync(screen, UiConstants.CheckInCommentDialog);
             await host.RunOnMainAsync(() => ((TextInputLayout)dialog.FindViewById(Resource.Id.frag_dialog_cic_et)).EditText.Text = comment);
             await host.PressAsync(dialog, DialogButtonType.Positive);
         }

@@ -277,7 +277,7 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Waits for the screen's user choice or delegation dialog (by its tag) to list these users, and gives it.</summary>
         static async Task<AlertDialog> UsersAsync(AppHost host, Activity screen, string tag, params string[] users)
         {
-            var dialog = await AppHost.UntilAsync(() => (((AppCompatActivity)screen).SupportFragmentManager.FindFragmentByTag(tag) as AndroidX.Fragment.App.DialogFragment)?.Dialog as AlertDialog, what: tag);
+            var dialog = await AppHost.WaitForDialogAsync(screen, tag);
             try
             {
                 await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Users(dialog).Select(u => u.name).SequenceEqual(users)).Result);
