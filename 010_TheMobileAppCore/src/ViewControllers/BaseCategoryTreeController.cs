@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,6 +5,7 @@ using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Device;

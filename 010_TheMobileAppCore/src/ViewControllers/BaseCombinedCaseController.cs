@@ -1,7 +1,6 @@
-using TheMobileApp.Core.Controls.TreeView.Model;
-using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using System;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
@@ -15,6 +14,7 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 
 namespace TheMobileApp.Core.ViewControllers
 {

@@ -1,21 +1,21 @@
-using TheMobileApp.Core.Controls.TreeView.Model;
-using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core;
-using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.ViewControllers.Save.Classes;
-using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.Util;
-using TheMobileApp.Core.Services.Context;
 using System;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
+using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.QueueFactory;
+using TheMobileApp.Core;
+using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
+using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Services.Context;
 
 namespace TheMobileApp.Core.ViewControllers
 {

@@ -1,6 +1,6 @@
-using TheMobileApp.Core.Resources;
 using System;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Coordination.Enums;
 using TheMobileApp.Core.Services.EventAggregator;

@@ -1,11 +1,9 @@
-using TheMobileApp.Core.Services.AppSettings;
-using TheMobileApp.Core.Services.Context.Login;
-using TheMobileApp.Core.ViewControllers.Classes;
-using TheMobileApp.Core.ViewControllers.Enums;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.AppSettings;
+using TheMobileApp.Core.Services.Context.Login;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
@@ -14,6 +12,8 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewControllers.Classes;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Core.ViewControllers

@@ -1,10 +1,9 @@
-using TheMobileApp.Core.Services;
-using TheMobileApp.Core.ViewControllers.Save.Classes;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.EventAggregator;
@@ -19,6 +18,7 @@ using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 

@@ -1,6 +1,3 @@
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
-using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Core.Services.WebAPI;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
@@ -10,6 +7,9 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
+using TheMobileApp.Core.Services.IOC;
+using TheMobileApp.Core.Services.WebAPI;
 
 namespace TheMobileApp.Core.ViewControllers
 {

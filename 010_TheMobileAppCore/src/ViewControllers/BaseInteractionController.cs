@@ -1,11 +1,8 @@
-using System.Diagnostics;
-using TheMobileApp.Core.Services;
-using TheMobileApp.Core.ViewControllers;
-using TheMobileApp.Core.Coordination.Enums;
-using TheMobileApp.Core.Coordination;
 using System;
 using System.Threading.Tasks;
+using System.Diagnostics;
 using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
@@ -14,10 +11,13 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
+using TheMobileApp.Core.Coordination.Enums;
+using TheMobileApp.Core.Coordination;
 
 namespace TheMobileApp.Core.ViewControllers
 {

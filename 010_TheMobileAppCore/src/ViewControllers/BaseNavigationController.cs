@@ -1,14 +1,14 @@
-using TheMobileApp.Core.Model;
-using TheMobileApp.Core.Services;
-using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Core.Services.WebAPI.Exceptions;
-using TheMobileApp.Core.ViewControllers.Account;
 using System;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Services.WebAPI.Exceptions;
+using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 

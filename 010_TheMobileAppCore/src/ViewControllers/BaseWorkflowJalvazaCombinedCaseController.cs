@@ -1,5 +1,5 @@
-using TheMobileApp.Core.Services;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;

@@ -1,10 +1,10 @@
-using TheMobileApp.Core.Services.Localization;
-using TheMobileApp.Core.ViewControllers;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.Localization;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewControllers.Enums;
 using static TheMobileApp.Core.Services.Localization.BaseLocalizationManager;
 

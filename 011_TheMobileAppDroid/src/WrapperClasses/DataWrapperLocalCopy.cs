@@ -1,7 +1,7 @@
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using System.Collections.Generic;
-using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 using static TheMobileApp.Core.Services.EventAggregator.FileInfo;
+using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
 
 namespace TheMobileApp.Droid.WrapperClasses
 {

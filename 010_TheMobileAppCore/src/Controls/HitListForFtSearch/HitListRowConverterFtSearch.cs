@@ -1,10 +1,10 @@
-using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Core.Services.WebAPI;
 using System.Collections.Generic;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Search;
+using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Services.WebAPI;
 
 namespace TheMobileApp.Core.Controls.HitListForFtSearch
 {

@@ -1,8 +1,8 @@
 using System;
-using TheMobileApp.Core.Util;
 using System.Collections.Generic;
 using TheMobileApp.Core.Controls.IndexDataSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Util;
 
 namespace TheMobileApp.Core.Controls.IndexDataSearch
 {

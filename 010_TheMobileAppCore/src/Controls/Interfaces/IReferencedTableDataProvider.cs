@@ -1,6 +1,6 @@
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using System.Threading.Tasks;
 
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 
 namespace TheMobileApp.Core.Controls.Interfaces

@@ -1,14 +1,14 @@
-using System.Linq;
-using TheMobileApp.Core.ViewInterfaces;
-using System.Threading;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.ViewInterfaces;
+using System.Threading;
 using TheMobileApp.Core.Services.FilesUpload;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.IOC;

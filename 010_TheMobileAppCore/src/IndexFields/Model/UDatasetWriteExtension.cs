@@ -1,6 +1,6 @@
-using System.Linq;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.IndexFields.Model.Fields;

@@ -1,5 +1,5 @@
-using TheMobileApp.Core.Util;
 using System.Collections.Generic;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers;
 
 namespace TheMobileApp.Core.Services.Context

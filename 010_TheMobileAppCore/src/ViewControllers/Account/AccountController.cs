@@ -1,8 +1,8 @@
-using TheMobileApp.Core.Resources;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Coordination.Enums;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;

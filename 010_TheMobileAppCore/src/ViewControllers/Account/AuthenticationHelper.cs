@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Services.Context.Login;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,6 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services.Context.Login;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.WebAPI.Exceptions;

@@ -1,4 +1,3 @@
-using TheMobileApp.Core.ViewControllers.Enums;
 using System;
 using System.Net;
 using System.Net.Http;
@@ -23,6 +22,7 @@ using TheMobileApp.Core.Services.WebAPI.Exceptions;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Classes;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Account.Classes;
 using TheMobileApp.Core.Services.ClientDiscovery;

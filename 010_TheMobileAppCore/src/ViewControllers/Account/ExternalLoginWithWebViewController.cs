@@ -1,5 +1,4 @@
 using System;
-using TheMobileApp.Core.Resources;
 using System.Threading.Tasks;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.Services.WebAPI;
@@ -11,6 +10,7 @@ using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.Context.Login;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.ClientDiscovery;
 

@@ -1,8 +1,8 @@
-using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.Services.ControllerCache;
 using TheMobileApp.Core.ViewControllers.Enums;

@@ -1,10 +1,7 @@
-using TheMobileApp.Core.Controls.TreeView;
-using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewControllers.Classes;
-using TheMobileApp.Core.ViewControllers.EForms;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.EForms;
+using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Services.Context.EForms;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
@@ -12,7 +9,10 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewControllers.EForms;
 using TheMobileApp.Core.ViewInterfaces.EForms;
 using TheMobileApp.Core.ViewInterfaces.EForms.Enums;
 

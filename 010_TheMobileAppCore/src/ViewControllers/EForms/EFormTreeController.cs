@@ -1,4 +1,3 @@
-using TheMobileApp.Core.ViewControllers.Classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +17,7 @@ using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.EForms;
 

@@ -1,9 +1,9 @@
-using TheMobileApp.Core.Controls;
-using TheMobileApp.Core.Extensions;
-using TheMobileApp.Core.Model;
 using System;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Controls;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.Extensions;
+using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;

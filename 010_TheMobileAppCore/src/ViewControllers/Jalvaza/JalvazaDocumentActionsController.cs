@@ -1,5 +1,3 @@
-using TheMobileApp.Core.ViewControllers.Enums;
-using System;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.Services.Context;
@@ -9,8 +7,10 @@ using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util.Document;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
+using System;
 
 namespace TheMobileApp.Core.ViewControllers.Jalvaza
 {

@@ -1,8 +1,7 @@
-using TheMobileApp.Core.Model.WebAPIContact;
-using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
+using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
@@ -11,6 +10,7 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
+using System;
 
 namespace TheMobileApp.Core.ViewControllers.Jalvaza
 {

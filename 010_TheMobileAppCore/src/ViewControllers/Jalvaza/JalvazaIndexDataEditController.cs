@@ -1,6 +1,6 @@
 using System;
-using TheMobileApp.Core.IndexFields.Assistants;
 using System.Threading.Tasks;
+using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

@@ -1,6 +1,3 @@
-using TheMobileApp.Core.Util.Document;
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
-using TheMobileApp.Core.Services.WebAPI;
 using System;
 
 using TheMobileApp.Core.Services.EventAggregator;
@@ -10,12 +7,15 @@ using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Core.ViewControllers.Jalvaza.Classes;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza.Enums;
 using System.Threading.Tasks;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.ViewControllers.Workflow;
+using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Logging;
 

@@ -1,6 +1,6 @@
-using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.IndexFields.Assistants;

@@ -1,11 +1,11 @@
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 

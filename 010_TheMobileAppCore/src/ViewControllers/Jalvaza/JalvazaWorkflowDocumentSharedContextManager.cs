@@ -1,5 +1,5 @@
-using TheMobileApp.Core.Resources;
 using System;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.Credentials;

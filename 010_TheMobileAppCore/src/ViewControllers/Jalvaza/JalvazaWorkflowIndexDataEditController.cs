@@ -1,18 +1,18 @@
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewInterfaces.Search;
-using TheMobileApp.Core.ViewInterfaces.Jalvaza.Enums;
 using System;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewControllers.Workflow;
+using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
+using TheMobileApp.Core.ViewInterfaces.Jalvaza.Enums;
 
 namespace TheMobileApp.Core.ViewControllers.Jalvaza
 {

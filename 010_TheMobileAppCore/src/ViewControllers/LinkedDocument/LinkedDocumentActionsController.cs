@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Util;
 using System;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
@@ -8,6 +7,7 @@ using TheMobileApp.Core.Services.ContextCheck.Impl;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
 

@@ -1,9 +1,9 @@
 using System;
-using TheMobileApp.Core.Services.Logging;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Services.UserInteraction;
+using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;

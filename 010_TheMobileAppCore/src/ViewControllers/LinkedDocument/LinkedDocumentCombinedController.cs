@@ -1,5 +1,5 @@
-using System.Threading.Tasks;
 using System;
+using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.Services.Context.LinkedDocument;

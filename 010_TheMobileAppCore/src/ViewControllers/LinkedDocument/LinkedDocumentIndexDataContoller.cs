@@ -1,14 +1,14 @@
-using TheMobileApp.Core.IndexFields.Assistants;
-using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Services.UserInteraction;
+using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.ViewInterfaces.LinkedDoc;
 using TheMobileApp.Core.ViewControllers.Enums;
 

@@ -1,6 +1,3 @@
-using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Util.Notification;
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.LinkedDocuments;
@@ -15,6 +12,9 @@ using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.ViewControllers.LinkedDocument.Classes;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Util.Notification;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.LinkedDocument;
 using TheMobileApp.Core.ViewInterfaces.LinkedDocument.Enums;
 using TheMobileApp.Core.ViewControllers.Enums;

@@ -1,13 +1,13 @@
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Util;
-using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Util.Document;
+using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 
 namespace TheMobileApp.Core.ViewControllers.LinkedDocument

@@ -1,6 +1,6 @@
 using System;
-using TheMobileApp.Core.Model.WebAPIContact;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.EventAggregator;

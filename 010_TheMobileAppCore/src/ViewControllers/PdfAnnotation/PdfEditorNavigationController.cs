@@ -1,9 +1,8 @@
-using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
@@ -15,6 +14,7 @@ using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
 using TheMobileApp.Core.ViewInterfaces.PdfAnnotation.Enums;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Core.ViewControllers.PdfAnnotation.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
 

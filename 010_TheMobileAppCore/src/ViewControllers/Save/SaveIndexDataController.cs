@@ -1,5 +1,3 @@
-using TheMobileApp.Core.Model;
-using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -9,6 +7,7 @@ using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.IndexFields.Model.FieldsValidators;
 using TheMobileApp.Core.IndexFields.Validation;
+using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context;
@@ -27,6 +26,7 @@ using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Save;
+using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces.Search.Classes;
 
 namespace TheMobileApp.Core.ViewControllers.Save

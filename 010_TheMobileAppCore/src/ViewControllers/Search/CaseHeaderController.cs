@@ -1,7 +1,7 @@
 using System;
+using System.Threading.Tasks;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Resources;
-using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;

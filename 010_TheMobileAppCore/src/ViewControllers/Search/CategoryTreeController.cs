@@ -1,13 +1,13 @@
-using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Controls.TreeView.Model;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.Services.Device;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.ServerCompatibility;
 

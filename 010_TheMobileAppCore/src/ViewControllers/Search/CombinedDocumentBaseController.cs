@@ -1,10 +1,10 @@
-using TheMobileApp.Core.Services.Context.PdfAnnotation;
-using TheMobileApp.Core.Services.Context.Jalvaza;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Services.Context;
+using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Search;
+using TheMobileApp.Core.Services.Context.Jalvaza;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;

@@ -1,9 +1,9 @@
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 

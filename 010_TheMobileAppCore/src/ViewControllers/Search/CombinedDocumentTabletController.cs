@@ -1,10 +1,10 @@
-using TheMobileApp.Core.Services.Context.Search;
-using TheMobileApp.Core.Util;
 #region
 
+using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 

@@ -1,8 +1,8 @@
-using TheMobileApp.Core.Resources;
 #region
 
 using System;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Device;
 using TheMobileApp.Core.Services.Device.Enums;

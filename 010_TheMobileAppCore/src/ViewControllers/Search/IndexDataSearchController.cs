@@ -1,4 +1,3 @@
-using TheMobileApp.Core.Services.IOC;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,6 +13,7 @@ using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.QueueFactory;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;

@@ -1,9 +1,9 @@
 using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
-using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
 
 namespace TheMobileApp.Core.ViewControllers.Search
 {

@@ -1,10 +1,8 @@
-using TheMobileApp.Core.Controls.HitList;
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
-using TheMobileApp.Core.ViewInterfaces;
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using System;
+using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Controls.HitListForFtSearch;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
@@ -19,6 +17,8 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
 
 namespace TheMobileApp.Core.ViewControllers.Search

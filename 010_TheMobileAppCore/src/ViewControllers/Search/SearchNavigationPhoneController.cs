@@ -1,8 +1,8 @@
 using System;
-using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;

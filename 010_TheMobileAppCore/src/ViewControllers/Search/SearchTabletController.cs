@@ -1,19 +1,19 @@
-using TheMobileApp.Core.Controls.HitList;
+using System.Threading.Tasks;
+using TheMobileApp.Core.Controls.HitList; // DON'T REMOVE this line. It's needed!
 using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.Services.ServerCompatibility;
-using TheMobileApp.Core.Services.UserInteraction;
-using TheMobileApp.Core.Services.WebAPI;
-using TheMobileApp.Core.ViewInterfaces;
-using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.Device;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
+using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Services.UserInteraction;
+using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
 
 namespace TheMobileApp.Core.ViewControllers.Search

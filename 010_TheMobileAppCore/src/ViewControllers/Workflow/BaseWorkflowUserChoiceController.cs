@@ -1,8 +1,7 @@
-using TheMobileApp.Core.Services;
-using TheMobileApp.Core.ViewInterfaces.Workflow;
 using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.Workflow.Model;
+using TheMobileApp.Core.Services;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;
@@ -10,6 +9,7 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Core.ViewInterfaces.Workflow;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow
 {

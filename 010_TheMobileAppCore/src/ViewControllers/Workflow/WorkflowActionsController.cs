@@ -1,8 +1,8 @@
 using Newtonsoft.Json.Linq;
-using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.Services.Context.Workflow;

@@ -1,5 +1,3 @@
-using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.ViewControllers.Save.Classes;
 using System;
 using TheMobileApp.Core.Resources;
 using System.Threading.Tasks;
@@ -7,6 +5,7 @@ using TheMobileApp.Core.Controls.Workflow.Assistants;
 using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.IndexFields.Assistants;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.IOC;
@@ -17,6 +16,7 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Classes;
 

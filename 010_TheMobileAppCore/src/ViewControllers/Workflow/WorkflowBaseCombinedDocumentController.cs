@@ -1,8 +1,7 @@
-using TheMobileApp.Core.Services.Context;
-using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Resources;
+using TheMobileApp.Core.Services.Context;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.UserInteraction;
@@ -10,6 +9,7 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow

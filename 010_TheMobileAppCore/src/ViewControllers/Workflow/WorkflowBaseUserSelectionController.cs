@@ -1,4 +1,3 @@
-using TheMobileApp.Core.ViewControllers.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +9,7 @@ using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow

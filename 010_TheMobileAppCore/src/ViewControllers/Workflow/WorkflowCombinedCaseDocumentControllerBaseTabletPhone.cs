@@ -1,4 +1,3 @@
-using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
@@ -10,6 +9,7 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 

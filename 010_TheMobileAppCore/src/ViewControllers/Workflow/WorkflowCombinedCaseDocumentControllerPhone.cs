@@ -1,10 +1,10 @@
-using TheMobileApp.Core.Services.IOC;
-using TheMobileApp.Core.Util;
-using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow

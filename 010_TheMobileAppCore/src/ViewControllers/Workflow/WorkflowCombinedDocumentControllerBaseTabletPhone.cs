@@ -1,11 +1,11 @@
 using System;
-using TheMobileApp.Core.Services.AppSettings;
-using TheMobileApp.Core.Util.Document;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Util.Document;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
-using TheMobileApp.Core.Services.Logging;
-using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.WebAPI;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Document;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow

@@ -1,6 +1,5 @@
-using System.Linq;
-using TheMobileApp.Core.Services.ContextCheck;
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
@@ -13,6 +12,7 @@ using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
+using TheMobileApp.Core.Services.ContextCheck;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Core.Controls.TreeView;
 

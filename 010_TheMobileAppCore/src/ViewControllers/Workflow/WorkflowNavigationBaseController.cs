@@ -1,5 +1,3 @@
-using TheMobileApp.Core.Util.Alert;
-using TheMobileApp.Core.ViewInterfaces;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -13,7 +11,9 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
+using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 
 namespace TheMobileApp.Core.ViewControllers.Workflow

@@ -1,8 +1,7 @@
-using TheMobileApp.Core.ViewControllers.Workflow;
-using TheMobileApp.Core.Util;
 using System;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
+using TheMobileApp.Core.ViewControllers.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.WebAPI;
@@ -10,6 +9,7 @@ using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using TheMobileApp.Core.Services.Context.Workflow;
 using TheMobileApp.Core.Controls.TreeView;
 using TheMobileApp.Core.Services.UserInteraction;
+using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Resources;

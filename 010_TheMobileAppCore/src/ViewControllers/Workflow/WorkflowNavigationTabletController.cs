@@ -1,4 +1,3 @@
-using TheMobileApp.Core.ViewControllers.Enums;
 using System;
 using TheMobileApp.Core.Services.ContextCheck.Impl;
 using System.Threading.Tasks;
@@ -13,6 +12,7 @@ using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using TheMobileApp.Core.Controls.TreeView;

@@ -1,5 +1,5 @@
-using TheMobileApp.Core.Services.EventAggregator;
 using System;
+using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.AppSettings.DiscoveryInfo;
 
 namespace TheMobileApp.Core.ViewInterfaces.Account

@@ -1,5 +1,5 @@
-using TheMobileApp.Core.ViewInterfaces;
 using System;
+using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Core.ViewInterfaces.EForms
 {

@@ -1,6 +1,6 @@
-using TheMobileApp.Core.IndexFields.Model.Fields;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using TheMobileApp.Core.IndexFields.Model.Fields;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save
 {

@@ -1,8 +1,9 @@
+using System;
+
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.ViewInterfaces.Search.Classes;
-using System;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {

@@ -1,6 +1,6 @@
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using System;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {

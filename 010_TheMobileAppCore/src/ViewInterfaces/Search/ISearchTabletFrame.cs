@@ -1,6 +1,6 @@
-using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using System;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {

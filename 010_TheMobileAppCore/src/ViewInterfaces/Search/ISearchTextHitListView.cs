@@ -1,9 +1,9 @@
-using TheMobileApp.Core.Services.EventAggregator;
-using TheMobileApp.Core.ViewInterfaces.Search.Classes;
 using System;
 using System.Collections.Generic;
+using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Controls.HitList.HitListForFtSearch.Model;
+using TheMobileApp.Core.ViewInterfaces.Search.Classes;
 
 namespace TheMobileApp.Core.ViewInterfaces.Search
 {

@@ -1,5 +1,5 @@
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using System;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Workflow

@@ -1,7 +1,7 @@
-using TheMobileApp.Core.Services.EventAggregator;
 using System;
 using TheMobileApp.Core.Controls.Workflow;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Util.Alert;
 
 namespace TheMobileApp.Core.ViewInterfaces.Workflow

@@ -1,7 +1,7 @@
-using TheMobileApp.Core.ViewInterfaces.Common.Enums;
-using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 using System;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewInterfaces.Common.Enums;
+using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
 
 namespace TheMobileApp.Core.ViewInterfaces.Workflow
 {

@@ -1,4 +1,3 @@
-using static Android.Views.ViewTreeObserver;
 using System;
 using Android.App;
 using Android.Content;
@@ -13,6 +12,7 @@ using Java.Interop;
 using static Google.Android.Material.TextField.TextInputLayout;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Droid.IndexData.Controllers.Utils;
+using static Android.Views.ViewTreeObserver;
 using TheMobileApp.Droid.Ui.GeneralStructure;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.IOC;

@@ -1,10 +1,10 @@
-using TheMobileApp.Core.Controls.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using TheMobileApp.Core.Controls.Case.Model;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch;
+using TheMobileApp.Core.Controls.Common;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;

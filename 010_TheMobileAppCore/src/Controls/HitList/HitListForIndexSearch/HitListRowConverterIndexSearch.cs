@@ -1,12 +1,12 @@
 using System;
-using TheMobileApp.Core.Controls.Common;
-using TheMobileApp.Core.Util;
 using System.Collections.Generic;
+using TheMobileApp.Core.Controls.Common;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.Context.Search;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Util;
 
 namespace TheMobileApp.Core.Controls.HitList.HitListForIndexSearch
 {

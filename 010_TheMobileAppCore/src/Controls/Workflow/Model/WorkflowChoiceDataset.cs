@@ -1,6 +1,6 @@
-using TheMobileApp.Core.Model.WebAPIContact;
 using System;
 using System.Collections.Generic;
+using TheMobileApp.Core.Model.WebAPIContact;
 
 namespace TheMobileApp.Core.Controls.Workflow.Model
 {

@@ -1,5 +1,5 @@
-using TheMobileApp.Core.Extensions;
 using System.Collections.Generic;
+using TheMobileApp.Core.Extensions;
 using TheMobileApp.Core.IndexFields.Model;
 using TheMobileApp.Core.IndexFields.Model.Fields;
 using TheMobileApp.Core.Model.WebAPIContact;

@@ -1,6 +1,6 @@
-using System.Linq;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;

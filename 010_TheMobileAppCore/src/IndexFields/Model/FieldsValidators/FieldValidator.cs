@@ -1,4 +1,3 @@
-using Newtonsoft.Json.Linq;
 using System.Threading.Tasks;
 
 using TheMobileApp.Core.IndexFields.Model.Fields;
@@ -8,6 +7,7 @@ using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.WebAPI;
 using System;
 
+using Newtonsoft.Json.Linq;
 
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.IOC;

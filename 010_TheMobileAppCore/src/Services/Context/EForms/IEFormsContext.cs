@@ -1,5 +1,5 @@
-using TheMobileApp.Core.ViewControllers;
 using System;
+using TheMobileApp.Core.ViewControllers;
 
 namespace TheMobileApp.Core.Services.Context.EForms
 {

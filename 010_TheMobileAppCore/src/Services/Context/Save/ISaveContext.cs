@@ -1,7 +1,7 @@
-using TheMobileApp.Core.ViewControllers;
 using System;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Core.Services.Context.Save

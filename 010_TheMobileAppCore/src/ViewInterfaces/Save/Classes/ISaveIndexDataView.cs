@@ -1,6 +1,6 @@
+using System.Threading.Tasks;
 using TheMobileApp.Core.Services.FileHolder;
 using TheMobileApp.Core.ViewInterfaces.Save.Enums;
-using System.Threading.Tasks;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes
 {

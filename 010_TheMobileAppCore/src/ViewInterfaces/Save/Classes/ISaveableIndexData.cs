@@ -1,6 +1,6 @@
+using System.Threading.Tasks;
 using TheMobileApp.Core.ViewControllers;
 using TheMobileApp.Core.ViewControllers.Enums;
-using System.Threading.Tasks;
 
 namespace TheMobileApp.Core.ViewInterfaces.Save.Classes
 {

@@ -1,4 +1,3 @@
-using AndroidX.Core.Graphics.Drawable;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
@@ -10,6 +9,7 @@ using Google.Android.Material.TextField;
 using TheMobileApp.Core.Services.IOC;
 using Resolver = TheMobileApp.Core.Services.IOC.Resolver;
 using TheMobileApp.Core.Services.Logging;
+using AndroidX.Core.Graphics.Drawable;
 using IOC = TheMobileApp.Core.Services.IOC;
 
 namespace TheMobileApp.Droid.IndexData.Controllers.Utils

@@ -8,8 +8,8 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
+using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 {

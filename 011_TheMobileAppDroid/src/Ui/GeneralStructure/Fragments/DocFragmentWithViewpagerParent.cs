@@ -1,4 +1,3 @@
-using Google.Android.Material.Tabs;
 using System;
 using System.Threading.Tasks;
 using Android.Content;
@@ -10,6 +9,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
+using Google.Android.Material.Tabs;
 using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.Services.FileHolder;
 using TheMobileApp.Core.Services.IOC;

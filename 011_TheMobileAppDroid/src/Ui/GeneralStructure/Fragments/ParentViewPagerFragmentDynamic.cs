@@ -1,8 +1,8 @@
-using Google.Android.Material.Tabs;
 using Android.Content.Res;
 using Android.Graphics.Drawables;
 using Android.Views;
 using AndroidX.ViewPager.Widget;
+using Google.Android.Material.Tabs;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Droid.Util;
 using Logger = TheMobileApp.Core.Services.Logging.ILogger;

@@ -1,8 +1,8 @@
-using TheMobileApp.Core.Util;
 using System;
 using TheMobileApp.Core.Controls.Common;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Util;
 
 namespace TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model
 {

@@ -14,13 +14,13 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Account.Classes;
 using TheMobileApp.Core.ViewControllers.Enums;
-using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Ui.Transctions;
+using TheMobileApp.Core.ViewInterfaces;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
 {

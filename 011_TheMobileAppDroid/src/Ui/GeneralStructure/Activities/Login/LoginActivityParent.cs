@@ -12,10 +12,10 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Ui.Transctions;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Login
 {

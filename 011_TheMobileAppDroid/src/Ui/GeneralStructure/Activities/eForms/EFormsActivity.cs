@@ -1,8 +1,6 @@
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.EForms;
 using System;
 using System.Collections.Generic;
 using Android.App;
-using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using TheMobileApp.Core.Services.EventAggregator;
@@ -12,10 +10,11 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.EForms;
 using TheMobileApp.Core.ViewInterfaces.EForms.Enums;
-using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.EForms;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Ui.Transctions;
+using Android.Content;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.eForms
 {

@@ -10,10 +10,10 @@ using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using System.Collections.Generic;
-using Android.Content;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Droid.Ui.Adapters;
+using Android.Content;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
 {

@@ -1,10 +1,10 @@
-using Google.Android.Material.Tabs;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using Google.Android.Material.Tabs;
 using Java.Lang;
 using TheMobileApp.Core.Controls.Workflow.Model;
 using TheMobileApp.Core.Resources;
