@@ -2,7 +2,8 @@
 // Nothing is drawn or scrolled. As android's pager does, once it has an adapter and is attached to the window
 // it makes the current page and OffscreenPageLimit pages either side through the adapter (on the layout pass,
 // posted to the main looper), makes the page a changed current item needs, and makes again the pages the
-// adapter reports as PositionNone when its data set changes. Pages out of that range are kept.
+// adapter reports as PositionNone when its data set changes. Pages out of that range are kept. A replaced
+// adapter destroys the pages it made. Each change of pages runs between the adapter's StartUpdate and FinishUpdate.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -33,8 +34,13 @@ namespace AndroidX.ViewPager.Widget
 		public PagerAdapter Adapter {
 			get => adapter;
 			set {
-				if (adapter != null)
+				if (adapter != null) {
 					adapter.DataSetChanged -= Adapter_DataSetChanged;
+					adapter.StartUpdate (this);
+					foreach (var page in pages)
+						adapter.DestroyItem (this, page.Key, page.Value);
+					adapter.FinishUpdate (this);
+				}
 				pages.Clear ();
 				currentItem = 0;
 				adapter = value;
@@ -80,21 +86,25 @@ namespace AndroidX.ViewPager.Widget
 		{
 			if (adapter == null || !IsAttachedToWindow)
 				return;
+			adapter.StartUpdate (this);
 			int last = Math.Min (adapter.Count - 1, currentItem + OffscreenPageLimit);
 			for (int position = Math.Max (0, currentItem - OffscreenPageLimit); position <= last; position++)
 				if (!pages.ContainsKey (position))
 					pages [position] = adapter.InstantiateItem (this, position);
+			adapter.FinishUpdate (this);
 		}
 
 		// The pages the adapter no longer places are destroyed and made again.
 		void Adapter_DataSetChanged (object sender, EventArgs e)
 		{
+			adapter.StartUpdate (this);
 			foreach (var page in new List<KeyValuePair<int, Java.Lang.Object>> (pages)) {
 				if (adapter.GetItemPosition (page.Value) == PagerAdapter.PositionNone) {
 					pages.Remove (page.Key);
 					adapter.DestroyItem (this, page.Key, page.Value);
 				}
 			}
+			adapter.FinishUpdate (this);
 			currentItem = Math.Max (0, Math.Min (currentItem, adapter.Count - 1));
 			Populate ();
 		}

@@ -47,6 +47,27 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>Back from the hit list, the search form shown again searches with the criterion typed into it.</summary>
+        [Fact]
+        public async Task BackFromTheHitListTheFormSearchesAgain()
+        {
+            using (var host = new AppHost())
+            {
+                var (screen, form) = await OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Resource.Id.indexDataLayout, 102, "C001");
+                await host.TapAsync(form, Resource.Id.processDataBtn);
+                await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
+
+                await host.RunOnMainAsync(() => screen.OnBackPressed());
+                form = await host.PageAsync<IndexDataFragmentSearch>(screen);
+                await host.TypeAsync(form, Resource.Id.indexDataLayout, 102, "C002");
+                await host.TapAsync(form, Resource.Id.processDataBtn);
+                var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
+                Assert.Equal(new[] { 2 }, (await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits)).Select(r => r.ItemNo));
+                Assert.Empty(host.Crashes);
+            }
+        }
+
         /// <summary>
         /// A criterion that is no value of its field's type is marked on that field, and the
         /// search button then sends no search.
