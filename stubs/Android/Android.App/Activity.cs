@@ -133,7 +133,7 @@ namespace Android.App
 			if (!OnPrepareOptionsMenu (menu))
 				return false;
 			var item = menu.FindItem (id);
-			return item.IsVisible && item.IsEnabled && OnOptionsItemSelected (item);
+			return item != null && item.IsVisible && item.IsEnabled && OnOptionsItemSelected (item);
 		}
 
 		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)

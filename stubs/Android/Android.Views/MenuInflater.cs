@@ -1,5 +1,6 @@
 // Stand-in for Android.Views.MenuInflater (android.view.MenuInflater): makes the items of a menu resource.
-// The stand-in has no compiled resource tables: the items of the menu are made when the code looks them up.
+// The items of the app's menu file (Resources/menu beside the app, as the layout inflater reads the layouts) are
+// added to the menu with their ids (their titles and other attributes are not read).
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -20,6 +21,9 @@ namespace Android.Views
 
 		public void Inflate (int menuRes, IMenu menu)
 		{
+			foreach (var (element, id) in LayoutInflater.AppResource ("Menu", menuRes))
+				if (element.Name.LocalName == "item")
+					((PlainMenu) menu).Add (new PlainMenuItem (id ?? 0));
 		}
 	}
 }

@@ -1,5 +1,5 @@
-// The menus the stand-in makes (android builds its own internally): the items added to it, and one item per
-// id the code looks up, made on the first look-up, shown and enabled until the code says otherwise.
+// The menus the stand-in makes (android builds its own internally): the items added to it by the code or by the
+// menu inflater, shown and enabled until the code says otherwise; a look-up of an id the menu lacks gives null.
 using System;
 using System.Collections.Generic;
 
@@ -9,10 +9,10 @@ namespace Android.Views
 	{
 		readonly List<PlainMenuItem> items = new List<PlainMenuItem> ();
 
-		public IMenuItem Add (string title)
+		public IMenuItem Add (string title) => Add (new PlainMenuItem (0)).SetTitle (title);
+
+		internal IMenuItem Add (PlainMenuItem item)
 		{
-			var item = new PlainMenuItem (0);
-			item.SetTitle (title);
 			lock (items)
 				items.Add (item);
 			return item;
@@ -26,12 +26,8 @@ namespace Android.Views
 
 		public IMenuItem FindItem (int id)
 		{
-			lock (items) {
-				var item = items.Find (i => i.ItemId == id && id != 0);
-				if (item == null)
-					items.Add (item = new PlainMenuItem (id));
-				return item;
-			}
+			lock (items)
+				return items.Find (i => i.ItemId == id);
 		}
 	}
 }
