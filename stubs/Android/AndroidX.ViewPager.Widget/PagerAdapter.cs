@@ -1,4 +1,4 @@
-// Stand-in for AndroidX.ViewPager.Widget.PagerAdapter (androidx.viewpager.widget.PagerAdapter): gives a ViewPager its pages and is told before and after the pager changes them.
+// Stand-in for AndroidX.ViewPager.Widget.PagerAdapter (androidx.viewpager.widget.PagerAdapter): gives a ViewPager its pages.
 using System;
 using Android.Runtime;
 using Android.Views;
@@ -41,15 +41,6 @@ namespace AndroidX.ViewPager.Widget
 		}
 
 		public abstract bool IsViewFromObject (View view, Java.Lang.Object @object);
-
-		// Told before the pager makes or destroys pages, and after it has done so.
-		public virtual void StartUpdate (ViewGroup container)
-		{
-		}
-
-		public virtual void FinishUpdate (ViewGroup container)
-		{
-		}
 
 		// Makes the page at the position in the pager and gives the object that stands for it.
 		public virtual Java.Lang.Object InstantiateItem (ViewGroup container, int position)

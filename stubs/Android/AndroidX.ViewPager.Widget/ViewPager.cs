@@ -3,7 +3,7 @@
 // it makes the current page and OffscreenPageLimit pages either side through the adapter (on the layout pass,
 // posted to the main looper), makes the page a changed current item needs, and makes again the pages the
 // adapter reports as PositionNone when its data set changes. Pages out of that range are kept. A replaced
-// adapter destroys the pages it made. Each change of pages runs between the adapter's StartUpdate and FinishUpdate.
+// adapter destroys the pages it made.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -36,10 +36,8 @@ namespace AndroidX.ViewPager.Widget
 			set {
 				if (adapter != null) {
 					adapter.DataSetChanged -= Adapter_DataSetChanged;
-					adapter.StartUpdate (this);
 					foreach (var page in pages)
 						adapter.DestroyItem (this, page.Key, page.Value);
-					adapter.FinishUpdate (this);
 				}
 				pages.Clear ();
 				currentItem = 0;
@@ -86,25 +84,21 @@ namespace AndroidX.ViewPager.Widget
 		{
 			if (adapter == null || !IsAttachedToWindow)
 				return;
-			adapter.StartUpdate (this);
 			int last = Math.Min (adapter.Count - 1, currentItem + OffscreenPageLimit);
 			for (int position = Math.Max (0, currentItem - OffscreenPageLimit); position <= last; position++)
 				if (!pages.ContainsKey (position))
 					pages [position] = adapter.InstantiateItem (this, position);
-			adapter.FinishUpdate (this);
 		}
 
 		// The pages the adapter no longer places are destroyed and made again.
 		void Adapter_DataSetChanged (object sender, EventArgs e)
 		{
-			adapter.StartUpdate (this);
 			foreach (var page in new List<KeyValuePair<int, Java.Lang.Object>> (pages)) {
 				if (adapter.GetItemPosition (page.Value) == PagerAdapter.PositionNone) {
 					pages.Remove (page.Key);
 					adapter.DestroyItem (this, page.Key, page.Value);
 				}
 			}
-			adapter.FinishUpdate (this);
 			currentItem = Math.Max (0, Math.Min (currentItem, adapter.Count - 1));
 			Populate ();
 		}
