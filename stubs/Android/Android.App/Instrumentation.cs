@@ -1,6 +1,7 @@
 // Stand-in for Android.App.Instrumentation (android.app.Instrumentation): the host's side of an app, through which
 // the system calls the lifecycle methods of the application and its activities. The stand-in has no system, so
-// whoever plays the host (see examples/Start) calls them here.
+// whoever plays the host (see examples/Start) calls them here; nor has it a window manager, so an activity's window
+// gets the focus when the activity resumes and loses it when it pauses.
 using System;
 using Android.OS;
 using Android.Runtime;
@@ -25,9 +26,17 @@ namespace Android.App
 
 		public void CallActivityOnStart (Activity activity) => activity.OnStart ();
 
-		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
+		public void CallActivityOnResume (Activity activity)
+		{
+			activity.OnResume ();
+			activity.OnWindowFocusChanged (true);
+		}
 
-		public void CallActivityOnPause (Activity activity) => activity.OnPause ();
+		public void CallActivityOnPause (Activity activity)
+		{
+			activity.OnPause ();
+			activity.OnWindowFocusChanged (false);
+		}
 
 		public void CallActivityOnStop (Activity activity) => activity.OnStop ();
 

@@ -85,6 +85,29 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// After back closes the viewer of the first link, the search screen is in front again and
+        /// its second link (the document's case) opens in a viewer too.
+        /// </summary>
+        [Fact]
+        public async Task TheSecondLinkOpensAfterTheViewerOfTheFirstClosed()
+        {
+            using (var host = new AppHost())
+            {
+                host.Store.Links.Add(new[] { 5, 3 });
+                var search = await DocumentTests.OpenDocumentAsync(host, 5, "Customers", "Correspondence");
+                var links = await DocumentTests.RowsAsync(host, await DocumentTests.ActionsAsync(host, search), Resource.Id.linkedDocList_Recycler);
+                var viewer = await FollowAsync(host, (LinkedDocsHolder)links[0]);
+                await host.PageAsync<IndexDataFragmentLinkedDocs>(viewer);
+                await host.RunOnMainAsync(() => viewer.OnBackPressed());
+                await AppHost.UntilAsync(() => viewer.IsFinishing, what: "the viewer closed");
+                await host.ReturnToAsync(search);
+
+                await CaseTests.DocumentsAsync<CaseDocumentsFragmentLinkedDoc>(host, await FollowAsync(host, (LinkedDocsHolder)links[1]));
+                Assert.Empty(host.Crashes);
+            }
+        }
+
         /// <summary>The one link the actions page of the screen's document shows (its tab tapped).</summary>
         static async Task<LinkedDocsHolder> LinkAsync(AppHost host, Activity screen) =>
             (LinkedDocsHolder)Assert.Single(await DocumentTests.RowsAsync(host, await DocumentTests.ActionsAsync(host, screen), Resource.Id.linkedDocList_Recycler));
@@ -92,7 +115,9 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Taps the link; gives the linked document viewer the app opens for it.</summary>
         static async Task<Activity> FollowAsync(AppHost host, LinkedDocsHolder link)
         {
+            int asked = host.StartedActivities.Count;
             await host.RunOnMainAsync(() => link.Title.PerformClick());
+            await AppHost.UntilAsync(() => host.StartedActivities.Count > asked, what: "the linked document viewer");
             return await host.OpenScreenAsync("LinkedDoc");
         }
     }
