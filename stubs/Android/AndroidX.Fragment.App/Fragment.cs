@@ -1,4 +1,4 @@
-// Stand-in for AndroidX.Fragment.App.Fragment (androidx.fragment.app.Fragment): a part of a screen with its own lifecycle.
+// Stand-in for AndroidX.Fragment.App.Fragment (androidx.fragment.app.Fragment): a part of a screen with its own lifecycle, in the fragment manager of the transaction that adds it.
 using System;
 using Android.Runtime;
 using Android.Content;
@@ -48,7 +48,7 @@ namespace AndroidX.Fragment.App
 
 		public bool IsResumed => CurrentState == State.Resumed;
 
-		public FragmentManager ParentFragmentManager { get; private set; }
+		public FragmentManager ParentFragmentManager { get; internal set; }
 
 		public FragmentManager FragmentManager => ParentFragmentManager;
 

@@ -1,5 +1,7 @@
 // Stand-in for AndroidX.Fragment.App.FragmentTransaction (androidx.fragment.app.FragmentTransaction): a set of fragment changes applied together.
-// Committed, its changes run on the fragment manager; on the back stack, popping it undoes them.
+// Committed, its changes run on the fragment manager; on the back stack, popping it undoes them. A fragment added
+// belongs to the manager from the add on, as android's does: a dialog fragment dismissed before its add has run
+// leaves the manager once it has run.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -33,6 +35,7 @@ namespace AndroidX.Fragment.App
 
 		public FragmentTransaction Add (int containerViewId, Fragment fragment, string tag)
 		{
+			fragment.ParentFragmentManager = manager;
 			ops.Add (() => {
 				manager.AddFragment (fragment, containerViewId, tag);
 				addedByThis.Add (fragment);
