@@ -1,4 +1,5 @@
 // Stand-in for Android.Content.Intent (android.content.Intent): a request to start an activity or service.
+// Its extras are kept in a Bundle, a list of parcelables (several shared files) as the Bundle keeps one.
 using System;
 using Android.Runtime;
 using System.Collections.Generic;
@@ -121,6 +122,12 @@ namespace Android.Content
 		public Intent PutExtra (string name, IParcelable value) => Extra (name, value);
 
 		public Intent PutExtra (string name, IParcelable[] value) => Extra (name, value);
+
+		public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value)
+		{
+			(extras ?? (extras = new Bundle ())).PutParcelableArrayList (name, value);
+			return this;
+		}
 
 		Intent Extra (string name, object value)
 		{

@@ -1,5 +1,6 @@
 // Stand-in for Android.OS.Bundle (android.os.Bundle): a map of values keyed by string, handed between components.
-// Values stay in the process: a parcelable is kept as the object that was put, not flattened.
+// Values stay in the process: a parcelable is kept as the object that was put, not flattened; a list of
+// parcelables as a java.util.ArrayList (a JavaList), which Get gives as android hands it over.
 using System;
 using Android.Runtime;
 using System.Collections.Generic;
@@ -44,7 +45,7 @@ namespace Android.OS
 
 		public void PutParcelable (string key, IParcelable value) => map [key] = value;
 
-		public void PutParcelableArrayList (string key, IList<IParcelable> value) => map [key] = value == null ? null : new List<IParcelable> (value);
+		public void PutParcelableArrayList (string key, IList<IParcelable> value) => map [key] = value == null ? null : new JavaList<IParcelable> (value);
 
 		public bool GetBoolean (string key) => GetBoolean (key, false);
 

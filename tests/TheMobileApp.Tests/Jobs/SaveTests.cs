@@ -23,15 +23,20 @@ namespace TheMobileApp.Tests.Jobs
     public class SaveTests
     {
         /// <summary>
-        /// From the main screen, the user shares the file of another app with this one: Android
-        /// starts the file receiver with it, which copies it and asks for the save screen, which
-        /// Android opens.
+        /// From the main screen, the user shares the file (or several files at once) of another app
+        /// with this one: Android starts the file receiver with it, which copies it and asks for the
+        /// save screen, which Android opens.
         /// </summary>
-        static async Task<Activity> ShareAsync(AppHost host, string name, byte[] data)
+        static async Task<Activity> ShareAsync(AppHost host, params (string name, byte[] data)[] files)
         {
-            var path = Path.Combine(Path.GetTempPath(), name);
-            File.WriteAllBytes(path, data);
-            var intent = new Intent(host.App, typeof(FileReceiverLauncher)) { Action = Intent.ActionSend }.PutExtra(Intent.ExtraStream, Android.Net.Uri.FromFile(new Java.IO.File(path)));
+            var uris = files.Select(f =>
+            {
+                var path = Path.Combine(Path.GetTempPath(), f.name);
+                File.WriteAllBytes(path, f.data);
+                return (Android.OS.IParcelable)Android.Net.Uri.FromFile(new Java.IO.File(path));
+            }).ToList();
+            var intent = new Intent(host.App, typeof(FileReceiverLauncher)) { Action = files.Length > 1 ? Intent.ActionSendMultiple : Intent.ActionSend };
+            intent = files.Length > 1 ? intent.PutParcelableArrayListExtra(Intent.ExtraStream, uris) : intent.PutExtra(Intent.ExtraStream, uris.Single());
             await host.MainScreenAsync();
             await host.StartScreenAsync(intent);
             return await host.OpenScreenAsync("SaveUIActivity");
@@ -59,7 +64,7 @@ namespace TheMobileApp.Tests.Jobs
         {
             await host.LogInAsync();
             // Without a file: the row "New document".
-            var screen = file != null ? await ShareAsync(host, file.Value.name, file.Value.data) : await host.OpenFromDrawerAsync(2, "SaveUIActivity");
+            var screen = file != null ? await ShareAsync(host, file.Value) : await host.OpenFromDrawerAsync(2, "SaveUIActivity");
             await PickCategoryAsync(host, screen, category);
             return (screen, await host.PageAsync<IndexDataFragmentEditForSave>(screen));
         }
@@ -119,6 +124,22 @@ namespace TheMobileApp.Tests.Jobs
                 var saved = host.Store.Documents.Last();
                 Assert.Equal((1, "INV-2001", "Initech"), (saved.Category, (string)saved.V[101], (string)saved.V[103]));
                 Assert.Equal(scan, saved.Streams.Single().Data);
+            }
+        }
+
+        /// <summary>Two files shared at once are saved as one document made of both.</summary>
+        [Fact]
+        public async Task TwoFilesSharedAtOnceAreSavedAsOneDocument()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                var screen = await ShareAsync(host, ("page1.txt", Encoding.UTF8.GetBytes("Page 1")), ("page2.txt", Encoding.UTF8.GetBytes("Page 2")));
+                await PickCategoryAsync(host, screen, "Finance", "Invoices", "Invoices");
+                var form = await host.PageAsync<IndexDataFragmentEditForSave>(screen);
+                await host.TypeAsync(form, Form, 101, "INV-2003");
+                await SaveAsync(host, screen, form, Resource.Id.saveIndexDataSaveBtn);
+                Assert.Equal(new[] { "Page 1", "Page 2" }, host.Store.Documents.Last().Streams.Select(s => Encoding.UTF8.GetString(s.Data)));
             }
         }
 
