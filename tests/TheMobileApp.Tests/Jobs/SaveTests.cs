@@ -29,9 +29,10 @@ namespace TheMobileApp.Tests.Jobs
         /// </summary>
         static async Task<Activity> ShareAsync(AppHost host, params (string name, byte[] data)[] files)
         {
+            // In this process's own folder: the machine's temp folder is shared with other test runs.
             var uris = files.Select(f =>
             {
-                var path = Path.Combine(Path.GetTempPath(), f.name);
+                var path = Path.Combine(host.App.CacheDir.AbsolutePath, f.name);
                 File.WriteAllBytes(path, f.data);
                 return (Android.OS.IParcelable)Android.Net.Uri.FromFile(new Java.IO.File(path));
             }).ToList();
