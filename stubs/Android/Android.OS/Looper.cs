@@ -1,5 +1,6 @@
 // Stand-in for Android.OS.Looper (android.os.Looper): runs the queued messages of one thread, one after the other.
-// The host prepares the main looper on its thread and loops it; messages posted from any thread run there.
+// The host prepares the main looper on its thread and loops it; messages posted from any thread run there. As on
+// Android, the main thread's synchronization context posts to it, so the code after an await there runs there again.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -39,6 +40,7 @@ namespace Android.OS
 		{
 			Prepare ();
 			mainLooper = myLooper;
+			SynchronizationContext.SetSynchronizationContext (new Android.App.SyncContext ());
 		}
 
 		// Runs the messages of this thread's queue until the looper quits.
