@@ -66,6 +66,28 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// Back on a changed document of a document link asks first; the answer yes saves it, and
+        /// the viewer, the first page of which it is, closes through the core, which lets go of the link.
+        /// </summary>
+        [Fact]
+        public async Task BackOnAChangedDocumentOfALinkAsksToSaveAndClosesTheViewer()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                await OpenWithTheAppAsync(host, "Invoice.jalvaza", "<Info><DocNo>1</DocNo></Info>");
+                var viewer = await host.OpenScreenAsync("Jalvaza");
+                await host.TypeAsync(await host.PageAsync<IndexDataFragmentEditForJalvaza>(viewer), Resource.Id.indexdata_field_layout, 105, "1300.75");
+                await host.RunOnMainAsync(() => viewer.OnBackPressed());
+                var question = await host.WaitForAlertAsync(viewer);
+                Assert.Equal(AppResources.NAVIGATE_BACK_MESSAGE, question.Message);
+                await host.PressAsync(question, DialogButtonType.Positive);
+                await AppHost.UntilAsync(() => viewer.IsFinishing && host.Resolve<IJalvazaContext>().JalvazaInProgress == null, what: "the viewer closed by the core");
+                Assert.Equal(1300.75m, System.Convert.ToDecimal(host.Store.Documents.Single(d => d.No == 1).V[105]));
+            }
+        }
+
         [Fact]
         public async Task ACaseLinkShowsTheCaseDocumentsAndATappedOneOpensInTheViewer()
         {

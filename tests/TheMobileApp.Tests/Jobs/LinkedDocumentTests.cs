@@ -1,7 +1,9 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Content;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
@@ -105,6 +107,26 @@ namespace TheMobileApp.Tests.Jobs
 
                 await CaseTests.DocumentsAsync<CaseDocumentsFragmentLinkedDoc>(host, await FollowAsync(host, (LinkedDocsHolder)links[1]));
                 Assert.Empty(host.Crashes);
+            }
+        }
+
+        /// <summary>
+        /// Back on a changed linked document asks first; the answer no keeps the server's value,
+        /// and the viewer closes through the core, which lets go of the linked document.
+        /// </summary>
+        [Fact]
+        public async Task BackOnAChangedLinkedDocumentAsksFirstAndClosesTheViewer()
+        {
+            using (var host = new AppHost())
+            {
+                var viewer = await FollowAsync(host, await LinkAsync(host, await DocumentTests.OpenInvoiceAsync(host, 1)));
+                await host.TypeAsync(await host.PageAsync<IndexDataFragmentLinkedDocs>(viewer), Form, 105, "999");
+                await host.RunOnMainAsync(() => viewer.OnBackPressed());
+                var question = await host.WaitForAlertAsync(viewer);
+                Assert.Equal(AppResources.NAVIGATE_BACK_MESSAGE, question.Message);
+                await host.PressAsync(question, DialogButtonType.Negative);
+                await AppHost.UntilAsync(() => viewer.IsFinishing && host.Resolve<ILinkedDocumentContext>().SelectedLinkedDocument == null, what: "the viewer closed by the core");
+                Assert.Equal(310.25m, System.Convert.ToDecimal(host.Store.Documents.Single(d => d.No == 3).V[105]));
             }
         }
 

@@ -228,8 +228,8 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         /// </summary>
         public override void OnBackPressed()
         {
-            var pages = SupportFragmentManager.BackStackEntryCount > 0 ? UiUtils.UiUtil.GetActiveFragmentsWithCustomizedBackNavigation(this) : null;
-            if (pages?.Count > 0)
+            var pages = UiUtils.UiUtil.GetActiveFragmentsWithCustomizedBackNavigation(this);
+            if (pages.Count > 0)
             {
                 pages.ForEach(page => page.OnBackButtonPressed());
             }
