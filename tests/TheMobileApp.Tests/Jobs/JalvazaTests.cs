@@ -88,6 +88,30 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// A link to an instance that does not exist cannot be loaded: the viewer offers to try again,
+        /// and the user who cancels is asked to log in again (the core's rule for content that could
+        /// not be loaded); then the main screen works and the next link opens.
+        /// </summary>
+        [Fact]
+        public async Task AfterALinkToAMissingInstanceTheUserLogsInAgainAndTheNextLinkOpens()
+        {
+            using (var host = new AppHost())
+            {
+                await host.LogInAsync();
+                await OpenWithTheAppAsync(host, "gone.jalvaza", "<Info><WFInstanceNo>99</WFInstanceNo><WFTokenNo>1</WFTokenNo></Info>");
+                var viewer = await host.OpenScreenAsync("Jalvaza");
+                var retry = await AppHost.UntilAsync(() => host.WaitForAlertAsync(viewer).Result is var a && a.Message.StartsWith(AppResources.COMMON_VIEW_CONTENT_COULD_NOT_BE_LOADED) ? a : null, what: "the offer to try again");
+                Assert.Contains("InstanceNo:99", retry.Message);
+                await host.PressAsync(retry, DialogButtonType.Negative);
+
+                await host.LogInAsync();
+                await OpenWithTheAppAsync(host, "Invoice.jalvaza", "<Info><DocNo>1</DocNo></Info>");
+                await host.PageAsync<IndexDataFragmentEditForJalvaza>(await host.OpenScreenAsync("Jalvaza"));
+                Assert.Equal(1, host.Resolve<IJalvazaContext>().DocContext.DocProperties.Content.DocProperties.DocNo);
+            }
+        }
+
         [Fact]
         public async Task ACaseLinkShowsTheCaseDocumentsAndATappedOneOpensInTheViewer()
         {
