@@ -445,8 +445,8 @@ namespace TheMobileApp.Core.ViewControllers
         }
 
         /// <summary>
-        /// A certificate the user trusts is registered, and a new login then runs over the now
-        /// trusted connection.
+        /// A certificate the user trusts is registered, and the login is asked for again: the login
+        /// screen loads again over the now trusted connection, and the user logs in.
         /// </summary>
         private async void RuntimeCoordinator_OnCertificateConfirmationRequired(object sender, CertificateConfirmationRequiredArgs args)
         {

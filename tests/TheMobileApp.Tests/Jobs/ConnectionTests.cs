@@ -1,5 +1,7 @@
+using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
+using Android.Widget;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Certificates;
@@ -64,6 +66,9 @@ namespace TheMobileApp.Tests.Jobs
                 await host.PressAsync(question, DialogButtonType.Positive);
                 await AppHost.UntilAsync(() => host.Resolve<ICertificateManager>().IsRegisteredAny(), 20, "the certificate registered");
 
+                // Trusted, the login screen loads again: it shows the external provider the server offers.
+                var section = await host.WaitForViewAsync<LinearLayout>(login, Resource.Id.login_section_ext_log);
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => AppHost.Tree(section).OfType<Button>().Any(b => b.Text == AppResources.LOGIN_EXT_PROVIDER_MS)).Result, 20, "the provider button");
                 await host.TapAsync(login, Resource.Id.login_btn_login);
                 await host.WaitForScreenAsync("Search");
             }

@@ -56,6 +56,19 @@ namespace TheMobileApp.Core.ViewControllers.Account
             View.OnExternalLoginRequested += View_OnExternalLoginRequested;
             View.OnExtLoginProviderSettingsButtonPressed += View_OnExtLoginProviderSettingsButtonPressed;
             _messagingService.Subscribe<object>(this, MessageKeys.UpdateExternalLoginProviders, sender => UpdateExternalLoginProviders());
+            // The screen shown loads again once the server's certificate is trusted: its requests
+            // (the server's version, the external providers) failed on it before.
+            _messagingService.Subscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded, async sender =>
+            {
+                try
+                {
+                    await OnLoadDataAndUpdateUI();
+                }
+                catch (Exception ex)
+                {
+                    CoordinateRetriableException(ex, OnLoadDataAndUpdateUI);
+                }
+            });
         }
 
         protected override void OnDetachView()
@@ -66,6 +79,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
             View.OnExternalLoginRequested -= View_OnExternalLoginRequested;
             View.OnExtLoginProviderSettingsButtonPressed -= View_OnExtLoginProviderSettingsButtonPressed;
             _messagingService.Unsubscribe<object>(this, MessageKeys.UpdateExternalLoginProviders);
+            _messagingService.Unsubscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded);
         }
 
         /// <summary>
