@@ -68,6 +68,11 @@ namespace TheMobileApp.Core.ViewControllers
         /// </summary>
         private MainViewContentAppearedArgs _currentContent;
 
+        /// <summary>
+        /// The thumbprint of the certificate the user is being asked about, or null.
+        /// </summary>
+        private string _certificateInQuestion;
+
         public MainController(IMessagingService messagingService,
                               ICredentialManager credentialManager,
                               IApplicationSettings applicationSettings,
@@ -445,24 +450,34 @@ namespace TheMobileApp.Core.ViewControllers
         }
 
         /// <summary>
-        /// A certificate the user trusts is registered, and the login is asked for again: the login
-        /// screen loads again over the now trusted connection, and the user logs in.
+        /// The user is asked once about a certificate, however many requests fail on it while the
+        /// question is open. A certificate the user trusts is registered, and the login is asked
+        /// for again: the login screen loads again over the now trusted connection, and the user
+        /// logs in.
         /// </summary>
         private async void RuntimeCoordinator_OnCertificateConfirmationRequired(object sender, CertificateConfirmationRequiredArgs args)
         {
             try
             {
-                if (View == null || args?.CertificateData == null || _certificateManager.IsAccepted(args.CertificateData))
+                if (View == null || args?.CertificateData == null || _certificateManager.IsAccepted(args.CertificateData)
+                    || System.Threading.Interlocked.CompareExchange(ref _certificateInQuestion, args.CertificateData.Thumbprint, null) != null)
                 {
                     return;
                 }
 
-                if (await View.NavigateToCertificateAcceptView(args.CertificateData))
+                try
                 {
-                    _certificateManager.RegisterCertificate(args.CertificateData);
-                    _messagingService.Send(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded);
-                    _messagingService.Send(this, MessageKeys.CertificateHasBeenAcceptedTermsLinkRefreshNeeded);
-                    _messagingService.Send<object, LoginReason>(this, MessageKeys.UserActionRequiredLogin, LoginReason.AfterCertificateHasBeenAccepted);
+                    if (await View.NavigateToCertificateAcceptView(args.CertificateData))
+                    {
+                        _certificateManager.RegisterCertificate(args.CertificateData);
+                        _messagingService.Send(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded);
+                        _messagingService.Send(this, MessageKeys.CertificateHasBeenAcceptedTermsLinkRefreshNeeded);
+                        _messagingService.Send<object, LoginReason>(this, MessageKeys.UserActionRequiredLogin, LoginReason.AfterCertificateHasBeenAccepted);
+                    }
+                }
+                finally
+                {
+                    _certificateInQuestion = null;
                 }
             }
             catch (Exception ex)

@@ -2,11 +2,14 @@ using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Widget;
+using AndroidX.AppCompat.App;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.ServerCompatibility;
+using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -58,17 +61,20 @@ namespace TheMobileApp.Tests.Jobs
         {
             using (var host = new AppHost(trustCertificate: false))
             {
+                // The screen's request as it opens and the tap's fail on the certificate: one question.
                 var login = await host.OpenScreenAsync("Login");
                 await host.TypeCredentialsAndLogInAsync(login, "test", "test123");
+                await AppHost.UntilAsync(() => !host.Resolve<IUserInteractionCoordinator>().HasAnyRunningTask, 20, "the login tapped");
 
                 var question = await host.WaitForAlertAsync(login);
                 Assert.Contains(host.Server.Certificate.Thumbprint, question.Message, System.StringComparison.OrdinalIgnoreCase);
                 await host.PressAsync(question, DialogButtonType.Positive);
                 await AppHost.UntilAsync(() => host.Resolve<ICertificateManager>().IsRegisteredAny(), 20, "the certificate registered");
 
-                // Trusted, the login screen loads again: it shows the external provider the server offers.
+                // Trusted, the login screen loads again: it shows the external provider the server offers, and no other question.
                 var section = await host.WaitForViewAsync<LinearLayout>(login, Resource.Id.login_section_ext_log);
                 await AppHost.UntilAsync(() => host.RunOnMainAsync(() => AppHost.Tree(section).OfType<Button>().Any(b => b.Text == AppResources.LOGIN_EXT_PROVIDER_MS)).Result, 20, "the provider button");
+                Assert.Null(await host.RunOnMainAsync(() => ((AppCompatActivity)login).SupportFragmentManager.FindFragmentByTag(UiConstants.AlertDialog)));
                 await host.TapAsync(login, Resource.Id.login_btn_login);
                 await host.WaitForScreenAsync("Search");
             }
