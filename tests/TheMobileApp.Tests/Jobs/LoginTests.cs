@@ -81,8 +81,9 @@ namespace TheMobileApp.Tests.Jobs
                 await host.TypeCredentialsAndLogInAsync(login, "test", "wrong");
                 var refusal = await AppHost.UntilAsync(() => host.WaitForAlertAsync(login).Result is var a && a != question ? a : null, 20, "the refusal");
                 Assert.Equal(AppResources.LOGIN_ERROR_CREDENTIAL_MESSAGE, refusal.Message);
-                await host.PressAsync(refusal, DialogButtonType.Positive);
-                await host.TypeCredentialsAndLogInAsync(login, "test", "test123");
+                // Its one button, OK, ends the refused login: the automatic login box takes a tap again.
+                await host.PressAsync(refusal, DialogButtonType.Neutral);
+                await host.TypeCredentialsAndLogInAsync(login, "test", "test123", automaticLogin: true);
                 await host.WaitForScreenAsync("Search");
                 Assert.Empty(host.Crashes);
             }
