@@ -13,6 +13,7 @@ using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Droid;
+using TheMobileApp.Droid.Ui.GeneralStructure;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -99,10 +100,16 @@ namespace TheMobileApp.Tests.Jobs
 
                 var question = await host.WaitForAlertAsync(login);
                 Assert.Contains("another device", question.Message);
+                // "No" leaves the licence there; the next tap is refused again and asks again.
+                await host.PressAsync(question, DialogButtonType.Negative);
+                await host.TapAsync(login, Resource.Id.login_btn_login);
+                question = await AppHost.UntilAsync(() => host.WaitForAlertAsync(login).Result is var a && a != question ? a : null, 20, "the second question");
                 await host.PressAsync(question, DialogButtonType.Positive);
 
                 var refusal = await AppHost.UntilAsync(() => host.WaitForAlertAsync(login).Result is var a && a != question ? a : null, 20, "the refusal");
                 Assert.Contains("can't be moved", refusal.Message);
+                // One question a refusal: none is left beside the refusal.
+                Assert.Equal(1, await host.RunOnMainAsync(() => ((AppCompatActivity)login).SupportFragmentManager.Fragments.Count(f => f.Tag == UiConstants.AlertDialog)));
                 Assert.Equal(1, host.StartedActivities.Count);
                 Assert.Null(host.Resolve<ICredentialManager>().Credentials);
             }
