@@ -244,7 +244,7 @@ namespace TheMobileApp.Core.ViewControllers
         /// Async void, fire and forget: a load failure goes to the retry coordination instead of
         /// the caller.
         /// </summary>
-        private async void LoadDataAndUpdateUI()
+        protected async void LoadDataAndUpdateUI()
             {
                 try
                 {

@@ -58,17 +58,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
             _messagingService.Subscribe<object>(this, MessageKeys.UpdateExternalLoginProviders, sender => UpdateExternalLoginProviders());
             // The screen shown loads again once the server's certificate is trusted: its requests
             // (the server's version, the external providers) failed on it before.
-            _messagingService.Subscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded, async sender =>
-            {
-                try
-                {
-                    await OnLoadDataAndUpdateUI();
-                }
-                catch (Exception ex)
-                {
-                    CoordinateRetriableException(ex, OnLoadDataAndUpdateUI);
-                }
-            });
+            _messagingService.Subscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded, sender => LoadDataAndUpdateUI());
         }
 
         protected override void OnDetachView()
