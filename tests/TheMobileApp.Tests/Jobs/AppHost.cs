@@ -306,8 +306,9 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Opens the screen's overflow menu and chooses the item, on the main looper; false if it was not there to choose.</summary>
         public Task<bool> ChooseMenuItemAsync(Activity screen, int itemId) => RunOnMainAsync(() => _instrumentation.InvokeMenuActionSync(screen, itemId, 0));
 
-        /// <summary>Waits for the alert dialog the screen shows (AlertDialogFragment), and gives its dialog.</summary>
-        public Task<AlertDialog> WaitForAlertAsync(Activity screen, int timeoutSeconds = 20) => UntilAsync(() => AlertOn(screen), timeoutSeconds, "an alert on " + screen.GetType().Name);
+        /// <summary>Waits for the alert dialog the screen shows (AlertDialogFragment), other than the one given if any, and gives its dialog.</summary>
+        public Task<AlertDialog> WaitForAlertAsync(Activity screen, int timeoutSeconds = 20, AlertDialog other = null) =>
+            UntilAsync(() => AlertOn(screen) is var a && a != other ? a : null, timeoutSeconds, "an alert on " + screen.GetType().Name);
 
         /// <summary>Waits for the dialog that the screen's dialog fragment with the tag shows, and gives it.</summary>
         public static Task<AlertDialog> WaitForDialogAsync(Activity screen, string tag) => UntilAsync(() => AlertOn(screen, tag), what: "the dialog " + tag);

@@ -57,7 +57,7 @@ namespace TheMobileApp.Tests.Jobs
                 await host.TapAsync(form, Resource.Id.searchInDocumentContent);
                 await host.TapAsync(form, Resource.Id.searchInIndexData);
                 await SearchAsync(host, form, "toner");
-                var noScope = await AppHost.UntilAsync(() => host.WaitForAlertAsync(screen).Result is var a && a != noText ? a : null, what: "the second hint");
+                var noScope = await host.WaitForAlertAsync(screen, other: noText);
                 Assert.Equal(AppResources.SEARCH_MESSAGE_OPTIONS_NOTE_SELECTED, noScope.Message);
                 Assert.DoesNotContain(((AndroidX.AppCompat.App.AppCompatActivity)screen).SupportFragmentManager.Fragments, f => f is HitListFragmentFtSearch);
             }

@@ -80,7 +80,7 @@ namespace TheMobileApp.Tests.Jobs
                 await AppHost.UntilAsync(() => host.Resolve<ICertificateManager>().IsRegisteredAny(), 20, "the certificate registered");
 
                 await host.TypeCredentialsAndLogInAsync(login, "test", "wrong");
-                var refusal = await AppHost.UntilAsync(() => host.WaitForAlertAsync(login).Result is var a && a != question ? a : null, 20, "the refusal");
+                var refusal = await host.WaitForAlertAsync(login, other: question);
                 Assert.Equal(AppResources.LOGIN_ERROR_CREDENTIAL_MESSAGE, refusal.Message);
                 // Its one button, OK, ends the refused login: the automatic login box takes a tap again.
                 await host.PressAsync(refusal, DialogButtonType.Neutral);
@@ -103,10 +103,10 @@ namespace TheMobileApp.Tests.Jobs
                 // "No" leaves the licence there; the next tap is refused again and asks again.
                 await host.PressAsync(question, DialogButtonType.Negative);
                 await host.TapAsync(login, Resource.Id.login_btn_login);
-                question = await AppHost.UntilAsync(() => host.WaitForAlertAsync(login).Result is var a && a != question ? a : null, 20, "the second question");
+                question = await host.WaitForAlertAsync(login, other: question);
                 await host.PressAsync(question, DialogButtonType.Positive);
 
-                var refusal = await AppHost.UntilAsync(() => host.WaitForAlertAsync(login).Result is var a && a != question ? a : null, 20, "the refusal");
+                var refusal = await host.WaitForAlertAsync(login, other: question);
                 Assert.Contains("can't be moved", refusal.Message);
                 // One question a refusal: none is left beside the refusal.
                 Assert.Equal(1, await host.RunOnMainAsync(() => ((AppCompatActivity)login).SupportFragmentManager.Fragments.Count(f => f.Tag == UiConstants.AlertDialog)));

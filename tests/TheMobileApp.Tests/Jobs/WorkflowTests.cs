@@ -137,7 +137,7 @@ namespace TheMobileApp.Tests.Jobs
                 var question = await host.WaitForAlertAsync(screen);
                 await host.PressAsync(question, DialogButtonType.Negative);
                 await PressAsync(host, actions, -5);
-                var confirmation = await AppHost.UntilAsync(() => host.WaitForAlertAsync(screen).Result is var a && a != question ? a : null, what: "the confirmation");
+                var confirmation = await host.WaitForAlertAsync(screen, other: question);
                 Assert.Contains(host.Store.Instances, i => i.No == 3);
                 await host.PressAsync(confirmation, DialogButtonType.Positive);
                 await AppHost.UntilAsync(() => host.Store.Instances.All(i => i.No != 3), what: "the deletion");
