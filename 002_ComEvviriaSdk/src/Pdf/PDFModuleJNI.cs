@@ -7,6 +7,8 @@ namespace Com.Evviria.Sdk.Pdf {
 		/// <summary>
 		/// Cached lookups for the Java class registered above; every constructor and static call in
 		/// this class resolves its method through it.
+		/// One shared member table per type; keyed by the Java class name in the Register
+		/// attribute, so both must match.
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/evviria/sdk/pdf/PDFModuleJNI", typeof (PDFModuleJNI));
 
@@ -19,6 +21,10 @@ namespace Com.Evviria.Sdk.Pdf {
 			}
 		}
 
+		/// <summary>
+		/// Returning this table makes base-class JNI lookups resolve against this Java class rather
+		/// than java.lang.Object.
+		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
