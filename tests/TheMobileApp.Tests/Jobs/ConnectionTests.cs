@@ -63,7 +63,7 @@ namespace TheMobileApp.Tests.Jobs
             {
                 // The screen's request as it opens and the tap's fail on the certificate: one question.
                 var login = await host.OpenScreenAsync("Login");
-                await host.TypeCredentialsAndLogInAsync(login, "test", "test123");
+                await host.TypeCredentialsAndLogInAsync(login, "test", "test123", automaticLogin: true);
                 await AppHost.UntilAsync(() => !host.Resolve<IUserInteractionCoordinator>().HasAnyRunningTask, 20, "the login tapped");
 
                 var question = await host.WaitForAlertAsync(login);
@@ -71,10 +71,13 @@ namespace TheMobileApp.Tests.Jobs
                 await host.PressAsync(question, DialogButtonType.Positive);
                 await AppHost.UntilAsync(() => host.Resolve<ICertificateManager>().IsRegisteredAny(), 20, "the certificate registered");
 
-                // Trusted, the login screen loads again: it shows the external provider the server offers, and no other question.
+                // Trusted, the login screen loads again: it shows the external provider the server offers, and no other question;
+                // the automatic login box stays as the user ticked it.
                 var section = await host.WaitForViewAsync<LinearLayout>(login, Resource.Id.login_section_ext_log);
                 await AppHost.UntilAsync(() => host.RunOnMainAsync(() => AppHost.Tree(section).OfType<Button>().Any(b => b.Text == AppResources.LOGIN_EXT_PROVIDER_MS)).Result, 20, "the provider button");
                 Assert.Null(await host.RunOnMainAsync(() => ((AppCompatActivity)login).SupportFragmentManager.FindFragmentByTag(UiConstants.AlertDialog)));
+                var box = await host.WaitForViewAsync<CheckBox>(login, Resource.Id.login_cb_automatic_login);
+                Assert.True(await host.RunOnMainAsync(() => box.Checked));
                 await host.TapAsync(login, Resource.Id.login_btn_login);
                 await host.WaitForScreenAsync("Search");
             }

@@ -51,13 +51,15 @@ namespace TheMobileApp.Core.ViewControllers.Account
         protected override void OnAttachView()
         {
             base.OnAttachView();
+            View.IsAutomaticLoginOn = _applicationSettings.IsSSLOn && _applicationSettings.IsAutomaticLoginOn;
             View.OnLoginButtonPressed += View_OnLoginButtonPressed;
             View.OnConnectionSettingButtonPressed += View_OnConnectionSettingButtonPressed;
             View.OnExternalLoginRequested += View_OnExternalLoginRequested;
             View.OnExtLoginProviderSettingsButtonPressed += View_OnExtLoginProviderSettingsButtonPressed;
             _messagingService.Subscribe<object>(this, MessageKeys.UpdateExternalLoginProviders, sender => UpdateExternalLoginProviders());
             // The screen shown loads again once the server's certificate is trusted: its requests
-            // (the server's version, the external providers) failed on it before.
+            // (the server's version, the external providers) failed on it before. The automatic login box
+            // keeps what the user set: it takes the stored setting once, as the view is attached.
             _messagingService.Subscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded, sender => LoadDataAndUpdateUI());
         }
 
@@ -80,7 +82,6 @@ namespace TheMobileApp.Core.ViewControllers.Account
         {
             View.TextMessage = GetReasonText(_loginContext.ReasonForLogin);
             View.UserName = _credentialsManager.Credentials?.UserName ?? View.UserName;
-            View.IsAutomaticLoginOn = _applicationSettings.IsSSLOn && _applicationSettings.IsAutomaticLoginOn;
             View.UpdateAutomaticLoginControlStatus(_applicationSettings.IsSSLOn);
 
             await base.OnLoadDataAndUpdateUI();
