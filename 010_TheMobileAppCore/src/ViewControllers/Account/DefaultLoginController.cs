@@ -51,6 +51,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
         protected override void OnAttachView()
         {
             base.OnAttachView();
+            // The box takes the stored setting once, as the view is attached; a reload keeps what the user set.
             View.IsAutomaticLoginOn = _applicationSettings.IsSSLOn && _applicationSettings.IsAutomaticLoginOn;
             View.OnLoginButtonPressed += View_OnLoginButtonPressed;
             View.OnConnectionSettingButtonPressed += View_OnConnectionSettingButtonPressed;
@@ -58,8 +59,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
             View.OnExtLoginProviderSettingsButtonPressed += View_OnExtLoginProviderSettingsButtonPressed;
             _messagingService.Subscribe<object>(this, MessageKeys.UpdateExternalLoginProviders, sender => UpdateExternalLoginProviders());
             // The screen shown loads again once the server's certificate is trusted: its requests
-            // (the server's version, the external providers) failed on it before. The automatic login box
-            // keeps what the user set: it takes the stored setting once, as the view is attached.
+            // (the server's version, the external providers) failed on it before.
             _messagingService.Subscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedReloginNeeded, sender => LoadDataAndUpdateUI());
         }
 
