@@ -2,6 +2,7 @@
 // their streams, cases and linked objects, answered from the in-memory store.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
@@ -312,18 +313,18 @@ namespace ThereforeServer
             ? ((r.V.GetValueOrDefault(f.Table) as List<Dictionary<int, object>>) ?? new List<Dictionary<int, object>>()).Select(row => row.GetValueOrDefault(f.No)).ToList()
             : r.V.GetValueOrDefault(f.No);
 
-        bool Satisfies(OwnerRec owner, RecordRec r, WSCondition condition)
+        bool Satisfies(OwnerRec owner, RecordRec r, WSCondition condition, CultureInfo culture)
         {
             switch (condition.FieldNoOrName)
             {
                 case "CaseNo":
-                    return Matches(NumberColumn, owner.IsCaseDefinition ? r.No : r.Case, condition.Condition);
+                    return Matches(NumberColumn, owner.IsCaseDefinition ? r.No : r.Case, condition.Condition, culture);
                 case "DocNo":
-                    return Matches(NumberColumn, r.No, condition.Condition);
+                    return Matches(NumberColumn, r.No, condition.Condition, culture);
             }
             var field = FieldByNoOrName(owner, condition.FieldNoOrName)
                 ?? throw new ApiException(APIErrorCode.IndexDataInvalid, $"'{condition.FieldNoOrName}' is not a field of {owner.Name}.");
-            return Matches(field, ValueOf(owner, r, field), condition.Condition);
+            return Matches(field, ValueOf(owner, r, field), condition.Condition, culture);
         }
 
         WSQueryResultRowStatus Status(UserRec u, RecordRec r) => r.Definition > 0 ? WSQueryResultRowStatus.CaseStatusNormal
@@ -335,14 +336,14 @@ namespace ThereforeServer
         /// column for each selected field. A selected number that is no field of the owner gives the
         /// record's last change, as the hit lists expect in their last column.
         /// </summary>
-        public WSQueryResult Query(UserRec u, QueryObject q)
+        public WSQueryResult Query(UserRec u, QueryObject q, CultureInfo culture)
         {
             bool cases = q.Mode == WSQueryMode.CaseQuery || !(q.CategoryNo > 0);
             var owner = cases ? CaseDefinition(q.CaseDefinitionNo ?? 0) : Category(q.CategoryNo.Value);
             var records = (cases ? Cases.Where(c => c.Definition == owner.No) : Documents.Where(d => d.Category == owner.No)).ToList();
             foreach (var condition in q.Conditions ?? new WSCondition[0])
             {
-                records = records.Where(r => Satisfies(owner, r, condition)).ToList();
+                records = records.Where(r => Satisfies(owner, r, condition, culture)).ToList();
             }
             var selected = q.SelectedFieldsNoOrNames?.Count > 0 ? q.SelectedFieldsNoOrNames.ToList()
                 : owner.ListedFields.Select(f => f.No.ToString()).ToList();

@@ -7,6 +7,7 @@
 // or, from a test, in-process: using var server = ThereforeServer.Program.Start(0); ... server.Port
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -58,6 +59,8 @@ namespace ThereforeServer
             public UserRec User;
             public string Token;
             public HttpRequest Http;
+            /// <summary>The culture the request's Accept-Language names (invariant when there is none).</summary>
+            public CultureInfo Culture => CultureInfo.GetCultureInfo(Http.Headers.AcceptLanguage.ToString());
         }
 
         /// <summary>The methods the app sends, by name: request type, whether it needs no sign-in, handler.</summary>
@@ -93,8 +96,8 @@ namespace ThereforeServer
             On<GetObjectsParams>("GetObjects", (c, p) => s.Objects(c.User, p));
             On<GetCategoryInfoParams>("GetCategoryInfo", (c, p) => s.CategoryInfo(c.User, p));
             On<QuerySpecificationParams>("QuerySpecification", (c, p) => s.QuerySpecification());
-            On<ExecuteSingleQueryParams>("ExecuteSingleQuery", (c, p) => new ExecuteSingleQueryResponse { QueryResult = s.Query(c.User, p.Query) });
-            On<ExecuteMultiQueryParams>("ExecuteMultiQuery", (c, p) => new ExecuteMultiQueryResponse { QueryResults = p.Queries.Select(q => s.Query(c.User, q)).ToArray() });
+            On<ExecuteSingleQueryParams>("ExecuteSingleQuery", (c, p) => new ExecuteSingleQueryResponse { QueryResult = s.Query(c.User, p.Query, c.Culture) });
+            On<ExecuteMultiQueryParams>("ExecuteMultiQuery", (c, p) => new ExecuteMultiQueryResponse { QueryResults = p.Queries.Select(q => s.Query(c.User, q, c.Culture)).ToArray() });
             On<ExecuteFullTextQueryParams>("ExecuteFullTextQuery", (c, p) => s.FullText(c.User, p));
             On<ExecuteDependentFieldsQueryParams>("ExecuteDependentFieldsQuery", (c, p) => s.DependentFields(c.User, p));
             On<GetKeywordsByFieldNoParams>("GetKeywordsByFieldNo", (c, p) => s.Keywords(c.User, p));

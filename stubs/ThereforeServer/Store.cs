@@ -379,22 +379,19 @@ namespace ThereforeServer
                 case WSCategoryFieldType.LogicalField:
                     return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);
                 case WSCategoryFieldType.DateField:
-                    return ParseDate(text)?.Date;
+                    return ParseDate(text, CultureInfo.InvariantCulture)?.Date;
                 case WSCategoryFieldType.CustomField when f.DateTime:
-                    return ParseDate(text)?.ToUniversalTime();
+                    return ParseDate(text, CultureInfo.InvariantCulture)?.ToUniversalTime();
                 default:
                     return f.Keywords > 0 ? text.Split(';').Select(k => k.Trim()).Where(k => k.Length > 0).ToList() : (object)text;
             }
         }
 
-        static DateTime? ParseDate(string text)
+        static DateTime? ParseDate(string text, CultureInfo culture)
         {
-            foreach (var culture in new[] { CultureInfo.InvariantCulture, CultureInfo.CurrentCulture, CultureInfo.GetCultureInfo("de-DE") })
+            if (DateTime.TryParse(text, culture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var date))
             {
-                if (DateTime.TryParse(text, culture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var date))
-                {
-                    return DateTime.SpecifyKind(date, DateTimeKind.Utc);
-                }
+                return DateTime.SpecifyKind(date, DateTimeKind.Utc);
             }
             return null;
         }
@@ -608,8 +605,9 @@ namespace ThereforeServer
         /// Evaluates a query condition against a value, in the syntax QuerySpecification announces:
         /// OR, AND, NOT, EMPTY, NOTEMPTY, relations, "a TO b" ranges and * ? wildcards. For a list
         /// value (keywords, a table column) a comparison holds when it holds for one of the items.
+        /// Numbers, money and dates are read in the culture given (the request's language).
         /// </summary>
-        public static bool Matches(FieldRec f, object value, string condition)
+        public static bool Matches(FieldRec f, object value, string condition, CultureInfo culture)
         {
             if (string.IsNullOrWhiteSpace(condition))
             {
@@ -618,7 +616,7 @@ namespace ThereforeServer
             var items = value is List<string> list ? list.Cast<object>().ToList() : value is IEnumerable<object> many ? many.ToList() : new List<object> { value };
             int pos = 0;
             return new ConditionParser(f, items.Where(i => !string.IsNullOrEmpty(Text(f, i))).ToList(),
-                ConditionToken.Matches(condition).Select(m => m.Groups[1].Value).ToList()).Or(ref pos);
+                ConditionToken.Matches(condition).Select(m => m.Groups[1].Value).ToList(), culture).Or(ref pos);
         }
 
         class ConditionParser
@@ -627,12 +625,14 @@ namespace ThereforeServer
             readonly FieldRec _field;
             readonly List<object> _values;
             readonly List<string> _tokens;
+            readonly CultureInfo _culture;
 
-            public ConditionParser(FieldRec field, List<object> values, List<string> tokens)
+            public ConditionParser(FieldRec field, List<object> values, List<string> tokens, CultureInfo culture)
             {
                 _field = field;
                 _values = values;
                 _tokens = tokens;
+                _culture = culture;
             }
 
             bool Is(int pos, string word) => pos < _tokens.Count && _tokens[pos].Equals(word, StringComparison.OrdinalIgnoreCase);
@@ -701,11 +701,11 @@ namespace ThereforeServer
                 switch (value)
                 {
                     case int number:
-                        return decimal.TryParse(literal, NumberStyles.Number, CultureInfo.InvariantCulture, out var n) ? ((decimal)number).CompareTo(n) : (int?)null;
+                        return decimal.TryParse(literal, NumberStyles.Number, _culture, out var n) ? ((decimal)number).CompareTo(n) : (int?)null;
                     case decimal number:
-                        return decimal.TryParse(literal, NumberStyles.Number, CultureInfo.InvariantCulture, out var m) ? number.CompareTo(m) : (int?)null;
+                        return decimal.TryParse(literal, NumberStyles.Number, _culture, out var m) ? number.CompareTo(m) : (int?)null;
                     case DateTime date:
-                        var other = ParseDate(literal);
+                        var other = ParseDate(literal, _culture);
                         return other == null ? (int?)null : other.Value.TimeOfDay == TimeSpan.Zero ? date.Date.CompareTo(other.Value.Date) : date.CompareTo(other.Value);
                     default:
                         return string.Compare(Text(_field, value), literal, StringComparison.OrdinalIgnoreCase);

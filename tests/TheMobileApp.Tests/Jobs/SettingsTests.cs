@@ -2,12 +2,14 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Widget;
+using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Localization;
 using TheMobileApp.Core.ViewControllers.Account;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search;
 using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
@@ -66,8 +68,13 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal("de-DE", localization.UsedCulture.Name);
                 Assert.Equal("01.03.2024", localization.FormatDateToString(new DateTime(2024, 3, 1)));
                 Assert.Equal(1234.5m, localization.FormatObjectToDecimal("1.234,5"));
-                // Requests and their answers (dates, tokens) still work in that language.
-                await host.LogInAsync();
+                // Requests and their answers (dates, tokens) still work in that language, and a money
+                // criterion typed in its format finds its document.
+                var (screen, form) = await IndexSearchTests.OpenFormAsync(host, "Finance", "Invoices", "Invoices");
+                await host.TypeAsync(form, Resource.Id.indexDataLayout, 105, "1.250,50");
+                await host.TapAsync(form, Resource.Id.processDataBtn);
+                var hits = await BrowseTests.FragmentAsync<HitListFragmentIndexSearch>(host, screen);
+                Assert.Equal(new[] { 1 }, (await BrowseTests.RowsAsync<BaseHitListRowIndexSearch>(host, hits)).Select(r => r.ItemNo));
             }
         }
     }
