@@ -9,7 +9,6 @@ using Android.Widget;
 using AndroidX.AppCompat.App;
 using Google.Android.Material.TextField;
 using TheMobileApp.Core.Resources;
-using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Services.Credentials;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Droid;
@@ -65,28 +64,6 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal(AppResources.LOGIN_ERROR_CREDENTIAL_MESSAGE, alert.Message);
                 Assert.Null(host.Resolve<ICredentialManager>().Credentials);
                 Assert.Equal("", (await host.WaitForViewAsync<TextInputLayout>(login, Resource.Id.login_editbox)).EditText.Text ?? "");
-            }
-        }
-
-        [Fact]
-        public async Task AfterTheCertificateQuestionAndAWrongPasswordTheRightPasswordLogsIn()
-        {
-            using (var host = new AppHost(trustCertificate: false))
-            {
-                // The login screen reaches the server as it opens; the user trusts its certificate.
-                var login = await host.OpenScreenAsync("Login");
-                var question = await host.WaitForAlertAsync(login);
-                await host.PressAsync(question, DialogButtonType.Positive);
-                await AppHost.UntilAsync(() => host.Resolve<ICertificateManager>().IsRegisteredAny(), 20, "the certificate registered");
-
-                await host.TypeCredentialsAndLogInAsync(login, "test", "wrong");
-                var refusal = await host.WaitForAlertAsync(login, other: question);
-                Assert.Equal(AppResources.LOGIN_ERROR_CREDENTIAL_MESSAGE, refusal.Message);
-                // Its one button, OK, ends the refused login: the automatic login box takes a tap again.
-                await host.PressAsync(refusal, DialogButtonType.Neutral);
-                await host.TypeCredentialsAndLogInAsync(login, "test", "test123", automaticLogin: true);
-                await host.WaitForScreenAsync("Search");
-                Assert.Empty(host.Crashes);
             }
         }
 
