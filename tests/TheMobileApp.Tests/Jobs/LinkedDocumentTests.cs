@@ -1,10 +1,14 @@
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.LinkedDocument;
+using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.ViewControllers;
+using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.LinkedDocuments;
@@ -88,8 +92,9 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
-        /// After back closes the viewer of the first link, the search screen is in front again and
-        /// its second link (the document's case) opens in a viewer too.
+        /// After back closes the viewer of the first link, the search screen is in front again (its
+        /// window's focus tells the core so) and its second link (the document's case) opens in a
+        /// viewer too.
         /// </summary>
         [Fact]
         public async Task TheSecondLinkOpensAfterTheViewerOfTheFirstClosed()
@@ -104,6 +109,8 @@ namespace TheMobileApp.Tests.Jobs
                 await host.RunOnMainAsync(() => viewer.OnBackPressed());
                 await AppHost.UntilAsync(() => viewer.IsFinishing, what: "the viewer closed");
                 await host.ReturnToAsync(search);
+                var content = typeof(MainController).GetField("_currentContent", BindingFlags.NonPublic | BindingFlags.Instance);
+                await AppHost.UntilAsync(() => (content.GetValue(host.Resolve<MainController>()) as MainViewContentAppearedArgs)?.ViewType == MainViewContentType.SearchNavigationView, what: "the core's current content back on the search");
 
                 await CaseTests.DocumentsAsync<CaseDocumentsFragmentLinkedDoc>(host, await FollowAsync(host, (LinkedDocsHolder)links[1]));
                 Assert.Empty(host.Crashes);
