@@ -101,7 +101,10 @@ namespace TheMobileApp.Tests.Jobs
                 await host.LogInAsync();
                 await OpenWithTheAppAsync(host, "gone.jalvaza", "<Info><WFInstanceNo>99</WFInstanceNo><WFTokenNo>1</WFTokenNo></Info>");
                 var viewer = await host.OpenScreenAsync("Jalvaza");
-                var retry = await AppHost.UntilAsync(() => host.WaitForAlertAsync(viewer).Result is var a && a.Message.StartsWith(AppResources.COMMON_VIEW_CONTENT_COULD_NOT_BE_LOADED) ? a : null, what: "the offer to try again");
+                // The server's error may show alone first; the offer to try again comes over it.
+                var alert = await host.WaitForAlertAsync(viewer);
+                var retry = alert.Message.StartsWith(AppResources.COMMON_VIEW_CONTENT_COULD_NOT_BE_LOADED) ? alert : await host.WaitForAlertAsync(viewer, other: alert);
+                Assert.StartsWith(AppResources.COMMON_VIEW_CONTENT_COULD_NOT_BE_LOADED, retry.Message);
                 Assert.Contains("InstanceNo:99", retry.Message);
                 await host.PressAsync(retry, DialogButtonType.Negative);
 
