@@ -105,7 +105,7 @@ namespace TheMobileApp.Tests.Jobs
                 var search = await DocumentTests.OpenDocumentAsync(host, 5, "Customers", "Correspondence");
                 var links = await DocumentTests.RowsAsync(host, await DocumentTests.ActionsAsync(host, search), Resource.Id.linkedDocList_Recycler);
                 var viewer = await FollowAsync(host, (LinkedDocsHolder)links[0]);
-                await host.PageAsync<IndexDataFragmentLinkedDocs>(viewer);
+                Assert.Equal("INV-1003", (await host.FieldAsync(await host.PageAsync<IndexDataFragmentLinkedDocs>(viewer), Form, 101)).Text);
                 await host.RunOnMainAsync(() => viewer.OnBackPressed());
                 await AppHost.UntilAsync(() => viewer.IsFinishing, what: "the viewer closed");
                 await host.ReturnToAsync(search);
