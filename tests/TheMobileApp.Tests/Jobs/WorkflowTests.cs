@@ -270,7 +270,11 @@ namespace TheMobileApp.Tests.Jobs
         /// <summary>Waits for the screen's alert with the message and taps its positive button.</summary>
         internal static async Task ConfirmAsync(AppHost host, Activity screen, string message)
         {
-            var alert = await AppHost.UntilAsync(() => host.WaitForAlertAsync(screen).Result is var a && a.Message.TrimEnd() == message ? a : null, what: "the alert " + message);
+            var alert = await host.WaitForAlertAsync(screen);
+            while (alert.Message.TrimEnd() != message)
+            {
+                alert = await host.WaitForAlertAsync(screen, other: alert);
+            }
             await host.PressAsync(alert, DialogButtonType.Positive);
         }
 
