@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.Content;
 using Android.Widget;
 using TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model;
 using TheMobileApp.Core.Services.AppSettings;
@@ -46,16 +47,21 @@ namespace TheMobileApp.Tests.Jobs
         [InlineData(false)]
         public async Task TheTermsShownAreThoseOfTheServersLicenceRegionElseTheDefaultPage(bool regionPublic)
         {
-            using (var host = new AppHost(termsAccepted: false))
+            // The region's request fails first on the server's certificate, not yet trusted: once the user trusts it, the address loads again.
+            using (var host = new AppHost(termsAccepted: false, trustCertificate: !regionPublic))
             {
                 if (!regionPublic)
                 {
                     host.Store.PublicSettings.Clear();
                 }
                 var terms = await host.OpenScreenAsync("TermsConditions");
+                if (regionPublic)
+                {
+                    await host.PressAsync(await host.WaitForAlertAsync(terms), DialogButtonType.Positive);
+                }
 
-                var url = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => terms.FindViewById<TextView>(Resource.Id.terms_conditions_view_url).Text).Result is var t && t != "" ? t : null, 20, "the terms address");
-                Assert.Equal(regionPublic ? TermsConditionsURLBuilder.GetDefaultUrl() + "?region=EU" : TermsConditionsURLBuilder.GetDefaultUrl(), url);
+                var expected = regionPublic ? TermsConditionsURLBuilder.GetDefaultUrl() + "?region=EU" : TermsConditionsURLBuilder.GetDefaultUrl();
+                await AppHost.UntilAsync(() => host.RunOnMainAsync(() => terms.FindViewById<TextView>(Resource.Id.terms_conditions_view_url).Text).Result == expected, 20, "the terms address " + expected);
             }
         }
 

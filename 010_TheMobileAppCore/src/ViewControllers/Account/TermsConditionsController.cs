@@ -26,12 +26,15 @@ namespace TheMobileApp.Core.ViewControllers.Account
         {
             base.OnAttachView();
             View.OnUserConfirmed += View_OnUserConfirmed;
+            // The address loads again once the server's certificate is trusted: its request failed on it before.
+            _messagingService.Subscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedTermsLinkRefreshNeeded, sender => LoadDataAndUpdateUI());
         }
 
         protected override void OnDetachView()
         {
             base.OnDetachView();
             View.OnUserConfirmed -= View_OnUserConfirmed;
+            _messagingService.Unsubscribe<MainController>(this, MessageKeys.CertificateHasBeenAcceptedTermsLinkRefreshNeeded);
         }
 
         /// <summary>
