@@ -47,7 +47,7 @@ namespace Org.Bouncycastle.Math.EC.Endo {
 				id_decomposeScalar_Ljava_math_BigInteger_ = JNIEnv.GetMethodID (class_ref, "decomposeScalar", "(Ljava/math/BigInteger;)[Ljava/math/BigInteger;");
 			// The argument's handle is taken before the call and its local reference is released
 			// after the result has been converted.
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			// GetArray copies the Java array into a managed one and takes over the returned local
 			// reference.
 			global::Java.Math.BigInteger[] __ret = (global::Java.Math.BigInteger[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_decomposeScalar_Ljava_math_BigInteger_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (global::Java.Math.BigInteger));
