@@ -48,8 +48,8 @@ namespace Org.Bouncycastle.Math.EC {
 				id_multiply_Lorg_bouncycastle_math_ec_ECPoint_Ljava_math_BigInteger_ = JNIEnv.GetMethodID (class_ref, "multiply", "(Lorg/bouncycastle/math/ec/ECPoint;Ljava/math/BigInteger;)Lorg/bouncycastle/math/ec/ECPoint;");
 			// Both argument handles are taken before the call and both are deleted afterwards, in
 			// the same order they were created.
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
-			IntPtr native_p1 = JNIEnv.ToJniHandle (p1); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
+			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1); 
 			// The two arguments are passed in order: the point first, then the scalar, matching
 			// the descriptor.
 			var __ret = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.ECPoint> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_multiply_Lorg_bouncycastle_math_ec_ECPoint_Ljava_math_BigInteger_, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
