@@ -46,7 +46,7 @@ namespace Org.Bouncycastle.Math.EC {
 				id_map_Lorg_bouncycastle_math_ec_ECPoint_ = JNIEnv.GetMethodID (class_ref, "map", "(Lorg/bouncycastle/math/ec/ECPoint;)Lorg/bouncycastle/math/ec/ECPoint;");
 			// The point's handle must stay valid until the Java call returns, so it is deleted
 			// only after it.
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			var __ret = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.ECPoint> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_map_Lorg_bouncycastle_math_ec_ECPoint_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
