@@ -47,7 +47,7 @@ namespace Org.Bouncycastle.Math.EC {
 				id_precompute_Lorg_bouncycastle_math_ec_PreCompInfo_ = JNIEnv.GetMethodID (class_ref, "precompute", "(Lorg/bouncycastle/math/ec/PreCompInfo;)Lorg/bouncycastle/math/ec/PreCompInfo;");
 			// Converted to a JNI handle for the call and released once the result has been
 			// wrapped.
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			// The result is wrapped as the IPreCompInfo interface, so callers see only that
 			// contract.
 			var __ret = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.IPreCompInfo> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_precompute_Lorg_bouncycastle_math_ec_PreCompInfo_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
