@@ -63,7 +63,7 @@ namespace Org.Bouncycastle.Operator {
 			if (id_generateUnwrappedKey_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_arrayB == IntPtr.Zero)
 				id_generateUnwrappedKey_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_arrayB = JNIEnv.GetMethodID (class_ref, "generateUnwrappedKey", "(Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;[B)Lorg/bouncycastle/operator/GenericKey;");
 			// The identifier uses a handle, and the byte array becomes a new Java array.
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			IntPtr native_p1 = JNIEnv.NewArray (p1);
 			var __ret = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.GenericKey> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_generateUnwrappedKey_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_arrayB, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
 			// The identifier's reference can be released as soon as the call returns.
