@@ -62,7 +62,7 @@ namespace Org.Bouncycastle.Operator {
 			if (id_generateWrappedKey_Lorg_bouncycastle_operator_GenericKey_ == IntPtr.Zero)
 				id_generateWrappedKey_Lorg_bouncycastle_operator_GenericKey_ = JNIEnv.GetMethodID (class_ref, "generateWrappedKey", "(Lorg/bouncycastle/operator/GenericKey;)[B");
 			// The key's handle is released after the returned bytes have been copied out.
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			// The wrapped key bytes are copied into a new managed array.
 			byte[] __ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_generateWrappedKey_Lorg_bouncycastle_operator_GenericKey_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			JNIEnv.DeleteLocalRef (native_p0);
