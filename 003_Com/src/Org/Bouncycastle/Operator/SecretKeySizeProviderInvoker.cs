@@ -51,7 +51,7 @@ namespace Org.Bouncycastle.Operator {
 		{
 			if (id_getKeySize_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_ == IntPtr.Zero)
 				id_getKeySize_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_ = JNIEnv.GetMethodID (class_ref, "getKeySize", "(Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;)I");
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			// The int result needs no cleanup; only the argument's reference is released
 			// afterwards.
 			var __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getKeySize_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_, new JValue (native_p0));
@@ -63,7 +63,7 @@ namespace Org.Bouncycastle.Operator {
 		{
 			if (id_getKeySize_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_ == IntPtr.Zero)
 				id_getKeySize_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_ = JNIEnv.GetMethodID (class_ref, "getKeySize", "(Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;)I");
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			var __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getKeySize_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_, new JValue (native_p0));
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
