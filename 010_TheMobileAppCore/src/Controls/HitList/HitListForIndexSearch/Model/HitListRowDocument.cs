@@ -15,7 +15,7 @@ namespace TheMobileApp.Core.Controls.HitList.HitListForIndexSearch.Model
         {
             // The modified date is always taken from the last value in server order, not from the
             // display-ordered list.
-            if (compatibilityManager.IsAvailable(ServerCompatibilityFeature.ExistsColumnsPropertyInQieryResults))
+            if (columns != null && compatibilityManager.IsAvailable(ServerCompatibilityFeature.ExistsColumnsPropertyInQieryResults))
             {
                 DateModified = GetLastModifiedDate(row, columns);
             }
