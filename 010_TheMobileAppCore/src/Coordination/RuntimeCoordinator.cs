@@ -548,8 +548,8 @@ namespace TheMobileApp.Core.Coordination
         }
 
 		/// <summary>
-		/// IsCheckerThreadWaiting is read by WakeUpCheckerThread, so Set is only called while the
-		/// checker is actually blocked.
+		/// IsCheckerThreadWaiting tracks whether the checker is blocked. WakeUpCheckerThread always
+		/// signals, and the event keeps the signal until the checker waits.
 		/// </summary>
 		void PutCheckerThreadToSleep()
 		{
@@ -560,12 +560,9 @@ namespace TheMobileApp.Core.Coordination
 
 		void WakeUpCheckerThread()
         {
-			// If activation happens just before the checker reaches WaitOne, the flag is still
-			// false, no Set happens, and the checker then blocks until the next activation.
-			if (IsCheckerThreadWaiting)
-			{
-				_autoEvent.Set();
-			}
+			// If activation happens just before the checker reaches WaitOne, the event stays
+			// signalled, so the checker does not block.
+			_autoEvent.Set();
 		}
 
 		/// <summary>
@@ -871,10 +868,10 @@ namespace TheMobileApp.Core.Coordination
 				{
 					if (isUserChanged)
 					{
-						// CurrentFeature is set to the configured default, but the event still
-						// names Search as the target.
+						// CurrentFeature is set to the configured default, and the event names
+						// it as the target.
 						CurrentFeature = _applicationSettings.DefaultFeature;
-						OnLoginSucceeded?.Invoke(this, new LoginSucceededArgs(FeatureType.Search, isUserChanged: true));
+						OnLoginSucceeded?.Invoke(this, new LoginSucceededArgs(CurrentFeature, isUserChanged: true));
 					}
 					else
 					{
