@@ -611,7 +611,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
                                         field.FieldDescription.DependencyMode == WSDependencyMode.SynchronizedRedundant)
                 {
                     // Cleanup primary field and all dependent fields
-                    CleanupPrimaryField(dataset, field.FieldDescription.FieldNo, null);
+                    CleanupPrimaryField(dataset, field.FieldDescription.FieldNo, rowNo);
                     CleanupDependentFields(dataset, field.FieldDescription.FieldNo, rowNo, dependentFieldsNos);
                 }
             }
@@ -631,7 +631,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
                     var isOldPrimaryValueCommitted = !primaryField.HasUncommittedValue;
 
                     // Cleanup primary field and all dependent fields
-                    CleanupPrimaryField(dataset, field.FieldDescription.FieldNo, null);
+                    CleanupPrimaryField(dataset, field.FieldDescription.FieldNo, rowNo);
 
                     int? primaryFieldNo = await FillDependentFields(dataset, field.FieldDescription.FieldNo, rowNo);
                     if (primaryFieldNo == null || primaryFieldNo == 0)
