@@ -216,7 +216,12 @@ namespace TheMobileApp.Core.IndexFields.Model.Fields
                                                     TableCellInfo cellinfo = null)
         {    
             // The fields list is handed to the table constructor as the table content.
-            return new UFieldTable(mode, fields, observer);
+            UFieldTable result = new UFieldTable(mode, fields, observer);
+            if (fieldDescription != null)
+            {
+                result.FieldDescription = fieldDescription;
+            }
+            return result;
         }
 
         /// <summary>
