@@ -41,9 +41,9 @@ namespace TheMobileApp.Core.IndexFields.Model
             LastValidationResult = source.LastValidationResult == null ? null : source.LastValidationResult.Select(result => new ValidationResult { IsValid = result.IsValid, Message = result.Message }).ToList();
             InteractionMode = source.InteractionMode;
             DocumentPermissions = source.DocumentPermissions;
+            CategoryPermissions = source.CategoryPermissions;
             // Fields are deep-copied so edits on the copy leave the source fields unchanged.
-            // DocumentPermissions is assigned as the same reference, and CategoryPermissions is
-            // not copied, so the copy starts with CategoryPermissions null.
+            // DocumentPermissions and CategoryPermissions are assigned as the same reference.
             Fields = FieldUtil.CreateDeepCopyOfFieldList(source.Fields);
             NewVersionOnIndexDataChange = source.NewVersionOnIndexDataChange;
             CheckInCommentMode = source.CheckInCommentMode;
