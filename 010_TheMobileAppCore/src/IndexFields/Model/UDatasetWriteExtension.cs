@@ -142,6 +142,10 @@ namespace TheMobileApp.Core.IndexFields.Model
 
                     foreach (int fieldInTableNo in fieldsNos)
                     {
+                        // Field numbers that are not table children are written by their own item.
+                        if (destinationDataset.GetTableFieldByChildField(fieldInTableNo) == null)
+                            continue;
+
                         WriteNCommitToTable(destinationDataset, destinationIndexRow, fieldInTableNo, (int)destinationRowNo, sourceRowNoVal, applyThereforeRowNo, null);
                     }
                 }
