@@ -44,9 +44,9 @@ namespace TheMobileApp.Core.Services.Certificates.Impl
 
         public void UnregisterAll()
         {
-            // Only storage is cleared; the cached thumbprint stays, so checks in this instance
-            // still see the old certificate.
+            // Storage and the cached thumbprint are both cleared.
             _settingsStorage.Remove(trustedCertificateThumbprint);
+            thumbprint = string.Empty;
         }
 
         public bool IsRegisteredAny()
