@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
@@ -63,6 +64,17 @@ namespace TheMobileApp.Core.Services.Credentials
         #endregion variables
 
         #region private deserialization
+
+        private static DateTime ParseStoredDate(string text)
+        {
+            DateTime parsed;
+            if (DateTime.TryParseExact(text, "o", CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out parsed))
+            {
+                return parsed;
+            }
+
+            return Convert.ToDateTime(text);
+        }
 
         /// <summary>
         /// Version two needs at least five fields, since index four is read without a length check.
@@ -246,12 +258,12 @@ namespace TheMobileApp.Core.Services.Credentials
             {
                 // The date is stored as Base64 of its text form, so the colons in the time need no
                 // substitution.
-                expiresAt = Convert.ToDateTime(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[4])));
+                expiresAt = ParseStoredDate(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[4])));
             }
 
             if (splitString.Length >= 6 && !string.IsNullOrEmpty(splitString[5]))
             {
-                receivedAt = Convert.ToDateTime(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[5])));
+                receivedAt = ParseStoredDate(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[5])));
             }
 
             bool basedOnExternalProvider = splitString.Length >= 7 && splitString[6] != NotApplicable ? Convert.ToBoolean(splitString[6]) : false;
@@ -282,12 +294,12 @@ namespace TheMobileApp.Core.Services.Credentials
 
             if (splitString.Length >= 5 && !string.IsNullOrEmpty(splitString[4]))
             {
-                expiresAt = Convert.ToDateTime(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[4])));
+                expiresAt = ParseStoredDate(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[4])));
             }
 
             if (splitString.Length >= 6 && !string.IsNullOrEmpty(splitString[5]))
             {
-                receivedAt = Convert.ToDateTime(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[5])));
+                receivedAt = ParseStoredDate(Encoding.UTF8.GetString(Convert.FromBase64String(splitString[5])));
             }
 
             bool basedOnExternalProvider = splitString.Length >= 7 && splitString[6] != NotApplicable ? Convert.ToBoolean(splitString[6]) : false;
@@ -406,12 +418,12 @@ namespace TheMobileApp.Core.Services.Credentials
 
             // Encode to UTF8 and reconvert to a string by taking into account the characters that are not in the
             // the ASCII format by encodign them to a base64 encoding scheme
-            sb.Append(credentials.ExpiresAt == null ? string.Empty : Convert.ToBase64String(Encoding.UTF8.GetBytes(Convert.ToString(credentials.ExpiresAt.Value))));
+            sb.Append(credentials.ExpiresAt == null ? string.Empty : Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials.ExpiresAt.Value.ToString("o", CultureInfo.InvariantCulture))));
             sb.Append(CharDivider);
 
             // Encode to UTF8 and reconvert to a string by taking into account the characters that are not in the
             // the ASCII format by encodign them to a base64 encoding scheme
-            sb.Append(credentials.ReceivedAt == null ? string.Empty : Convert.ToBase64String(Encoding.UTF8.GetBytes(Convert.ToString(credentials.ReceivedAt.Value))));
+            sb.Append(credentials.ReceivedAt == null ? string.Empty : Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials.ReceivedAt.Value.ToString("o", CultureInfo.InvariantCulture))));
             sb.Append(CharDivider);
 
             sb.Append(credentials.BasedOnExternalProvider);
