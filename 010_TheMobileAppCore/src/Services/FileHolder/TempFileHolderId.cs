@@ -18,8 +18,8 @@ namespace TheMobileApp.Core.Services.FileHolder
         }
 
         /// <summary>
-        /// Equals is overridden without GetHashCode, so dictionaries and hash sets still compare
-        /// instances by reference.
+        /// Equals compares document and stream numbers, and GetHashCode agrees with it, so dictionaries
+        /// and hash sets match equal ids.
         /// </summary>
         public bool Equals(TempFileHolderId other)
         {
@@ -30,6 +30,19 @@ namespace TheMobileApp.Core.Services.FileHolder
                 return true;
             else
                 return false;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as TempFileHolderId);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                return (this.DocumentNo * 397) ^ this.StreamNo.GetHashCode();
+            }
         }
     }
 }
