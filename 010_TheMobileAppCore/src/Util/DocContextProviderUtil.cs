@@ -44,9 +44,8 @@ namespace TheMobileApp.Core.Util
 				}
 			}
 
-			// This line runs even when the null checks above failed, so a null provider or a null
-			// DocContext throws here.
-			return new BasicFileInfo(docContextProvider.DocContext.ChangeRequestId, files);
+			// When the provider or its DocContext is null, a default change request id and an empty list are returned.
+			return new BasicFileInfo(docContextProvider != null && docContextProvider.DocContext != null ? docContextProvider.DocContext.ChangeRequestId : default, files);
 		}
 	}
 }
