@@ -13,7 +13,7 @@ namespace TheMobileApp.Core.Util.Threading
     public class CustomTaskScheduler : TaskScheduler
     {
         [ThreadStatic]
-        private bool _inliningPossible;
+        private static bool _inliningPossible;
         private bool _looperActive;
         private readonly LinkedList<Task> _tasks = new LinkedList<Task>();
 
