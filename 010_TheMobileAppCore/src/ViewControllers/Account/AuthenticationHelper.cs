@@ -247,7 +247,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
                 + "&nonce=" + authParams.AuthParamters.Nonce 
                 + (authParams.CodeChallenge != null ? "&code_challenge=" + authParams.CodeChallenge + "&code_challenge_method=" + authParams.CodeChallengeMethod : "")
                 + (optionalLoginPromptParam != null ? "&" + optionalLoginPromptParam : "")
-                + (authParams.ConnectionSettings.AdditionalParams != null ? "&" + WebUtility.UrlEncode(authParams.ConnectionSettings.AdditionalParams) : "");
+                + (authParams.ConnectionSettings.AdditionalParams != null ? "&" + authParams.ConnectionSettings.AdditionalParams : "");
         }
 
 
@@ -484,8 +484,8 @@ namespace TheMobileApp.Core.ViewControllers.Account
         private string FindParam(List<string> parts, string paramToFind)
         {
             string returnValue = null;
-            // Only the first part containing the key is used. Parts are not URL-decoded.
-            string foundParam = parts.Find(x => x.Contains(paramToFind));
+            // Only the first part starting with the key is used. Parts are not URL-decoded.
+            string foundParam = parts.Find(x => x.StartsWith(paramToFind));
 
             if (!String.IsNullOrEmpty(foundParam))
             {
