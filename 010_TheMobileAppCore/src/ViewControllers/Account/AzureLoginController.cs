@@ -288,7 +288,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
                         HandleExchangeTokenFailed(Resources.AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE);
                     }
                 }
-                catch (Exception ex)
+                catch (Exception ex) when (!(ex is System.Net.WebException) && !(ex is WebAPIException apiEx && apiEx.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && (apiEx.ErrorCode == -1073741797 || apiEx.ErrorCode == -1073741793)))
                 {
                     // WebAPIException instances already marked as handled are not alerted again.
                     if (!(ex is WebAPIException webApiException && webApiException.IsHandled))
