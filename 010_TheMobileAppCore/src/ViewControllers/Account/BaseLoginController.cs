@@ -342,9 +342,13 @@ namespace TheMobileApp.Core.ViewControllers.Account
                         HandleExchangeTokenFailed(AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE);
                     }
                 }
-                catch (Exception exception)
+                catch (Exception exception) when (!(exception is WebException)
+                                                  && !(exception is WebAPIException apiException
+                                                       && apiException.ErrorSource == WSErrorSource.API
+                                                       && (apiException.ErrorCode == -1073741797L || apiException.ErrorCode == -1073741793L)))
                 {
                     // A WebAPIException already marked as handled shows no further alert here.
+                    // Web exceptions and API errors with dedicated alerts go to the outer handlers.
                     // Every other exception reports its message.
                     if (!(exception is WebAPIException) || (exception is WebAPIException && !(exception as WebAPIException).IsHandled))
                     {
