@@ -100,9 +100,9 @@ namespace TheMobileApp.Core.ViewControllers
             }
             else
             {
-                // CollapseListAtCategorySelection dereferences _selectedNode. After GetCategories
-                // it is the root node, or null if the server returned no root; null would throw
-                // here.
+                // CollapseListAtCategorySelection reads _selectedNode. After GetCategories
+                // it is the root node, or null if the server returned no root; null does not
+                // collapse.
                 if (CollapseListAtCategorySelection())
                 {
                     // On a phone a selected category is replaced by its parent, so the list shows
@@ -121,7 +121,7 @@ namespace TheMobileApp.Core.ViewControllers
             // Subclasses override this to change the phone-only collapse. view_OnNodeSelected
             // tests the same condition inline, so a change here does not reach it.
             return _deviceInfo.GetDeviceIdidom() == DeviceIdiom.Phone &&
-                _selectedNode.ItemType == TreeItemObjectType.Category;
+                _selectedNode != null && _selectedNode.ItemType == TreeItemObjectType.Category;
         }
 
         /// <summary>
