@@ -135,9 +135,8 @@ namespace TheMobileApp.Core.ViewControllers
 
         private void UserNavigatesBack(NavigateBackCompletedCallBack callBack = null)
         {
-            // The callback is passed only on the discard path. SaveChangesAndNavigateBack is
-            // called without it, so on save the callback is never invoked.
-            CheckAndConfirmPendingChanges(saveAndExecuteNavigationDelegate: () => SaveChangesAndNavigateBack(),
+            // The callback is passed on both the save and the discard path.
+            CheckAndConfirmPendingChanges(saveAndExecuteNavigationDelegate: () => SaveChangesAndNavigateBack(callBack),
                                           finishNavigationDelegate: () => FinishBackNavigation(callBack: callBack));
         }
 
