@@ -95,9 +95,13 @@ namespace TheMobileApp.Core.ViewControllers
          }
          catch (Exception ex)
          {
-            // If the view is detached, View? yields null and awaiting it throws, so the error is
+            // If the view is detached there is nowhere to show the alert, so the error is
             // lost here.
-            await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, ex.Message));
+            var view = View;
+            if (view != null)
+            {
+               await view.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, ex.Message));
+            }
          }
       }
 
