@@ -161,9 +161,9 @@ namespace TheMobileApp.Core.ViewControllers
         {
             var queueFactory = Resolver.Resolve<IQueueFactory>();
 
-            // The async lambda makes this an async-void Task body: the queued Task counts as
-            // finished at the first await, not when the attachment has been added.
-            queueFactory.QueueTask(GetFeatureType(), new Task(async () =>
+            // The queued Task blocks on the async body, so it counts as finished only when the
+            // attachment has been added.
+            queueFactory.QueueTask(GetFeatureType(), new Task(() => Task.Run(async () =>
             {
 				DocumentSharedContextManagerResult result = null;
 				BackgroundTaskDescriptor backgroundTask = null;
@@ -186,13 +186,13 @@ namespace TheMobileApp.Core.ViewControllers
 					// task.
 					if (result?.HasError == true)
 					{
-						await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, result.Message, result.TechMessage));
+						await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, result.Message, result.TechMessage)) ?? Task.CompletedTask);
 
                         // Delete inconsistent file already written.
-                        await View?.TidyUpFile(args.fileInfo, PhotoAction.Delete);
+                        await (View?.TidyUpFile(args.fileInfo, PhotoAction.Delete) ?? Task.CompletedTask);
                     }
 				}
-			}));
+			}).GetAwaiter().GetResult()));
         }
 
         private async void View_OnUndoRequest(object sender, EventArgs e)
