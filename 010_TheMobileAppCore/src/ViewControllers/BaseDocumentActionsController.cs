@@ -280,10 +280,10 @@ namespace TheMobileApp.Core.ViewControllers
         }
         void View_OnAddAttachmentRequest(object sender, AddAttachmentRequestArgs args)
         {
-			// The queued Task wraps an async lambda, so it counts as finished at the first await;
-			// exceptions after that point are not seen by the queue.
+			// The queued Task waits for the whole attachment work, so it counts as finished only
+			// when that work ends and its exceptions stay in the queued Task.
 			Resolver.Resolve<IQueueFactory>().QueueTask(GetFeatureType(), new Task(
-				async () =>
+				() => Task.Run(async () =>
 				{
 					DocumentSharedContextManagerResult result = null;
 					BackgroundTaskDescriptor backgroundTask = null;
@@ -303,14 +303,14 @@ namespace TheMobileApp.Core.ViewControllers
 						// the user sees why the attachment was dropped.
 						if (result?.HasError == true)
 						{
-							await ((IBaseIndexDataCommitterView)View)?.ShowAlertAndWaitForResult(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, result.Message, result.TechMessage));
+							await (((IBaseIndexDataCommitterView)View)?.ShowAlertAndWaitForResult(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, result.Message, result.TechMessage)) ?? Task.CompletedTask);
 
 							// Only this attachment's file is removed, without asking, because it
 							// was never added to the document.
-							await ((IBaseTidyUpView)View)?.TidyUpFile(args.fileInfo, PhotoAction.Delete);
+							await (((IBaseTidyUpView)View)?.TidyUpFile(args.fileInfo, PhotoAction.Delete) ?? Task.CompletedTask);
 						}
 					}
-				}));
+				}).GetAwaiter().GetResult()));
         }
         static SemaphoreSlim _attachmentsSemaphore = new SemaphoreSlim(1, 1);
 		async void View_OnUndoRequest(object sender, EventArgs e)
