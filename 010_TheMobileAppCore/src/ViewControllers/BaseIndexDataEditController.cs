@@ -63,6 +63,7 @@ namespace TheMobileApp.Core.ViewControllers
             base.OnResetController();
 
             this.recordDescriptorOfLoadedData = null;
+            this._recordDescriptorContextIdOfLoadedData = Guid.Empty;
             // Refreshes the view after the base reset cleared the dataset, so it no longer shows
             // data from the old record.
             this.UpdateView();
