@@ -414,15 +414,15 @@ namespace TheMobileApp.Core.ViewControllers
             // ordered with other work of the same feature.
             Resolver.Resolve<IQueueFactory>().QueueTask(GetFeatureType(), new Task(() =>
             {
-                HandleRowDeleteRequest(args);
+                HandleRowDeleteRequest(args).Wait();
             }));
         }
 
         /// <summary>
-        /// Async void handler: every exception must be caught here, because nothing awaits this
-        /// method.
+        /// Every exception must be caught here: the queued Task only waits for this method to
+        /// end.
         /// </summary>
-        private async void HandleRowDeleteRequest(DeleteTableRowRequestArgs args)
+        private async Task HandleRowDeleteRequest(DeleteTableRowRequestArgs args)
         {
             try
             {
@@ -506,15 +506,15 @@ namespace TheMobileApp.Core.ViewControllers
         {
             Resolver.Resolve<IQueueFactory>().QueueTask(GetFeatureType(), new Task(() =>
             {
-                HandleNewRowAddRequest(args);
+                HandleNewRowAddRequest(args).Wait();
             }));
         }
 
         /// <summary>
-        /// Async void handler, so exceptions are caught and coordinated here. The finally block
-        /// always clears the busy state and finishes the task.
+        /// Exceptions are caught and coordinated here; the queued Task waits for this method. The
+        /// finally block always clears the busy state and finishes the task.
         /// </summary>
-        private async void HandleNewRowAddRequest(AddTableRowRequestArgs args)
+        private async Task HandleNewRowAddRequest(AddTableRowRequestArgs args)
         {
             BackgroundTaskDescriptor backgroundTask = null;
 
