@@ -131,10 +131,6 @@ namespace TheMobileApp.Core.ViewControllers.EForms
         {
             List<TreeViewNode> rawList = new List<TreeViewNode>();
 
-            TreeViewNode duplicate = rawList.FirstOrDefault(n => n.ItemNo == n.ParentItemNo);
-            if (duplicate != null)
-                throw new System.Exception($"Internal error. Node: {duplicate.ItemNo}:{duplicate.Name}");
-
             if(submissions != null)
             {
                 // The drafts root uses number -1 so its drafts link to it through ParentItemNo; it
@@ -168,6 +164,7 @@ namespace TheMobileApp.Core.ViewControllers.EForms
                     rawList.Add(new TreeViewNode()
                     {
                         Guid = submission.SubmissionId,
+                        ItemNo = rootNodeNo - 1,
                         HasChild = false,
                         Name = submissionName,
                         ParentGuid = rootNodeGuid,
@@ -182,6 +179,11 @@ namespace TheMobileApp.Core.ViewControllers.EForms
             // A folder whose parent number matches no folder gets null as its parent.
             foreach (var folder in folderList)
                 rawList.Add(new TreeViewNode(folder, Array.Find(folderList, x => x.FolderNo == folder.ParentFolderNo)));
+
+            // Checked before the forms go in: a form's number counts apart from folder numbers.
+            TreeViewNode duplicate = rawList.FirstOrDefault(n => n.ItemNo == n.ParentItemNo);
+            if (duplicate != null)
+                throw new System.Exception($"Internal error. Node: {duplicate.ItemNo}:{duplicate.Name}");
 
             foreach (var processItem in processList)
                 rawList.Add(new TreeViewNode(processItem, Array.Find(folderList, x => x.FolderNo == processItem.FolderNo), TreeItemObjectType.eForm));
