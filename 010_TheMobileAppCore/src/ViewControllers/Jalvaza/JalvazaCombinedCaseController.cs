@@ -26,7 +26,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
             get
             {
                 return
-                    _fileLinkInfo?.ContextId != ((IJalvazaContext)DocContext)?.FileLinkInfo.ContextId;
+                    _fileLinkInfo?.ContextId != ((IJalvazaContext)DocContext)?.FileLinkInfo?.ContextId;
             }
         }
         #endregion
