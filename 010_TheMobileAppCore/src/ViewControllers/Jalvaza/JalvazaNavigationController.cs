@@ -268,10 +268,10 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 								 {
 									 WSWFDocument linkedDocument = null;
 
-									 // The workflow instance is fetched only when no record has
-									 // been chosen yet. If no linked document or a DocNo of 0
-									 // comes back, that is an error.
-									 if (_jalvazaContext.SelectedWorkflowInstance.WorkflowDocumentRecord == null)
+									 // The workflow instance is fetched when no record has been
+									 // chosen yet or no properties are loaded. If no linked
+									 // document or a DocNo of 0 comes back, that is an error.
+									 if (_jalvazaContext.SelectedWorkflowInstance.WorkflowDocumentRecord == null || _jalvazaContext.DocContext.DocProperties == null)
 									 {
 										 JalvazaFileDocumentWorkflowLink link = _jalvazaContext.FileLinkInfo.Content as JalvazaFileDocumentWorkflowLink;
 										 var response = await GetWorflowInstance(link.WFInstanceNo, link.WFTokenNo, FeatureType.Jalvaza, BackgroundTaskType.Other);
@@ -295,9 +295,8 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 										 }
 									 }
 
-									 // linkedDocument is set only when the instance was fetched
-									 // above. If a record already existed and no properties are
-									 // loaded, it is still null here.
+									 // linkedDocument is set whenever no properties are loaded,
+									 // because the instance is then fetched above.
 									 if (_jalvazaContext.DocContext.DocProperties == null)
 									 {
 										 //do this get here if user pasted a wflink in url jalvaza field. hte instance wont be found and the doc properties wont be set
