@@ -42,11 +42,15 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
         {
             if (this.SelectedWorkflowInstanceContext.SelectedWorkflowInstance != null)
             {
-                // The base load runs first, then the data model for the workflow document is
-                // loaded using its item number and context id.
+                // The base load runs first, then the data model for the workflow document, if the
+                // instance has one, is loaded using its item number and context id.
                 await base.OnLoadDataAndUpdateUI();
-                await LoadDataModelForDocumentAndUpdateView(this.SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.Content.ItemNo, 
-                    this.SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.ContextId);
+                var documentRecord = this.SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord;
+                if (documentRecord != null)
+                {
+                    await LoadDataModelForDocumentAndUpdateView(documentRecord.Content.ItemNo, 
+                        documentRecord.ContextId);
+                }
             }
             else
             {
