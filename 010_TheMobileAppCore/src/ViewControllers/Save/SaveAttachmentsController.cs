@@ -215,16 +215,19 @@ namespace TheMobileApp.Core.ViewControllers.Save
                 }
                 else
                 {
-                    // If View is null, the awaited expression is null and awaiting it throws a
-                    // NullReferenceException.
-                    await View?.ShowAlertAndWaitForResult(
-                        new AlertParameters(
-                            AppResources.COMMON_ERROR_DIALOG_TITLE,
-                            ReasonForNegativeValidationMessage,
-                            ReasonForNegativeValidationTitle));
-                    // Rejected files are deleted without asking, because they never became part of
-                    // the save.
-                    await View?.TidyUpFile(args.fileInfo, PhotoAction.Delete);
+                    // If no view is attached, there is nothing to show the alert on, so this is skipped.
+                    var view = View;
+                    if (view != null)
+                    {
+                        await view.ShowAlertAndWaitForResult(
+                            new AlertParameters(
+                                AppResources.COMMON_ERROR_DIALOG_TITLE,
+                                ReasonForNegativeValidationMessage,
+                                ReasonForNegativeValidationTitle));
+                        // Rejected files are deleted without asking, because they never became part of
+                        // the save.
+                        await view.TidyUpFile(args.fileInfo, PhotoAction.Delete);
+                    }
                 }
             }
             finally
