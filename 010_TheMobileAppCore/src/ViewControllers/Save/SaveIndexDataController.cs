@@ -592,6 +592,8 @@ namespace TheMobileApp.Core.ViewControllers.Save
                 if (_aaUndoIndexData != null)
                 {
                     _indexData = new UDataset(_aaUndoIndexData);
+                    _saveContext.AAMode = null;
+                    _saveContext.DocumentNo = 0;
                     View.CancelAutoAppend();
                     UpdateView(true);
                 }
