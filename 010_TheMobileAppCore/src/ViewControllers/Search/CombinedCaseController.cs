@@ -24,12 +24,12 @@ namespace TheMobileApp.Core.ViewControllers.Search
 
         protected override bool IsLoadedContextChanged
         {
-            // Throws if DocContext is set but has no selected case, because
-            // SelectedCaseHitListItem is not null-guarded.
+            // A missing DocContext or selected case counts as no context id,
+            // since SelectedCaseHitListItem is null-guarded.
             get
             {
                 // Different context id, or only one of them is present
-                return _contextOfLoadedContext?.ContextId != ((ISearchContext)DocContext)?.SelectedCaseHitListItem.ContextId;
+                return _contextOfLoadedContext?.ContextId != ((ISearchContext)DocContext)?.SelectedCaseHitListItem?.ContextId;
             }
         }
 
