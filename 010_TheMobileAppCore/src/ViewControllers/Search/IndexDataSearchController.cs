@@ -276,11 +276,11 @@ namespace TheMobileApp.Core.ViewControllers.Search
 			{
 				tcs = new TaskCompletionSource<UFieldTable>();
 
-				Task task = new Task(async () =>
+				Task task = new Task(() =>
 				{
 					try
 					{
-						UFieldTable tableField = await RequestReferencedTableData(args);
+						UFieldTable tableField = RequestReferencedTableData(args).GetAwaiter().GetResult();
 						tcs.TrySetResult(tableField);
 					}
 					catch (Exception ex)
