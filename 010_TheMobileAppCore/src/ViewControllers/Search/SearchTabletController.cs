@@ -88,7 +88,8 @@ namespace TheMobileApp.Core.ViewControllers.Search
                 return;
             }
 
-            if (_searchContext.SelectedCaseHitListItem == null)
+            if (_searchContext.SelectedCaseHitListItem == null
+                && args.ViewType == TheMobileApp.Core.ViewInterfaces.Search.Enums.SearchViewTypeTablet.CaseDocuments)
             {
                 Resolver.Resolve<ILogger>().WriteLog(LogType.Warning, this.GetType().FullName, "SelectedCaseHitListItem is null in View_OnSearchViewAppeared");
                 return;
