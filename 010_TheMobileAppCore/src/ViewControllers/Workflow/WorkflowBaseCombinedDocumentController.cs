@@ -156,9 +156,12 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             }
             catch (Exception exc)
             {
-                // When View is null the await receives a null task and throws
-                // NullReferenceException inside the catch, escaping the async void handler.
-                await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, exc.Message));
+                // When View is null there is no task to await, so no alert is shown.
+                var alertTask = View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, exc.Message));
+                if (alertTask != null)
+                {
+                    await alertTask;
+                }
             }
         }
 
