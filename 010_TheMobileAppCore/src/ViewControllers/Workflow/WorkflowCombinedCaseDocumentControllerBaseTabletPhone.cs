@@ -119,8 +119,13 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                     SetDefaultState();
                 }
 
-                // Throws NullReferenceException when no instance is selected, even though the
-                // check above allows that.
+                // Nothing further is loaded when no instance is selected or it has no doc properties.
+                if (SelectedWorkflowInstanceContext.SelectedWorkflowInstance == null
+                    || SelectedWorkflowInstanceContext.SelectedWorkflowInstance.DocProperties == null)
+                {
+                    return;
+                }
+
                 _loadedWorkflowDocumentRecord = SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.Content;
                 _loadedWorkflowDocumentRecordContextId = SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.ContextId;
 
