@@ -79,9 +79,14 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             return Task.Run(async () =>
             {
                     await base.OnLoadDataAndUpdateUI();
-                    // This assumes the instance and its DocProperties are set; either being null
-                    // throws inside the task.
-                    var enabledViewsWorkflow = DocUtilWorkflow.DetermineEnabledViews(SelectedWorkflowInstanceContext.SelectedWorkflowInstance.DocProperties.Content.IsInFormDocMode);
+                    // Without the instance or its DocProperties the enabled views can't be worked out,
+                    // so nothing is applied to the view.
+                    var instance = SelectedWorkflowInstanceContext.SelectedWorkflowInstance;
+                    if (instance == null || instance.DocProperties == null)
+                    {
+                        return;
+                    }
+                    var enabledViewsWorkflow = DocUtilWorkflow.DetermineEnabledViews(instance.DocProperties.Content.IsInFormDocMode);
                     // The enabled views are worked out again on each load, so switching form mode
                     // changes which child views are offered.
                     View?.EnableAndNavigateToChildView(enabledViewsWorkflow, _state.SelectedViewType);
