@@ -55,11 +55,14 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
 
             if (SelectedWorkflowInstanceContext.SelectedWorkflowInstance != null)
             {
-                // This assumes WorkflowDocumentRecord and its Content are set; a null record
-                // throws here.
-                await LoadDataModelForDocumentAndUpdateView(
-                    SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.Content.ItemNo,
-                    SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.ContextId);
+                // This assumes the Content of a set WorkflowDocumentRecord is set; with no record
+                // no index data is loaded.
+                if (SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord != null)
+                {
+                    await LoadDataModelForDocumentAndUpdateView(
+                        SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.Content.ItemNo,
+                        SelectedWorkflowInstanceContext.SelectedWorkflowInstance.WorkflowDocumentRecord.ContextId);
+                }
             }
             else
             {
