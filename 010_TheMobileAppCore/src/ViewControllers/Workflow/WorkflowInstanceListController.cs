@@ -185,6 +185,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             // the new query runs.
             _loadedData = null;
             _loadedTreeItemType = null;
+            _contextOfLoadedData = null;
             UpdateUI();
 
             // With no selection or an empty process tree, no query is sent and the title falls
@@ -212,8 +213,8 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                         _loadedProcessName = _workflowContext.SelectedProcessTreeViewItem.ItemName;
                     }
 
-                    // This is recorded only after the query returns. If the query throws, the old
-                    // context remains and the next OnLoadDataAndUpdateUI still sees a mismatch and
+                    // This is recorded only after the query returns. If the query throws, the
+                    // context stays cleared and the next OnLoadDataAndUpdateUI sees a mismatch and
                     // retries.
                     _contextOfLoadedData = _workflowContext.SelectedProcessTreeViewItem;
                 }
@@ -349,7 +350,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                 // are available, instead of the general error handling.
                 if (ex.Message.Contains("LoadEx2 failed"))
                 {
-                    View.ShowAlert(new AlertParameters(AppResources.COMMON_WARNING_DIALOG_TITLE, AppResources.WORKFLOW_NO_ACTIONS));
+                    View?.ShowAlert(new AlertParameters(AppResources.COMMON_WARNING_DIALOG_TITLE, AppResources.WORKFLOW_NO_ACTIONS));
                 }
                 else
                 {
