@@ -102,11 +102,13 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
         }
 
         /// <summary>
-        /// Async void, so exceptions here are not seen by the caller that started it. The
-        /// navigation callback runs only when document properties were loaded.
+        /// Async void, so exceptions are caught and logged here, as the caller that started it
+        /// cannot see them. The navigation callback runs only when document properties were loaded.
         /// </summary>
         protected async void DoGetDocPropsForNewDocAndNavigateToDocView(int docNo, string viewId)
         {
+            try
+            {
             // Navigation goes through the callback so it happens after all permissions have been
             // fetched, and under the view lock.
             await DoGetPropsAndNavigateTo(docNo, (isInFormDocMode) =>
@@ -120,10 +122,17 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                     View?.NavigateToWorkflowDocumentViewer(viewId, enabledViews, DocUtilWorkflow.DetermineDefaultState(enabledViews));
                 }
             });
+            }
+            catch(Exception ex)
+            {
+                Resolver.Resolve<ILogger>().WriteLog(LogSeverity.Error, GetType().FullName, "Loading document properties for workflow document viewer failed. " + ex);
+            }
         }
 
         protected async void DoGetDocPropsForNewCaseDocAndNavigateToCaseDocView(int docNo, string viewId)
         {
+            try
+            {
             await DoGetPropsAndNavigateTo(docNo, (isInFormDocMode) =>
            {
                lock(_viewLock)
@@ -134,6 +143,11 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                    View?.NavigateToWorkflowCaseDocumentViewer(viewId, enabledViews, DocUtilCaseWorkflow.DetermineDefaultState(enabledViews));
                }
            });
+            }
+            catch(Exception ex)
+            {
+                Resolver.Resolve<ILogger>().WriteLog(LogSeverity.Error, GetType().FullName, "Loading document properties for workflow case document viewer failed. " + ex);
+            }
         }
 
         /// <summary>
