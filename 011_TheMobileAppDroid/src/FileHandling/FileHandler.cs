@@ -508,7 +508,12 @@ namespace TheMobileApp.Droid.FileHandling
         else
         {
           bytes = new byte[fileSize];
-          inputStream.Read(bytes, 0, fileSize);
+          var totalRead = 0;
+          int read;
+          while (totalRead < fileSize && (read = inputStream.Read(bytes, totalRead, fileSize - totalRead)) > 0)
+          {
+            totalRead += read;
+          }
           inputStream.Flush();
           inputStream.Close();
         }
@@ -600,22 +605,29 @@ namespace TheMobileApp.Droid.FileHandling
       var cursor = Android.App.Application.Context.ContentResolver.Query(uri, projection, null, null, null);
       if (cursor != null)
       {
-        var colNames = cursor.GetColumnNames()?.ToList();
-        if (colNames != null)
+        try
         {
-          colValues = new string[projection.Length];
-          // Only the first row is read.
-          cursor.MoveToFirst();
-          for (var i = 0; i < projection.Length; i++)
+          var colNames = cursor.GetColumnNames()?.ToList();
+          if (colNames != null)
           {
-            string colVal = null;
-            var idx = colNames.IndexOf(projection[i]);
-            if (idx > -1)
+            colValues = new string[projection.Length];
+            // Only the first row is read.
+            var hasRow = cursor.MoveToFirst();
+            for (var i = 0; i < projection.Length; i++)
             {
-              colVal = cursor.GetString(idx);
+              string colVal = null;
+              var idx = colNames.IndexOf(projection[i]);
+              if (idx > -1 && hasRow)
+              {
+                colVal = cursor.GetString(idx);
+              }
+              colValues[i] = colVal;
             }
-            colValues[i] = colVal;
           }
+        }
+        finally
+        {
+          cursor.Close();
         }
       }
       return colValues;
@@ -1032,6 +1044,7 @@ namespace TheMobileApp.Droid.FileHandling
         {
           fileFound = true;
         }
+        cursor.Close();
       }
       else
       {
@@ -1208,7 +1221,12 @@ namespace TheMobileApp.Droid.FileHandling
               Stream inputStream = GetStream();
               if (inputStream != null)
               {
-                inputStream.Read(data);
+                var totalRead = 0;
+                int read;
+                while (totalRead < data.Length && (read = inputStream.Read(data, totalRead, data.Length - totalRead)) > 0)
+                {
+                  totalRead += read;
+                }
               }
               else
               {

@@ -8,6 +8,7 @@ namespace Android.Database
 	public partial interface ICursor : IJavaObject, IDisposable
 	{
 		int Count { get; }
+		void Close ();
 		int GetColumnIndex (string columnName);
 		string[] GetColumnNames ();
 		string GetString (int columnIndex);
