@@ -160,8 +160,8 @@ namespace TheMobileApp.Droid.IndexData.Controllers
 
         public void OnClick(View v) {
             try {
-                // Awaits inside an async void method, so only failures thrown before its first
-                // await reach this catch.
+                // GetKeywordsAndUpdateSpinner is async void and catches its own failures, as none
+                // of them reach this catch.
                 GetKeywordsAndUpdateSpinner();
             } catch (Exception ex)
             {
@@ -203,9 +203,10 @@ namespace TheMobileApp.Droid.IndexData.Controllers
 		}
 
         /// <summary>
-        /// async void: errors after the await are not seen by OnClick's catch.
+        /// async void: errors are caught here, as OnClick's catch does not see them.
         /// </summary>
         protected async void GetKeywordsAndUpdateSpinner() {
+          try {
 			var tf = View.FindViewById<TextInputLayout>(TextfieldId);
 			IOC.Resolver.Resolve<ILogger>().WriteLog(
 				LogSeverity.Information,
@@ -228,7 +229,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
                 var columnIndex = result.GetFieldIndexByFieldNo(Model.FieldDescription.FieldNo);
 
                 for (int i = 0; i < result.NumberOfRows; i++) {
-                    // A missing cell is only logged; the read below still takes place.
+                    // A missing cell is logged and its row is skipped.
                     if (result?.Cells[columnIndex]?[i] == null)
                     {
                         IOC.Resolver.Resolve<ILogger>().WriteLog(
@@ -237,6 +238,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
                             $"result?.Cells is null == {result?.Cells == null}, result?.Cells?[columnIndex] is null == {result?.Cells?[columnIndex] == null}, result?.Cells[columnIndex]?[i] is null == {result?.Cells?[columnIndex]?[i] == null}, columnIndex = {columnIndex}, i = {i}.",
                             "GetKeywordsAndUpdateSpinner"
                         );
+                        continue;
                     }
 
                     var kw = result.Cells[columnIndex][i].GetValueAsString();
@@ -262,6 +264,12 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             }
             else IOC.Resolver.Resolve<ILogger>().WriteLog(LogSeverity.Critical, LogTag,
 	                    "Result is null. Combo box will not be opened..", "GetKeywordsAndUpdateSpinner");
+          } catch (Exception ex)
+          {
+              IOC.Resolver.Resolve<ILogger>().WriteException(LogSeverity.Error, LogTag, ex,
+                  "Error occurred. Combo box dialog will not be shown.", "GetKeywordsAndUpdateSpinner");
+              ((BaseActivity)Activity).ShowAlert(new AlertParameters(ex));
+          }
         }
 
         /// <summary>
