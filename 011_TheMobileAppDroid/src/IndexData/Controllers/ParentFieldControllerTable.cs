@@ -144,7 +144,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             {
                 foreach (UFieldBase column in ((UFieldTable)Model).Columns)
                 {
-                    HandleValidationResult(column.FieldDescription.FieldNo, rowNo);
+                    HandleValidationResult(column.FieldDescription.FieldNo, rowNo - 1);
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             {
                 foreach (UFieldBase column in ((UFieldTable)Model).Columns)
                 {
-                    HandleCalculationResult(column.FieldDescription.FieldNo, rowNo);
+                    HandleCalculationResult(column.FieldDescription.FieldNo, rowNo - 1);
                 }
             }
         }
