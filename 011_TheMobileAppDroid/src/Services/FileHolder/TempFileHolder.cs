@@ -54,6 +54,7 @@ namespace TheMobileApp.Droid.Services.FileHolder
                 _metaData?.AndroidUri?.Dispose();
                 _metaData = null;
                 _changeRequestId = null;
+                FilePurpose = FilePurposeCore.Unspecified;
             }
             else
             {
