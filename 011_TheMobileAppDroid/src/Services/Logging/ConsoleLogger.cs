@@ -28,8 +28,8 @@ namespace TheMobileApp.Droid.Services.Logging
             }
             else
             {
-                // For .NET exceptions the trace is taken from the current call stack, so it shows
-                // the path into WriteException, not where the exception was thrown. Without debug
+                // For .NET exceptions the exception text is logged, followed by the current call
+                // stack, which shows the path into WriteException. Without debug
                 // symbols, file names are empty and line numbers are 0.
                 StackFrame[] frames = new StackTrace().GetFrames();
                 string frameMessages = "";
@@ -37,7 +37,7 @@ namespace TheMobileApp.Droid.Services.Logging
                 {
                     frameMessages += "\t" + frame.GetFileName() + ": " + frame.GetMethod().Name + ", " + frame.GetFileLineNumber() + "\n";
                 }
-                DoLogToConsole(logLevel, context, null, message + "\n" + frameMessages, caller, lineNumber);
+                DoLogToConsole(logLevel, context, null, message + "\n" + ex + "\n" + frameMessages, caller, lineNumber);
             }
         }
 
