@@ -26,7 +26,7 @@ namespace TheMobileApp.Shared.Services.Certificates
                 Issuer = x509Certificate2.Issuer,
                 KeyAlgorithmName = x509Certificate2.GetKeyAlgorithm(),
                 SerialNumber = x509Certificate2.GetSerialNumber(),
-                SignatureAlgorithmName = x509Certificate2.GetKeyAlgorithm(),
+                SignatureAlgorithmName = x509Certificate2.SignatureAlgorithm.Value,
                 HashCode = x509Certificate2.GetHashCode(),
                 Subject = x509Certificate2.Subject,
                 ValidFrom = x509Certificate2.NotBefore,
