@@ -39,8 +39,14 @@ namespace TheMobileApp.Droid.Ui.Adapters {
 			public void OnClick(View v) {
 				var imgButton = (ImageButton)v;
 				// Finds the stream by the number stored in the button's tag; a button with no tag
-				// fails the cast.
+				// is ignored.
+				if (imgButton.Tag == null) {
+					return;
+				}
 				ThereforeFileStream clickedStream = _outer._source.Find(x => x.ThereforeStreamNo == (int)imgButton.Tag);
+				if (clickedStream == null) {
+					return;
+				}
 				_outer._contextButtonClickedObserver?.OnContextButtonClicked(clickedStream.ThereforeStreamNo);
 			}
 		}
