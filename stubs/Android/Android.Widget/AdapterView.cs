@@ -26,6 +26,9 @@ namespace Android.Widget
 
 		public int SelectedItemPosition { get; private set; } = -1;
 
+		// Nothing scrolls here, so the first row shown is the first row.
+		public int FirstVisiblePosition => 0;
+
 		public Java.Lang.Object GetItemAtPosition (int position)
 		{
 			var adapter = RawAdapter;

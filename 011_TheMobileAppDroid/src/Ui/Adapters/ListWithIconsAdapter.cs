@@ -63,9 +63,9 @@ namespace TheMobileApp.Droid.Ui.Adapters {
 		public void RefreshEnabledState(ListView drawerList) {
 			if (drawerList != null) {
 				for (int pos = 0; pos < drawerList.ChildCount; ++pos) {
-					// The delegate gets the child index, which equals the list position only while
-					// the list is scrolled to the top.
-					bool enabled = _isEnabledDelegate?.Invoke(pos) ?? true;
+					// The delegate gets the list position of the child: the first visible position
+					// plus the child index.
+					bool enabled = _isEnabledDelegate?.Invoke(drawerList.FirstVisiblePosition + pos) ?? true;
 					
 					var child = drawerList.GetChildAt(pos);
 					if (child != null) {
