@@ -1078,10 +1078,10 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 					_orientationOfLastCycle = (SurfaceOrientation) b.GetInt(LastOrientationKey);
 				}
 
-				// The rotation is captured only when a bundle or extras exist. Without either, the
-				// current-cycle orientation stays null.
-				_orientationOfCurrentCycle = WindowManager.DefaultDisplay.Rotation;
 			}
+
+			// The rotation is captured on every creation, with or without a bundle or extras.
+			_orientationOfCurrentCycle = WindowManager.DefaultDisplay.Rotation;
 
 			this.Window.SetSoftInputMode (SoftInput.StateAlwaysHidden);
 
@@ -2985,11 +2985,17 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 			try
 			{
 				var viewId = UiConstants.ContainerTags[fragmentTransition.Tag];
-				// Replace only acts on an occupied container. An empty one is skipped.
+				// Replace acts on an occupied container. An empty one is filled with an add instead.
 				if (fragmentManager.FindFragmentById(viewId) != null)
 				{
 					Fragment innerFrag = CreateFragment(fragmentTransition.FragmentInfo);
 					ft.Replace(viewId, innerFrag, fragmentTransition.Tag);
+					ft.SetTransition((int) FragmentTransit.FragmentOpen);
+				}
+				else
+				{
+					Fragment innerFrag = CreateFragment(fragmentTransition.FragmentInfo);
+					ft.Add(viewId, innerFrag, fragmentTransition.Tag);
 					ft.SetTransition((int) FragmentTransit.FragmentOpen);
 				}
 			}
