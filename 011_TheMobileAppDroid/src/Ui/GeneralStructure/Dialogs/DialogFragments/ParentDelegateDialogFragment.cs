@@ -56,8 +56,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
             {
                 var data = RestoreFromSavedState(savedInstanceState);
 
-                // On a failed restore only an error is logged. DelegateData keeps its previous
-                // value.
+                // On a failed restore an error is logged and fresh initial data is used.
                 if (data != null && data is DelegateData dd)
                 {
                     DelegateData = dd;
@@ -65,6 +64,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
                 else
                 {
                     Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "Data is either null or of wrong type.");
+                    DelegateData = CreateInitialDelegateData();
                 }
             }
             else
