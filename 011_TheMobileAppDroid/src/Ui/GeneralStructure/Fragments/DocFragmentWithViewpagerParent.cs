@@ -50,12 +50,6 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
         {
             var result = base.OnCreateView(inflater, container, savedInstanceState);
 
-            // Start hidden and empty for every new view. A saved state, if present, replaces these
-            // defaults below.
-            _checkoutIndicationViewState.IsViewVisible = false;
-            _checkoutIndicationViewState.IsUndoCheckoutButtonVisible = false;
-            _checkoutIndicationViewState.ViewText = "";
-
             if (savedInstanceState != null && savedInstanceState.ContainsKey(CheckoutIndicationViewStateKey))
             {
                 // The cast assumes the key only ever holds a CheckoutIndicationViewStateParcelable
