@@ -333,8 +333,14 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 			if (!_updateAllModelsInProgress)
 			{
 				_updateAllModelsInProgress = true;
-				_fieldUtil.UpdateModels(fieldsToSkip);
-				_updateAllModelsInProgress = false;
+				try
+				{
+					_fieldUtil.UpdateModels(fieldsToSkip);
+				}
+				finally
+				{
+					_updateAllModelsInProgress = false;
+				}
 			}
 			else
 			{
