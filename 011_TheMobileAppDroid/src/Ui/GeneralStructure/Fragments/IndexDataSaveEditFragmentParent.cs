@@ -56,10 +56,11 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
             // NotifyFileBecameAvailable buffers it again if there is still no listener.
             if (_bufferedFileInfo != null)
             {
-                NotifyFileBecameAvailable(_bufferedFileInfo);
-                // Clearing after the call means a file accepted by a subscriber is never delivered
-                // twice.
+                var bufferedFileInfo = _bufferedFileInfo;
+                // Clearing before the call means a file accepted by a subscriber is never delivered
+                // twice, while a file that still has no subscriber is buffered again.
                 _bufferedFileInfo = null;
+                NotifyFileBecameAvailable(bufferedFileInfo);
             }
         }
 
