@@ -254,7 +254,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
 
         private void ApplyTabMetaDataAndUpdatePage(int posCurTab, bool dataSetChanged)
         {
-            if (Activity is IViewPagerProxy viewPagerProxy)
+            if (posCurTab > -1 && Activity is IViewPagerProxy viewPagerProxy)
             {
                 // The activity is told the restoration id of the tab about to be shown so it can
                 // restore that tab later.
