@@ -65,7 +65,7 @@ namespace Org.Bouncycastle.Operator {
 				id_getAlgorithmName_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_ = JNIEnv.GetMethodID (class_ref, "getAlgorithmName", "(Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;)Ljava/lang/String;");
 			// The identifier's handle is released after the call, once the string has been copied
 			// out.
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			// GetString copies the Java string into a managed string and takes over the returned
 			// reference.
 			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getAlgorithmName_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
@@ -79,7 +79,7 @@ namespace Org.Bouncycastle.Operator {
 			// the wrong Java method.
 			if (id_getAlgorithmName_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_ == IntPtr.Zero)
 				id_getAlgorithmName_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_ = JNIEnv.GetMethodID (class_ref, "getAlgorithmName", "(Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;)Ljava/lang/String;");
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getAlgorithmName_Lorg_bouncycastle_asn1_x509_AlgorithmIdentifier_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
@@ -89,7 +89,7 @@ namespace Org.Bouncycastle.Operator {
 		{
 			if (id_hasAlgorithmName_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_ == IntPtr.Zero)
 				id_hasAlgorithmName_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_ = JNIEnv.GetMethodID (class_ref, "hasAlgorithmName", "(Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;)Z");
-			IntPtr native_p0 = JNIEnv.ToJniHandle (p0); 
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0); 
 			// The boolean comes back directly; only the argument's reference has to be released.
 			var __ret = JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_hasAlgorithmName_Lorg_bouncycastle_asn1_ASN1ObjectIdentifier_, new JValue (native_p0));
 			JNIEnv.DeleteLocalRef (native_p0);
