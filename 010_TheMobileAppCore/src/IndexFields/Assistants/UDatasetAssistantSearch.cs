@@ -193,7 +193,7 @@ namespace TheMobileApp.Core.IndexFields.Assistants
             {
                 // Typing directly into a dependant makes the primary value stale, so the primary
                 // is cleared before the lookup.
-                CleanupPrimaryField(dataset, fieldNo);
+                CleanupPrimaryField(dataset, fieldNo, rowNo);
                 _expressionProcessor.Value.Process(bufferedValue as string);
                 if (_expressionProcessor.Value.IsEmptyOrOneElementWithoutWildcard())
                 {
