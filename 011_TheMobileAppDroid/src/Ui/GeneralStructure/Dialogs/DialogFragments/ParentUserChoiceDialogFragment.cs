@@ -53,8 +53,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
                 // After rotation the model comes from the saved state, not from the presenter.
                 var data = RestoreFromSavedState(savedInstanceState);
 
-                // On a failed restore only an error is logged. UserSelectionModel then keeps
-                // whatever value the field already held.
+                // On a failed restore an error is logged and fresh initial data is used.
                 if (data != null && data is UserSelectionData usd)
                 {
                     UserSelectionModel = usd;
@@ -62,6 +61,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
                 else
                 {
                     Resolver.Resolve<ILogger>().WriteLog(LogLevel.Error, LogTag, "Data is either null or of wrong type.");
+                    UserSelectionModel = CreateInitialUserSelectionData();
                 }
             }
             else
