@@ -28,7 +28,7 @@ namespace TheMobileApp.Core.ViewControllers.Jalvaza
 			{
 				// A reload is needed when the stored link's ContextId is different from the
 				// current one, including when the link has not been stored yet.
-				return _thelFileCaseWorklfowLink?.ContextId != ((JalvazaContext)_selectedWorkflowInstanceContext)?.FileLinkInfo.ContextId;
+				return _thelFileCaseWorklfowLink?.ContextId != ((JalvazaContext)_selectedWorkflowInstanceContext)?.FileLinkInfo?.ContextId;
 			}
 		}
 

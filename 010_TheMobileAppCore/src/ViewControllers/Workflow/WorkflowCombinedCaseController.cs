@@ -45,9 +45,8 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             {
                 Guid? loadedCaseRecordContextId = _workflowCaseRecord?.ContextId;
                 // Casts the context to WorkflowContext; a context of another type throws
-                // InvalidCastException. The null checks stop at SelectedWorkflowInstance, so a
-                // null WorkflowCaseRecord throws.
-                Guid? currentCaseRecordContextId = ((WorkflowContext)_selectedWorkflowInstanceContext)?.SelectedWorkflowInstance?.WorkflowCaseRecord.ContextId;
+                // InvalidCastException.
+                Guid? currentCaseRecordContextId = ((WorkflowContext)_selectedWorkflowInstanceContext)?.SelectedWorkflowInstance?.WorkflowCaseRecord?.ContextId;
 
                 if (!(loadedCaseRecordContextId == null && currentCaseRecordContextId == null
                 ))
