@@ -97,7 +97,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
                 // selection message is not sent.
                 if (_contextCheckService.IsUserEditingDocumentNow(selectedNode.ItemNo))
                 {
-                    await View?.ShowAlertAndWaitForResult(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, Resources.AppResources.DOCUMENT_ALREADY_OPENED_MESSAGE));
+                    await (View?.ShowAlertAndWaitForResult(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, Resources.AppResources.DOCUMENT_ALREADY_OPENED_MESSAGE)) ?? Task.CompletedTask);
                     return;
                 }
 

@@ -328,7 +328,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                     // A DocNo of zero or less means no document, so no editing check is made.
                     if (result.LinkedDocuments[0].DocNo > 0 && _contextCheckService.IsUserEditingDocumentNow(result.LinkedDocuments[0].DocNo))
                     {
-                        await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.DOCUMENT_ALREADY_OPENED_MESSAGE));
+                        await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.DOCUMENT_ALREADY_OPENED_MESSAGE)) ?? Task.CompletedTask);
                         // Returning here skips the selection message, so the task is not opened
                         // while its document is being edited.
                         return;
@@ -337,7 +337,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                     // A CaseNo of zero or less means no case, so no editing check is made.
                     if (result.LinkedDocuments[0].CaseNo > 0 && _contextCheckService.IsUserEditingCaseNow(result.LinkedDocuments[0].CaseNo))
                     {
-                        await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.CASE_ALREADY_OPENED_MESSAGE));
+                        await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.CASE_ALREADY_OPENED_MESSAGE)) ?? Task.CompletedTask);
                         // Returning here skips the selection message, so the task is not opened
                         // while its case is being edited.
                         return;

@@ -120,9 +120,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                     // then it's possible for the user to see and select that WF instance, despite the fact that they have no applicable actions.
                     if(generalExc.Message.Contains("LoadEx2 failed"))
                     {
-                        // View is used here without a null check, unlike the other alert in this
-                        // handler.
-                        View.ShowAlert(new AlertParameters(AppResources.COMMON_WARNING_DIALOG_TITLE, AppResources.WORKFLOW_NO_ACTIONS));
+                        View?.ShowAlert(new AlertParameters(AppResources.COMMON_WARNING_DIALOG_TITLE, AppResources.WORKFLOW_NO_ACTIONS));
                     }
                     else
                     {
