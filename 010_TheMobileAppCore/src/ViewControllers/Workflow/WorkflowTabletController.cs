@@ -71,7 +71,8 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                 return;
             }
 
-            if (_workflowContext.SelectedWorkflowInstance == null)
+            if (_workflowContext.SelectedWorkflowInstance == null
+                && args.ViewType == ViewInterfaces.Workflow.Enums.WorkflowViewTypeTablet.WorkflowCase)
             {
                 Resolver.Resolve<ILogger>().WriteLog(LogLevel.Warning, this.GetType().FullName, "SelectedWorkflowInstance is null in View_OnWorkflowViewAppeared");
                 return;
