@@ -66,7 +66,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
 
         protected override bool CollapseListAtCategorySelection()
         {
-            return true;
+            return _selectedNode != null;
         }
 
         /// <summary>
