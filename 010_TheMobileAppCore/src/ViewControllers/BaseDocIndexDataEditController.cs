@@ -205,7 +205,7 @@ namespace TheMobileApp.Core.ViewControllers
             }
             catch (Exception ex)
             {
-                await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, ex.Message));
+                await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, ex.Message)) ?? Task.CompletedTask);
             }
         }
 

@@ -325,7 +325,7 @@ namespace TheMobileApp.Core.ViewControllers
 			}
 			catch (Exception ex)
 			{
-				await ((IBaseIndexDataCommitterView)View)?.ShowAlertAndWaitForResult(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, Resources.AppResources.INTERNAL_ERROR, ex.Message));
+				await (((IBaseIndexDataCommitterView)View)?.ShowAlertAndWaitForResult(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, Resources.AppResources.INTERNAL_ERROR, ex.Message)) ?? Task.CompletedTask);
 			}
 		}
         protected override void OnInteractionEnabledStatusChangedOnView(bool isUserInteractionEnabled)
