@@ -358,7 +358,7 @@ namespace TheMobileApp.Core.ViewControllers
             // Attachment work is queued per feature type instead of running on the event thread.
             Resolver.Resolve<IQueueFactory>()
                 .QueueTask(GetFeatureType(),
-                new Task(async () =>
+                new Task(() => Task.Run(async () =>
                 {
                     DocumentSharedContextManagerResult result = null;
                     
@@ -379,16 +379,16 @@ namespace TheMobileApp.Core.ViewControllers
 
                         if (result?.HasError ?? false)
                         {
-                            await View?.ShowAlertAndWaitForResult(new AlertParameters(
+                            await (View?.ShowAlertAndWaitForResult(new AlertParameters(
                                 AppResources.COMMON_ERROR_DIALOG_TITLE,
                                 result.Message,
-                                result.TechMessage));
+                                result.TechMessage)) ?? Task.CompletedTask);
 
                             // On a failed add, the picked file is deleted without asking the user.
-                            await View?.TidyUpFile(args.fileInfo, PhotoAction.Delete);
+                            await (View?.TidyUpFile(args.fileInfo, PhotoAction.Delete) ?? Task.CompletedTask);
                         }
                     }
-                }));
+                }).GetAwaiter().GetResult()));
         }
 
         private void View_OnSavePressed(object sender, EventArgs e)
@@ -443,8 +443,8 @@ namespace TheMobileApp.Core.ViewControllers
             {
                 // Any undo failure is shown with the exception message as technical detail instead
                 // of being rethrown from the async void handler.
-                await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE,
-                    AppResources.INTERNAL_ERROR, ex.Message));
+                await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE,
+                    AppResources.INTERNAL_ERROR, ex.Message)) ?? Task.CompletedTask);
             }
         }
 
