@@ -190,6 +190,30 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
+        /// The auto-append bar's undo puts back the index data typed before the match and drops the
+        /// offer: the file is saved as a new document, with no check-in comment asked for.
+        /// </summary>
+        [Fact]
+        public async Task AfterUndoingTheAutoAppendOfferTheFileIsSavedAsANewDocument()
+        {
+            using (var host = new AppHost())
+            {
+                var (screen, form) = await StartSaveAsync(host, ("pallet.txt", Encoding.UTF8.GetBytes("Pallet 6")), "Finance", "Delivery notes");
+                await host.TypeAsync(form, Form, 401, "DN-501");
+                await host.TypeAsync(form, Form, 401, "DN-500");
+                var bar = await host.RunOnMainAsync(() => form.View.FindViewById<LinearLayout>(Resource.Id.aaSelectionBar));
+                await AppHost.UntilAsync(() => bar.Visibility == ViewStates.Visible, what: "the auto-append offer");
+                await host.TapAsync(form, Resource.Id.aaUndoBtn);
+                await AppHost.UntilAsync(() => bar.Visibility == ViewStates.Gone, what: "the auto-append offer gone");
+                await SaveAsync(host, screen, form, Resource.Id.saveIndexDataSaveBtn);
+
+                var saved = host.Store.Documents.Last();
+                Assert.Equal((3, "DN-501", "pallet.txt"), (saved.Category, (string)saved.V[401], saved.Streams.Single().Name));
+                Assert.Equal("delivery-500.txt", host.Store.Documents.Single(d => d.No == 6).Streams.Single().Name);
+            }
+        }
+
+        /// <summary>
         /// A new document started from the menu has no file yet: the files page's add button asks
         /// for another app's file (the stand-in has no camera, so the document picker), and the
         /// photo picked there is listed and saved with it.
