@@ -11,6 +11,7 @@ using TheMobileApp.Core.Controls.Workflow;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.EventAggregator;
+using TheMobileApp.Core.Services.UserInteraction;
 using TheMobileApp.Core.ViewControllers.Workflow;
 using TheMobileApp.Droid;
 using TheMobileApp.Droid.Ui.Adapters;
@@ -142,6 +143,31 @@ namespace TheMobileApp.Tests.Jobs
                 await host.PressAsync(confirmation, DialogButtonType.Positive);
                 await AppHost.UntilAsync(() => host.Store.Instances.All(i => i.No != 3), what: "the deletion");
                 Assert.Equal(2, host.Store.Instances.Count);
+            }
+        }
+
+        [Fact]
+        public async Task AListThatCouldNotBeLoadedOnReturnFromAClaimedInstanceShowsItsInstancesWhenTheUserTriesAgain()
+        {
+            using (var host = new AppHost())
+            {
+                var screen = await InstancesAsync(host, "test", "test123", "Finance workflows", "Invoice approval");
+                var actions = await OpenAsync(host, screen, 1);
+                await PressAsync(host, actions, -2);
+                await OffersAsync(host, actions, 3, 5, -3, -4, -5);
+                // The claim has the list, not shown now, read again.
+                await AppHost.UntilAsync(() => !host.Resolve<IUserInteractionCoordinator>().HasAnyRunningTask, what: "the list read again");
+
+                // The process is out of the server's reach as the user goes back to the list, which
+                // cannot be loaded; it is back when the user tries again.
+                var process = host.Store.Processes.Single(x => x.No == 1);
+                host.Store.Processes.Remove(process);
+                await host.RunOnMainAsync(() => screen.OnBackPressed());
+                var retry = await host.WaitForAlertAsync(screen);
+                Assert.StartsWith(AppResources.COMMON_VIEW_CONTENT_COULD_NOT_BE_LOADED, retry.Message);
+                host.Store.Processes.Insert(0, process);
+                await host.PressAsync(retry, DialogButtonType.Positive);
+                Assert.Equal(new[] { 1, 2 }, (await RowsAsync(host, screen)).Select(r => r.InstanceNo));
             }
         }
 
