@@ -122,6 +122,30 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        [Fact]
+        public async Task AProviderReplyThatListsTheSessionStateBeforeTheStateIsNotRefusedAsAStateMismatch()
+        {
+            using (var host = new AppHost())
+            {
+                var login = await host.OpenScreenAsync("Login");
+                var section = await host.WaitForViewAsync<LinearLayout>(login, Resource.Id.login_section_ext_log);
+                var provider = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Buttons(section).FirstOrDefault(b => b.Text == AppResources.LOGIN_EXT_PROVIDER_MS)).Result, 20, "the provider button");
+                await host.RunOnMainAsync(() => provider.PerformClick());
+                var webView = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => ((AppCompatActivity)login).SupportFragmentManager.Fragments
+                    .Select(f => f.View?.FindViewById<WebView>(Resource.Id.loginWebView)).FirstOrDefault(w => w?.Url?.StartsWith("https://login.docs.example/authorize") == true)).Result, 20, "the sign-in page");
+                var query = System.Web.HttpUtility.ParseQueryString(new System.Uri(webView.Url).Query);
+
+                // The provider's reply carries its session state first, as some providers send it.
+                var redirect = query["redirect_uri"] + "#id_token=not-a-real-token&session_state=8f1c2d3e-0000-4000-8000-000000000001&state=" + query["state"];
+                await host.RunOnMainAsync(() => webView.WebViewClient.ShouldOverrideUrlLoading(webView, new Redirect(redirect)));
+
+                // The state matches: the app goes on to the server's token exchange.
+                var alert = await host.WaitForAlertAsync(login);
+                Assert.Equal(AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE, alert.Title);
+                Assert.Contains("token is invalid", alert.Message);
+            }
+        }
+
         static IEnumerable<Button> Buttons(View view) =>
             view is Button b ? new[] { b } :
             view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Buttons(g.GetChildAt(i))) : Enumerable.Empty<Button>();
