@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
@@ -143,6 +144,25 @@ namespace TheMobileApp.Tests.Jobs
                 var alert = await host.WaitForAlertAsync(login);
                 Assert.Equal(AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE, alert.Title);
                 Assert.Contains("token is invalid", alert.Message);
+            }
+        }
+
+        [Fact]
+        public async Task AnAutomaticLoginSessionResumesAtTheNextStartAfterTheDeviceLanguageChanged()
+        {
+            using (var host = new AppHost(deviceLanguage: "en-US"))
+            {
+                // The server's token is valid until the 20th of next month: a day that is no month.
+                var now = DateTime.UtcNow;
+                host.Store.JwtLifetime = new DateTime(now.Year, now.Month, 20, 12, 0, 0, DateTimeKind.Utc).AddMonths(1) - now;
+                await host.LogInAsync(automaticLogin: true);
+
+                // The user sets the device to German, and the app starts again.
+                await host.RunOnMainAsync(() => CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("de-DE"));
+                host.Restart();
+                await host.WaitForScreenAsync("Search");
+                Assert.Single(host.StartedActivities);
+                Assert.Equal("test", (await host.Resolve<IWebApiClient>().GetConnectedUser()).User.UserName);
             }
         }
 
