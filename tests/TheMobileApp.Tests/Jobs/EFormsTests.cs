@@ -46,6 +46,23 @@ namespace TheMobileApp.Tests.Jobs
         }
 
         /// <summary>
+        /// A user the server gives no forms still sees the drafts branch with the drafts. (A tree that
+        /// never ends loading holds the main looper, which the wait helpers ask, so the test has a timeout.)
+        /// </summary>
+        [Fact(Timeout = 60000)]
+        public async Task WithNoFormsOnTheServerTheDraftsStillShow()
+        {
+            using (var host = new AppHost())
+            {
+                host.Store.EForms.Clear();
+                var (screen, tree) = await OpenAsync(host);
+                await BrowseTests.ShownAsync(host, tree, "eForms: Drafts");
+                await BrowseTests.TapAsync(host, tree, "Drafts");
+                await BrowseTests.ShownAsync(host, tree, "eForms: | Drafts: Summer holiday");
+            }
+        }
+
+        /// <summary>
         /// Forms are filled in on the server's Web Access; where the server names none, picking a
         /// form tells the user why nothing opens.
         /// </summary>
