@@ -110,6 +110,34 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// A value typed on the index data page and a file added, saved at once (before the file's
+        /// check-out has come back): the save waits for the file and checks both in together.
+        /// </summary>
+        [Fact]
+        public async Task ASavePressedRightAfterAddingAFileSavesTheFileWithTheTypedValue()
+        {
+            using (var host = new AppHost())
+            {
+                var note = Path.Combine(host.App.CacheDir.AbsolutePath, "note.txt");
+                File.WriteAllText(note, "paid in full");
+                host.Instrumentation.AddMonitor(new FilePicker(Android.Net.Uri.FromFile(new Java.IO.File(note))));
+                var document = host.Store.Documents.Single(d => d.No == 2);
+                var screen = await OpenInvoiceAsync(host, 2);
+                var page = await host.PageAsync<IndexDataFragmentEditForSearch>(screen);
+                await host.TypeAsync(page, Form, 105, "1000");
+                await IndexSearchTests.SearchQueueDoneAsync(host);
+
+                await ChooseActionAsync(host, screen, 0);
+                Assert.True(await host.ChooseMenuItemAsync(screen, Resource.Id.document_save));
+                await SaveTests.CheckInAsync(host, screen, "paid");
+                await AppHost.UntilAsync(() => document.CheckedOutBy == 0, what: "the document checked in");
+                Assert.Equal(new[] { "invoice-1002.txt", "note.txt" }, document.Streams.Select(s => s.Name));
+                Assert.Equal(1000m, System.Convert.ToDecimal(document.V[105]));
+                Assert.Empty(host.Crashes);
+            }
+        }
+
         /// <summary>The app the user picks a file in: it gives back the picked file's address.</summary>
         internal class FilePicker : Instrumentation.ActivityMonitor
         {
