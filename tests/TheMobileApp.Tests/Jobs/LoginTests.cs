@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
@@ -119,6 +120,49 @@ namespace TheMobileApp.Tests.Jobs
                 Assert.Equal(AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE, alert.Title);
                 Assert.Contains("token is invalid", alert.Message);
                 Assert.Null(host.Resolve<ICredentialManager>().Credentials);
+            }
+        }
+
+        [Fact]
+        public async Task AProviderReplyThatListsTheSessionStateBeforeTheStateIsNotRefusedAsAStateMismatch()
+        {
+            using (var host = new AppHost())
+            {
+                var login = await host.OpenScreenAsync("Login");
+                var section = await host.WaitForViewAsync<LinearLayout>(login, Resource.Id.login_section_ext_log);
+                var provider = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => Buttons(section).FirstOrDefault(b => b.Text == AppResources.LOGIN_EXT_PROVIDER_MS)).Result, 20, "the provider button");
+                await host.RunOnMainAsync(() => provider.PerformClick());
+                var webView = await AppHost.UntilAsync(() => host.RunOnMainAsync(() => ((AppCompatActivity)login).SupportFragmentManager.Fragments
+                    .Select(f => f.View?.FindViewById<WebView>(Resource.Id.loginWebView)).FirstOrDefault(w => w?.Url?.StartsWith("https://login.docs.example/authorize") == true)).Result, 20, "the sign-in page");
+                var query = System.Web.HttpUtility.ParseQueryString(new System.Uri(webView.Url).Query);
+
+                // The provider's reply carries its session state first, as some providers send it.
+                var redirect = query["redirect_uri"] + "#id_token=not-a-real-token&session_state=8f1c2d3e-0000-4000-8000-000000000001&state=" + query["state"];
+                await host.RunOnMainAsync(() => webView.WebViewClient.ShouldOverrideUrlLoading(webView, new Redirect(redirect)));
+
+                // The state matches: the app goes on to the server's token exchange.
+                var alert = await host.WaitForAlertAsync(login);
+                Assert.Equal(AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE, alert.Title);
+                Assert.Contains("token is invalid", alert.Message);
+            }
+        }
+
+        [Fact]
+        public async Task AnAutomaticLoginSessionResumesAtTheNextStartAfterTheDeviceLanguageChanged()
+        {
+            using (var host = new AppHost(deviceLanguage: "en-US"))
+            {
+                // The server's token is valid until the 20th of next month: a day that is no month.
+                var now = DateTime.UtcNow;
+                host.Store.JwtLifetime = new DateTime(now.Year, now.Month, 20, 12, 0, 0, DateTimeKind.Utc).AddMonths(1) - now;
+                await host.LogInAsync(automaticLogin: true);
+
+                // The user sets the device to German, and the app starts again.
+                await host.RunOnMainAsync(() => CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("de-DE"));
+                host.Restart();
+                await host.WaitForScreenAsync("Search");
+                Assert.Single(host.StartedActivities);
+                Assert.Equal("test", (await host.Resolve<IWebApiClient>().GetConnectedUser()).User.UserName);
             }
         }
 

@@ -185,6 +185,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             // the new query runs.
             _loadedData = null;
             _loadedTreeItemType = null;
+            _contextOfLoadedData = null;
             UpdateUI();
 
             // With no selection or an empty process tree, no query is sent and the title falls
@@ -212,8 +213,8 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                         _loadedProcessName = _workflowContext.SelectedProcessTreeViewItem.ItemName;
                     }
 
-                    // This is recorded only after the query returns. If the query throws, the old
-                    // context remains and the next OnLoadDataAndUpdateUI still sees a mismatch and
+                    // This is recorded only after the query returns. If the query throws, the
+                    // context stays cleared and the next OnLoadDataAndUpdateUI sees a mismatch and
                     // retries.
                     _contextOfLoadedData = _workflowContext.SelectedProcessTreeViewItem;
                 }
@@ -327,7 +328,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                     // A DocNo of zero or less means no document, so no editing check is made.
                     if (result.LinkedDocuments[0].DocNo > 0 && _contextCheckService.IsUserEditingDocumentNow(result.LinkedDocuments[0].DocNo))
                     {
-                        await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.DOCUMENT_ALREADY_OPENED_MESSAGE));
+                        await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.DOCUMENT_ALREADY_OPENED_MESSAGE)) ?? Task.CompletedTask);
                         // Returning here skips the selection message, so the task is not opened
                         // while its document is being edited.
                         return;
@@ -336,7 +337,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                     // A CaseNo of zero or less means no case, so no editing check is made.
                     if (result.LinkedDocuments[0].CaseNo > 0 && _contextCheckService.IsUserEditingCaseNow(result.LinkedDocuments[0].CaseNo))
                     {
-                        await View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.CASE_ALREADY_OPENED_MESSAGE));
+                        await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.CASE_ALREADY_OPENED_MESSAGE)) ?? Task.CompletedTask);
                         // Returning here skips the selection message, so the task is not opened
                         // while its case is being edited.
                         return;
@@ -349,7 +350,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                 // are available, instead of the general error handling.
                 if (ex.Message.Contains("LoadEx2 failed"))
                 {
-                    View.ShowAlert(new AlertParameters(AppResources.COMMON_WARNING_DIALOG_TITLE, AppResources.WORKFLOW_NO_ACTIONS));
+                    View?.ShowAlert(new AlertParameters(AppResources.COMMON_WARNING_DIALOG_TITLE, AppResources.WORKFLOW_NO_ACTIONS));
                 }
                 else
                 {
