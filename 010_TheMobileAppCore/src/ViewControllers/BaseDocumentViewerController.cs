@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services;
@@ -152,7 +153,7 @@ namespace TheMobileApp.Core.ViewControllers
                 // info alert and a reset view; every other WebAPIException is rethrown to
                 // LoadPreview, which routes it to CoordinateException.
                 if ((exception.Message?.Contains("Access denied") ?? false) ||
-                    exception.ErrorCode == -1073741800L)
+                    exception.ErrorCode == (int)APIErrorCode.AccessDenied)
                 {
                     View.ShowAlert(new AlertParameters(AppResources.COMMON_INFO_DIALOG_TITLE, AppResources.DOC_VIEW_ACCESS_DENIED_MESSAGE));
                     View.Reset();

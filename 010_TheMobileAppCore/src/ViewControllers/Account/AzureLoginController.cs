@@ -3,6 +3,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.Certificates;
@@ -288,7 +289,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
                         HandleExchangeTokenFailed(Resources.AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE);
                     }
                 }
-                catch (Exception ex) when (!(ex is System.Net.WebException) && !(ex is WebAPIException apiEx && apiEx.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && (apiEx.ErrorCode == -1073741797 || apiEx.ErrorCode == -1073741793)))
+                catch (Exception ex) when (!(ex is System.Net.WebException) && !(ex is WebAPIException apiEx && apiEx.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && (apiEx.ErrorCode == (int)APIErrorCode.InvalidLogin || apiEx.ErrorCode == (int)APIErrorCode.UserMustChangePassword)))
                 {
                     // WebAPIException instances already marked as handled are not alerted again.
                     if (!(ex is WebAPIException webApiException && webApiException.IsHandled))
@@ -307,13 +308,13 @@ namespace TheMobileApp.Core.ViewControllers.Account
             }
             catch (WebAPIException waex)
             {
-                if (waex.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && waex.ErrorCode == -1073741797)
+                if (waex.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && waex.ErrorCode == (int)APIErrorCode.InvalidLogin)
                 {
                     View.ShowAlert(new AlertParameters(waex));
                     return;
                 }
 
-                if (waex.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && waex.ErrorCode == -1073741793)
+                if (waex.ErrorSource == Therefore.WebAPI.Service.Contract.Exceptions.WSErrorSource.API && waex.ErrorCode == (int)APIErrorCode.UserMustChangePassword)
                 {
                     View.ShowAlert(new AlertParameters(Resources.AppResources.COMMON_ERROR_DIALOG_TITLE, Resources.AppResources.LOGIN_USER_MUST_CHANGE_PWD));
                     return;

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Therefore.WebAPI.Service.Contract.Exceptions;
 using TheMobileApp.Core.Coordination;
 using TheMobileApp.Core.Coordination.Enums;
+using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.AppSettings;
@@ -345,7 +346,7 @@ namespace TheMobileApp.Core.ViewControllers.Account
                 catch (Exception exception) when (!(exception is WebException)
                                                   && !(exception is WebAPIException apiException
                                                        && apiException.ErrorSource == WSErrorSource.API
-                                                       && (apiException.ErrorCode == -1073741797L || apiException.ErrorCode == -1073741793L)))
+                                                       && (apiException.ErrorCode == (int)APIErrorCode.InvalidLogin || apiException.ErrorCode == (int)APIErrorCode.UserMustChangePassword)))
                 {
                     // A WebAPIException already marked as handled shows no further alert here.
                     // Web exceptions and API errors with dedicated alerts go to the outer handlers.
@@ -369,13 +370,13 @@ namespace TheMobileApp.Core.ViewControllers.Account
             {
                 // These two API error codes get dedicated alerts and return without going through
                 // CoordinateException.
-                if (webApiException.ErrorSource == WSErrorSource.API && webApiException.ErrorCode == -1073741797L)
+                if (webApiException.ErrorSource == WSErrorSource.API && webApiException.ErrorCode == (int)APIErrorCode.InvalidLogin)
                 {
                     View.ShowAlert(new AlertParameters(webApiException));
                     return;
                 }
 
-                if (webApiException.ErrorSource == WSErrorSource.API && webApiException.ErrorCode == -1073741793L)
+                if (webApiException.ErrorSource == WSErrorSource.API && webApiException.ErrorCode == (int)APIErrorCode.UserMustChangePassword)
                 {
                     View.ShowAlert(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.LOGIN_USER_MUST_CHANGE_PWD));
                     return;

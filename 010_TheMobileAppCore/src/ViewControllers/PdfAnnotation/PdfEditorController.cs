@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using TheMobileApp.Core.Model;
 using TheMobileApp.Core.Model.WebAPIContact;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.Context.PdfAnnotation;
@@ -105,7 +106,7 @@ namespace TheMobileApp.Core.ViewControllers.PdfAnnotation
                     this.View.Reset();
 				}
 			}
-			catch (WebAPIException wexcp) when (wexcp.Message.Contains("Access denied") || wexcp.ErrorCode == -1073741800)
+			catch (WebAPIException wexcp) when (wexcp.Message.Contains("Access denied") || wexcp.ErrorCode == (int)APIErrorCode.AccessDenied)
 			{
                 this.View.ShowAlert (new AlertParameters(AppResources.COMMON_INFO_DIALOG_TITLE, AppResources.DOC_VIEW_ACCESS_DENIED_MESSAGE));
                 this.View.Reset();
