@@ -17,6 +17,7 @@ using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Save.Classes;
+using TheMobileApp.Core.ViewControllers.Workflow.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Classes;
 
@@ -469,22 +470,22 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
 				{
 					switch (args.SelectedActionID)
 					{
-						case -2: // claim
+						case (int)WorkflowPredefinedActionID.Claim:
 							await HandleClaim();
 							break;
-						case -3: // unclaim
+						case (int)WorkflowPredefinedActionID.UnClaim:
 							await HandleUnclaim();
 							break;
-						case -4: // delegate
+						case (int)WorkflowPredefinedActionID.Delegate:
 							HandleDelegate();
 							break;
-						case -5: // delete
+						case (int)WorkflowPredefinedActionID.Delete:
 							if (await HandleDeleteConfirmation())
 							{
 								await HandleDelete();
 							}
 							break;
-						case -1: // unknown
+						case (int)WorkflowPredefinedActionID.Undefined:
 						default:
 							ILogger logger = Resolver.Resolve<ILogger>();
 							logger.WriteLog(LogLevel.Error, this.GetLogTag(), "Unknown or undefined action ID. Unable to process it.");

@@ -11,6 +11,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Services.ServerCompatibility;
 using TheMobileApp.Core.Services.WebAPI;
 using TheMobileApp.Core.Util;
+using TheMobileApp.Core.ViewControllers.Workflow.Enums;
 
 namespace TheMobileApp.Core.Controls.Workflow.Assistants
 {
@@ -150,7 +151,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Assistants
                     //unclaim
                     dataset.ActionItems.Add( new WfActionItem()
                     {
-                        ID = -3,
+                        ID = (int)WorkflowPredefinedActionID.UnClaim,
                         ActionText = AppResources.WORKFLOW_UNCLAIM,
                         Description = AppResources.WORKFLOW_UNCLAIM_INSTRUCTION,
                         RequestInfo = false
@@ -170,7 +171,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Assistants
                     {
                         dataset.ActionItems.Add( new WfActionItem()
                         {
-                            ID = -4,
+                            ID = (int)WorkflowPredefinedActionID.Delegate,
                             ActionText = AppResources.WORKFLOW_DELEGATE,
                             Description = AppResources.WORKFLOW_DELEGATE_INSTRUCTION,
                             RequestInfo = false
@@ -183,7 +184,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Assistants
                     {
                         dataset.ActionItems.Add( new WfActionItem()
                         {
-                            ID = -5,
+                            ID = (int)WorkflowPredefinedActionID.Delete,
                             ActionText = AppResources.WORKFLOW_DELETE,
                             Description = AppResources.WORKFLOW_DELETE_INSTRUCTION,
                             RequestInfo = false
@@ -198,7 +199,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Assistants
                     {
                         dataset.ActionItems.Add( new WfActionItem()
                         {
-                            ID = -2,
+                            ID = (int)WorkflowPredefinedActionID.Claim,
                             ActionText = AppResources.WORKFLOW_CLAIM,
                             Description = AppResources.WORKFLOW_CLAIM_INSTRUCTION,
                             RequestInfo = false

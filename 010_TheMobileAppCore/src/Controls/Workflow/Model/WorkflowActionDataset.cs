@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TheMobileApp.Core.Model.WebAPIContact;
+using TheMobileApp.Core.ViewControllers.Workflow.Enums;
 
 namespace TheMobileApp.Core.Controls.Workflow.Model
 {
@@ -16,7 +17,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Model
             AdditionalInfoText = String.Empty;
             CurrentTaskName = String.Empty;
             // -1 means no action has been selected.
-            SelectedActionID = -1;
+            SelectedActionID = (int)WorkflowPredefinedActionID.Undefined;
             UseChecklist = false;
             AskForPassword = false;
         }
@@ -44,7 +45,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Model
             ActionItems.Clear();
             AdditionalInfoText = string.Empty;
             CurrentTaskName = string.Empty;
-            SelectedActionID = -1;
+            SelectedActionID = (int)WorkflowPredefinedActionID.Undefined;
         }
     }
 
