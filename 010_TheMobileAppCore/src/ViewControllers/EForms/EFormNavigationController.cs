@@ -211,7 +211,7 @@ namespace TheMobileApp.Core.ViewControllers.EForms
         {
             _currentEFormView = args.ViewType;
             _currentInnerViewID = args.ViewID;
-            Resolver.Resolve<ILogger>().WriteLog(4, "Core", "Current e-Forms view has been updated. The new view is " + args.ViewType.ToString(), "View_OnEFormViewAppeared", 224);
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, "Core", "Current e-Forms view has been updated. The new view is " + args.ViewType.ToString(), "View_OnEFormViewAppeared", 224);
         }
 
         protected override FeatureType GetFeatureType()

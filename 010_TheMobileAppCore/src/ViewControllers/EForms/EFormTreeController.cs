@@ -258,12 +258,12 @@ namespace TheMobileApp.Core.ViewControllers.EForms
         void UpdateUiOnView(List<TreeViewNode> viewItems)
         {
             var logger = Resolver.Resolve<ILogger>();
-            logger.WriteLog(4, ObjectExtension.GetLogTag(this), String.Format("Entering LOCK on Scheduler: {0} in method EFormTreeController.UpdateUiOnView()", TaskScheduler.Current.Id), "UpdateUiOnView", 217);
+            logger.WriteLog(LogLevel.Info, ObjectExtension.GetLogTag(this), String.Format("Entering LOCK on Scheduler: {0} in method EFormTreeController.UpdateUiOnView()", TaskScheduler.Current.Id), "UpdateUiOnView", 217);
             // Serializes view updates, which can come from worker threads; a detached view (null)
             // is skipped.
             lock (_viewLock)
             {
-                logger.WriteLog(4, ObjectExtension.GetLogTag(this), String.Format("-*- Lock is obtained in UpdateUiOnView in class {0}", GetType()), "UpdateUiOnView", 220);
+                logger.WriteLog(LogLevel.Info, ObjectExtension.GetLogTag(this), String.Format("-*- Lock is obtained in UpdateUiOnView in class {0}", GetType()), "UpdateUiOnView", 220);
                 if (View != null)
                     View.UpdateUi(viewItems);
             }

@@ -162,7 +162,7 @@ namespace TheMobileApp.Core.ViewControllers.LinkedDocument
             // This is the only place that sets CurrentView, so view-type decisions follow the view
             // that is really on screen.
             CurrentView = new LinkedDocumentViewItem(args.ViewType, args.ViewID);
-            Resolver.Resolve<ILogger>().WriteLog(4, "Core", "Current linked document view has been updated. The new view is " + args.ViewType.ToString());
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, "Core", "Current linked document view has been updated. The new view is " + args.ViewType.ToString());
 
             var title = "";
             if (_linkedDocContext != null && _linkedDocContext.SelectedLinkedDocument != null)

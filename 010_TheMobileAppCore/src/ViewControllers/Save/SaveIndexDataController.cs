@@ -358,7 +358,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
             BackgroundTaskDescriptor backgroundTask = null;
             try
             {
-                Resolver.Resolve<ILogger>().WriteLog(4, this.GetLogTag(), $"SaveIndexDataSaveEditController.DoChangeValue() STARTED. FieldNo:{args.FieldNo}, RowNo:{args.RowNo}, Value:[{args.ObjValue}]");
+                Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, this.GetLogTag(), $"SaveIndexDataSaveEditController.DoChangeValue() STARTED. FieldNo:{args.FieldNo}, RowNo:{args.RowNo}, Value:[{args.ObjValue}]");
 
                 backgroundTask = StartBackgroundTask(GetFeatureType(), BackgroundTaskType.Other);
                 SetControllerBusyState(true);
@@ -404,7 +404,7 @@ namespace TheMobileApp.Core.ViewControllers.Save
             {
                 SetControllerBusyState(false);
                 FinishBackgroundTask(backgroundTask);
-                Resolver.Resolve<ILogger>().WriteLog(4, this.GetLogTag(), $"SaveIndexDataSaveEditController.DoChangeValue() FINISHED. FieldNo:{args.FieldNo}, RowNo:{args.RowNo}, Value:[{args.ObjValue}]");
+                Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, this.GetLogTag(), $"SaveIndexDataSaveEditController.DoChangeValue() FINISHED. FieldNo:{args.FieldNo}, RowNo:{args.RowNo}, Value:[{args.ObjValue}]");
             }
         }
 

@@ -144,7 +144,7 @@ namespace TheMobileApp.Core.Controls.Workflow.Assistants
                         }
                         else
                         {
-                            Resolver.Resolve<ILogger>().WriteLog( 4, this.GetLogTag(), "Transition " + transition.ActionText + " is hidden and will not be shown.", "BuildActionsDataset", 143 );
+                            Resolver.Resolve<ILogger>().WriteLog( LogLevel.Info, this.GetLogTag(), "Transition " + transition.ActionText + " is hidden and will not be shown.", "BuildActionsDataset", 143 );
                         }
                     }
 
