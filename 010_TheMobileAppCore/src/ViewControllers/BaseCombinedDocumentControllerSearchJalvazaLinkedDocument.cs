@@ -46,7 +46,7 @@ namespace TheMobileApp.Core.ViewControllers
          {
             OnResetController();
          }, null);
-         _messagingService.Subscribe<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_CheckOutStatus, (sender1, arg) =>
+         _messagingService.Subscribe<object, DocumentContentChangedArgs>(this, MessageKeys.DocumentContentChanged_CheckOutStatus, (sender, args) =>
          {
             UpdateCheckOutStatusBanner();
          }, contextManager);

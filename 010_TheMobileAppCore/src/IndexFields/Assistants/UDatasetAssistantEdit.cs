@@ -284,19 +284,18 @@ namespace TheMobileApp.Core.IndexFields.Assistants
                                     }
                                     else
                                     {
-                                        // The variable named col actually counts rows. Every row
-                                        // of the table gets its filtered primary field and that
-                                        // field's dependents cleared.
-                                        for (int col = 0; col < commitedTable.NumberOfRows; col++)
+                                        // Every row of the table gets its filtered primary field and
+                                        // that field's dependents cleared.
+                                        for (int row = 0; row < commitedTable.NumberOfRows; row++)
                                         {
-                                            CleanupPrimaryField(dataset, filteredPrimaryField.FieldDescription.FieldNo, col);
+                                            CleanupPrimaryField(dataset, filteredPrimaryField.FieldDescription.FieldNo, row);
 
                                             // Delete Dependent Fields
                                             List<int> filteredDependentFields =
-                                                dataset.FindAllRelatedFields(filteredPrimaryField.FieldDescription.FieldNo, col, true)
+                                                dataset.FindAllRelatedFields(filteredPrimaryField.FieldDescription.FieldNo, row, true)
                                                     .Select(f => f.FieldDescription.FieldNo)
                                                     .ToList<int>();
-                                            CleanupDependentFields(dataset, filteredPrimaryField.FieldDescription.FieldNo, col, filteredDependentFields);
+                                            CleanupDependentFields(dataset, filteredPrimaryField.FieldDescription.FieldNo, row, filteredDependentFields);
                                         }
                                     }
 

@@ -312,40 +312,40 @@ namespace TheMobileApp.Core.IndexFields.Model
 										("Could not find any dependent field for field number: {0}", editedFieldNo));
 			}
 
-			foreach (var field1 in dependentFields)
+			foreach (var dependentField in dependentFields)
 			{
 				/** NOTE: Submitting wrong field data to server causes 500 Internal Server Error.
 				 * */
-				if (!(field1 is UFieldSingleValue))
+				if (!(dependentField is UFieldSingleValue))
 				{
 					throw new Exception(string.Format("Found unexpected field while preparing dependent fields query. " +
-													  "FieldNo = {0}, FieldType = {1}", field1.FieldDescription.FieldNo, field1.GetType()));
+													  "FieldNo = {0}, FieldType = {1}", dependentField.FieldDescription.FieldNo, dependentField.GetType()));
 				}
 
 				// When the primary field itself was edited, only foreign-datatype fields are sent;
 				// otherwise every dependent field is sent.
-				if (!primaryFieldEdited || field1.FieldDescription.IsForeignDatatype)
+				if (!primaryFieldEdited || dependentField.FieldDescription.IsForeignDatatype)
 				{
 					/** NOTE: The primary field will get the user input when a search is performed on a primary field.
 					 * Otherwise only the foreign fields are sent for field value restrictions*/
 					object fieldValue;
 					// The edited field carries the user's search text instead of its stored value.
-					if (field1.FieldDescription.FieldNo == editedFieldNo)
+					if (dependentField.FieldDescription.FieldNo == editedFieldNo)
 					{
 						fieldValue = searchFilter;
 					}
 					else if (editedRowNo.HasValue)
 					{
 						var tableField = dataSet.GetTableFieldByChildField(editedFieldNo);
-						var fieldNumber = tableField.GetFieldIndexByFieldNo(field1.FieldDescription.FieldNo);
+						var fieldNumber = tableField.GetFieldIndexByFieldNo(dependentField.FieldDescription.FieldNo);
 						fieldValue = tableField.Cells[fieldNumber][editedRowNo.Value].GetValueAsString();
 					}
 					else
 					{
-						fieldValue = ((UFieldSingleValue)field1).GetValueAsString();
+						fieldValue = ((UFieldSingleValue)dependentField).GetValueAsString();
 					}
 
-					var wsIndexDataItem = ReadFieldValue(field1.FieldDescription.FieldType, field1.FieldDescription, fieldValue);
+					var wsIndexDataItem = ReadFieldValue(dependentField.FieldDescription.FieldType, dependentField.FieldDescription, fieldValue);
 					wsIndexDataItemArray.Add(wsIndexDataItem);
 				}
 			}

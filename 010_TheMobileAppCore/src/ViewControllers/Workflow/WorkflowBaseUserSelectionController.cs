@@ -105,10 +105,10 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             {
                 // An empty filter matches every user; a null filter or a null DisplayName throws
                 // NullReferenceException.
-                List<UserItem> users1 = userGroup.Value.Where((user) => user.DisplayName.ToLower().Contains(filter.ToLower())).ToList();
-                if (users1.Count > 0)
+                List<UserItem> matchingUsers = userGroup.Value.Where((user) => user.DisplayName.ToLower().Contains(filter.ToLower())).ToList();
+                if (matchingUsers.Count > 0)
                 {
-                    filteredUsers.Add(new KeyValuePair<char, List<UserItem>>(userGroup.Key, users1));
+                    filteredUsers.Add(new KeyValuePair<char, List<UserItem>>(userGroup.Key, matchingUsers));
                 }
             }
 
