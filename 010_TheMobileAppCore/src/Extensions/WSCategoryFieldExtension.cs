@@ -28,7 +28,7 @@ namespace TheMobileApp.Core.Extensions
 
         public static bool HasSimpleBuiltInType(this WSCategoryField field)
         {
-            return field.TypeNo <= (int) WSCategoryFieldExtension.MaxBuiltInTypeNo || field.TypeNo == 99;
+            return field.TypeNo <= WSCategoryFieldExtension.MaxBuiltInTypeNo || field.TypeNo == 99;
             //99 is number of custom fields (money, date, date/time ...)
         }
 

@@ -178,17 +178,15 @@ namespace TheMobileApp.Core.IndexFields.Model
             tableField.ResetLastValidationResult(fieldNo, destinationRowNo);
 
             // Set the thereforeRowNo to the Table Object (it is not hold in the field object)
-            int destinationRow = destinationRowNo;
             if (applyThereforeRowNo)
             {
-                int sourceRow2 = sourceRowNo;
-                tableField.UpdateThereforeRowNo(destinationRow, sourceRow2);
+                tableField.UpdateThereforeRowNo(destinationRowNo, sourceRowNo);
             }
 
             // A null isRowEditable leaves the row's current editable flag untouched.
             if (isRowEditable != null)
             {
-                tableField.UpdateRowIsEditable(destinationRow, (bool)isRowEditable);
+                tableField.UpdateRowIsEditable(destinationRowNo, (bool)isRowEditable);
             }
         }
 

@@ -132,9 +132,6 @@ namespace TheMobileApp.Core.ViewControllers.Account
         {
             return Task.Run(() =>
             {
-                var state = GenerateRandomString();
-                var nance = GenerateRandomString();
-
                 WSClientConnectionSettings connectionSettings = _clientDiscoveryService.GetClientSettingsOnName(_loginContext.SelectedExternalProviderID);
                 AuthParams authParams = _authHelper.CreateAuthParams(connectionSettings, ForcedPromptForAuthentication);
 

@@ -509,8 +509,7 @@ namespace TheMobileApp.Core.ViewControllers.Search
 				}
 			});
 
-			IQueueFactory queueFactory2 = TheMobileApp.Core.Services.IOC.Resolver.Resolve<IQueueFactory>();
-			queueFactory2.QueueTask(GetFeatureType(), task);
+			queueFactory.QueueTask(GetFeatureType(), task);
 			return tcs.Task;
 		}
 

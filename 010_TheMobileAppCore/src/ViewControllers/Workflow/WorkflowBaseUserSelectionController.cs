@@ -112,7 +112,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
                 }
             }
 
-            return filteredUsers.Where(item => true).ToList();
+            return filteredUsers;
         }
 
         protected override void OnResetController()
