@@ -13,8 +13,7 @@ namespace TheMobileApp.Core.Services.ServerCompatibility.Impl
 		/// Holds information about when particular feature is supported and how it is versioned ( original, hotfix, ...)
 		/// Ranges are inclusive in both low and high end
 		///
-		/// Please note that versioning approach doesn't serve to a versioning process itself, but to implement a shared versioning feature / behaviour
-		///  see `MS-16817 two versioning approaches` for details.
+		/// Please note that versioning approach doesn't serve to a versioning process itself, but to implement a shared versioning feature / behaviour.
 		/// </summary>
 		public static List<FeatureAvailability> rules = new List<FeatureAvailability>
 		{

@@ -44,20 +44,20 @@ namespace TheMobileApp.Core.Services.ServerCompatibility.Impl
 		public static readonly Version The21 = new Version(21, 0, 1, 0);                         // to be released on NOVEMBER 2019
 		/// <summary>
 		///	U= update release
-		///		currently released for Premise only, EN-5960
+		///		currently released for Premise only
 		/// </summary>
 		public static readonly Version The21U1_premise = new Version(21, 1, 1, 0);
 		public static readonly Version The21U1_online = new Version(21, 1, 2, 0);
 		/// <summary>
 		///	H= hotfix release
-		///		currently released for Premise only, EN-5960
+		///		currently released for Premise only
 		/// </summary>
 		public static readonly Version The21U1_premise_hotfix_calcfields = new Version(21, 1, 1, 1);
 		public static readonly Version The21U1_online_hotfix_calcfields = new Version(21, 1, 2, 1);
 		public static readonly Version The21_MAX = new Version(21, 99999, 99999, 99999);
 		/// <summary>
 		/// The22
-		/// MVC-9130 - Support EForms from server 
+		/// Support EForms from server
 		/// </summary>
 		public static readonly Version The22 = new Version(22, 0, 0, 0);
 		public static readonly Version The24 = new Version(24, 0, 1, 0);
