@@ -31,7 +31,7 @@ using ThereforeServer;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Plays the device for the job tests, as examples/Start does: starts the document server
+    /// Plays the device for these tests, as examples/Start does: starts the document server
     /// stand-in on a free loopback port, makes the application with that server in its settings,
     /// runs its OnCreate and the launcher's lifecycle on a main looper thread of its own, and
     /// records the screens the app asks to start. Dispose stops the server and clears what the

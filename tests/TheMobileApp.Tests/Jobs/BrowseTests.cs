@@ -14,7 +14,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 4: browse the category and folder tree.</summary>
+    /// <summary>Browse the category and folder tree.</summary>
     public class BrowseTests
     {
         /// <summary>

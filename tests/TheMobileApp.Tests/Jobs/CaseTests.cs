@@ -14,7 +14,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 9: cases - header, documents, case index data.</summary>
+    /// <summary>Cases - header, documents, case index data.</summary>
     public class CaseTests
     {
         /// <summary>

@@ -15,7 +15,7 @@ using Xunit;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 2: connection settings, server discovery and compatibility, accepting the server's
+    /// Connection settings, server discovery and compatibility, accepting the server's
     /// certificate; through the app's own screens on the stand-in.
     /// </summary>
     public class ConnectionTests

@@ -21,7 +21,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 7: view a document and its actions.</summary>
+    /// <summary>View a document and its actions.</summary>
     public class DocumentTests
     {
         /// <summary>The form of a document's index data page (and of a case's header page).</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 14: the eForms tree and the user's submissions, on the app's own eForms screen (its tree fragment runs on the stand-in).</summary>
+    /// <summary>The eForms tree and the user's submissions, on the app's own eForms screen (its tree fragment runs on the stand-in).</summary>
     public class EFormsTests
     {
         [Fact]

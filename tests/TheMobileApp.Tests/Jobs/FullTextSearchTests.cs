@@ -13,7 +13,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 6: full-text search and its hit list.</summary>
+    /// <summary>Full-text search and its hit list.</summary>
     public class FullTextSearchTests
     {
         /// <summary>

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 8: edit and save a document's index data.</summary>
+    /// <summary>Edit and save a document's index data.</summary>
     public class IndexDataEditTests
     {
         /// <summary>

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 5: index-data search and its hit list.</summary>
+    /// <summary>Index-data search and its hit list.</summary>
     public class IndexSearchTests
     {
         /// <summary>

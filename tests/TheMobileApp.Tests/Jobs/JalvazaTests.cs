@@ -19,7 +19,7 @@ using Xunit;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 12: a file link (.jalvaza for a document, .thel for a case, each possibly naming a
+    /// A file link (.jalvaza for a document, .thel for a case, each possibly naming a
     /// workflow instance) that the user opens with the app is read by the app's file parser and
     /// opened in the file-link viewer.
     /// </summary>

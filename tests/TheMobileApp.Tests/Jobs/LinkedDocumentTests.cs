@@ -16,7 +16,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 13: linked documents.</summary>
+    /// <summary>Linked documents.</summary>
     public class LinkedDocumentTests
     {
         /// <summary>The form of the linked document viewer's index data and case header pages.</summary>

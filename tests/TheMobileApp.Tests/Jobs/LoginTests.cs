@@ -19,7 +19,7 @@ using Xunit;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 3: log in (password, JWT, licence move, external provider) and sign out, through the
+    /// Log in (password, JWT, licence move, external provider) and sign out, through the
     /// app's login and main screens on the stand-in.
     /// </summary>
     public class LoginTests

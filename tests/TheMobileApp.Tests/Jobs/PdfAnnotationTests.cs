@@ -19,7 +19,7 @@ using Xunit;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 15: a PDF file on a document's actions page is annotated (the file's context button, then
+    /// A PDF file on a document's actions page is annotated (the file's context button, then
     /// annotate in its file actions) in the app's editor (PdfAnnotationActivity with its
     /// PdfEditorFragment, on the PDF SDK's stand-in), and back on the document screen the annotated
     /// copy is saved with the overflow's save item. The test does only the SDK's part, through the

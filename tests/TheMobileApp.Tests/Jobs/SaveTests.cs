@@ -19,7 +19,7 @@ using Xunit;
 
 namespace TheMobileApp.Tests.Jobs
 {
-    /// <summary>Job 10: save a new document, on the app's save screen: its category tree, then the index data and files pages of its view pager.</summary>
+    /// <summary>Save a new document, on the app's save screen: its category tree, then the index data and files pages of its view pager.</summary>
     public class SaveTests
     {
         /// <summary>

@@ -16,7 +16,7 @@ using Xunit;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 16: the general (on Android also the user's) settings screen, the terms the settings
+    /// The general (on Android also the user's) settings screen, the terms the settings
     /// open, and the app's language taken from the device.
     /// </summary>
     public class SettingsTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 1: the app started as Android starts it (application OnCreate, Bootstraper, launcher)
+    /// The app started as Android starts it (application OnCreate, Bootstraper, launcher)
     /// routes to the first screen the user needs.
     /// </summary>
     public class StartTests

@@ -23,7 +23,7 @@ using Xunit;
 namespace TheMobileApp.Tests.Jobs
 {
     /// <summary>
-    /// Job 11: workflow, on the app's own workflow screen opened from the main screen's side menu:
+    /// Workflow, on the app's own workflow screen opened from the main screen's side menu:
     /// the process tree's nodes tapped, the instance list's rows, a tapped instance's pages (its
     /// workflow actions page: the actions as radio buttons, the remark, the process button) and
     /// the dialogs its actions open (the user choice, the delegation, confirmations, alerts).
