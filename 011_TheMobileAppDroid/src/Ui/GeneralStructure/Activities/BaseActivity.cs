@@ -1300,26 +1300,26 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 
 		public void NavigateToCertificateAcceptView(Core.Services.Certificates.CertificateData cert, TaskCompletionSource<bool> tcs)
 		{
-			ShowAlertDialogWithBoolTcs(tcs, 3,
+			ShowAlertDialogWithBoolTcs(tcs, AlertDataFactory.UnknownCerificate,
 				new AlertParameters(AppResources.CERT_DIALOG_TITLE, AppResources.CERT_DIALOG_MESSAGE + cert.GetUserFriendlyDescription()), false);
 		}
 
 		public Task<bool> NavigateToyCheckAllBoxesAndFinishView()
 		{
-            return CreateBoolTaskAndShowAlertDialog(11,
+            return CreateBoolTaskAndShowAlertDialog(AlertDataFactory.CheckAllBoxesAndFinish,
 				new AlertParameters(AppResources.WORKFLOW_CHECK_BOXES_AND_FINISH_TASK_TITLE,
 					AppResources.WORKFLOW_CHECK_BOXES_AND_FINISH_TASK_MESSAGE));
 		}
 
 		public Task<bool> ShowDeleteAllFilteredFieldsConfirmationDialog()
 		{
-			return CreateBoolTaskAndShowAlertDialog(37,
+			return CreateBoolTaskAndShowAlertDialog(AlertDataFactory.DeleteFilteredFieldsConfirmation,
                 new AlertParameters(AppResources.COMMON_WARNING_DIALOG_TITLE, AppResources.REFERENCE_TABLE_FILTER_DELETE_FILTERED_FIELDS));
 		}
 
 		public Task<bool> NavigateToWorkflowDeleteConfirmationView()
 		{
-			return CreateBoolTaskAndShowAlertDialog(12,
+			return CreateBoolTaskAndShowAlertDialog(AlertDataFactory.WorkflowDeleteConfirmation,
 				new AlertParameters(AppResources.WORKFLOW_CONFIRMATION_TITLE, AppResources.WORKFLOW_DELETE_CONFIRMATION_MESSAGE));
 		}
 
@@ -1327,7 +1327,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 	    {
             var tcs = new TaskCompletionSource<BackNavigationDialogResult>();
 
-            ShowAlertDialogWithBackNavigationDialogTcs(tcs, 30,
+            ShowAlertDialogWithBackNavigationDialogTcs(tcs, AlertDataFactory.BackConfirmation,
                 new AlertParameters(String.Empty, AppResources.NAVIGATE_BACK_MESSAGE), false);
 
 	        return tcs.Task;
@@ -1335,7 +1335,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 
 	    public Task<bool> NavigateToWorkfowSaveAndProcessConfirmationView()
 		{
-            return CreateBoolTaskAndShowAlertDialog(29,
+            return CreateBoolTaskAndShowAlertDialog(AlertDataFactory.WorkflowSaveAndProcessConfirmation,
 				new AlertParameters(AppResources.WORKFLOW_CONFIRMATION_TITLE, AppResources.WORKFLOW_SAVE_PROCESS_CONFIRMATION_MESSAGE));
 		}
 
@@ -1344,7 +1344,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 			string title = AppResources.LOGIN_UNABLE_TO_SIGN_IN_TITLE;
 			string msg = String.IsNullOrEmpty(otherHostName) ? AppResources.LOGIN_ERROR_OTHERSESSION_MESSAGE_SIMPLE : String.Format(AppResources.LOGIN_ERROR_OTHERSESSION_MESSAGE_TEMPLATE, otherHostName);
 
-			ShowAlertDialogWithBoolTcs(tcs, 16, new AlertParameters(title, msg),
+			ShowAlertDialogWithBoolTcs(tcs, AlertDataFactory.MoveLicenseConfirmation, new AlertParameters(title, msg),
 				false);
 		}
 
@@ -1353,22 +1353,22 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 			string title = AppResources.SAVE_DELETE_PHOTOS_TITLE;
 			string msg = AppResources.SAVE_DELETE_PHOTOS_MESSAGE;
 
-            ShowAlertDialogWithBoolTcs(tcs, 27, new AlertParameters(title, msg),
+            ShowAlertDialogWithBoolTcs(tcs, AlertDataFactory.DeletePhotos, new AlertParameters(title, msg),
 				false);
 		}
 
 		/// <summary>
-		/// The default code 17 is used unless the caller gives another one. Results arrive as
+		/// The default code AlertDataFactory.WaitForResult is used unless the caller gives another one. Results arrive as
 		/// WaitForOk or the crash-report buttons.
 		/// </summary>
-		public void ShowAlertAndWaitForResult(AlertParameters parameters, TaskCompletionSource<object> tcs, int code = 17)
+		public void ShowAlertAndWaitForResult(AlertParameters parameters, TaskCompletionSource<object> tcs, int code = AlertDataFactory.WaitForResult)
 		{
 			ShowAlertDialogWithObjectTcs(tcs, code, parameters, false);
 		}
 
 		public Task<bool> ShowRetryAlert(AlertParameters parameters)
 		{
-			return CreateBoolTaskAndShowAlertDialog(19, parameters);
+			return CreateBoolTaskAndShowAlertDialog(AlertDataFactory.ViewContentCouldNotbeLoaded, parameters);
 		}
 
 		/// <summary>
@@ -1868,19 +1868,19 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 					// The permissions saved when the explanation alert was shown are requested
 					// now. Passing suppressExplanation true stops the explanation alert from
 					// coming back.
-					RequestPermission(102, 23,
+					RequestPermission(102, AlertDataFactory.ShowExplanationForPermissionsForLocalCopy,
 						((TheMobileApplication) ApplicationContext).RetrievePermissions(RestoreUtil.RestorationId).ToArray(), true);
 					break;
 				case AlertDialogFragment.AlertDialogButtons.RequestPermissionsReadExtStorage:
-					RequestPermission(101, 24,
+					RequestPermission(101, AlertDataFactory.ShowExplanationForPermissionsForReadExtStorage,
 						((TheMobileApplication) ApplicationContext).RetrievePermissions(RestoreUtil.RestorationId).ToArray(), true);
 					break;
 				case AlertDialogFragment.AlertDialogButtons.RequestPermissionsCamera:
-					RequestPermission(103, 25,
+					RequestPermission(103, AlertDataFactory.ShowExplanationForPermissionsForCamera,
 						((TheMobileApplication) ApplicationContext).RetrievePermissions(RestoreUtil.RestorationId).ToArray(), true);
 					break;
 				case AlertDialogFragment.AlertDialogButtons.RequestPermissionPdfAnnotations:
-					RequestPermission(104, 33,
+					RequestPermission(104, AlertDataFactory.ShowExplanationForPermissionsForPdfAnnotations,
 						((TheMobileApplication) ApplicationContext).RetrievePermissions(RestoreUtil.RestorationId).ToArray(), true);
 					break;
                 case AlertDialogFragment.AlertDialogButtons.CrashReportSend:

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using TheMobileApp.Core.Services.Certificates;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 {
@@ -150,10 +151,10 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
         void ShowDeletePhotosView(TaskCompletionSource<bool> tcs);
         /// <summary>
         /// Shows the alert and completes tcs with the result of the chosen button. code tells this
-        /// request apart from others; the default is 17.
+        /// request apart from others; the default is AlertDataFactory.WaitForResult.
         /// </summary>
         void ShowAlertAndWaitForResult(AlertParameters parameters, TaskCompletionSource<object> tcs, 
-            int code = 17);
+            int code = AlertDataFactory.WaitForResult);
         /// <summary>
         /// Shows the alert without waiting for a result.
         /// </summary>

@@ -11,6 +11,7 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Util;
 
@@ -148,7 +149,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities
 		{
 			// The launcher shows alerts as a dialog with fixed wrapper arguments, rather than
 			// through ProcessErrorMessage as the search screens do.
-			AlertDialogDataWrapper alertDialogDataWrapper = new AlertDialogDataWrapper( parameters, 18, "", false );
+			AlertDialogDataWrapper alertDialogDataWrapper = new AlertDialogDataWrapper( parameters, AlertDataFactory.LauncherError, "", false );
 			ShowAlertDialog( alertDialogDataWrapper );
 		}
 

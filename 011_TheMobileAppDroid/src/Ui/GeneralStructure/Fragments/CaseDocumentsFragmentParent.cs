@@ -13,6 +13,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui.Adapters;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments {
@@ -146,7 +147,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments {
         /// </summary>
         /// <param name="parameters">The parameters for the alert.</param>
         public override void ShowAlert(AlertParameters parameters) {
-            ProcessErrorMessage(parameters, 13);
+            ProcessErrorMessage(parameters, AlertDataFactory.CaseDocumentsError);
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ using TheMobileApp.Core.ViewControllers.Save.Classes;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Util;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments {
@@ -52,7 +53,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments {
         }
 
         public override void ShowAlert(AlertParameters parameters) {
-            ProcessErrorMessage(parameters, 13);
+            ProcessErrorMessage(parameters, AlertDataFactory.CaseDocumentsError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters) {

@@ -20,6 +20,7 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Account;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils.FragmentUtils;
 using TheMobileApp.Droid.ViewInterfaces;
@@ -375,7 +376,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
         public override void ShowAlert(AlertParameters parameters)
         {
             // The 4 is passed through to ProcessErrorMessage; the search pane passes 5.
-            ProcessErrorMessage(parameters, 4);
+            ProcessErrorMessage(parameters, AlertDataFactory.SettingsError);
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Classes;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Droid.Util;
 using Fragment = AndroidX.Fragment.App.Fragment;
@@ -130,7 +131,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, 9);
+            ProcessErrorMessage(parameters, AlertDataFactory.WorkflowError);
         }
         
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

@@ -5,6 +5,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.UiUtils
 {
@@ -175,7 +176,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.UiUtils
         {
             if (activity is BaseActivity activity1)
             {
-                activity1.ShowAlertAndWaitForResult(parameters, tcs, 17);
+                activity1.ShowAlertAndWaitForResult(parameters, tcs, AlertDataFactory.WaitForResult);
             } else
             {
                 throw new System.Exception("Cannot show check in dialog. Activity is of wrong type.");

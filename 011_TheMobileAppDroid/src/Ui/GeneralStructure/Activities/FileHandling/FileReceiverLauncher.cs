@@ -12,6 +12,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Login;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Core.Resources;
@@ -147,7 +148,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 		public override void ShowAlert(AlertParameters parameters)
 		{
 			ShowAlertDialog(
-				new AlertDialogDataWrapper(parameters, 20, "", false));
+				new AlertDialogDataWrapper(parameters, AlertDataFactory.LauncherSaveError, "", false));
 		}
 
 

@@ -12,6 +12,7 @@ using TheMobileApp.Core.Services.EventAggregator;
 using TheMobileApp.Core.ViewInterfaces.Jalvaza;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.Transctions;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
@@ -248,7 +249,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Jalvaza
         public override void ShowAlert(AlertParameters parameters)
         {
             // 26 is passed through unchanged to ProcessErrorMessage for every alert shown here.
-            ProcessErrorMessage(parameters, 26);
+            ProcessErrorMessage(parameters, AlertDataFactory.JalvazaError);
         }
 
         #endregion Overriden methods of IJalvazaDocumentViewFrame

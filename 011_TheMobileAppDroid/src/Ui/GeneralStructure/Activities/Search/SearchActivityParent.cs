@@ -8,6 +8,7 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.Common.Enums;
 using TheMobileApp.Core.ViewInterfaces.Search;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 
 #endregion
 
@@ -146,7 +147,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.Search
 		{
 			// Search screens route alerts through ProcessErrorMessage, where LauncherActivity
 			// shows an alert dialog instead.
-			ProcessErrorMessage( parameters, 5 );
+			ProcessErrorMessage( parameters, AlertDataFactory.SearchError );
 		}
 	}
 }

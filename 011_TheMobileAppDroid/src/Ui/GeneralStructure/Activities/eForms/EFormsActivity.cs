@@ -10,6 +10,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces.EForms;
 using TheMobileApp.Core.ViewInterfaces.EForms.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.EForms;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
@@ -221,7 +222,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.eForms
 		{
 			// 21 is this screen's error code, just as FileReceiverLauncher passes 20 for its
 			// alerts.
-			ProcessErrorMessage(parameters, 21);
+			ProcessErrorMessage(parameters, AlertDataFactory.SaveUiError);
 		}
 
 		public override void FragmentStarted(AndroidX.Fragment.App.Fragment source)

@@ -11,6 +11,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewControllers.PdfAnnotation.Classes;
 using TheMobileApp.Core.ViewInterfaces.PdfAnnotation;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using TheMobileApp.Core.Services.EventAggregator;
 
@@ -128,7 +129,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.PdfAnnotations
 		{
 			// 32 is passed through to ProcessErrorMessage as this view's own value;
 			// FilesListFragmentParent passes 21.
-			ProcessErrorMessage(parameters, 32);
+			ProcessErrorMessage(parameters, AlertDataFactory.PdfEditorError);
 		}
 
 		public Task<bool> ShowRetryAlert(AlertParameters parameters)

@@ -9,6 +9,7 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Save;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.Ui.Adapters;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
@@ -161,7 +162,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, 21);
+            ProcessErrorMessage(parameters, AlertDataFactory.SaveUiError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

@@ -8,6 +8,7 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.ViewInterfaces.Save;
 using TheMobileApp.Core.ViewInterfaces.Save.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using JavaLangChars = Java.Lang;
@@ -58,7 +59,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Search
 
         public override void ShowAlert(Core.Util.Alert.AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, 21);
+            ProcessErrorMessage(parameters, AlertDataFactory.SaveUiError);
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ using TheMobileApp.Core.Services.AppSettings;
 using TheMobileApp.Core.Services.AppSettings.Enums;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.ViewInterfaces.Settings;
 using Logger = TheMobileApp.Core.Services.Logging.ILogger;
 
@@ -185,7 +186,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Settings
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, 4);
+            ProcessErrorMessage(parameters, AlertDataFactory.SettingsError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

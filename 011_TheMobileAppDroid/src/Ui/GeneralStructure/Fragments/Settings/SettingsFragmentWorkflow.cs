@@ -7,6 +7,7 @@ using Android.Widget;
 using TheMobileApp.Core.Resources;
 using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Util.Alert;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.ViewInterfaces.Settings;
 using Logger = TheMobileApp.Core.Services.Logging.ILogger;
 
@@ -146,7 +147,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Settings
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, 4);
+            ProcessErrorMessage(parameters, AlertDataFactory.SettingsError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)

@@ -11,6 +11,7 @@ using TheMobileApp.Core.ViewControllers.Enums;
 using TheMobileApp.Core.ViewInterfaces;
 using TheMobileApp.Core.ViewInterfaces.Search;
 using TheMobileApp.Core.ViewInterfaces.Search.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
 {
@@ -165,7 +166,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
         public void ShowAlert(AlertParameters parameters)
         {
             // The 5 is passed through to ProcessErrorMessage; the settings pane passes 4.
-            ProcessErrorMessage(parameters, 5);
+            ProcessErrorMessage(parameters, AlertDataFactory.SearchError);
         }
     }
 }

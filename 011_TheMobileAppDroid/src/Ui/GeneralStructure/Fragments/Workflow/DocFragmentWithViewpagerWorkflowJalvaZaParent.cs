@@ -9,6 +9,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
 using TheMobileApp.Core.ViewInterfaces.Workflow.Enums;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using static TheMobileApp.Core.Resources.AppResources;
 using Android.Views;
@@ -178,7 +179,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
             }
             catch (System.Exception e)
             {
-                ProcessErrorMessage(new AlertParameters(COMMON_ERROR_DIALOG_TITLE, INTERNAL_ERROR, e.ToString()), 14);
+                ProcessErrorMessage(new AlertParameters(COMMON_ERROR_DIALOG_TITLE, INTERNAL_ERROR, e.ToString()), AlertDataFactory.InternalError);
             }
         }
 

@@ -6,6 +6,7 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
 using Android.Views;
 using JavaString = Java.Lang.String;
@@ -34,7 +35,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
         /// <summary>
         /// Same error code that WorkflowInstanceListFragment passes to ProcessErrorMessage.
         /// </summary>
-        protected override int ErrorCode => 9;
+        protected override int ErrorCode => AlertDataFactory.WorkflowError;
 
         protected override void NotifyViewAppeared()
         {

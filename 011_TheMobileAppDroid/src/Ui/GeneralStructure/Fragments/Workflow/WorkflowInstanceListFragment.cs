@@ -7,6 +7,7 @@ using TheMobileApp.Core.Services.IOC;
 using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Workflow;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 using System.Collections.Generic;
@@ -33,7 +34,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
         public override void ShowAlert(AlertParameters parameters)
         {
             // Every alert is routed through ProcessErrorMessage with this fixed code.
-            ProcessErrorMessage(parameters, 9);
+            ProcessErrorMessage(parameters, AlertDataFactory.WorkflowError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)
