@@ -63,7 +63,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
         /// <returns></returns>
         protected override int GetGroupLayout()
         {
-            return 2131492919;
+            return Resource.Layout.CaseDocumentsListGroupEntry;
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
         /// <returns></returns>
         protected override int GetChildLayout()
         {
-            return 2131492918;
+            return Resource.Layout.CaseDocumentsListEntry;
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
             // The activated background lets a group row show a selected state.
             listItem.Background = UiUtil.GetDrawableForAttribute(Activity, Android.Resource.Attribute.ActivatedBackgroundIndicator);
 
-            TextView title = listItem.FindViewById<TextView>(2131296896);
+            TextView title = listItem.FindViewById<TextView>(Resource.Id.list_case_document_group_entry_text);
             if (title != null)
             {
                 title.Typeface = Typeface.DefaultBold;
@@ -107,7 +107,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
                 Resolver.Resolve<ILogger>().WriteLog(Tag.ERROR, LogTag, "Text view is null. Group item cannot be populated.");
             }
 
-            ImageButton containerIcon = listItem.FindViewById<ImageButton>(2131296895);
+            ImageButton containerIcon = listItem.FindViewById<ImageButton>(Resource.Id.list_case_document_group_entry_icon);
             if (containerIcon != null)
             {
                 if (_contextMenuNeeded)
@@ -159,15 +159,15 @@ namespace TheMobileApp.Droid.Ui.Adapters
             listItem.SetPadding(listItem.PaddingLeft, (int)Activity.Resources.GetDimension(2131165282), listItem.PaddingRight, 
                 (int)Activity.Resources.GetDimension(2131165281));
 
-            TextView title = listItem.FindViewById<TextView>(2131296898);
+            TextView title = listItem.FindViewById<TextView>(Resource.Id.list_case_document_title);
             title.SetText(item.Instance.Title, TextView.BufferType.Normal);
             title.ContentDescription = "";
 
-            TextView subTitle = listItem.FindViewById<TextView>(2131296894);
+            TextView subTitle = listItem.FindViewById<TextView>(Resource.Id.list_case_document_description);
             subTitle.SetText(item.Instance.Description, TextView.BufferType.Normal);
             subTitle.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxDescriptionLinesInHitList);
 
-            TextView modified = listItem.FindViewById<TextView>(2131296893);
+            TextView modified = listItem.FindViewById<TextView>(Resource.Id.list_case_document_date);
             modified.SetText(item.Instance.DateModified, TextView.BufferType.Normal);
             modified.ContentDescription = "";
         }

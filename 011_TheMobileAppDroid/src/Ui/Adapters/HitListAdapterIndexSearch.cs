@@ -15,7 +15,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
     internal class HitListAdapterIndexSearch : ParentArrayAdapter
     {
         //Gets called by the Ui thread
-        public HitListAdapterIndexSearch(Android.Content.Context context, List<BaseHitListRowIndexSearch> values) : base(context, 2131492988, values.ToList<object>())
+        public HitListAdapterIndexSearch(Android.Content.Context context, List<BaseHitListRowIndexSearch> values) : base(context, Resource.Layout.HitlistEntryIndexSearch, values.ToList<object>())
         {
         }
 
@@ -28,16 +28,16 @@ namespace TheMobileApp.Droid.Ui.Adapters
 
             // Create view if convertView is null
             if(view == null)
-                view = ((LayoutInflater)Context.GetSystemService(Android.Content.Context.LayoutInflaterService)).Inflate(2131492988, null);
+                view = ((LayoutInflater)Context.GetSystemService(Android.Content.Context.LayoutInflaterService)).Inflate(Resource.Layout.HitlistEntryIndexSearch, null);
 
             BaseHitListRowIndexSearch row = ((BaseHitListRowIndexSearch)base.GetItem(position));
             
-            TextView titleTextView = (TextView)view.FindViewById<TextView>(2131296674);
+            TextView titleTextView = (TextView)view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_title);
             titleTextView.SetText(row.Title, TextView.BufferType.Normal);
             titleTextView.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxTitleLinesInHitList);
 
-            TextView dateModifiedTextView = (TextView)view.FindViewById<TextView>(2131296671);
-            ImageView caseImage = (ImageView)view.FindViewById<ImageView>(2131296673);
+            TextView dateModifiedTextView = (TextView)view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_date);
+            ImageView caseImage = (ImageView)view.FindViewById<ImageView>(Resource.Id.hitlist_indexsearch_icon);
 
             //Case and document need to be distinguished here, because we need to fill in either/or ContainerDateModified and ContainerCaseIcon ImageView
             if (row is HitListRowDocument)
@@ -54,7 +54,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
                 dateModifiedTextView.Visibility = ViewStates.Gone;
             }
 
-            TextView descriptionTextView = (TextView)view.FindViewById<TextView>(2131296672);
+            TextView descriptionTextView = (TextView)view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_description);
             descriptionTextView.SetText(row.Description, TextView.BufferType.Normal);
             descriptionTextView.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxDescriptionLinesInHitList);
 

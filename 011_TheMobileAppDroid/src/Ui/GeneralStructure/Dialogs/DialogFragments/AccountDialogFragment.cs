@@ -30,7 +30,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
 
         protected override int GetResourceId()
         {
-            return 2131296308;
+            return Resource.Id.account_layout;
         }
 
         protected override AlertDialog GetAlertDialog()

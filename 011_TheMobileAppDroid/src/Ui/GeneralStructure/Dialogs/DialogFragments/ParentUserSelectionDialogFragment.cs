@@ -148,7 +148,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
 
         protected override int GetResourceId()
         {
-            return 2131297908;
+            return Resource.Id.wf_delegate_layout;
         }
 
         protected override AlertDialog GetAlertDialog()

@@ -15,22 +15,22 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Jalvaza
     {
         protected override int GetLayoutId()
         {
-            return 2131492992;
+            return Resource.Layout.IndexDataLayout;
         }
 
         protected override int GetScrollViewId()
         {
-            return 2131296824;
+            return Resource.Id.indexdata_vscrollview;
         }
 
         protected override int GetIndexDataLayoutId()
         {
-            return 2131296817;
+            return Resource.Id.indexdata_field_layout;
         }
 
         protected override int GetProcessDataButtonId()
         {
-            return 2131296812;
+            return Resource.Id.indexdata_button;
         }
     }
 }

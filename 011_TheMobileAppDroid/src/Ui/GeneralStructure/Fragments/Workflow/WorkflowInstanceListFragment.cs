@@ -105,12 +105,12 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Workflow
 
         protected override int GetLayout()
         {
-            return 2131493214;
+            return Resource.Layout.WfInstanceList;
         }
 
         protected override int GetListId()
         {
-            return 2131296583;
+            return Resource.Id.expandable_list_wf_instances;
         }
 
         /// <summary>
