@@ -71,9 +71,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             {
                 bool isEnabled = DetermineFinalEnabledStatus();
                 buttonControl.Enabled = isEnabled;
-                // 138 and 97 are alpha values on the 0 to 255 scale, about 54% and 38%. They must
-                // match the values set in DoCreateImageButton.
-                buttonControl.ImageAlpha = isEnabled ? 138 : 97;
+                buttonControl.ImageAlpha = isEnabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             }
             else
             {
@@ -130,7 +128,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
 
             imageButton.SetImageResource(UiConstants.AliasToResId[imageAlias]);
             bool isEnabled = DetermineFinalEnabledStatus();
-            imageButton.ImageAlpha = isEnabled ? 138 : 97;      // Ensure image button is disabled/enabled with alpha chanel, not grey. 97 corresponds to 38%, 138 corresponds to 54%. See https://material.io/components/buttons#usage
+            imageButton.ImageAlpha = isEnabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;      // Ensure image button is disabled/enabled with alpha chanel, not grey. See https://material.io/components/buttons#usage
             imageButton.Background = new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.Transparent);
             // The handler is attached here and detached in DoDisposeImageButton, which finds the
             // button again by AdvancedControlId.

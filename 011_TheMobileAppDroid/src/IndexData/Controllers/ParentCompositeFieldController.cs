@@ -128,9 +128,8 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             image.SetPadding(image.PaddingLeft, 0, image.PaddingRight, 0);
             image.SetImageResource(UiConstants.AliasToResId[imageAlias]);
             var enabled = DetermineFinalEnabledStatus();
-            // 138 is the icon alpha when enabled, 97 when disabled; DoApplyIsEnabled keeps the
-            // same pair.
-            image.ImageAlpha = enabled ? 138 : 97;
+            // DoApplyIsEnabled keeps the same pair.
+            image.ImageAlpha = enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             image.Background = new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.Transparent);
 
             image.SetOnClickListener(listener);
@@ -157,7 +156,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             {
                 var enabled = DetermineFinalEnabledStatus();
                 btn.Enabled = enabled;
-                btn.ImageAlpha = enabled ? 138 : 97;
+                btn.ImageAlpha = enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
                 textField.Enabled = enabled;
                 textField.EditText.Enabled = enabled;
             }

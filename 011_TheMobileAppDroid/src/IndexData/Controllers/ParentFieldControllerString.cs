@@ -85,9 +85,8 @@ namespace TheMobileApp.Droid.IndexData.Controllers
         {
             ImageButton imageButton = DoCreateImageButton("expand", this);
             imageButton.Enabled = true;
-            // 138 of 255 gives the icon a partly transparent look. DoApplyIsEnabled reapplies this
-            // value.
-            imageButton.ImageAlpha = 138;
+            // DoApplyIsEnabled reapplies this value.
+            imageButton.ImageAlpha = UiConstants.AlphaActive;
             // Hidden until the first layout measures the text, or until the field is known to be
             // multi-line.
             imageButton.Visibility = ViewStates.Gone;
@@ -119,7 +118,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
                 // disabled, so read-only content can still be expanded to read it. Only the text
                 // field follows the computed status.
                 btn.Enabled = true;
-                btn.ImageAlpha = 138;
+                btn.ImageAlpha = UiConstants.AlphaActive;
 
                 textField.Enabled = finalIsEnabled;
                 textField.EditText.Enabled = finalIsEnabled;

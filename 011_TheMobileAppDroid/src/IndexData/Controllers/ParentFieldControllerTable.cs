@@ -125,9 +125,8 @@ namespace TheMobileApp.Droid.IndexData.Controllers
                 ImageButton btn = View!.FindViewById<ImageButton>(btnId);
                 if (btn != null)
                 {
-                    // Same alpha pair as a new select button uses: 138 when enabled, 97 when
-                    // disabled.
-                    btn.ImageAlpha = allEnabled ? 138 : 97;
+                    // Same alpha pair as a new select button uses.
+                    btn.ImageAlpha = allEnabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
                     btn.Enabled = allEnabled;
                 }
             }
@@ -600,7 +599,7 @@ namespace TheMobileApp.Droid.IndexData.Controllers
             // field's state.
             bool isOwnButtonEnabled = true;
             selectButton.Enabled = isOwnButtonEnabled;
-            selectButton.ImageAlpha = isOwnButtonEnabled ? 138 : 97;
+            selectButton.ImageAlpha = isOwnButtonEnabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             selectButton.Background = new ColorDrawable(Color.Transparent);
 
             selectButton.Click += SelectBtn_Click;

@@ -37,7 +37,7 @@ namespace TheMobileApp.Droid.Ui.Adapters {
 			deleteIcon.Stream = _source[position];
 			deleteIcon.Background = new ColorDrawable(Color.Transparent);
             deleteIcon.Enabled = enabled;
-            ((ImageView)deleteIcon).ImageAlpha = enabled ? 138 : 97;
+            ((ImageView)deleteIcon).ImageAlpha = enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             deleteIcon.SetPadding(0, 0, 0, 0);
 			// The adapter itself handles delete clicks through the base class OnClick.
 			deleteIcon.SetOnClickListener(this);
@@ -48,7 +48,7 @@ namespace TheMobileApp.Droid.Ui.Adapters {
 			((ImageView)reorderIcon).SetImageResource(UiConstants.AliasToResId["reorder"]);
             reorderIcon.Background = new ColorDrawable(Color.Transparent);
             reorderIcon.Enabled = enabled;
-            ((ImageView)reorderIcon).ImageAlpha = enabled ? 138 : 97;
+            ((ImageView)reorderIcon).ImageAlpha = enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             reorderIcon.SetPadding(0, 0, 0, 0);
 			((AttachmentsViewHolder)holder).ReorderIcon.Touch += (sender, args) => {
 				// Dragging starts as soon as the handle is pressed, with no long press needed.

@@ -69,7 +69,7 @@ namespace TheMobileApp.Droid.Ui.Adapters {
 			((ImageView)deleteIcon).SetImageResource(UiConstants.AliasToResId["select_row"]);
 			deleteIcon.Background = new ColorDrawable(Color.Transparent);
 			deleteIcon.Enabled = enabled;
-			((ImageView)deleteIcon).ImageAlpha = enabled ? 138 : 97;
+			((ImageView)deleteIcon).ImageAlpha = enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
 			deleteIcon.SetPadding(0, 0, 0, 0);
 			deleteIcon.Visibility = isAnnotationAllowed ? ViewStates.Visible : ViewStates.Invisible;
 			var streamNo = _source[position].ThereforeStreamNo;

@@ -46,8 +46,7 @@ namespace TheMobileApp.Droid.Ui.Adapters {
             // The alias must be a key of AliasToResId, or the lookup throws.
             imageView.SetImageResource(UiConstants.AliasToResId[alias]);
             imageView.Enabled = enabled;
-            // The icon is drawn at 138 of 255 alpha when enabled and 97 when disabled.
-            imageView.ImageAlpha = imageView.Enabled ? 138 : 97;
+            imageView.ImageAlpha = imageView.Enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             CustomizeListItem(view);
             return view;
 		}
@@ -74,8 +73,8 @@ namespace TheMobileApp.Droid.Ui.Adapters {
 						if (imageView != null) {
 							imageView.Enabled = enabled;
 							imageView.ImageAlpha = imageView.Enabled
-								? 138
-								: 97;
+								? UiConstants.AlphaActive
+								: UiConstants.AlphaInactive;
 						}
 						var text = child.FindViewById<TextView>(Resource.Id.rowText);
 						if (text != null) {

@@ -95,8 +95,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
                 btnItem.SetImageResource(UiConstants.AliasToResId[dictImgResources[IconAliaseKeys.IconAliasContext]]);
                 btnItem.SetPadding(0, 0, 0, 0);
                 btnItem.ContentDescription = treeNode.TreeNode.ItemType.ToString() + "_context";
-                // 0x8A is 138 of 255, about 54% opacity.
-                btnItem.ImageAlpha = 0x8A;
+                btnItem.ImageAlpha = UiConstants.AlphaActive;
                 // The tag holds the node Guid so a click can be traced back to its node, even
                 // after the row view has been reused for another node.
                 btnItem.Tag = treeNode.TreeNode.Guid.ToString();

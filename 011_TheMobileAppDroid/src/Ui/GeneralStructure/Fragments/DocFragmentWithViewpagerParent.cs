@@ -80,9 +80,8 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
             undoBtn.SetBackgroundColor(Color.Transparent);
             undoBtn.SetImageResource(UiConstants.AliasToResId["checout_undo"]);
             undoBtn.Enabled = true;
-            // Alpha 138 of 255 is used for an enabled icon and 97 for a disabled one. Since
-            // Enabled was just set to true, 138 always applies here.
-            undoBtn.ImageAlpha = undoBtn.Enabled ? 138 : 97;
+            // Since Enabled was just set to true, AlphaActive always applies here.
+            undoBtn.ImageAlpha = undoBtn.Enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             // This handler is detached again in OnDestroyView, so that a recreated view does not
             // keep handlers on the old buttons.
             undoBtn.Click += Undo_Btn_Click;
@@ -91,7 +90,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments
             closeBtn.SetBackgroundColor(Color.Transparent);
             closeBtn.SetImageResource(UiConstants.AliasToResId["close"]);
             closeBtn.Enabled = true;
-            closeBtn.ImageAlpha = closeBtn.Enabled ? 138 : 97;
+            closeBtn.ImageAlpha = closeBtn.Enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
             closeBtn.Click += Close_Btn_Click;
             return result;
         }

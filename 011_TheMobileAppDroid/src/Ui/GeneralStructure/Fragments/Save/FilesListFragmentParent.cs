@@ -79,7 +79,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
 
         /// <summary>
         /// Walks the whole view tree under the recycler, nested groups included, and dims every
-        /// ImageView: alpha 138 of 255 when enabled, 97 when disabled.
+        /// ImageView: UiConstants.AlphaActive when enabled, AlphaInactive when disabled.
         /// </summary>
         private void SetButtonAlpha(ViewGroup viewGroup, bool enabled)
         {
@@ -90,7 +90,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
                 var isImageView = child is ImageView;
                 if (isImageView)
                 {
-                    ((ImageView)child).ImageAlpha = enabled ? 138 : 97;
+                    ((ImageView)child).ImageAlpha = enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
 
                     child.Invalidate();
                     child.RequestLayout();

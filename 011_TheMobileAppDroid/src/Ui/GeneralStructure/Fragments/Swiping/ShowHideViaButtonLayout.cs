@@ -60,8 +60,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Swiping
             var imageAlias = isSidePaneVisible ? AliasToResId["hide_side_pane"] : AliasToResId["show_side_pane"];
 
             imageButton.SetImageResource(imageAlias);
-            // ImageAlpha runs from 0 to 255, so 138 gives about 54% opacity.
-            imageButton.ImageAlpha = 138;
+            imageButton.ImageAlpha = AlphaActive;
         }
 
         private void Button_Click(object sender, EventArgs e)
