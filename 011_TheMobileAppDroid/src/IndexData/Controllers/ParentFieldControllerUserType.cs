@@ -234,8 +234,8 @@ namespace TheMobileApp.Droid.IndexData.Controllers
                             if (args.Data.Table != null)
                             {
                                 int fieldNo = args.Data.Table.GetFieldBaseByIndex(0).FieldDescription.FieldNo;
-                                // No selection (-1) clears the value by sending an empty string.
-                                object value = (args.Data.Selected == -1) ? string.Empty : args.Data.Table.Cells[0][args.Data.Selected].GetValueAsString();
+                                // No selection clears the value by sending an empty string.
+                                object value = (args.Data.Selected == UserTypeDialogData.UNSELECTED) ? string.Empty : args.Data.Table.Cells[0][args.Data.Selected].GetValueAsString();
                                 ValueChangedListener.NotifyFieldValueChanged(fieldNo, value, RowID);
                             }
                             else

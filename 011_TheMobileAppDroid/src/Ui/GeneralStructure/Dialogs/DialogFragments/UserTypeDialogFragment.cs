@@ -279,8 +279,8 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
 
         protected void UpdateListItemsVisually(ListView listView, UserTypeDialogData data)
         {
-            // -1 means nothing is selected. An index past the last row is ignored.
-            if (data.Selected != -1 && data.Selected < _rows.Count)
+            // An index past the last row is ignored.
+            if (data.Selected != UserTypeDialogData.UNSELECTED && data.Selected < _rows.Count)
             {
                 OnClick(_rows[data.Selected]);
             }
@@ -298,7 +298,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
 
         /// <summary>
         /// A click on the selected row clears the selection; a click on another row moves it there.
-        /// Selected always holds the index in _rows, or -1.
+        /// Selected always holds the index in _rows, or UNSELECTED.
         /// </summary>
         public void OnClick(View v)
         {
@@ -306,7 +306,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.DialogFragments
             {
                 _selectedRow.Activated = false;
                 _selectedRow.ContentDescription = string.Empty;
-                _userTypeData.Selected = -1;
+                _userTypeData.Selected = UserTypeDialogData.UNSELECTED;
             }
 
             if (_selectedRow == v)
