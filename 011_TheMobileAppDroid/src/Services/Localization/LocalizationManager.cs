@@ -23,7 +23,7 @@ namespace TheMobileApp.Droid.Services.Localization
 
             // Replaces DefaultCulture with a BCP 47 tag that uses hyphens, e.g. "de-DE".
             nativeLangCode = Java.Util.Locale.Default.ToLanguageTag();
-            Resolver.Resolve<ILogger>().WriteLog(4, this.GetType().Name, "Recognized native language: " + nativeLangCode);
+            Resolver.Resolve<ILogger>().WriteLog(LogLevel.Info, this.GetType().Name, "Recognized native language: " + nativeLangCode);
 
             return nativeLangCode;
         }

@@ -50,37 +50,37 @@ namespace TheMobileApp.Droid.Services.Logging
             { 
                 switch (logLevel)
                 {
-                    case 7:
+                    case LogLevel.Critical:
                         if (tr != null)
                             Android.Util.Log.Wtf(tag, tr, wrMsgTmp);
                         else
                             Android.Util.Log.Wtf(tag, wrMsgTmp);
                         break;
-                    case 6:
+                    case LogLevel.Error:
                         if (tr != null)
                             Android.Util.Log.Error(tag, tr, wrMsgTmp);
                         else
                             Android.Util.Log.Error(tag, wrMsgTmp);
                         break;
-                    case 5:
+                    case LogLevel.Warn:
                         if (tr != null)
                             Android.Util.Log.Warn(tag, tr, wrMsgTmp);
                         else
                             Android.Util.Log.Warn(tag, wrMsgTmp);
                         break;
-                    case 4:
+                    case LogLevel.Info:
                         if (tr != null)
                             Android.Util.Log.Info(tag, tr, wrMsgTmp);
                         else
                             Android.Util.Log.Info(tag, wrMsgTmp);
                         break;
-                    case 3:
+                    case LogLevel.Debug:
                         if (tr != null)
                             Android.Util.Log.Debug(tag, tr, wrMsgTmp);
                         else
                             Android.Util.Log.Debug(tag, wrMsgTmp);
                         break;
-                    case 2:
+                    case LogLevel.Verbose:
                         if (tr != null)
                             Android.Util.Log.Verbose(tag, tr, wrMsgTmp);
                         else

@@ -83,7 +83,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 
 		protected override async void OnCreate(Bundle bundle)
 		{
-			Resolver.Resolve<ILogger>().WriteLog(2, LogTag, $"OnCreate called for {typeof(FileReceiverLauncher).FullName}");
+			Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, $"OnCreate called for {typeof(FileReceiverLauncher).FullName}");
 
 			try
 			{
@@ -97,7 +97,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 				}
 				else
 				{
-					Resolver.Resolve<ILogger>().WriteLog(2, LogTag,
+					Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag,
 					"Bundle is not null. Ignoring intent since we should have handled it already.");
 				}
 
@@ -109,7 +109,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 				// error alert; any other runtime exception is rethrown unchanged.
 				if (e.Message.Contains("ClassNotFoundException"))
 				{
-					Resolver.Resolve<ILogger>().WriteException(6, LogTag, e, "ClassNotFoundException caught in activity " + GetType());
+					Resolver.Resolve<ILogger>().WriteException(LogLevel.Error, LogTag, e, "ClassNotFoundException caught in activity " + GetType());
 
 					var taskCompletionSource = new TaskCompletionSource<object>();
 
@@ -170,11 +170,11 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 		// then and finishing happens once the copy returns.
 		public void FinishYourself()
 		{
-			Resolver.Resolve<ILogger>().WriteLog(2, LogTag, "FinishYourself called");
+			Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, "FinishYourself called");
 
 			if (!LocalCopyInProgress)
 			{
-				Resolver.Resolve<ILogger>().WriteLog(2, LogTag, "Local copy is not in progress. Going to finish.");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, "Local copy is not in progress. Going to finish.");
 				// Finish is posted to the UI thread because this can be called from the
 				// continuation after an await or from the copy callback.
 				if (!IsFinishing)
@@ -184,7 +184,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(2, LogTag, "Local copy is still in progress. Will finish once local copy is done.");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, "Local copy is still in progress. Will finish once local copy is done.");
 
 				// LocalCopyReturnedWithResult checks this flag and calls back here once the copy
 				// is done.
@@ -200,7 +200,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 
 			// this indirectly notifies TheActivityTracker in WorkerService which in turn might notify a running act,
 			// in which case it will handle the request directly, or might start a new activity to handle it
-			Resolver.Resolve<ILogger>().WriteLog(2, LogTag, "Reporting save request in FileReceiverLauncher now.");
+			Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, "Reporting save request in FileReceiverLauncher now.");
 			// The tracker decides whether a running activity takes the request or a new one is
 			// started, so this screen does not navigate itself.
 			Resolver.Resolve<TheActivityTracker>().ReportSaveRequest(wrapper);

@@ -104,13 +104,13 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Activities.FileHandling
 						}
 						break;
 					default:
-						Resolver.Resolve<ILogger>().WriteLog(2, LogTag, $"Intent action is {intent.Action}");
+						Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, $"Intent action is {intent.Action}");
 						break;
 				}
 			}
 			else
 			{
-				Resolver.Resolve<ILogger>().WriteLog(2, LogTag, "Intent action is null.");
+				Resolver.Resolve<ILogger>().WriteLog(LogLevel.Verbose, LogTag, "Intent action is null.");
 
 				// An intent without an action can still carry files, either as clip data items or
 				// as a single data URI; clip data wins when both are set.
