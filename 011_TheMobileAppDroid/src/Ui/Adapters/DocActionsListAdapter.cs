@@ -62,10 +62,9 @@ namespace TheMobileApp.Droid.Ui.Adapters
             }
 
             DocActionsActivityParent.DocActionsDialogOption item = (DocActionsActivityParent.DocActionsDialogOption)base.GetItem(position);
-            // Despite its name this holds the display text, not a resource id.
-            string resourceId = MapDocActionsChoiceToResource[item.Choice];
+            string actionText = MapDocActionsChoiceToResource[item.Choice];
             Android.Widget.TextView menuText = view.FindViewById<Android.Widget.TextView>(Android.Resource.Id.Text1);
-            menuText.SetText(resourceId, Android.Widget.TextView.BufferType.Normal);
+            menuText.SetText(actionText, Android.Widget.TextView.BufferType.Normal);
             // Greys out the text so the row looks the same as what IsEnabled reports.
             menuText.Enabled = item.Enabled;
             
