@@ -174,9 +174,9 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.UiUtils
 
         public void ShowAlertAndWaitForResult(Activity activity, AlertParameters parameters, TaskCompletionSource<object> tcs)
         {
-            if (activity is BaseActivity activity1)
+            if (activity is BaseActivity baseActivity)
             {
-                activity1.ShowAlertAndWaitForResult(parameters, tcs, AlertDataFactory.WaitForResult);
+                baseActivity.ShowAlertAndWaitForResult(parameters, tcs, AlertDataFactory.WaitForResult);
             } else
             {
                 throw new System.Exception("Cannot show check in dialog. Activity is of wrong type.");
