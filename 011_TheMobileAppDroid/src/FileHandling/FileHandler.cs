@@ -1248,10 +1248,10 @@ namespace TheMobileApp.Droid.FileHandling
           Resolver.Resolve<ILogger>().WriteException(LogLevel.Error, LogTag, ex, $"Could not read from file {GetUri()}");
           throw new Exception(ex.Message);
         }
-        catch (Exception ex2)
+        catch (Exception ex)
         {
-          Resolver.Resolve<ILogger>().WriteException(LogLevel.Error, LogTag, ex2, $"Could not read from file {GetUri()}");
-          throw ex2;
+          Resolver.Resolve<ILogger>().WriteException(LogLevel.Error, LogTag, ex, $"Could not read from file {GetUri()}");
+          throw ex;
         }
         
         return data;
