@@ -40,7 +40,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
             titleTextView.SetText(((HitListRowDocumentFullText)base.GetItem(position)).Title, TextView.BufferType.Normal);
             titleTextView.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxTitleLinesInHitList);
 
-            TextView subTitleTextView = (TextView)view.FindViewById<TextView>(Android.Resource.Id.Text2);
+            TextView subTitleTextView = view.FindViewById<TextView>(Android.Resource.Id.Text2);
             // The second line shows the full text match context, not a description.
             subTitleTextView.SetText(((HitListRowDocumentFullText)base.GetItem(position)).Context, TextView.BufferType.Normal);
 

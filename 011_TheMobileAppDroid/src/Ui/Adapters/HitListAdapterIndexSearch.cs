@@ -32,12 +32,12 @@ namespace TheMobileApp.Droid.Ui.Adapters
 
             BaseHitListRowIndexSearch row = ((BaseHitListRowIndexSearch)base.GetItem(position));
             
-            TextView titleTextView = (TextView)view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_title);
+            TextView titleTextView = view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_title);
             titleTextView.SetText(row.Title, TextView.BufferType.Normal);
             titleTextView.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxTitleLinesInHitList);
 
-            TextView dateModifiedTextView = (TextView)view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_date);
-            ImageView caseImage = (ImageView)view.FindViewById<ImageView>(Resource.Id.hitlist_indexsearch_icon);
+            TextView dateModifiedTextView = view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_date);
+            ImageView caseImage = view.FindViewById<ImageView>(Resource.Id.hitlist_indexsearch_icon);
 
             //Case and document need to be distinguished here, because we need to fill in either/or ContainerDateModified and ContainerCaseIcon ImageView
             if (row is HitListRowDocument)
@@ -54,7 +54,7 @@ namespace TheMobileApp.Droid.Ui.Adapters
                 dateModifiedTextView.Visibility = ViewStates.Gone;
             }
 
-            TextView descriptionTextView = (TextView)view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_description);
+            TextView descriptionTextView = view.FindViewById<TextView>(Resource.Id.hitlist_indexsearch_description);
             descriptionTextView.SetText(row.Description, TextView.BufferType.Normal);
             descriptionTextView.SetMaxLines(Resolver.Resolve<IApplicationSettings>().MaxDescriptionLinesInHitList);
 
