@@ -5,6 +5,7 @@ using TheMobileApp.Core.Services.Logging;
 using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.Util.Notification;
 using TheMobileApp.Droid.Ui.GeneralStructure.Activities;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.UiUtils
 {
@@ -173,9 +174,9 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.UiUtils
 
         public void ShowAlertAndWaitForResult(Activity activity, AlertParameters parameters, TaskCompletionSource<object> tcs)
         {
-            if (activity is BaseActivity activity1)
+            if (activity is BaseActivity baseActivity)
             {
-                activity1.ShowAlertAndWaitForResult(parameters, tcs, 17);
+                baseActivity.ShowAlertAndWaitForResult(parameters, tcs, AlertDataFactory.WaitForResult);
             } else
             {
                 throw new System.Exception("Cannot show check in dialog. Activity is of wrong type.");

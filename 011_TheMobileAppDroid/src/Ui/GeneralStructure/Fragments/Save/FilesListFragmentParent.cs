@@ -9,6 +9,7 @@ using TheMobileApp.Core.Util.Alert;
 using TheMobileApp.Core.ViewInterfaces.Save;
 using TheMobileApp.Core.ViewInterfaces.Save.Classes;
 using TheMobileApp.Droid.Ui.Adapters;
+using TheMobileApp.Droid.Ui.GeneralStructure.Dialogs.Data;
 using TheMobileApp.Droid.Ui.GeneralStructure.UiUtils;
 
 namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
@@ -78,7 +79,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
 
         /// <summary>
         /// Walks the whole view tree under the recycler, nested groups included, and dims every
-        /// ImageView: alpha 138 of 255 when enabled, 97 when disabled.
+        /// ImageView: UiConstants.AlphaActive when enabled, AlphaInactive when disabled.
         /// </summary>
         private void SetButtonAlpha(ViewGroup viewGroup, bool enabled)
         {
@@ -89,7 +90,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
                 var isImageView = child is ImageView;
                 if (isImageView)
                 {
-                    ((ImageView)child).ImageAlpha = enabled ? 138 : 97;
+                    ((ImageView)child).ImageAlpha = enabled ? UiConstants.AlphaActive : UiConstants.AlphaInactive;
 
                     child.Invalidate();
                     child.RequestLayout();
@@ -161,7 +162,7 @@ namespace TheMobileApp.Droid.Ui.GeneralStructure.Fragments.Save
 
         public override void ShowAlert(AlertParameters parameters)
         {
-            ProcessErrorMessage(parameters, 21);
+            ProcessErrorMessage(parameters, AlertDataFactory.SaveUiError);
         }
 
         public Task<bool> ShowRetryAlert(AlertParameters parameters)
