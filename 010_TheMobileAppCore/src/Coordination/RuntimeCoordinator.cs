@@ -42,27 +42,6 @@ namespace TheMobileApp.Core.Coordination
         private IServerCompatibilityManager _compatibilityManager;
         private bool _skipSessonMonitorDelay;
         private bool _sessionHasBeenDeactivated;
-
-        private object _checkerThreadStateLock = new object();
-        private bool _isCheckerThreadWaiting;
-
-        private bool IsCheckerThreadWaiting
-        {
-            get
-            {
-                lock (_checkerThreadStateLock)
-                {
-                    return _isCheckerThreadWaiting;
-                }
-            }
-            set
-            {
-                lock (_checkerThreadStateLock)
-                {
-                    _isCheckerThreadWaiting = value;
-                }
-            }
-        }
         #endregion
 
         #region public members
@@ -548,14 +527,12 @@ namespace TheMobileApp.Core.Coordination
         }
 
 		/// <summary>
-		/// IsCheckerThreadWaiting tracks whether the checker is blocked. WakeUpCheckerThread always
-		/// signals, and the event keeps the signal until the checker waits.
+		/// WakeUpCheckerThread always signals, and the event keeps the signal until the checker
+		/// waits.
 		/// </summary>
 		void PutCheckerThreadToSleep()
 		{
-			IsCheckerThreadWaiting = true;
 			_autoEvent.WaitOne();
-			IsCheckerThreadWaiting = false;
 		}
 
 		void WakeUpCheckerThread()
