@@ -341,31 +341,6 @@ namespace TheMobileApp.Core.ViewControllers.Account
             set;
         }
 
-        /// <summary>
-        /// Builds 32 random characters plus a GUID, then Base64-encodes them with URL-safe
-        /// substitutions and no padding, so the value can go in a query string. 32 characters and a
-        /// 36-character GUID make 68 bytes, which gives 91 characters after the padding is removed.
-        /// </summary>
-        private string GenerateRandomString()
-        {
-            int size = 32;
-            const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+-";
-            var randomBytes = new byte[size];
-            using (var rng = RandomNumberGenerator.Create())
-            {
-                rng.GetBytes(randomBytes);
-            }
-            // The alphabet has 64 characters and 256 is divisible by 64, so the modulo picks each
-            // character with equal chance.
-            string result = new string(randomBytes.Select(b => chars[b % chars.Length]).ToArray());
-            result += Guid.NewGuid().ToString();
-            result = Convert.ToBase64String(Encoding.UTF8.GetBytes(result));
-            result = result.Replace("+", "-");
-            result = result.Replace("/", "_");
-            result = result.Replace("=", "");
-            return result;
-        }
-
         public class MSLoginReturnedEventArgs : EventArgs
         {
             public Uri Url
