@@ -97,11 +97,7 @@ namespace TheMobileApp.Core.ViewControllers
          {
             // If the view is detached there is nowhere to show the alert, so the error is
             // lost here.
-            var view = View;
-            if (view != null)
-            {
-               await view.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, ex.Message));
-            }
+            await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, ex.Message)) ?? Task.CompletedTask);
          }
       }
 

@@ -157,11 +157,7 @@ namespace TheMobileApp.Core.ViewControllers.Workflow
             catch (Exception exc)
             {
                 // When View is null there is no task to await, so no alert is shown.
-                var alertTask = View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, exc.Message));
-                if (alertTask != null)
-                {
-                    await alertTask;
-                }
+                await (View?.ShowAlertAndWaitForResult(new AlertParameters(AppResources.COMMON_ERROR_DIALOG_TITLE, AppResources.INTERNAL_ERROR, exc.Message)) ?? Task.CompletedTask);
             }
         }
 
