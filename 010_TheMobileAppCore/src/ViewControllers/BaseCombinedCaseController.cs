@@ -86,7 +86,7 @@ namespace TheMobileApp.Core.ViewControllers
             // The Task is created unstarted, and the queue runs it.
             Resolver.Resolve<IQueueFactory>().QueueTask(GetFeatureType(), new Task(() =>
             {
-                _assistant.ValidateIndexDataFileStreamsAndExecuteCallbacks(
+                if (!_assistant.ValidateIndexDataFileStreamsAndExecuteCallbacks(
                     this,
                     ((BaseCaseSharedContextManager)ContextManager).IndexDataProvider,
                     GetFeatureType(),
@@ -95,7 +95,8 @@ namespace TheMobileApp.Core.ViewControllers
                         notification: new NotificationParameters(AppResources.SAVE_DOCUMENT_SUCCESS),
                         callBack: callBack),
                     this, null, null
-                    );
+                    ))
+                    isBackNavigationInProgress = false;
             }));
         }
 

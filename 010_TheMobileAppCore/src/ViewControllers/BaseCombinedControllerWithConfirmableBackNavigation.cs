@@ -27,11 +27,10 @@ namespace TheMobileApp.Core.ViewControllers
     {
         protected BaseRecordSharedContextManager ContextManager { get; private set; }
         /// <summary>
-        /// Guards against repeated back requests. It is cleared only when the view finishes
-        /// navigating, on Cancel, or on an exception. A save path that does not end in
-        /// FinishBackNavigation leaves it set.
+        /// Guards against repeated back requests. It is cleared when the view finishes
+        /// navigating, on Cancel, on an exception, or by the save path when the save fails.
         /// </summary>
-        private bool isBackNavigationInProgress = false;
+        protected bool isBackNavigationInProgress = false;
 
         public BaseCombinedControllerWithConfirmableBackNavigation(IUserInteractionCoordinator uiCoordinator,
                                                                             IMessagingService messagingService, 
@@ -77,7 +76,7 @@ namespace TheMobileApp.Core.ViewControllers
                     {
                         case BackNavigationDialogResult.SaveChangesAndContinue:
                             // The guard stays set while saving. The save path finishes navigation,
-                            // and that resets it.
+                            // and that resets it; a failed save resets it itself.
                             saveAndExecuteNavigationDelegate();
                             break;
                         case BackNavigationDialogResult.DiscardChangesAndContinue:

@@ -100,7 +100,7 @@ namespace TheMobileApp.Core.ViewControllers
             ContextManager?.ClearStaleContext();
         }
 
-        protected void SaveDocumentChanges(Action onSuccessCallbackDelegate, bool suppressUpdateNotification = false, bool preventDocumentReloading = false)
+        protected bool SaveDocumentChanges(Action onSuccessCallbackDelegate, bool suppressUpdateNotification = false, bool preventDocumentReloading = false)
         {
 
             // When saving, files the view tidies up are deleted without asking. The discard path
@@ -110,7 +110,7 @@ namespace TheMobileApp.Core.ViewControllers
                 return View?.TidyUpFile(toTidyUp, PhotoAction.Delete);
             };
 
-            _assistant.ValidateIndexDataFileStreamsAndExecuteCallbacks(
+            return _assistant.ValidateIndexDataFileStreamsAndExecuteCallbacks(
                 this,
                 ((BaseDocumentSharedContextManager)ContextManager).IndexDataProvider,
                 GetFeatureType(),
@@ -123,12 +123,13 @@ namespace TheMobileApp.Core.ViewControllers
 
         protected override void SaveChangesAndNavigateBack(NavigateBackCompletedCallBack callBack = null)
         {
-            SaveDocumentChanges(() =>
+            if (!SaveDocumentChanges(() =>
             {
                 this.FinishBackNavigation(
                     notification: new NotificationParameters(AppResources.SAVE_DOCUMENT_SUCCESS),
                     callBack: callBack);
-            }, suppressUpdateNotification: false,preventDocumentReloading:true);
+            }, suppressUpdateNotification: false,preventDocumentReloading:true))
+                isBackNavigationInProgress = false;
         }
 
         private async Task<GetCategoryInfoResponse> LoadCategoryInfo()

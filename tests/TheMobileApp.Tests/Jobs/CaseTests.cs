@@ -72,6 +72,26 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>Back with the answer yes on an emptied mandatory header field: the save is refused, and the next back asks again.</summary>
+        [Fact]
+        public async Task AfterAHeaderSaveOnBackIsRefusedTheNextBackAsksAgain()
+        {
+            using (var host = new AppHost())
+            {
+                var screen = await OpenCaseAsync(host, 2);
+                await host.TypeAsync(await HeaderAsync(host, screen), DocumentTests.Form, 301, "");
+                await host.RunOnMainAsync(() => screen.OnBackPressed());
+                var question = await host.WaitForAlertAsync(screen);
+                await host.PressAsync(question, DialogButtonType.Positive);
+                var missing = await host.WaitForAlertAsync(screen, other: question);
+                Assert.Equal(string.Format(AppResources.VALIDATION_ERROR_MANDATORY_FIELDS, "Customer code"), missing.Message);
+                await host.PressAsync(missing, DialogButtonType.Positive);
+
+                await host.RunOnMainAsync(() => screen.OnBackPressed());
+                Assert.Equal(AppResources.NAVIGATE_BACK_MESSAGE, (await host.WaitForAlertAsync(screen, other: missing)).Message);
+            }
+        }
+
         /// <summary>
         /// Taps the header tab of the case on the screen once its documents page lists them, as a
         /// user sees it; gives the header page.

@@ -111,6 +111,31 @@ namespace TheMobileApp.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// Back with the answer yes on an emptied mandatory field: the save is refused with its
+        /// alert, the document stays open, and the next back asks again.
+        /// </summary>
+        [Fact]
+        public async Task AfterASaveOnBackIsRefusedTheNextBackAsksAgain()
+        {
+            using (var host = new AppHost())
+            {
+                var (screen, page) = await OpenIndexDataAsync(host, 1);
+                await host.TypeAsync(page, DocumentTests.Form, 101, "");
+                await IndexSearchTests.SearchQueueDoneAsync(host);
+                await host.RunOnMainAsync(() => screen.OnBackPressed());
+                var question = await host.WaitForAlertAsync(screen);
+                await host.PressAsync(question, DialogButtonType.Positive);
+                var missing = await host.WaitForAlertAsync(screen, other: question);
+                Assert.Equal(string.Format(AppResources.VALIDATION_ERROR_MANDATORY_FIELDS, "Invoice No"), missing.Message);
+                await host.PressAsync(missing, DialogButtonType.Positive);
+
+                await host.RunOnMainAsync(() => screen.OnBackPressed());
+                var again = await host.WaitForAlertAsync(screen, other: missing);
+                Assert.Equal(AppResources.NAVIGATE_BACK_MESSAGE, again.Message);
+            }
+        }
+
         /// <summary>A value that is no amount is refused by the validators, and the save names the field.</summary>
         [Fact]
         public async Task AValueThatIsNoAmountIsRefusedNamingItsField()
