@@ -25,8 +25,8 @@ namespace TheMobileApp.Tests.Core.IndexFields
         {
             Reset(features);
             var text = Field(Text, WSCategoryFieldType.StringField, 5);
-            text.RegularExpr = "[A-Z]+";
-            text.RegExSample = "ABC";
+            text.RegularExpr = "[A-Z{}]+";
+            text.RegExSample = "{ABC}";
             var keyword = Field(Keyword, WSCategoryFieldType.StringField);
             keyword.IsSingleKeyword = true;
             var money = Field(Money, WSCategoryFieldType.MoneyField, 10);

@@ -378,7 +378,7 @@ namespace TheMobileApp.Core.IndexFields.Model.FieldsValidators
                         // The example text is appended to the message only when the field defines
                         // one.
                         string regExSampleText = string.IsNullOrEmpty(field.FieldDescription.RegExSample) ? "" : System.Environment.NewLine + AppResources.COMMON_EXAMPLE_WORD + ": " + field.FieldDescription.RegExSample;
-                        result = new ValidationResult { IsValid = false, Message = string.Format(AppResources.VALIDATION_ERROR_STRING_REGEX + regExSampleText, singleField.FieldDescription.Caption) };
+                        result = new ValidationResult { IsValid = false, Message = string.Format(AppResources.VALIDATION_ERROR_STRING_REGEX, singleField.FieldDescription.Caption) + regExSampleText };
                     }
                 }
                 else
