@@ -42,13 +42,9 @@ namespace TheMobileApp.Droid.Ui.Adapters
 
         public event EventHandler<CategoryItemContext> OnContextIconPressed;
 
-        /// <summary>
-        /// Casts the group to JavaCaseDocumentRow, while PopulateGroupItem treats groups as
-        /// JaveCaseDocumentsExpandableListGroupItem.
-        /// </summary>
-        public JavaCaseDocumentRow GetGroupAsJavaInstance(int groupPosition)
+        public JaveCaseDocumentsExpandableListGroupItem GetGroupAsJavaInstance(int groupPosition)
         {
-            return (JavaCaseDocumentRow)GetGroup(groupPosition);
+            return (JaveCaseDocumentsExpandableListGroupItem)GetGroup(groupPosition);
         }
 
         public JavaCaseDocumentRow GetChildAsJavaInstance(int groupPosition, int childPosition)
